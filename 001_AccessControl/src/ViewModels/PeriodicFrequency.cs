@@ -1,0 +1,12 @@
+namespace AccessControl.ViewModels
+{
+    /// <summary>
+    /// Interval used when emails are sent periodically.
+    /// </summary>
+    public enum PeriodicFrequency
+    {
+        Hourly,
+        Daily,
+        Weekly
+    }
+}

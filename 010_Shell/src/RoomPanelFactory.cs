@@ -1,0 +1,87 @@
+using Caliburn.Micro;
+using Foundation;
+using Foundation.Enums;
+using Foundation.Interfaces;
+using Foundation.Observable;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Controls.Models;
+using Ninject;
+using Utilities;
+
+using IDefineVenueViewModel = Foundation.Interfaces.IDefineVenueViewModel;
+
+namespace Shell
+{
+    public class RoomPanelFactory : IRoomPanelFactory
+    {
+        private IRoomGroupsToPOMappingStore _roomGroupsToPoMap;
+        private IControlPanelFactory _controlPanelFactory;
+        private IRoomRelationshipChangeNotificationService _roomRelationshipService;
+
+
+        /// <summary>
+        /// Resolves its collaborators through the Caliburn.Micro locator, so it only works once the
+        /// bootstrapper is running.
+        /// </summary>
+        public RoomPanelFactory()
+        {
+            _roomGroupsToPoMap = IoC.Get<IRoomGroupsToPOMappingStore>();
+            _roomRelationshipService = IoC.Get<IRoomRelationshipChangeNotificationService>();
+        }
+        public RoomPanelFactory(IRoomGroupsToPOMappingStore roomGroupsToPoMap, IRoomRelationshipChangeNotificationService roomRelationshipService)
+        {
+            
+            _roomGroupsToPoMap = roomGroupsToPoMap;
+            _roomRelationshipService = roomRelationshipService;
+        
+        }
+        /// <summary>
+        /// Resolved lazily on first use rather than in either constructor, so the control panel
+        /// factory need not be ready when this factory is built.
+        /// </summary>
+        private IControlPanelFactory ControlPanelFactory
+        {
+            get
+            {
+                if (_controlPanelFactory == null)
+                {
+                    _controlPanelFactory = IoC.Get<IControlPanelFactory>();
+                }
+                return _controlPanelFactory;
+            }
+        }
+
+        /// <summary>
+        /// Both Release overloads go through the same container call; they differ only in the
+        /// accepted type.
+        /// </summary>
+        public void Release(IHProFormBase instance)
+        {
+            CompositionRoot.Instance.Release(instance);
+        }
+
+        public void Release(IAssociateRoomPanels instance)
+        {
+            CompositionRoot.Instance.Release(instance);
+        }
+
+        private TeltaNexFormBase CreateConglomerateRoomCombinePanel(IRoomModel roomModel, FormId formId)
+        {
+            var roomCombines = _roomRelationshipService.GetAllRoomCombinesThatReferenceThisRoom(roomModel.Key);
+            // With no room combine referencing the room, a failure is logged and null is returned,
+            // so callers must handle null.
+            if (roomCombines.Count == 0)
+            {
+                TelnetLog.Fail("No room combine Po's exist for this room.");
+
+                return null;
+            }
+
+            // The "as" cast yields null rather than throwing when the panel is not an
+            // TeltaNexFormBase.
+            var backingConglomerate = (ControlPanelFactory.CreateConglomerateRoomCombinePanel(roomCombines, roomModel, formId) as TeltaNexFormBase);
+            return backingConglomerate;
+        }
+    }
+
+}

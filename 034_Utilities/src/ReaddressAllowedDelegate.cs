@@ -1,0 +1,7 @@
+namespace Utilities
+{
+    /// <summary>
+    /// Reports whether readdressing may go ahead.
+    /// </summary>
+    public delegate void ReaddressAllowedDelegate(bool isAllowed);    
+}

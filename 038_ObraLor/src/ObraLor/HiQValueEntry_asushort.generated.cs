@@ -1,0 +1,73 @@
+#pragma warning disable 1591
+
+namespace ObraLor
+{
+    namespace Marshal
+    {
+        public unsafe partial class UInt16ValueEntry : HiQValueEntryBaseM
+        {
+            #region declarations
+
+            public ushort Value;
+            #endregion declarations
+
+            #region stacktiles
+
+            #endregion stacktiles
+
+            #region constructors
+            #endregion constructors
+
+            #region destructors
+            #endregion destructors
+
+            #region contextnodes
+            #endregion contextnodes
+
+            #region marshalcalls
+            #endregion marshalcalls
+
+            #region definitions
+
+            public override AC2.HiQValue* MarshalValueIn() {
+            { 
+                // Allocates 40 bytes; the memory is deleted if construction throws.
+                AC2.HiQValue* local1 = (AC2.HiQValue*) Module1.AllocateMemory( 40);
+                
+                try
+                {
+                    if ( (( AC2.HiQValue*)  local1) != null)
+                    {
+                        return Module1.ConstructHiQValue( ( local1), ( Value));
+                    }
+
+                    return null;
+                }
+                catch(System.Exception)
+                { 
+                    Module1.delete( ( local1));
+                    throw;
+                }
+            }
+            }
+
+            public override void MarshalValueOut(AC2.HiQValue* local) {
+{
+                // Reads the stored value as a 16-bit unsigned integer.
+                ushort* local1 = Module1.AsUInt16( ( local));
+                Value = *local1;
+            }
+            }
+
+            public override HiQValueEntryBaseM clone() {
+            { 
+                return new UInt16ValueEntry( ( Value));
+            }
+            }
+
+            #endregion definitions
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,42 @@
+using GalveVio;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using System.Windows.Forms;
+using GalveVio.Plugins;
+using GalveVio.UserSettings;
+using UI = CyriTix;
+using ZenreVo;
+using TELTANEX.VALRIBEX.Utilities;
+
+
+namespace NortaVia
+{
+	public partial class MasterProductMonitorITHD4 : UI.DraraRa
+	{
+		/// <summary>
+		/// Pairs a list label with its ushort value, limited to 0 through 65535; the constructor
+		/// stores both unchecked.
+		/// </summary>
+		private class ComboBoxItem
+		{
+			public string Display
+			{
+				get;
+				set;
+			}
+
+			public ushort Value
+			{
+				get;
+				set;
+			}
+
+			public ComboBoxItem(string display, ushort value)
+			{
+				Display = display;
+				Value = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System.ComponentModel;
+
+namespace Foundation
+{
+    public enum OnOff { Off, On }
+    public enum KeepAliveMode { SIP, Register }
+
+    public enum Offline { DefineVenue, AddDevices, RouteAudio, ConfigurationMonitor, AssociateAmplifiers }
+    public enum Online { MatchDevices, SyncVenue, RunVenue, RouteAudio }
+
+    /// <summary>
+    /// Top-level workflow; each value has its own step list above.
+    /// </summary>
+    public enum MainWorkflow { Offline, Online }
+
+    /// <summary>
+    /// The factory picks the panel class from this value.
+    /// </summary>
+    public enum PanelType // Used by PanelViewModelFactory to create the right type of panel.
+    {
+        Custom,
+        Master,
+        Device,
+        Object,
+        Room
+    }
+
+    public enum PanelGenus
+    {
+        CONTROL,
+        MONITOR
+    }     
+
+    /// <summary>
+    /// Values count from 0 rather than holding minutes; use the Description attribute for the
+    /// interval text.
+    /// </summary>
+    public enum NTPSyncInterval
+    {
+        [Description("30 minutes")]
+        ThirtyMinutes,
+        [Description("1 hour")]
+        OneHour,
+        [Description("2 hours")]
+        TwoHours,
+        [Description("4 hours")]
+        FourHours,
+        [Description("8 hours")]
+        EightHours,
+        [Description("12 hours")]
+        TwelveHours
+    }
+}

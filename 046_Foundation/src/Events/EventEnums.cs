@@ -1,0 +1,36 @@
+namespace Foundation.Events
+{
+    /// <summary>
+    /// AVBPercentageExceeded comes after UnknownError, so code must not treat UnknownError as the
+    /// last value.
+    /// </summary>
+    public enum CompileError
+    {
+        IncorrectVersion,
+        MaxCompilePercentageExceeded,
+        DantePercentageExceeded,
+        ResultsXMLParseFailed,
+        ConfigXMLParseFailed,
+        UnknownError,
+        AVBPercentageExceeded
+    }
+
+    public enum SelectionSourceType
+    {
+        Canvas,
+        Explorer,
+        ControlPanel,
+        Screen,
+        VELROVEL
+    }
+
+    public enum SystemAction
+    {
+        CloseTab,
+        EnableWindow,
+        DisableWindow,
+        CloseApplication,
+        ShowWindow,
+        HideWindow
+    }
+}

@@ -1,0 +1,12 @@
+namespace Foundation.Events
+{
+    /// <summary>
+    /// Carries no data; receiving this message is the whole signal.
+    /// </summary>
+    public class ResetRuleEvent
+    {
+        public ResetRuleEvent()
+        {
+        }
+    }
+}

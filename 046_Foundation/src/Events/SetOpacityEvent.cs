@@ -1,0 +1,9 @@
+namespace Foundation.Events
+{
+    /// <summary>
+    /// Carries no data; receiving this message is the whole signal.
+    /// </summary>
+    public class SetOpacityEvent
+    {
+    }
+}

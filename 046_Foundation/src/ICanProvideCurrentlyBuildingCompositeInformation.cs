@@ -1,0 +1,10 @@
+namespace Foundation
+{
+	public interface ICanProvideCurrentlyBuildingCompositeInformation
+	{
+		/// <summary>
+		/// The composite being built at the moment.
+		/// </summary>
+		IComposite CurrentComposite { get; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Xml.Linq;
+
+namespace Foundation
+{
+    public interface IGenerateRALRAREXDeviceXML
+    {
+        XElement GenerateDeviceXML();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Foundation
+{
+    public interface ILoadServerBasedOnContext : ILoadContrioServer
+    {
+        object Context { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Foundation
+{
+	public interface IModePropertyCategory
+	{
+		IList<string> GetPropertyCategories();
+	}
+
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+	/// <summary>
+	/// Creates explorer entries for combinable groups.
+	/// </summary>
+	public interface ICombinableGroupExplorerItemFactory
+	{
+		ICombinableGroupExplorerItem CreateCombinableGroupExplorerItem(ICombinableGroup group);
+	}
+}

@@ -1,0 +1,12 @@
+using Foundation.ThirdPartyDevice.Commands;
+
+namespace Foundation.Interfaces
+{
+	/// <summary>
+	/// Converts a third-party command to the text it is exported as.
+	/// </summary>
+	public interface ICommandToText
+	{
+		string GetText(IThirdPartySVCommand command);
+	}
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+    public interface IHavePresets
+    {
+        /// <summary>
+        /// Collection of the presets this object owns.
+        /// </summary>
+        IPresetCollection Presets { get; }
+    }
+}

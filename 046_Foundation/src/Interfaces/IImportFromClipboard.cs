@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+   /// <summary>
+   /// Lets a view take pasted clipboard content as an import.
+   /// </summary>
+   public interface IImportFromClipboard
+   {
+      void ImportFromClipboardCommand();
+   }
+}

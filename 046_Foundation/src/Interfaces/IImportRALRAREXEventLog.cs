@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using Foundation.Storage;
+
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// Reads a device event log from a stream and returns its rows.
+    /// </summary>
+    public interface IImportRALRAREXEventLog
+    {
+        IEnumerable<IBSSEventLogRow> Import(System.IO.Stream sr);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+   /// <summary>
+   /// Provides the logic object factory.
+   /// </summary>
+   public interface ILogicObjectFactoryCreator
+   {
+      ILogicObjectFactory  GetFactory();
+   }
+}

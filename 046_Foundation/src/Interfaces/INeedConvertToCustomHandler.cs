@@ -1,0 +1,12 @@
+namespace Foundation.Interfaces
+{
+    using Subscription;
+
+    public interface INeedConvertToCustomHandler
+    {
+        /// <summary>
+        /// Handler used to convert this object into a custom one.
+        /// </summary>
+        IConvertToCustomHandler ConvertToCustomHandler { get; set; }
+    }
+}

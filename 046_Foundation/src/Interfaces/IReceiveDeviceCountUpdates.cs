@@ -1,0 +1,13 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// to observe counting updates the venue device transport state manager does
+    /// </summary>
+    public interface IReceiveDeviceCountUpdates
+    {
+        /// <summary>
+        /// Called with the device state whose count changed and the new count for that state.
+        /// </summary>
+        void DeviceCountChanged(VenueArchitect.DeviceCore.Interface.DeviceState deviceState, int newCount);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Foundation.Interfaces {
+    public interface ISometimesRequireMultiSelect
+    {
+        /// <summary>
+        /// True when the item needs more than one selection to act.
+        /// </summary>
+        bool MultiSelectIsOn { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Foundation.Interfaces {
+    public interface IStartupDependency : IDependency
+    {
+        /// <summary>
+        /// Called during application startup.
+        /// </summary>
+        void Start();
+    }
+}

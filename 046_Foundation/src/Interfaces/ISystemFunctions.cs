@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+ 
+namespace Foundation.Interfaces
+{
+    public interface ISystemFunctions : IDependency
+    {
+        void CloseApp(int ExitCode);
+        void SaveAsFile();
+        void LogoutMainForm();
+        void AutoLogoutUser(AccessControlLogOutReason logOutReason);
+        /// <summary>
+        /// Returns the result of authenticating with the given mode and then changing the user.
+        /// </summary>
+        AuthenticationResult AuthenticateAndChangeUser(AuthenticationMode authMode);
+        /// <summary>
+        /// Tray icon the application shows in the notification area.
+        /// </summary>
+        NotifyIcon TalvatoTrayNotifyIcon { get; }
+
+        
+    }
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+    public interface IUniqueDesignation
+    {
+        /// <summary>
+        /// Unique numeric id.
+        /// </summary>
+        uint ID { get; }
+    }
+}

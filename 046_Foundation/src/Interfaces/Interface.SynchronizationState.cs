@@ -1,0 +1,19 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// Lists loading, sending and receiving progress states as well as the error states.
+    /// </summary>
+    public enum SynchronizationState
+    {
+        CriticalErrorOccured,
+        LoadingErrorOccured,
+        NeedsLoading,
+        Loading,
+        NeedsSynchronizing,
+        Sending,
+        Recieving,
+        Synchronized,
+        Uninitialized,
+        Missing
+    }
+}

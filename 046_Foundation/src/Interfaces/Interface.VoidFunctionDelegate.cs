@@ -1,0 +1,7 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// General-purpose delegate taking no arguments and returning nothing.
+    /// </summary>
+    public delegate void VoidFunctionDelegate();
+}

@@ -1,0 +1,12 @@
+namespace Foundation.Interfaces
+{
+    public enum LinkChangeType
+    {
+        LinkTypeChanged,
+        LinkNameChanged,
+        LinkDeleted,
+        LinkAdded,
+        LinkChangedHost,
+        LinkChangedFolder
+    }
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+    public enum LinkFolderChangeType
+    {
+        FolderAdded,
+        FolderDeleted,
+        FolderChangedFolder,
+        FolderNameChanged,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Foundation.Interfaces
+{
+    public enum LinkVirtualDeviceChangeType
+    {
+        Deleted,
+    }
+}

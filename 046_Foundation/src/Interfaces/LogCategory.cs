@@ -1,0 +1,29 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// Category that classifies a log entry
+    /// </summary>
+    public enum LogCategory
+    {
+        /// <summary>
+        /// for properties entry
+        /// </summary>
+        FromDevice = 0,
+        /// <summary>
+        /// for low level protocol messages
+        /// </summary>
+        Protocol,
+        /// <summary>
+        /// for application events (compile, download, etc.)
+        /// </summary>
+        Application,
+        /// <summary>
+        /// for device events, clearing on compile
+        /// </summary>
+        Device = Application,
+        /// <summary>
+        /// for server messages sent in
+        /// </summary>
+        Server
+    }
+}

@@ -1,0 +1,8 @@
+namespace Foundation.Interfaces
+{
+    public enum NetworkFileOperation
+    {
+        Load,
+        Delete
+    }
+}

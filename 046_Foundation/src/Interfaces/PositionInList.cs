@@ -1,0 +1,4 @@
+namespace Foundation.Interfaces
+{
+    public enum PositionInList { First, Middle, Last }
+}

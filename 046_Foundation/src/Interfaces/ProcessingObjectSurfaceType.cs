@@ -1,0 +1,9 @@
+namespace Foundation.Interfaces
+{
+    public enum ProcessingObjectSurfaceType
+    {
+        MatrixMixer,
+        MatrixRouter,
+        MediaEngine
+    }
+}

@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces.VELROVEL
+{
+    /// <summary>
+    /// Maps a DBOperation to its operator.
+    /// </summary>
+    public interface IOperatorFactory
+    {
+        IOperator GetOperator(DBOperation operation);
+    }
+}

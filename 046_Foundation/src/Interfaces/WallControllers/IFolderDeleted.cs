@@ -1,0 +1,7 @@
+namespace Foundation.Interfaces.WallControllers
+{
+    /// <summary>
+    /// Carries no arguments.
+    /// </summary>
+    public delegate void FolderDeleted();
+}

@@ -1,0 +1,11 @@
+namespace Foundation
+{
+    /// <summary>
+    ///  Enum representing the Logic Parameter Modes used in logic.
+    /// </summary>
+    public enum LogicParameterModes
+    {
+        Normal,
+        Inverted
+    }
+}

@@ -1,0 +1,9 @@
+namespace Foundation
+{
+    public enum PeriodicOption
+    {
+        Hourly,
+        Daily,
+        Weekly
+    }
+}

@@ -1,0 +1,11 @@
+namespace Foundation
+{
+    /// <summary>
+    /// Format choice for stream IDs.
+    /// </summary>
+    public enum StreamIdFormat
+    {
+        Talvitra,
+        Full
+    }
+}

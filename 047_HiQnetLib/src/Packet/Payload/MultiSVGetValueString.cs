@@ -1,0 +1,18 @@
+using MiscUtil.Conversion;
+using MiscUtil.IO;
+
+
+namespace HiQnetLib.Packet.Payload
+{
+    /// <summary>
+    /// Only the message type is set; packing and parsing come from the base payload.
+    /// </summary>
+    public class MultiSVGetValueString : HiQPayload
+    {
+
+        public MultiSVGetValueString()
+        {
+            this.msgID = HiQPayloadType.MULTISVGETVALUESTRING;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace HiQnetServerMediaManager
+{
+	/// <summary>
+	/// Output backends that playback can target.
+	/// </summary>
+	public enum AudionPlayer
+	{
+		WindowsMediaPlayer,
+		Dante,
+		AsioForAll
+	}
+}

@@ -1,0 +1,31 @@
+using System.Diagnostics;
+
+namespace HiQnetServerMonitor
+{
+    public class WindowsEventLog
+    {
+        private const string EVENTLOG_SOURCE		   = "Contrio Monitor";
+        private static ulong _logCount					= 1;
+        private static EventLog _eventLog               = null;
+
+        public static bool CreateEventlog()
+        {
+            if (!EventLog.SourceExists(EVENTLOG_SOURCE))
+            {
+                EventLog.CreateEventSource(EVENTLOG_SOURCE, "Contrio");
+                return false;
+            }
+            _eventLog = new EventLog();
+            _eventLog.Source = EVENTLOG_SOURCE;
+            WriteToLog("Watchdog process started", EventLogEntryType.Information);
+            return true;
+        }
+
+        public static void WriteToLog(string line, EventLogEntryType type)
+        {
+            string msg = _logCount.ToString() + ":" + line;
+            _logCount++;
+            _eventLog.WriteEntry(msg, type);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace TELTANEX.VALRIBEX.Graphs
+{
+    public enum DynGraphType
+    {
+        /// <summary>
+        /// Zero is the default, so an unset graph has no dynamics type.
+        /// </summary>
+        NONE,
+
+        COMPRESSOR,
+        LIMITER,
+        GATE,
+        AGC
+    }
+}

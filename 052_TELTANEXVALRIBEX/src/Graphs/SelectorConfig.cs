@@ -1,0 +1,31 @@
+namespace TELTANEX.VALRIBEX.Graphs
+{
+    /// <summary>
+    /// Layout names read rows by columns.
+    /// </summary>
+    public enum SelectorConfig
+    {
+        /// <summary>
+        /// Zero is the default, a single cell.
+        /// </summary>
+        e1x1,
+        e1x2,
+        e1x3,
+        e1x4,
+        e1x6,
+        e1x8,
+        e1x9,
+        e1x10,
+        e2x2,
+        e2x3,
+        e2x4,
+        e2x6,
+        e2x8,
+        e2x9,
+        e2x10,
+        e3x2,
+        e3x3,
+        e3x4,
+        e4x2
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace Renmebex.Transcend
+{
+    public partial class MultiplePOView : UserControl
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Renmebex.Transcend
+{
+    public partial class TranscendMeasurementModeDialogView : Window
+    {
+    }
+}
