@@ -57,13 +57,4 @@ namespace TELTANEX.VELROVEL.Storage
 		NoTxMute,
 		Unknown
 	}
-
-	public enum enumMatch
-	{
-		/// <summary>
-		/// Fixed at 0 and 1, so default(enumMatch) is Match.
-		/// </summary>
-		Match = 0,
-		Mismatch = 1
-	}
 }

@@ -1,6 +1,5 @@
 using System;
 using Foundation.Interfaces;
-using Foundation.Utilities;
 
 namespace Foundation
 {

@@ -36,21 +36,4 @@ namespace Foundation
         XElement GenerateXML(bool fromUndoRedo = false); // returns an XML element containing all of the information in the preset desigenr plugin   
         void ResetFromXElement(XElement presetsXML); // sets up all the information in the preset designer based on a previous XML configuration
     }
-
-    /// <summary>
-    /// Export side of the presets, producing XML per device and recall XML.
-    /// </summary>
-    public interface IHavePresetsXMLWriters
-    {
-        //to be used in the export
-        XElement GenerateSceneXMLForNode(ushort nodeAddress);  //returns an element containing the scene (snapshot) for a given device (local or a subdevice) Scene = A group of presets recalled directly at the device level.
-
-        //not currently used, but ultimately should be used when importing to make reccal harbinger files.
-        XElement GenerateRecallsXML(); //returns an element compatible with the recall xml for harbinger. 
-
-        /// <summary>
-        /// Builds recall XML specific to the ContrioWallController.
-        /// </summary>
-        XElement GenerateRecallsXMLForContrioWallController(); //returns an element compatible with the recall xml for harbinger pertinent to ContrioWallController. Template = IDO-4424-CRB-IP-001-R3-CH
-    }
 }

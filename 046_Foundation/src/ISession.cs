@@ -3,40 +3,6 @@ using System.Collections.Generic;
 namespace Foundation
 {
     /// <summary>
-    /// The order of the members is their numeric value; reordering them changes any stored index.
-    /// </summary>
-    public enum GuiFunctionIndexes
-    {
-        BlueprintDesigns, BlueprintVenues, ConfigMonitor, DevicePathEntry, FrequentDevices, InformationalText, NodeSession, ProductExplorer,
-        Scheduler, UserProfile, VenueDevices, VenueSettings, VenueUsers, AuthorityGroups, EventFilters, Datalogging, LogbookMonitoring,
-        FirmwareUpdate, DeviceViewer, CustomPanelControl, MyMIK, EmailSetup, Metering, EmulateSVPanels, BlueprintCustomForms, ResetIP, ResetAtten,
-        Harbinger, LogicDesigns, VenueRecalls, AboutDevice
-    }
-
-    /// <summary>
-    /// Values are seconds, so 5 minutes is 300; Never is 0.
-    /// </summary>
-    public enum AutoLogOffTimeOutTime
-    {
-        [System.ComponentModel.Description("Never")]
-        Never = 0,
-        [System.ComponentModel.Description("1 minute")]
-        OneMinutes = 60,
-        [System.ComponentModel.Description("5 minutes")]
-        FiveMinutes = 300,
-        [System.ComponentModel.Description("10 minutes")]
-        TenMinutes = 600,
-        [System.ComponentModel.Description("15 minutes")]
-        FifteenMinutes = 900,
-        [System.ComponentModel.Description("20 minutes")]
-        TwentyMinutes = 1200,
-        [System.ComponentModel.Description("25 minutes")]
-        TwentyFiveMinutes = 1500,
-        [System.ComponentModel.Description("30 minutes")]
-        ThirtyMinutes = 1800
-    }
-
-    /// <summary>
     /// Numeric values follow declaration order, so inserting a role shifts every later value.
     /// </summary>
     public enum RoleIndex

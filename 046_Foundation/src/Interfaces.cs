@@ -87,6 +87,33 @@ namespace Foundation
 	    SimulateVenue = 53,
 	    Conglomerate_Room_Combine_Panel = 54,
 	    Access_Transcend_Device = 55,
+	    FileMenu_New = 56,
+	    FileMenu_Open = 57,
+	    FileMenu_Save = 58,
+	    FileMenu_Print = 59,
+	    FileMenu_ApplicationOptions = 60,
+	    FileMenu_Exit = 61,
+	    FileMenuSaveVenueToNetwork = 62,
+	    FileMenuRemoveVenueFromNetwork = 63,
+	    FileMenuLoadVenueFromNetwork = 64,
+	    AddNodes = 65,
+	    CanViewFileMenuVenuePrefs = 66,
+	    PreferencesGeneralIndex = 67,
+	    PreferencesMeteringIndex = 68,
+	    PreferencesEventLogIndex = 69,
+	    PreferencesSaveToNetworkIndex = 70,
+	    mnuDefineVenue = 71,
+	    mnuConfigureMonitoring = 72,
+	    mnuGoOnline = 73,
+	    mnuMatchSynchDevices = 74,
+	    mnuAddNodes = 75,
+	    mnuClose = 76,
+	    mnuSave = 77,
+	    mnuSendVenueNetwork = 78,
+	    mnuRemoveFromDeviceNetwork = 79,
+	    mnuReceiveVenueNetwork = 80,
+	    SchedulerDeviceView = 81,
+	    ControlWorkflowAccess = 82,
     }
 
     public interface IAKGDropDownProperty
@@ -197,15 +224,6 @@ namespace Foundation
 		bool CanOpenDeviceFile { get; }
 		bool CanSaveDeviceFile { get; }
 	}
-
-    public interface IDoPresetXMLReadWrites
-    {
-        /// <summary>
-        /// fromUndoRedo defaults to false, so ordinary callers need not pass it.
-        /// </summary>
-        XElement GenerateXML(bool fromUndoRedo = false);
-        void ResetFromXElement(XElement restoreFrom);
-    }
 
     public interface IHavePresetsXMLWriters
     {

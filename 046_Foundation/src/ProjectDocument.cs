@@ -224,15 +224,6 @@ namespace Foundation
         AccessControl,
     }
 
-    public enum AvbStreamMode
-    {
-        [Description("Manual Mode")]
-        StreamMode_Manual,
-
-        [Description("1722.1 Mode")]
-        StreamMode_1722_Config_1,
-    }
-
     public enum BLU10ButtonDisplayType
     {
         Text,

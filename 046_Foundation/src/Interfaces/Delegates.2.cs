@@ -18,9 +18,6 @@ namespace Foundation.Interfaces
     /// Returns true when the node at the given address is locked.
     /// </summary>
     public delegate bool IsNodeLocked(ushort node);
-    public delegate void ItemAddedDelegate(IVenueItem item, int column, int row);
-    public delegate void ItemMovedDelegate(int previousColumn, int previousRow, int newColumn, int newRow);
-    public delegate void ItemRemovedDelegate(IVenueItem item, int column, int row);
     public delegate void LegacyHiQnetObjectAddressChangingHandler(IQNetAddress addressOld, IQNetAddress addressNew);
     /// <summary>
     /// Node addresses are 16-bit values, so any value from 0 to 65535 can be passed.
@@ -42,7 +39,6 @@ namespace Foundation.Interfaces
     /// The last argument is the index of the item the new one replaced.
     /// </summary>
     public delegate void NewConfigItemAddedHandler(object sender, IMediaConfigItem mediaConfigItem, int removedItemIndex);
-    public delegate void NewSectorCreatedDelegate();
     public delegate void NodeAddressChangedHandler(IVenueElementKey nodeKey);
     public delegate void NodeAddressChangingHandler(ushort nodeAddressOld, ushort nodeAddressNew);
     public delegate void NodeBusyStatusChangedHandler(ushort nodeAddress, bool newState);

@@ -43,21 +43,6 @@ namespace Foundation.Interfaces
 
     public delegate void ColorChangedDelegate();
 
-    /// <summary>
-    /// The inserted column index is an int, while the row count is a ushort.
-    /// </summary>
-    public delegate void ColumnInsertedDelegate(int index, ushort rows);
-
-    /// <summary>
-    /// Removal passes only the ushort index, with no row count.
-    /// </summary>
-    public delegate void ColumnRemovedDelegate(ushort index);
-
-    /// <summary>
-    /// Unlike insertion, the resize handler receives its row count as an int.
-    /// </summary>
-    public delegate void ColumnResizedDelegate(int index, int rows);
-
     public delegate void CompilerSelectionChangedEvent(CompilerSelectionType oldValue, CompilerSelectionType newValue);
 
     public delegate void ConfigStateChangedHandler(ushort nodeAddress, byte[] configState);
@@ -105,17 +90,6 @@ namespace Foundation.Interfaces
     public delegate void ExplorerSelectionEvent();
 
     public delegate void FileLoadedEventHandler(object sender, FileLoadedEventArgs e);
-
-    /// <summary>
-    /// Receives the object about to go away, so a handler can release references to it.
-    /// </summary>
-    public delegate void FinalFarewell(object doomedObject);
-
-    /// <summary>
-    /// Two fit-to-grid delegates exist, one with a sender and one without; subscribers must use the
-    /// signature of the event they attach to.
-    /// </summary>
-    public delegate void FitToGridChangedDelegate(bool enableFitToGrid);
 
     public delegate void FitTogridChangedEventHandler(object sender, bool enableFitToGrid);
 

@@ -47,13 +47,6 @@ namespace Foundation.Interfaces
         KeyAsID = 13
     }
 
-    public enum CanAddFailureReason
-    {
-        BundleNumberZero,
-        OutputBundleAlreadyTaken,
-        NoFailure
-    }
-
     public enum ChannelType
     {
         Rx,
@@ -71,13 +64,6 @@ namespace Foundation.Interfaces
     public enum CleanupMethod
     {
         Dispose
-    }
-
-    public enum ConnectorDirection
-    {
-        In,
-        Out,
-        Both
     }
 
     public enum ConnectorTypes

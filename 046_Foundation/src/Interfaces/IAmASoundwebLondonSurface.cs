@@ -1,4 +1,3 @@
-using Foundation.ViewModel;
 
 namespace Foundation.Interfaces
 {

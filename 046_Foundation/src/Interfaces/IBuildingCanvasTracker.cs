@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Foundation.Interfaces;
-using Foundation.ViewModel;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Foundation.IO.UpdateFile;
 
 namespace Foundation.Interfaces
 {

@@ -1,4 +1,3 @@
-using Foundation.Venue;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Media;
-using Foundation.Wiring.ViewModel;
 
 namespace Foundation.Interfaces
 {

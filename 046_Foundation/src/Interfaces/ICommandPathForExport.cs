@@ -1,5 +1,4 @@
 using System;
-using Foundation.ThirdPartyDevice.Commands;
 
 namespace Foundation.Interfaces
 {

@@ -1,4 +1,3 @@
-using Foundation.ThirdPartyDevice.Commands;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Foundation.Venue;
-using Foundation.Wiring;
 
 namespace Foundation.Interfaces
 {

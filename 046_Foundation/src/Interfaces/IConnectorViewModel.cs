@@ -1,9 +1,7 @@
 using System.Windows;
 using System.Windows.Media;
 using System;
-using Foundation.Wiring.ViewModel;
 using Foundation.Interfaces;
-using Foundation.Wiring;
 
 namespace Foundation.Interfaces
 {

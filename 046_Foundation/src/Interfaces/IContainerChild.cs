@@ -1,5 +1,4 @@
 using System.Windows;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Foundation.Interfaces.Panels;
-using Foundation.Utilities;
+using Utilities;
 
 namespace Foundation.Interfaces
     {

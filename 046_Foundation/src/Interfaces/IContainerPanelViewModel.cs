@@ -6,6 +6,6 @@ namespace Foundation.Interfaces
 	public interface IContainerPanelViewModel
 	{
 		bool HasAssociatedDevicePanels { get; }
-		Foundation.Interfaces.Panels.IAssociatePanels AssociatePanels { get; }
+		Foundation.Interfaces.IAssociatePanels AssociatePanels { get; }
 	}
 }

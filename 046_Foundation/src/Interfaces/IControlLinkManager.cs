@@ -1,4 +1,4 @@
-using Foundation.Utilities;
+using Utilities;
 
 namespace Foundation.Interfaces
 {

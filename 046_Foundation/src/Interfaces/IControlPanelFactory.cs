@@ -1,5 +1,5 @@
 using Foundation.Interfaces.Panels;
-using Foundation.Utilities;
+using Utilities;
 using System.IO;
 
 namespace Foundation.Interfaces
@@ -50,7 +50,7 @@ namespace Foundation.Interfaces
 		/// <summary>
 		/// Builds one panel for a room that several room-combine objects point to.
 		/// </summary>
-		Foundation.Interfaces.Panels.IHProFormBase CreateConglomerateRoomCombinePanel(System.Collections.Generic.ISet<Foundation.Interfaces.IRoomCombine> roomCombinesThatReferenceTheRoomModel, IRoomModel roomModel, FormId formId);
+		Foundation.Interfaces.IHProFormBase CreateConglomerateRoomCombinePanel(System.Collections.Generic.ISet<Foundation.Interfaces.IRoomCombine> roomCombinesThatReferenceTheRoomModel, IRoomModel roomModel, FormId formId);
 	}
 
 }

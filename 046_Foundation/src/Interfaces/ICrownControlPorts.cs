@@ -1,7 +1,3 @@
-using Foundation.Utilities;
-using Foundation.Venue;
-using Foundation.Wiring;
-using Foundation.IO;
 
 namespace Foundation.Interfaces
 {

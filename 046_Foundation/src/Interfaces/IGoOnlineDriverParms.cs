@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using HiQnet;
 
 namespace Foundation.Interfaces
 {

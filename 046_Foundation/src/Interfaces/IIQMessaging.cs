@@ -1,5 +1,4 @@
 #region usings
-using Foundation.Utilities;
 #endregion
 
 namespace Foundation.Interfaces

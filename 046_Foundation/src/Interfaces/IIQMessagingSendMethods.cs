@@ -1,7 +1,7 @@
 #region usings
 
 using System.Collections;
-using Foundation.Utilities;
+using Utilities;
 
 #endregion
 

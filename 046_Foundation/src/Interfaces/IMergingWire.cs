@@ -1,5 +1,4 @@
 using System.Windows.Threading;
-using Ninject;
 using Utilities;
 
 namespace Foundation.Interfaces

@@ -1,6 +1,5 @@
 using System.Windows;
 using Utilities;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

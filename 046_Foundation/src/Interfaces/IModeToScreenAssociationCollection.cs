@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Caliburn.Micro;
 using TalvitraPluginLoader;
 using Utilities;
-using Foundation.Properties;
 
 namespace Foundation.Interfaces
 {

@@ -1,4 +1,3 @@
-using FluentSupport;
 
 namespace Foundation.Interfaces
 {

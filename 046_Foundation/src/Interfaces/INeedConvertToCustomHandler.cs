@@ -1,6 +1,5 @@
 namespace Foundation.Interfaces
 {
-    using Subscription;
 
     public interface INeedConvertToCustomHandler
     {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using HiQnet;
-using Ninject;
 using Caliburn.Micro;
 using Foundation.Interfaces;
 using Utilities;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Threading;
 using Caliburn.Micro;
-using Foundation.Utilities;
-using Ninject;
 using Utilities;
 
 namespace Foundation.Interfaces

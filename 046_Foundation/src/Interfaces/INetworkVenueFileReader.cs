@@ -1,5 +1,4 @@
 using System;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

@@ -3,7 +3,6 @@ namespace Foundation.Interfaces
     using System;
     using System.Collections.Generic;
     using System.Drawing;
-    using Ninject;
     using Utilities;
 
     /// <summary>

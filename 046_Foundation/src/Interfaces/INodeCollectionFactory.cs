@@ -1,9 +1,7 @@
-using Foundation.Properties;
 namespace Foundation.Interfaces
 {
     using System.Xml.Linq;
     using Utilities;
-    using Properties;
     using TalvitraPluginLoader;
     [PluginDependency]
     public interface INodeCollectionFactory

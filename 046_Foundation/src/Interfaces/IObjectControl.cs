@@ -1,5 +1,4 @@
 using Utilities;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

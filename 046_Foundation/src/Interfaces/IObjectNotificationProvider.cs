@@ -2,9 +2,7 @@ namespace Foundation.Interfaces
 {
     using Caliburn.Micro;
     using TalvitraPluginLoader;
-    using Ninject;
     using Utilities;
-    using Foundation.Utilities;
 
     /// <summary>
     /// Sends disposing and disposed notifications for objects keyed by address, and loads early so

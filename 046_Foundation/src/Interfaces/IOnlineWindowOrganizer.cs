@@ -4,7 +4,6 @@ using Caliburn.Micro;
 using System.Windows;
 using System.Windows.Threading;
 using Utilities;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

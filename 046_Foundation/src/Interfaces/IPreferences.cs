@@ -1,5 +1,4 @@
 using System;
-using Foundation.Automation;
 using Caliburn.Micro;
 
 namespace Foundation.Interfaces

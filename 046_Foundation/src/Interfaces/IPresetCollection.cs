@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Utilities;
-using Foundation.Behaviors.Serialization;
 
 namespace Foundation.Interfaces
 {

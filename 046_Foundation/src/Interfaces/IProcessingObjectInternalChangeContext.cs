@@ -1,4 +1,3 @@
-using Foundation.Collections;
 
 namespace Foundation.Interfaces
 {

@@ -1,5 +1,4 @@
 using Foundation.Interfaces;
-using Foundation.PropertyWatchers;
 
 namespace Foundation.Interfaces
 {

@@ -1,4 +1,3 @@
-using Foundation.Behaviors;
 
 namespace Foundation.Interfaces
 {

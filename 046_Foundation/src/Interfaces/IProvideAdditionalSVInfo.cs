@@ -1,4 +1,3 @@
-using Foundation.CompilerReportParameters;
 
 namespace Foundation.Interfaces
 {

@@ -8,6 +8,6 @@ namespace Foundation.Interfaces
         /// <summary>
         /// Called with the device state whose count changed and the new count for that state.
         /// </summary>
-        void DeviceCountChanged(VenueArchitect.DeviceCore.Interface.DeviceState deviceState, int newCount);
+        void DeviceCountChanged(DeviceState deviceState, int newCount);
     }
 }

@@ -1,4 +1,3 @@
-using VenueArchitect.UtilitiesLibrary.Interface;
 
 namespace Foundation.Interfaces
 {

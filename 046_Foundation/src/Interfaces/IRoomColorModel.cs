@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using VenueArchitect.Interface;
 using Foundation.Enumerations;
 using Foundation.Interfaces.Controls;
 

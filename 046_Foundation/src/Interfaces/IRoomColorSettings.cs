@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Foundation.Events;
-using VenueArchitect.Interface;
 using Foundation.Enumerations;
 using Foundation.Interfaces;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Foundation.Events;
-using VenueArchitect.Interface;
 using Foundation.Enumerations;
 using System.Drawing;
 using Caliburn.Micro;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VenueArchitect.Interface;
 using Foundation.Events;
 using Foundation.Enumerations;
 using Caliburn.Micro;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using VenueArchitect.DeviceCore.Interface;
 
 namespace Foundation.Interfaces
 {

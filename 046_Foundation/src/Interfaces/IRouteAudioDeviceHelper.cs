@@ -1,7 +1,6 @@
 using System.Windows;
 using Foundation.Enumerations;
 using Utilities;
-using VenueArchitect.DeviceCore.Interface;
 using Foundation.Interfaces;
 
 namespace Foundation.Interfaces

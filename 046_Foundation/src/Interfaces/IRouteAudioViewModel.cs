@@ -1,5 +1,4 @@
 using System;
-using VenueArchitect.DeviceCore.Interface;
 
 namespace Foundation.Interfaces
 {

@@ -1,4 +1,3 @@
-using Execute.StateVariables;
 using System.Xml.Linq;
 
 namespace Foundation.Interfaces

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using VenueArchitect.Interface;
 using Foundation.Interfaces;
 
 namespace Foundation.Interfaces

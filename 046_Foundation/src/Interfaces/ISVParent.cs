@@ -1,4 +1,3 @@
-using Foundation.Utilities;
 using System.Collections.Generic;
 
 namespace Foundation.Interfaces {

@@ -1,6 +1,4 @@
 using Caliburn.Micro;
-using Foundation.DependencyTrain.VenueSurface;
-using Foundation.DependencyTrain.Workspace;
 using System;
 
 namespace Foundation.Interfaces {

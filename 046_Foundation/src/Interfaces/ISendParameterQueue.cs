@@ -1,4 +1,3 @@
-using Foundation.DeviceSupport;
 
 namespace Foundation.Interfaces {
 	public interface ISendParameterQueue

@@ -1,7 +1,5 @@
-using Foundation.Networking.StreamingAudio;
 using System.Collections.Generic;
 using System.Linq;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

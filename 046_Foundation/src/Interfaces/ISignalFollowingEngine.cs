@@ -1,12 +1,8 @@
-using Foundation.Networking.ControlProperties;
 
 
-using Foundation.Utilities;
 using System.Windows;
 using System.Windows.Forms;
 using System.IO.IsolatedStorage;
-using Foundation.DependencyTrain.VenueSurface;
-using Foundation.Interactions;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,4 @@
 using Caliburn.Micro;
-using Foundation.DependencyTrain.Workspace;
-using Foundation.VenueExplorer;
 using System.Drawing;
 
 namespace Foundation.Interfaces {

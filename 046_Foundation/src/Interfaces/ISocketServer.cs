@@ -1,10 +1,4 @@
 using Caliburn.Micro;
-using Foundation.DependencyTrain.Workspace;
-using Foundation.Networking.Messages;
-using Foundation.Networking.SoundWeb;
-using Foundation.Networking.StreamingAudio;
-using Foundation.Networking.StreamingAudio.RealTimeProtocolInfrastructure;
-using Foundation.Utilities;
 
 namespace Foundation.Interfaces
 {

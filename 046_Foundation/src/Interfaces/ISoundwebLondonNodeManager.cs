@@ -1,4 +1,3 @@
-using Foundation.Networking.SoundWeb.Ralrarex.Parser;
 using System.Collections.Generic;
 using System.IO;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Foundation.DependencyTrain.Modes;
 
 namespace Foundation.Interfaces {
     /// <summary>

@@ -1,4 +1,3 @@
-using Foundation.DependencyTrain.Modes;
 
 namespace Foundation.Interfaces {
     /// <summary>

@@ -1,4 +1,3 @@
-using Foundation.Networking.ControlProperties;
 
 namespace Foundation.Interfaces {
     public interface IStateVariableChangedNotificationService {

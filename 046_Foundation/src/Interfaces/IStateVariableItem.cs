@@ -1,6 +1,5 @@
 using System.Xml;
-using Foundation.Networking.ControlProperties;
-using Foundation.Utilities;
+using Utilities;
 
 namespace Foundation.Interfaces {
     public interface IStateVariableItem {

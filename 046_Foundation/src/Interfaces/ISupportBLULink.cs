@@ -1,4 +1,3 @@
-using Foundation.Networking.BluLink;
 
 namespace Foundation.Interfaces {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Caliburn.Micro;
-using Foundation.Commands;
 using Foundation.Events;
 
 namespace Foundation.Interfaces

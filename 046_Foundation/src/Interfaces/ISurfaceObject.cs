@@ -1,8 +1,6 @@
 using System;
 using Caliburn.Micro;
-using Foundation.Commands;
 using Foundation.Events;
-using Foundation.Messages;
 
 namespace Foundation.Interfaces
 {

@@ -1,6 +1,5 @@
 using Caliburn.Micro;
 using Foundation.Enumerations;
-using Foundation.Venue;
 
 namespace Foundation.Interfaces
 {

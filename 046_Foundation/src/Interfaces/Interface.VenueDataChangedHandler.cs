@@ -1,4 +1,3 @@
-using Foundation.Enums.HiQnet;
 
 namespace Foundation.Interfaces
 {

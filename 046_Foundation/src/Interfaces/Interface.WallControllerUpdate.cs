@@ -1,4 +1,3 @@
-using Foundation.Models;
 
 namespace Foundation.Interfaces
 {

@@ -4,7 +4,7 @@ using Foundation.Enumerations;
 
 namespace Foundation.Interfaces
 {
-    public abstract class LinkController : ILinkController
+    public abstract class LinkController
     {
         /// <summary>
         /// Exact unless a subclass overrides it, so a controller that does not override reports

@@ -4,7 +4,6 @@ namespace Foundation.Interfaces
     using System.Windows;
     using System.Windows.Media;
     using Caliburn.Micro;
-    using Interfaces;
 
     /// <summary>
     /// View model for one media slot, exposing its trigger, file, timing and loop settings for the

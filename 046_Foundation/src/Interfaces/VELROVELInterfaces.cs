@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Caliburn.Micro;
 using Foundation.Interfaces.VELROVEL;
+using TELTANEX.VELROVEL.Storage;
 
 namespace Foundation.Interfaces
 {

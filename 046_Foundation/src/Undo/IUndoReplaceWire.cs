@@ -1,5 +1,4 @@
 using Foundation.Interfaces;
-using Foundation.OnlinePresetManager;
 
 namespace Foundation.Undo
 {

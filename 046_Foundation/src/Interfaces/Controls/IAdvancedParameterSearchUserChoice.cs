@@ -1,4 +1,3 @@
-using Utilities.SVGenerics;
 using System.Collections.Generic;
 using Utilities;
 

@@ -1,4 +1,3 @@
-using Foundation.VELROVEL;
 using System.Collections.Generic;
 
 namespace Foundation.Interfaces.VELROVEL

@@ -1,4 +1,3 @@
-using Foundation.VELROVEL;
 namespace Foundation.Interfaces.VELROVEL
 {
     /// <summary>

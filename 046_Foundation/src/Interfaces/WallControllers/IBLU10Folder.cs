@@ -1,5 +1,4 @@
 using System;
-using Foundation.OnlinePresetManager;
 
 namespace Foundation.Interfaces.WallControllers
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Caliburn.Micro;
-using Foundation.OnlinePresetManager;
 
 namespace Foundation.Interfaces.WallControllers
 {

@@ -1,0 +1,9 @@
+namespace TELTANEX.VALRIBEX.Controls.SystemControlFunctions
+{
+    /// <summary>
+    /// Marks an element that takes part in the panels' system control functions.
+    /// </summary>
+    public interface ISystemFunctionSupport
+    {
+    }
+}

@@ -1,0 +1,195 @@
+// Stand-in for Caliburn.Micro (old synchronous API): NuGet serves only Caliburn.Micro.Core 5, which
+// has no WPF view location or binding. Finds a view for a view model and binds the two by name.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Expression = System.Linq.Expressions.Expression;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+
+namespace Caliburn.Micro
+{
+    /// <summary>
+    /// Finds the named elements of a view.
+    /// </summary>
+    public static class BindingScope
+    {
+        /// <summary>
+        /// By default, every FrameworkElement with a name in the view's logical tree.
+        /// </summary>
+        public static Func<DependencyObject, IEnumerable<FrameworkElement>> GetNamedElements = view =>
+        {
+            var found = new List<FrameworkElement>();
+            CollectNamed(view, found);
+            return found;
+        };
+
+        private static void CollectNamed(DependencyObject parent, List<FrameworkElement> found)
+        {
+            var element = parent as FrameworkElement;
+            if (element != null && !string.IsNullOrEmpty(element.Name))
+            {
+                found.Add(element);
+            }
+
+            foreach (var child in LogicalTreeHelper.GetChildren(parent).OfType<DependencyObject>())
+            {
+                CollectNamed(child, found);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Holds, per element type, the property bound to the view model property of the element's
+    /// name, the property passed to an action, and the event that calls the view model method of
+    /// the element's name.
+    /// </summary>
+    public static class ConventionManager
+    {
+        private static readonly Dictionary<Type, ElementConvention> Conventions = new Dictionary<Type, ElementConvention>();
+
+        public static void AddElementConvention<T>(DependencyProperty bindableProperty, string parameterProperty, string eventName)
+        {
+            Conventions[typeof(T)] = new ElementConvention
+            {
+                BindableProperty = bindableProperty,
+                ParameterProperty = parameterProperty,
+                EventName = eventName
+            };
+        }
+
+        /// <summary>
+        /// Binds each named element of the view that has a convention (its own type's or a base
+        /// type's) to the view model member of the same name.
+        /// </summary>
+        internal static void Apply(object viewModel, FrameworkElement view)
+        {
+            var modelType = viewModel.GetType();
+            foreach (var element in BindingScope.GetNamedElements(view))
+            {
+                var convention = FindConvention(element.GetType());
+                if (convention == null)
+                {
+                    continue;
+                }
+
+                var property = modelType.GetProperty(element.Name);
+                if (property != null && convention.BindableProperty != null
+                    && !BindingOperations.IsDataBound(element, convention.BindableProperty))
+                {
+                    element.SetBinding(convention.BindableProperty,
+                        new Binding(element.Name) { Mode = property.CanWrite ? BindingMode.TwoWay : BindingMode.OneWay });
+                }
+
+                var method = modelType.GetMethods().FirstOrDefault(m => m.Name == element.Name && m.GetParameters().Length <= 1);
+                var eventInfo = string.IsNullOrEmpty(convention.EventName) ? null : element.GetType().GetEvent(convention.EventName);
+                if (method != null && eventInfo != null)
+                {
+                    Attach(viewModel, method, element, convention.ParameterProperty, eventInfo);
+                }
+            }
+        }
+
+        private static ElementConvention FindConvention(Type elementType)
+        {
+            for (var type = elementType; type != null; type = type.BaseType)
+            {
+                ElementConvention convention;
+                if (Conventions.TryGetValue(type, out convention))
+                {
+                    return convention;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Makes the event call the method; a method with one parameter gets the value of the
+        /// element's parameter property.
+        /// </summary>
+        private static void Attach(object viewModel, MethodInfo method, FrameworkElement element, string parameterProperty, EventInfo eventInfo)
+        {
+            System.Action call = () =>
+            {
+                object[] arguments = null;
+                if (method.GetParameters().Length == 1)
+                {
+                    var source = string.IsNullOrEmpty(parameterProperty) ? null : element.GetType().GetProperty(parameterProperty);
+                    arguments = new[] { source == null ? null : source.GetValue(element, null) };
+                }
+
+                method.Invoke(viewModel, arguments);
+            };
+
+            var parameters = eventInfo.EventHandlerType.GetMethod("Invoke").GetParameters()
+                .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            var handler = Expression.Lambda(eventInfo.EventHandlerType, Expression.Invoke(Expression.Constant(call)), parameters);
+            eventInfo.AddEventHandler(element, handler.Compile());
+        }
+
+        private class ElementConvention
+        {
+            public DependencyProperty BindableProperty;
+            public string ParameterProperty;
+            public string EventName;
+        }
+    }
+
+    /// <summary>
+    /// Finds the view of a view model: the view it already has, else a new instance of the type
+    /// named like the view model with "ViewModel" replaced by "View".
+    /// </summary>
+    public static class ViewLocator
+    {
+        /// <summary>
+        /// The assemblies searched for views besides the view model's own (the bootstrapper's choice).
+        /// </summary>
+        internal static readonly List<Assembly> Assemblies = new List<Assembly>();
+
+        public static UIElement LocateForModel(object model, DependencyObject displayLocation, object context)
+        {
+            // A window that was shown once cannot be shown again, so only other views are reused.
+            var existing = (model as IViewAware)?.GetView(context) as UIElement;
+            if (existing != null && !(existing is Window))
+            {
+                return existing;
+            }
+
+            var modelType = model.GetType();
+            var viewTypeName = modelType.FullName.Replace("ViewModel", "View");
+            var viewType = new[] { modelType.Assembly }.Concat(Assemblies).Distinct()
+                .Select(assembly => assembly.GetType(viewTypeName))
+                .FirstOrDefault(type => type != null && typeof(UIElement).IsAssignableFrom(type));
+            if (viewType == null)
+            {
+                LogManager.GetLog(typeof(ViewLocator)).Warn("No view {0} found for {1}.", viewTypeName, modelType);
+                return new TextBlock { Text = "Cannot find view for " + modelType + "." };
+            }
+
+            return (UIElement)Activator.CreateInstance(viewType);
+        }
+    }
+
+    /// <summary>
+    /// Binds a view to its view model: the view model becomes the view's DataContext, the
+    /// conventions bind its named elements, and a view-aware model learns of the view.
+    /// </summary>
+    public static class ViewModelBinder
+    {
+        public static void Bind(object viewModel, DependencyObject view, object context)
+        {
+            LogManager.GetLog(typeof(ViewModelBinder)).Info("Binding {0} to {1}.", view, viewModel);
+            var element = view as FrameworkElement;
+            if (element != null)
+            {
+                element.DataContext = viewModel;
+                ConventionManager.Apply(viewModel, element);
+            }
+
+            (viewModel as IViewAware)?.AttachView(view, context);
+        }
+    }
+}
