@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Events;
@@ -73,6 +75,24 @@ namespace Foundation.Tests
                 events.Verify(e => e.Publish(It.Is<SystemEvents>(m => m.SystemAction == SystemAction.EnableWindow), null), Times.Never());
             }
             events.Verify(e => e.Publish(It.Is<SystemEvents>(m => m.SystemAction == SystemAction.EnableWindow), null), Times.Once());
+        }
+
+        [Test]
+        public void CompilerReportGetsEachMarkedDeviceOnceAtTheEnd()
+        {
+            var report = new Mock<ICompilerReport>();
+            var reported = new List<Guid>();
+            report.Setup(r => r.UpdateCompilerReport(It.IsAny<List<Guid>>())).Callback<List<Guid>>(ids => reported.AddRange(ids));
+            Guid first = Guid.NewGuid(), second = Guid.NewGuid();
+
+            using (new CompilerReportSuspendAction())
+            {
+                CompilerReportSuspendAction.MarkForUpdate(report.Object, first);
+                CompilerReportSuspendAction.MarkForUpdate(report.Object, second);
+                CompilerReportSuspendAction.MarkForUpdate(report.Object, first);
+                report.Verify(r => r.UpdateCompilerReport(It.IsAny<List<Guid>>()), Times.Never());
+            }
+            CollectionAssert.AreEqual(new[] { first, second }, reported);
         }
     }
 }

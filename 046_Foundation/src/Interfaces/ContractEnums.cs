@@ -8,11 +8,14 @@ namespace Foundation.Interfaces
         Disable = 0,
     }
 
+    /// <summary>
+    /// The logic objects that the server creates, valued as their class ids.
+    /// </summary>
     public enum LogicObjectType
     {
-        DeviceMonitor = 0,
-        EthernetTrigger = 1,
-        EventLogMonitor = 2,
+        DeviceMonitor = 371,
+        EventLogMonitor = 372,
+        EthernetTrigger = 375,
     }
 
     public enum ProcessingPropertyType
