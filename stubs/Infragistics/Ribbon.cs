@@ -23,12 +23,6 @@ namespace Infragistics.Windows.Ribbon
     /// </summary>
     public enum RibbonToolSizingMode
     {
-        /// <summary>Image only.</summary>
-        ImageOnly,
-        /// <summary>Small image with its caption.</summary>
-        ImageAndTextNormal,
-        /// <summary>Large image with its caption.</summary>
-        ImageAndTextLarge
     }
 
     /// <summary>
@@ -36,13 +30,5 @@ namespace Infragistics.Windows.Ribbon
     /// </summary>
     public enum ToolType
     {
-        /// <summary>A push button.</summary>
-        Button,
-        /// <summary>A button that stays down while on.</summary>
-        ToggleButton,
-        /// <summary>A button that opens a menu of sub items.</summary>
-        Menu,
-        /// <summary>A gallery of choices.</summary>
-        Gallery
     }
 }

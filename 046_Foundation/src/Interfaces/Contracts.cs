@@ -440,7 +440,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IVenueViewModel
+    public interface IVenueViewModel : Caliburn.Micro.IScreen
     {
     }
 
