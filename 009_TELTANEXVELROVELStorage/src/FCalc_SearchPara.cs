@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TELTANEX.VELROVEL.MCFS.FCalc;
 using System.Xml; 
 
 namespace TELTANEX.VELROVEL.Storage

@@ -1,4 +1,5 @@
 using System.Net.Sockets;
+using TELTANEX.VALRIBEX.Networking;
 
 namespace HiQnetListener
 {
