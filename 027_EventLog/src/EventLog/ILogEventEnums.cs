@@ -35,7 +35,24 @@ namespace EventLog
         High = 0,
         Medium = 1,
         Low = 2,
-        
+        /// <summary>
+        /// No priority: the entry raises none of the priority events.
+        /// </summary>
+        NONE = 3,
+        UserPriority = 4,
+
+        // Names that other versions of this enum give to the same priorities.
+        Highest = High,
+        Critical = High,
+        Catastrophic = High,
+        Major = High,
+        Error = High,
+        eHigh = High,
+        high = High,
+        Med = Medium,
+        eMedium = Medium,
+        Normal = Medium,
+        Minor = Low,
     }
 
     public enum logType
@@ -43,6 +60,25 @@ namespace EventLog
         Error = 0,
         Warning = 1,
         Info = 2,
+        Auto = 3,
+
+        // Names that other versions of this enum give to the same types.
+        eError = Error,
+        LOG_ERROR = Error,
+        TypeError = Error,
+        ErrorSummary = Error,
+        Fault = Error,
+        HystericalFault = Error,
+        Critical = Error,
+        LOG_WARNING = Warning,
+        WarningEvent = Warning,
+        Information = Info,
+        InformationEvent = Info,
+        Normal = Info,
+        Verbose = Info,
+        Diagnostic = Info,
+        debug = Info,
+
         /// <summary>
         /// Sits far from the 0-2 severity-like values so code can tell archive markers apart from
         /// ordinary entries.
@@ -65,5 +101,31 @@ namespace EventLog
         Device = 2,
         Server = 3,
         MediaManager = 4,
+        None = 5,
+        Error = 6,
+
+        // Names that other versions of this enum give to the same containers.
+        Network = Protocol,
+        Networking = Protocol,
+        CategoryHardware = Device,
+        Compile = Application,
+        Configuration = Application,
+        Debug = Application,
+        General = Application,
+        Internal = Application,
+        PerformanceCritical = Application,
+        Saving = Application,
+        Security = Application,
+        Trending = Application,
+        UI = Application,
+        eException = Application,
+    }
+
+    /// <summary>
+    /// Log addresses of the programs themselves; AA is this application (Audio Architect).
+    /// </summary>
+    public enum logID : ushort
+    {
+        AA = 0,
     }
 }

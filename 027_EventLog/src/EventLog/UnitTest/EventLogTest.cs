@@ -24,7 +24,7 @@ namespace EventLog.UnitTest
       try
       {
         // build path and DirectoryInfo
-        _basePath = Application.UserAppDataPath + @"\EventLogTest";
+        _basePath = Path.Combine(Application.UserAppDataPath, "EventLogTest");
         _di = new DirectoryInfo(_basePath);
         
         // if not exists, create

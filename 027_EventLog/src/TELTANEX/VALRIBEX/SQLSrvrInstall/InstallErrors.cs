@@ -1,6 +1,5 @@
 using System.Security.AccessControl;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Utilities;
 
 namespace TELTANEX.VALRIBEX.SQLSrvrInstall
 {
