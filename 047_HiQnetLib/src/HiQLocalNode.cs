@@ -1660,13 +1660,13 @@ namespace HiQnetLib
             DebugConsole.WriteLine("HiQLocalNode: Starting UDP Clients");
 
             SetupUdpClient(adapterInfo.IPAddr, udpPort);
-            NetMasks.Add(adapterInfo.IPAddr, adapterInfo.NetMask);
+            NetMasks[adapterInfo.IPAddr] = adapterInfo.NetMask;
 
             if (IPInfoTools.IsLinux)
             {
                 IPAddress broadcastAddr = adapterInfo.IPAddr.GetBroadcastAddress(adapterInfo.NetMask);
                 SetupUdpClient(broadcastAddr, udpPort);
-                NetMasks.Add(broadcastAddr, adapterInfo.NetMask);
+                NetMasks[broadcastAddr] = adapterInfo.NetMask;
             }
         }
 

@@ -19,6 +19,12 @@ namespace HiQnetLib.Packet
         /// </summary>
         public static bool CACHE_PAYLOADS = false;
 
+        /// <summary>
+        /// Destination node of a message to every node; DESTADDR_NULL is no node.
+        /// </summary>
+        public const UInt16 DESTADDR_BROADCAST = 0xFFFF;
+        public const UInt16 DESTADDR_NULL = 0;
+
         #region Variables
 
         /// <summary>

@@ -5,14 +5,14 @@ using System.Data;
 using System.Text.RegularExpressions;
 using System.Threading;
 using HiQnetLib.Packet;
-using HiQnetLib.Packet.HiQValue;
+using static HiQnetLib.Packet.HiQValue;
 
 namespace HiQnetLib.StateVariable
 {
     /// <summary>
     /// Represents a group of SV objects
     /// </summary>
-    public class SVGroup : IList<SV>
+    public partial class SVGroup : IList<SV>
     {
         /// <summary>
         /// Holds the SV references themselves; most filters add these same instances to the groups
@@ -238,13 +238,14 @@ namespace HiQnetLib.StateVariable
                 HiQRemoteNode remote = Owner as HiQRemoteNode;
 
                 Dictionary<UInt64, SVGroup> objectGroups = GroupedByObject();
+                // The wait flag is set on this group's SVs, the ones the replies update and the
+                // wait loop checks.
+                SetWaitingForRefresh(true);
 
                 foreach (SVGroup grp in objectGroups.Values)
                 {
-                    // Sends one MultiSVGet per object address. The wait flag is set on that
-                    // group's SV instances, and the wait loop then checks this group's list.
+                    // Sends one MultiSVGet per object address.
                     Packet.HiQPacket packet = remote.GetNewPacket(new Packet.Payload.MultiSVGet(grp.ToList()));
-                    grp.SetWaitingForRefresh(true);
                     remote.SendPacket(packet, true);
                 }
                 // Blocks the caller for up to two seconds in total, not two seconds per object.
@@ -298,14 +299,14 @@ namespace HiQnetLib.StateVariable
         public Dictionary<UInt64, SVGroup> GroupedByObject()
         {
             Dictionary<UInt64, SVGroup> results = new Dictionary<ulong, SVGroup>();
-            // SVs are grouped on ObjAddress through the d wrapper and ordered by it, so the result
-            // follows ascending object address.
-            List<IGrouping<d<UInt32>, SV>> byObject = list.GroupBy(s => new d<UInt32>(s.ObjAddress)).OrderBy(g => g.Key.ObjAddress).ToList();
+            // SVs are grouped on ObjAddress and ordered by it, so the result follows ascending
+            // object address.
+            List<IGrouping<UInt32, SV>> byObject = list.GroupBy(s => s.ObjAddress).OrderBy(g => g.Key).ToList();
 
-            foreach (IGrouping<d<UInt32>, SV> svGroup in byObject)
+            foreach (IGrouping<UInt32, SV> svGroup in byObject)
             {
                 // Each key appears only once because the values come from GroupBy.
-                results.Add(svGroup.Key.ObjAddress, new SVGroup(Owner, svGroup.ToList()));
+                results.Add(svGroup.Key, new SVGroup(Owner, svGroup.ToList()));
             }
             return results;            
         }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using HiQnetLib.Packet;
-using HiQnetLib.Packet.HiQValue;
+using static HiQnetLib.Packet.HiQValue;
 
 namespace HiQnetLib.StateVariable
 {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 
 using MiscUtil.IO;
+using HiQnetLib.Helpers;
 
 namespace HiQnetLib.Packet.Payload
 {

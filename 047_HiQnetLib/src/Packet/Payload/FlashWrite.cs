@@ -25,8 +25,8 @@ namespace HiQnetLib.Packet.Payload {
             EndianBinaryWriter writer = new EndianBinaryWriter(EndianBitConverter.Big, mem);
 
             writer.Write(BlockAddress);
-            // Data is written with the writer's own byte-array handling, while ParseFrom reads it
-            // back as a length-prefixed block.
+            // Data is written as a length-prefixed block, the form ParseFrom reads back.
+            writer.Write((UInt16)Data.Length);
             writer.Write(Data);
 
             long end_position = mem.Position;

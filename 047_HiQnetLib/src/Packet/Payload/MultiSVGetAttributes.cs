@@ -104,7 +104,7 @@ namespace HiQnetLib.Packet.Payload
                 // source for info messages and destination otherwise.
                 var sv = new SV
                 {
-                    ObjAddress = IsInfo ? (ulong)Packet.Header.SrcAddr.Obj : (ulong)Packet.Header.DestAddr.Obj,
+                    ObjAddress = IsInfo ? Packet.Header.SrcAddr.Obj : Packet.Header.DestAddr.Obj,
                     Owner = null,
                     ID = ebr.ReadUInt16(),
                 };

@@ -63,7 +63,7 @@ namespace HiQnetLib.Packet.Payload
             for (int i = 0; i < numSVs; i++)
             {
                 var sv = new SV();
-                sv.ObjAddress = (IsInfo) ? (ulong)Packet.Header.SrcAddr.Obj : (ulong)Packet.Header.DestAddr.Obj;
+                sv.ObjAddress = (IsInfo) ? Packet.Header.SrcAddr.Obj : Packet.Header.DestAddr.Obj;
                 sv.Owner = null;
                 // Each entry is read in info form to match how packing writes it, giving ID, data
                 // type and value together.

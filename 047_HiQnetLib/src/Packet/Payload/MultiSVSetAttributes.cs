@@ -89,7 +89,7 @@ namespace HiQnetLib.Packet.Payload
 
                 // The object address comes from the header, not the payload: source for info
                 // messages and destination otherwise.
-                sv.ObjAddress = IsInfo ? (ulong)Packet.Header.SrcAddr.Obj : (ulong)Packet.Header.DestAddr.Obj;
+                sv.ObjAddress = IsInfo ? Packet.Header.SrcAddr.Obj : Packet.Header.DestAddr.Obj;
                 sv.Owner = null;
                 sv.ID = ebr.ReadUInt16();
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using MiscUtil.Conversion;
 using MiscUtil.IO;
+using HiQnetLib.Helpers;
 
 namespace HiQnetLib.Packet.Payload
 {

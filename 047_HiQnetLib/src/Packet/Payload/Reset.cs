@@ -1,6 +1,7 @@
 using System.IO;
 using MiscUtil.Conversion;
 using MiscUtil.IO;
+using HiQnetLib.Helpers;
 
 
 namespace HiQnetLib.Packet.Payload

@@ -6,7 +6,7 @@ using HiQnetLib.Packet;
 using HiQnetLib.Packet.Header;
 using MiscUtil.IO;
 using MiscUtil.Conversion;
-using HiQnetLib.Packet.HiQValue;
+using static HiQnetLib.Packet.HiQValue;
 
 namespace HiQnetLib.Packet.Payload
 {

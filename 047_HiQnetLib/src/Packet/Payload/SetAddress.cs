@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using MiscUtil.Conversion;
 using MiscUtil.IO;
+using HiQnetLib.Helpers;
 using System.IO;
 using HiQnetLib.Packet.NetworkInfo;
 

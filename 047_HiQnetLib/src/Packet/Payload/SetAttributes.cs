@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Linq;
-using HiQnetLib.Packet.CapabilityCodes;
 
 namespace HiQnetLib.Packet.Payload
 {

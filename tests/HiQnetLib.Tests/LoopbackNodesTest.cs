@@ -1,0 +1,122 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using HiQnetLib;
+using HiQnetLib.Packet;
+using HiQnetLib.Packet.NetworkInfo;
+using HiQnetLib.Packet.Payload;
+using HiQnetLib.StateVariable;
+using NUnit.Framework;
+
+namespace HiQnetLib.Tests
+{
+    /// <summary>
+    /// Two local nodes on the loopback adapter, sharing one UDP port as the nodes of one program
+    /// do, each with its own TCP port.
+    /// </summary>
+    [TestFixture]
+    public class LoopbackNodesTest
+    {
+        private const uint GainObject = 0x010203;
+        private const ushort GainID = 5;
+
+        private HiQLocalNode controller;
+        private HiQLocalNode amplifier;
+        private SV gain;
+        private int amplifierTcpPort;
+
+        private static int FreePort(SocketType type, ProtocolType protocol)
+        {
+            using (Socket socket = new Socket(AddressFamily.InterNetwork, type, protocol))
+            {
+                socket.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                return ((IPEndPoint)socket.LocalEndPoint).Port;
+            }
+        }
+
+        private static SV Gain(long value)
+        {
+            SV sv = new SV { ObjAddress = GainObject, ID = GainID, DataType = HiQValue.eSvValueTypes.Int32 };
+            sv.LocalSet(value);
+            return sv;
+        }
+
+        [OneTimeSetUp]
+        public void StartNodes()
+        {
+            NetworkInterface loopback = NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
+            int udpPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
+            amplifierTcpPort = FreePort(SocketType.Stream, ProtocolType.Tcp);
+            controller = new HiQLocalNode(loopback, 1001, "Controller", udpPort, FreePort(SocketType.Stream, ProtocolType.Tcp));
+            amplifier = new HiQLocalNode(loopback, 1002, "Amplifier", udpPort, amplifierTcpPort);
+            gain = Gain(0);
+            amplifier.SVs.Add(gain);
+            controller.Start();
+            amplifier.Start();
+        }
+
+        [OneTimeTearDown]
+        public void StopNodes()
+        {
+            controller.Close();
+            amplifier.Close();
+            HiQLocalNode.RequestStop();
+        }
+
+        [Test]
+        public void NodesFindEachOtherAndOneSetsAndReadsBackAnSVOfTheOther()
+        {
+            HiQRemoteNode remoteAmplifier = controller.WaitForDevice(1002);
+            Assert.IsNotNull(remoteAmplifier, "amplifier found");
+
+            remoteAmplifier.SendPacket(remoteAmplifier.GetNewPacket(new MultiSVSet(new List<SV> { Gain(42) })), true);
+
+            remoteAmplifier.SVs.Add(new SV { Owner = remoteAmplifier, ObjAddress = GainObject, ID = GainID });
+            Assert.IsTrue(remoteAmplifier.SVs.RefreshFromDevice(), "refreshed");
+            Assert.AreEqual(42, remoteAmplifier.SVs.FirstByAddress(GainObject, GainID).ValueInt, "value read back");
+            Assert.AreEqual(42, gain.ValueInt, "the amplifier's own value");
+        }
+
+        /// <summary>
+        /// A node that has sent over a TCP connection gets its guaranteed replies on it; messages
+        /// written together are taken apart by their lengths.
+        /// </summary>
+        [Test]
+        public void ANodeConnectedOverTcpGetsItsRepliesOnTheConnection()
+        {
+            using (TcpClient client = new TcpClient())
+            {
+                client.Connect(IPAddress.Loopback, amplifierTcpPort);
+                NetworkStream stream = client.GetStream();
+                stream.ReadTimeout = 5000;
+                TCPIPNetworkInfo clientInfo = new TCPIPNetworkInfo { IPAddr = IPAddress.Loopback, NetMask = IPAddress.Parse("255.0.0.0") };
+
+                MemoryStream requests = new MemoryStream();
+                foreach (HiQPayload payload in new HiQPayload[] { new DiscoInfo(2000, new byte[16], clientInfo), new MultiSVSet(new List<SV> { Gain(7) }), new MultiSVGet(new List<SV> { Gain(0) }) })
+                {
+                    HiQPacket request = new HiQPacket(null, null, payload);
+                    request.Header.SrcAddr.Node = 2000;
+                    request.Header.DestAddr.Node = 1002;
+                    request.PackTo(requests);
+                }
+                stream.Write(requests.ToArray(), 0, (int)requests.Length);
+
+                byte[] header = new byte[6];
+                Assert.AreEqual(6, stream.Read(header, 0, 6));
+                byte[] message = new byte[(header[2] << 24) | (header[3] << 16) | (header[4] << 8) | header[5]];
+                header.CopyTo(message, 0);
+                for (int read = 6; read < message.Length; )
+                {
+                    read += stream.Read(message, read, message.Length - read);
+                }
+                HiQPacket reply = new HiQPacket(null, null, new MemoryStream(message));
+
+                Assert.IsTrue(reply.Header.Flags.Info);
+                Assert.AreEqual(7, ((MultiSVGet)reply.Payload).SVs.Single().ValueInt);
+            }
+        }
+    }
+}
