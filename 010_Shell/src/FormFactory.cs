@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.LogicRules;
 using TELTANEX.VALRIBEX.Scheduler;
 using TELTANEX.VALRIBEX.Storage;
 using Foundation.Interfaces.Factories;
+using EventLog;
 
 namespace Shell
 {
@@ -77,7 +78,7 @@ namespace Shell
             // rather than cast.
             if (!(doomedForm is Form))
             {
-                TelnetLog.Fail("Illegal use of release callback was detected.");
+                TeltaNexLog.Fail("Illegal use of release callback was detected.");
                 return;
             }
 

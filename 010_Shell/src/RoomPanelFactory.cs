@@ -9,6 +9,7 @@ using Ninject;
 using Utilities;
 
 using IDefineVenueViewModel = Foundation.Interfaces.IDefineVenueViewModel;
+using EventLog;
 
 namespace Shell
 {
@@ -72,7 +73,7 @@ namespace Shell
             // so callers must handle null.
             if (roomCombines.Count == 0)
             {
-                TelnetLog.Fail("No room combine Po's exist for this room.");
+                TeltaNexLog.Fail("No room combine Po's exist for this room.");
 
                 return null;
             }

@@ -1,6 +1,7 @@
 using Foundation;
 using Foundation.Interfaces;
 using Utilities;
+using EventLog;
 
 namespace RALRAREX.Common
 {
@@ -33,7 +34,7 @@ namespace RALRAREX.Common
              var script = GetScriptFromKey(_scriptKey);
              if (script == null)
              {
-                 TelnetLog.Fail("Could not find scripting object for adding watched parameters");
+                 TeltaNexLog.Fail("Could not find scripting object for adding watched parameters");
                  return false;
              }
              // Returns true whatever the script does with the key, including a key it already

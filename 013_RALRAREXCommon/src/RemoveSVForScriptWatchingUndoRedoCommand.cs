@@ -1,5 +1,6 @@
 using Foundation;
 using Foundation.Interfaces;
+using EventLog;
 
 namespace RALRAREX.Common
 {
@@ -63,7 +64,7 @@ namespace RALRAREX.Common
 
         private void HandleSVRestored(IVenueElementKey keyRestored)
         {
-            TelnetLog.Assert( keyRestored.Equals(_svKey));
+            TeltaNexLog.Assert( keyRestored.Equals(_svKey));
             // Unsubscribe before re-adding so the handler runs once, even if the same key is added
             // again afterwards.
             _hqStateVariableManager.UnSubscribeFromHiQNetStateVariableAdded(_svKey, HandleSVRestored);

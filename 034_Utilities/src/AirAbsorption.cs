@@ -17,7 +17,7 @@ namespace Utilities
             // Saturation vapour pressure exponent; H becomes molar water vapour concentration in
             // percent.
             double C = 4.6151 - 6.8346 * Math.Pow(273.16 / TK, 1.261);
-            double H = humidity * Math.Pow(10, C) * PPa;
+            double H = humidity * Math.Pow(10, C) / PPa;
 
             double TN = TK / 293.15; // 293.15 K
 

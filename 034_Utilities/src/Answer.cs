@@ -15,6 +15,14 @@ namespace Utilities
         Cancel,
         Abort,
         Retry,
-        Ignore
+        Ignore,
+
+        /// <summary>
+        /// Other names of the answers above, which callers use.
+        /// </summary>
+        OK = Ok,
+        UserSelectedYes = Yes,
+        UserSelectedNo = No,
+        UserSelectedOK = Ok
     }
 }

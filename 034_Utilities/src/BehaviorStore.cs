@@ -4,6 +4,7 @@ using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
 using Utilities.Behaviors;
+using EventLog;
 
 namespace Utilities
 {
@@ -129,7 +130,7 @@ namespace Utilities
 
                 default:
                     // newBehavior stays null, and that null is still cached below.
-                    TelnetLog.Fail("Non-existent behavior specified!");
+                    TeltaNexLog.Fail("Non-existent behavior specified!");
                     break;
             }
 

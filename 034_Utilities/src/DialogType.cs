@@ -15,6 +15,28 @@ namespace Utilities
         Warning,
         Information,
         Error,
-        Custom
+        Custom,
+
+        /// <summary>
+        /// Other names of the kinds above, which callers use.
+        /// </summary>
+        OK = Information,
+        Ok = Information,
+        OKOnly = Information,
+        OKIsDefault = Information,
+        OkDialog = Information,
+        MessageBoxOK = Information,
+        Message = Information,
+        Info = Information,
+        INFORMATION_MESSAGE = Information,
+        Confirm = Question,
+        Confirmation = Question,
+        OkCancel = Question,
+        OkOrCancel = Question,
+        YesNoCancelDialog = Question,
+        Warn = Warning,
+        Warning_Ok = Warning,
+        v2 = Warning,
+        ERROR_MESSAGE = Error
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using EventLog;
 
 
 namespace Utilities
@@ -41,7 +42,7 @@ namespace Utilities
 
         public void Populate(ConflictMode hasConflict, ushort startAddress, ushort increment, int numDevices)
         {
-            Foundation.TelnetLog.Assert(increment <= NODEADDR_INC_MAX);
+            TeltaNexLog.Assert(increment <= NODEADDR_INC_MAX);
 
             // The assert only logs, so an oversized increment is still clamped here, e.g. 1500
             // becomes 1000.

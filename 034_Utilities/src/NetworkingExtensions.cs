@@ -1,6 +1,7 @@
 using System;
 using Foundation;
 using Foundation.Interfaces;
+using EventLog;
 
 namespace Utilities
 {
@@ -24,7 +25,7 @@ namespace Utilities
             }
             // Other device classes log a failure and get an empty string, which callers must
             // handle.
-            TelnetLog.Fail("Reached this code non BLU devices.");
+            TeltaNexLog.Fail("Reached this code non BLU devices.");
             return String.Empty;
         }
 
@@ -41,7 +42,7 @@ namespace Utilities
                     return "<device-ftp-password>";
                 }
             }
-            TelnetLog.Fail("Reached this code non BLU devices.");
+            TeltaNexLog.Fail("Reached this code non BLU devices.");
             return String.Empty;
         }
     }

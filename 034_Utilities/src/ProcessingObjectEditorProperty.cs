@@ -3,6 +3,7 @@ using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
 using System.Linq.Expressions;
+using EventLog;
 
 
 namespace Utilities
@@ -61,7 +62,7 @@ namespace Utilities
             }
             else if (potentialMonitoredObject != this)
             {
-                TelnetLog.Fail("Key collision detected.");
+                TeltaNexLog.Fail("Key collision detected.");
             }
         }
 
@@ -131,13 +132,13 @@ namespace Utilities
 
         public object GetValue(object component)
         {
-            TelnetLog.Assert(component == ProcessingObject);
+            TeltaNexLog.Assert(component == ProcessingObject);
             return PropertyValue;
         }
 
         public void SetValue(object component, object newValue)
         {
-            TelnetLog.Assert(component == ProcessingObject);
+            TeltaNexLog.Assert(component == ProcessingObject);
             PropertyValue = newValue;
         }
 
@@ -239,7 +240,7 @@ namespace Utilities
                     return true;
                 }
 
-                TelnetLog.Fail("Could not find the property needing undo/redo.");
+                TeltaNexLog.Fail("Could not find the property needing undo/redo.");
                 return false;
             }
         }

@@ -6,6 +6,7 @@ using System.Text;
 
 using Foundation;
 using Foundation.Interfaces;
+using EventLog;
 
 namespace Utilities {
     public class ProxyInfoParser : IProxyInfoParser {
@@ -31,10 +32,10 @@ namespace Utilities {
 
         public int ProxyCount(int index) {
             if (index < VLANCount) {
-                TelnetLog.Assert(_proxyInfo[index].Count > 0);
+                TeltaNexLog.Assert(_proxyInfo[index].Count > 0);
                 return _proxyInfo[index].Count;
             }
-            TelnetLog.Fail("Tried to access out of index of VLANs");
+            TeltaNexLog.Fail("Tried to access out of index of VLANs");
             return -1;
         }
 
@@ -47,9 +48,9 @@ namespace Utilities {
                 if (proxyIndex < ProxyCount(vlanIndex)) {
                     return _proxyInfo[vlanIndex][proxyIndex];
                 }
-                TelnetLog.Fail("Tried to access out of index of ProxyCount");
+                TeltaNexLog.Fail("Tried to access out of index of ProxyCount");
             } else {
-                TelnetLog.Fail("Tried to access out of index of VLANs");
+                TeltaNexLog.Fail("Tried to access out of index of VLANs");
             }
             return new IPEndPoint(IPAddress.None, 0);
 

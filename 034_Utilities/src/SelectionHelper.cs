@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
+using EventLog;
 
 namespace Utilities
 {
@@ -38,7 +39,7 @@ namespace Utilities
             // Adding an item that is already selected does nothing, so it is never listed twice.
             if (Contains(selectable) == false)
             {
-                TelnetLog.Assert(selectable.ExclusiveSelectionPriority >= SelectionPriorityLevel, "Should not be selecting something that is below the selection priority level.");
+                TeltaNexLog.Assert(selectable.ExclusiveSelectionPriority >= SelectionPriorityLevel, "Should not be selecting something that is below the selection priority level.");
 
                 // The level only rises while items are added; it drops back only once the
                 // selection is empty.

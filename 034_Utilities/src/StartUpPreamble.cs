@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 using System.Windows.Media.Animation;
 using Foundation;
-using Foundation.Utility;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Diagnostics;

@@ -4,6 +4,7 @@ using Foundation.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using EventLog;
 
 namespace Utilities
 {
@@ -46,7 +47,7 @@ namespace Utilities
                 // Values are paired with keys by index. On a mismatch the old values become empty,
                 // so the loop runs zero times and both directions return true without changing
                 // anything.
-                TelnetLog.Fail("Must provide equal length lists.");
+                TeltaNexLog.Fail("Must provide equal length lists.");
                 oldValues = new List<string>();
                 newValues = new List<string>();
                 _svKeys = new List<IVenueElementKey>();

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Threading;
 using Foundation;
+using EventLog;
 
 namespace Utilities
 {
@@ -19,7 +20,7 @@ namespace Utilities
         {
             _dispatcher = uiDispatcher;
             // Must be constructed on the dispatcher's own thread; the assert checks that.
-            TelnetLog.Assert(!InvokeRequired);
+            TeltaNexLog.Assert(!InvokeRequired);
         }
 
         public IAsyncResult BeginInvoke(Delegate method, object[] args)

@@ -1,3 +1,4 @@
+using EventLog;
 namespace Utilities
 {
     using FileVersionUpdatingTools;
@@ -50,7 +51,7 @@ namespace Utilities
 
                 if (!TryParseValue(_guidStr, out parsedVal))
                 {
-                    TelnetLog.Fail("Could not parse data, key is corrupt");
+                    TeltaNexLog.Fail("Could not parse data, key is corrupt");
                 }
 
                 // After a logged failure the key is set to Guid.Empty.
@@ -232,7 +233,7 @@ namespace Utilities
             // constructors, so they must not rely on instance state set there.
             if (!TryParseValue(data, out _guid))
             {
-                TelnetLog.Fail("Could not parse data, key is corrupt");
+                TeltaNexLog.Fail("Could not parse data, key is corrupt");
             }
         }
 
@@ -282,7 +283,7 @@ namespace Utilities
             }
 
             // Reached on a name mismatch as well as on bad data.
-            TelnetLog.Fail(string.Format("Could not parse key value. {0} is corrupt.", XmlString));
+            TeltaNexLog.Fail(string.Format("Could not parse key value. {0} is corrupt.", XmlString));
         }
 
         protected virtual string LegacyXmlAttributeKeyWord { get { return null; } }

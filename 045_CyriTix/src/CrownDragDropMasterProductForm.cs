@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using Utilities.Canvases;
+using EventLog;
 
 namespace CyriTix
 {
@@ -61,7 +62,7 @@ namespace CyriTix
 			// valid.
 			Rectangle recommendedSpotToPlacePanel = FindHighestSpotForNewRow(tileSize);
 			potentialSpotsToPlacePanel.Add(recommendedSpotToPlacePanel);
-			TelnetLog.Assert(_NodeList.Count > 0);
+			TeltaNexLog.Assert(_NodeList.Count > 0);
 			foreach(PanelNode guessNode in _NodeList)
 			{
 				Rectangle openSpotToRightOfNode = GetOpenSpotToRightOfNode(guessNode, maxNodePanelXLocation, tileSize);

@@ -4,8 +4,26 @@ using System;
 namespace Foundation
 {
 
+    /// <summary>
+    /// One item offered in a list from which a quantity of it can be chosen.
+    /// </summary>
     public class QuantityItem<T>
     {
+        public QuantityItem(T item)
+        {
+            Item = item;
+        }
+
+        public T Item { get; private set; }
+    }
+
+    /// <summary>
+    /// The audio sample rate a device runs at.
+    /// </summary>
+    public enum SampleRate
+    {
+        e_48kHz = 0,
+        e_96kHz = 1,
     }
 
     public enum CustomPanelTypes

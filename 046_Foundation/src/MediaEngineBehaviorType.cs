@@ -8,7 +8,12 @@ namespace Foundation
 		First,
 		Last,
 		Stack,
-		Playlist
+		Playlist,
+
+		/// <summary>
+		/// The older name of Last, which callers still use.
+		/// </summary>
+		LAST = Last
     }
 
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Linq;
+using EventLog;
 
 namespace Foundation
 {
@@ -36,28 +37,28 @@ namespace Foundation
     {
         #region Null object writers
         /// <summary>
-        /// Device writer that reports misuse through TelnetLog.Fail but still hands back a valid,
+        /// Device writer that reports misuse through TeltaNexLog.Fail but still hands back a valid,
         /// empty element so callers can continue.
         /// </summary>
         private class NullDeviceWriter : IPresetDeviceXMLWriter
         {
             public XElement GenerateSceneXMLForNode(ushort nodeAddress)
             {
-                TelnetLog.Fail("Calling XML generation for a Null Object device writer.");
+                TeltaNexLog.Fail("Calling XML generation for a Null Object device writer.");
 
                 return new XElement("Empty");
             }
 
             public XElement GenerateRecallsXML()
             {
-                TelnetLog.Fail("Calling XML generation for a Null Object device writer.");
+                TeltaNexLog.Fail("Calling XML generation for a Null Object device writer.");
 
                 return new XElement("Empty");
             }
 
             public XElement GenerateRecallsXMLForContrioWallController()
             {
-                TelnetLog.Fail("Calling XML generation for a Null Object device writer.");
+                TeltaNexLog.Fail("Calling XML generation for a Null Object device writer.");
 
                 return new XElement("Empty");
             }
@@ -67,7 +68,7 @@ namespace Foundation
         {
             public XElement GenerateXML(bool fromUndoRedo)
             {
-                TelnetLog.Fail("Calling XML generation for a Null Object device writer.");
+                TeltaNexLog.Fail("Calling XML generation for a Null Object device writer.");
 
                 return new XElement("Empty");
             }

@@ -1,6 +1,19 @@
 // Stand-in for the Infragistics WPF suite (Infragistics.Windows.DockManager). The suite is commercial and no
 // registry serves it, so this holds only the dock-manager types the code names, written from their callers.
+using System;
+using System.Windows;
 using System.Windows.Controls;
+using Infragistics.Windows.DockManager.Events;
+
+namespace Infragistics.Windows.DockManager.Events
+{
+    /// <summary>
+    /// Data of a pane's Closed event.
+    /// </summary>
+    public class PaneClosedEventArgs : RoutedEventArgs
+    {
+    }
+}
 
 namespace Infragistics.Windows.DockManager
 {
@@ -9,6 +22,10 @@ namespace Infragistics.Windows.DockManager
     /// </summary>
     public class ContentPane : ContentControl
     {
+        /// <summary>
+        /// Raised by the dock manager once the pane is closed.
+        /// </summary>
+        public event EventHandler<PaneClosedEventArgs> Closed;
     }
 
     /// <summary>

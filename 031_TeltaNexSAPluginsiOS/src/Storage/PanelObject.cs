@@ -1,3 +1,4 @@
+using EventLog;
 namespace TeltaNex.SA.Plugins.iOS.Storage
 {
     using System.Xml;
@@ -146,7 +147,7 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
         {
             base.FromXml(r);
             // The Panel element must directly follow the base content.
-            r.Read(); TelnetLog.Assert(r.Name.Equals("Panel"));
+            r.Read(); TeltaNexLog.Assert(r.Name.Equals("Panel"));
 
             FormId id = FormId.FromString(r.GetAttribute("ID")); 
             // Enum.Parse throws if the attribute is missing or is not a defined name.

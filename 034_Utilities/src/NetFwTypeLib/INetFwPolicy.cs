@@ -59,6 +59,26 @@ namespace NetFwTypeLib
     }
 
     /// <summary>
+    /// The ports the firewall keeps open for every application (netfw.h).
+    /// </summary>
+    [TypeIdentifier]
+    [Guid("C0E9D7FA-E07E-430A-B19A-090CE82D92E2")]
+    [ComImport]
+    public interface INetFwOpenPorts
+    {
+    }
+
+    /// <summary>
+    /// The applications the firewall lets through (netfw.h).
+    /// </summary>
+    [TypeIdentifier]
+    [Guid("644EFD52-CCF9-486C-97A2-39F352570B30")]
+    [ComImport]
+    public interface INetFwAuthorizedApplications
+    {
+    }
+
+    /// <summary>
     /// Values are the IANA protocol numbers (6 TCP, 17 UDP); 256 lies outside that range and means
     /// any protocol.
     /// </summary>

@@ -6,6 +6,7 @@ using Foundation;
 using System.Windows.Controls;
 using Foundation.Interfaces;
 using Utilities.Canvases;
+using EventLog;
 
 namespace Utilities.ViewModels
 {
@@ -47,7 +48,7 @@ namespace Utilities.ViewModels
 
             // Any value that is neither view model, null included, is logged and gives no panel
             // template.
-            TelnetLog.Fail("Unknown Surface type: " + value);
+            TeltaNexLog.Fail("Unknown Surface type: " + value);
             return null;
         }
 

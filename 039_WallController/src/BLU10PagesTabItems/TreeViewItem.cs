@@ -10,6 +10,7 @@ using Utilities;
 using System.Windows.Input;
 using System.Windows;
 using WallController.ViewModels;
+using EventLog;
 
 namespace WallController.BLU10PagesTabItems
 {
@@ -436,7 +437,7 @@ namespace WallController.BLU10PagesTabItems
             }
             else
             {
-                TelnetLog.Fail("Cannot reassign focus.  Mouse input may not behave properly.");
+                TeltaNexLog.Fail("Cannot reassign focus.  Mouse input may not behave properly.");
             }
         }
 

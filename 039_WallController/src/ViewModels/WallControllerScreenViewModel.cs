@@ -16,6 +16,7 @@ using Infragistics.Windows.DockManager;
 using Utilities;
 using WallController.Services;
 using WallController.Properties;
+using EventLog;
 
 namespace WallController.ViewModels
 {
@@ -310,7 +311,7 @@ namespace WallController.ViewModels
                     }
                     return configuration;
                 }
-                TelnetLog.Fail("No available wall controller configurations");
+                TeltaNexLog.Fail("No available wall controller configurations");
                 return null;
             }
         }
@@ -332,7 +333,7 @@ namespace WallController.ViewModels
                     }
                     return configuration;
                 }
-                TelnetLog.Fail("No available hybrid configurations");
+                TeltaNexLog.Fail("No available hybrid configurations");
                 return null;
             }
         }

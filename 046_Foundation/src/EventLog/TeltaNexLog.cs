@@ -97,9 +97,10 @@ namespace EventLog
         }
 
         /// <summary>
-        /// Reports a failure when the condition does not hold.
+        /// Reports a failure when the condition does not hold; without a message the failed
+        /// condition is reported alone.
         /// </summary>
-        public static void Assert(bool condition, string message)
+        public static void Assert(bool condition, string message = "Assertion failed.")
         {
             if (!condition)
                 Fail(message);

@@ -31,6 +31,12 @@ namespace Foundation.Events
         DisableWindow,
         CloseApplication,
         ShowWindow,
-        HideWindow
+        HideWindow,
+
+        /// <summary>
+        /// The older names of DisableWindow and EnableWindow, which callers still use.
+        /// </summary>
+        LockOut = DisableWindow,
+        Enable = EnableWindow
     }
 }

@@ -42,12 +42,6 @@ namespace Foundation.Interfaces
         NONE = None,
     }
 
-    public enum SampleRate
-    {
-        e_48kHz = 0,
-        e_96kHz = 1,
-    }
-
     public enum SampleRatePulldown
     {
 

@@ -66,10 +66,6 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IDCreationBehaviorType
-    {
-    }
-
     public interface IDanteMeterSupport
     {
     }
@@ -112,6 +108,15 @@ namespace Foundation.Interfaces
 
     public interface IDetectedNode
     {
+        /// <summary>
+        /// The HiQnet class id of the device, which tells its model.
+        /// </summary>
+        ushort ClassID { get; }
+
+        /// <summary>
+        /// The attribute the device reported under this id, or null when it reported none.
+        /// </summary>
+        ATTRIB_DATA GetAttribute(ushort attrID);
     }
 
     public interface IDeviceAndEnumKey
@@ -149,6 +154,26 @@ namespace Foundation.Interfaces
         /// The parameter's label, with the path of its device and object in front when asked.
         /// </summary>
         string GetFullParameterPathLabel(bool withPath);
+
+        /// <summary>
+        /// The current value; setting it changes the parameter.
+        /// </summary>
+        object Value { get; set; }
+
+        /// <summary>
+        /// The object the state variable belongs to.
+        /// </summary>
+        object Parent { get; }
+
+        /// <summary>
+        /// The HiQnet class id of the state variable.
+        /// </summary>
+        ushort ClassID { get; }
+
+        /// <summary>
+        /// False for read-only parameters such as meters.
+        /// </summary>
+        bool IsWriteable { get; }
     }
 
     public interface IDeviceViewModel
@@ -261,8 +286,19 @@ namespace Foundation.Interfaces
     {
     }
 
+    /// <summary>
+    /// A HiQnet server in the venue.
+    /// </summary>
+    public interface IHiQnetServerDevice
+    {
+    }
+
     public interface IHiQnetStateVariableCollectionManager
     {
+        /// <summary>
+        /// The state variable with this key, or null when the venue holds none.
+        /// </summary>
+        IDeviceStateVariable FindStateVariableByKey(IVenueElementKey key);
     }
 
     public interface IImport
@@ -291,9 +327,26 @@ namespace Foundation.Interfaces
 
     public interface IMediaConfigItem
     {
+        /// <summary>
+        /// Whether the item's media is playing, paused or done.
+        /// </summary>
+        MediaState CurrentMediaState { get; }
+
+        /// <summary>
+        /// Raised when a setting or the media state of the item changes.
+        /// </summary>
+        event MediaConfigItemChangedEventHandler MediaConfigItemChanged;
     }
 
     public interface IMediaEngine
+    {
+    }
+
+    /// <summary>
+    /// Finds live model objects by key, so undo commands that hold only a key reach the object
+    /// registered at the time they run.
+    /// </summary>
+    public interface IModelStore : IKeyValueStore<object>
     {
     }
 
@@ -384,6 +437,13 @@ namespace Foundation.Interfaces
     {
     }
 
+    /// <summary>
+    /// A separator line between menu items.
+    /// </summary>
+    public interface ISeparatorMenuItem
+    {
+    }
+
     public interface ISessionChangedMessage
     {
     }
@@ -401,6 +461,13 @@ namespace Foundation.Interfaces
     }
 
     public interface ISoundwebLondonVirtualDevice
+    {
+    }
+
+    /// <summary>
+    /// A state variable of a Soundweb device.
+    /// </summary>
+    public interface ISoundwebStateVariable : IDeviceStateVariable
     {
     }
 
@@ -462,10 +529,24 @@ namespace Foundation.Interfaces
 
     public interface IWirableObject
     {
+        /// <summary>
+        /// The key of the object in the venue; null until the object has been given one.
+        /// </summary>
+        IVenueElementKey Key { get; }
+
+        /// <summary>
+        /// The virtual device the object sits in.
+        /// </summary>
+        IWirableVirtualDevice ParentVirtualDevice { get; }
     }
 
     public interface IWirableViewModel
     {
+        /// <summary>
+        /// Moves the item with the others whose keys are given, returning the location it was at
+        /// before.
+        /// </summary>
+        System.Windows.Point DoLocationChange(System.Windows.Point newLocation, System.Collections.Generic.IList<IVenueElementKey> keysOfObjectsBeingMoved);
     }
 
     public interface IWirableVirtualDevice
@@ -477,6 +558,13 @@ namespace Foundation.Interfaces
     }
 
     public interface IWireModel
+    {
+    }
+
+    /// <summary>
+    /// The screen of a wiring surface, on which a device's objects are wired.
+    /// </summary>
+    public interface IWireSurfaceViewModel : Caliburn.Micro.IScreen
     {
     }
 

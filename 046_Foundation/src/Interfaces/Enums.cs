@@ -44,7 +44,21 @@ namespace Foundation.Interfaces
         SoundwebLondonPresetColumnPathLabel = 10,
         CrownPresetGroupPathLabel = 11,
         CrownPresetPathLabel = 12,
-        KeyAsID = 13
+        KeyAsID = 13,
+
+        /// <summary>
+        /// The older names of the members above, which callers still use.
+        /// </summary>
+        NewGuidAsIDCreation = NewGuidAsID,
+        IQNetAddressAsIDCreation = IQNetAddressAsID,
+        DisplayNodeModelName = DisplayModelName,
+        AtAVAddressAsIDCreation = SVAddressAsID,
+        DefaultSVPathLabel = DefaultFSVPathLabel,
+        SoundwebLondonPresetGroupSVPathLabel = SoundwebLondonPresetGroupPathLabel,
+        SoundwebLondonPresetColumnSVPathLabel = SoundwebLondonPresetColumnPathLabel,
+        CrownPresetGroupSVPathLabel = CrownPresetGroupPathLabel,
+        CrownPresetSVPathLabel = CrownPresetPathLabel,
+        DevicePortIDCreation = KeyAsID
     }
 
     public enum ChannelType
@@ -264,6 +278,17 @@ namespace Foundation.Interfaces
         Fail,
         Success,
         Cancelled
+    }
+
+    /// <summary>
+    /// These values match the id-creation entries of BehaviorType: 1, 2, 5 and 13.
+    /// </summary>
+    public enum IDCreationBehaviorType
+    {
+        NewGuidAsID = 1,
+        IQNetAddressAsID = 2,
+        SVAddressAsID = 5,
+        KeyAsID = 13
     }
 
     /// <summary>

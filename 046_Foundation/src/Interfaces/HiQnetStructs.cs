@@ -3,8 +3,15 @@ using System;
 // HiQnet wire records named in the IIQMessaging signatures.
 namespace Foundation.Interfaces
 {
-    public struct ATTRIB_DATA
+    /// <summary>
+    /// One attribute of a HiQnet node, as read from the device.
+    /// </summary>
+    public class ATTRIB_DATA
     {
+        /// <summary>
+        /// The attribute's value: a number, a string or the raw bytes.
+        /// </summary>
+        public object Val { get; set; }
     }
 
     public struct GUID_BLOCK_TYPE

@@ -7,5 +7,10 @@ namespace Foundation.Interfaces
         [Description("<none>")] None,
         [Description("<space>")] Space,
         [Description(",")] Comma,
+
+        /// <summary>
+        /// The older name of None, which callers still use.
+        /// </summary>
+        Empty = None,
     }
 }

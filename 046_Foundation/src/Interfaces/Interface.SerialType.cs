@@ -22,5 +22,17 @@ namespace Foundation.Interfaces
         [Description("Subscribe %")] SubscribePercent,
         [Description("Unsubscribe %")] UnsubscribePercent,
         [Description("Bump %")] BumpPercent,
+
+        /// <summary>
+        /// The older names of the members above, which callers still use.
+        /// </summary>
+        SET = SetSV,
+        SUBSCRIBE = Subscribe,
+        UNSUBSCRIBE = Unsubscribe,
+        RECALL = DevicePresetRecall,
+        PERCENT_SET = SetSVPercent,
+        PERCENT_SUBSCRIBE = SubscribePercent,
+        PERCENT_UNSUBSCRIBE = UnsubscribePercent,
+        PERCENT_BUMP = BumpPercent,
     }
 }

@@ -36,6 +36,15 @@ namespace Foundation.Interfaces
         backSlashX,
 
         [Description("/")]   
-        forwardslash
+        forwardslash,
+
+        /// <summary>
+        /// The older names of the members above, which callers still use.
+        /// </summary>
+        Empty = none,
+        Dollar = dollarSign,
+        Back = backslash,
+        Hex = backSlashX,
+        ForwardSlash = forwardslash
     }
 }

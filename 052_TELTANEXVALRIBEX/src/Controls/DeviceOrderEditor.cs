@@ -6,6 +6,7 @@ using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
 using TELTANEX.VALRIBEX.Controls.ViewModels;
+using EventLog;
 
 namespace TELTANEX.VALRIBEX.Controls
 {
@@ -41,7 +42,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			}
 			else
 			{
-				TelnetLog.Fail("Editor recieved an unexpected value.");
+				TeltaNexLog.Fail("Editor recieved an unexpected value.");
 			}
 
 			// The same instance is returned whether or not it was edited; a confirmed reorder is

@@ -5,6 +5,7 @@ using Foundation;
 using Foundation.Interfaces;
 using Utilities;
 using WiringUI;
+using EventLog;
 
 namespace LogicUI.ViewModels
 {
@@ -42,7 +43,7 @@ namespace LogicUI.ViewModels
                 {
                     // The failure is logged, not thrown, so callers must handle a null result
                     // rather than rely on an exception.
-                    TelnetLog.Fail("Key was not an expected type.");
+                    TeltaNexLog.Fail("Key was not an expected type.");
                     return null;
                 }
 

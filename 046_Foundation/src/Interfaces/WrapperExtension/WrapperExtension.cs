@@ -1,3 +1,4 @@
+using EventLog;
 namespace Foundation.Interfaces.WrapperExtension
 {
     public static class WrapperExtension
@@ -23,7 +24,7 @@ namespace Foundation.Interfaces.WrapperExtension
                 xer = y.WrappedObject;
                 maxItterations--;
             }while (maxItterations > 0);
-            TelnetLog.Fail("Couldn't properly unwrap.");
+            TeltaNexLog.Fail("Couldn't properly unwrap.");
             return xer; 
         }
     }

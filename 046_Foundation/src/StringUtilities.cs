@@ -1,30 +1,5 @@
-using System.Diagnostics;
-
 namespace Foundation
 {
-    /// <summary>
-    /// Reports failed expectations to the diagnostic trace.
-    /// </summary>
-    public static class TelnetLog
-    {
-        /// <summary>
-        /// Reports a failure.
-        /// </summary>
-        public static void Fail(string message)
-        {
-            Trace.TraceError(message);
-        }
-
-        /// <summary>
-        /// Reports a failure when the condition does not hold.
-        /// </summary>
-        public static void Assert(bool condition, string message)
-        {
-            if (!condition)
-                Fail(message);
-        }
-    }
-
     /// <summary>
     /// String helpers for names that users type.
     /// </summary>

@@ -1,0 +1,16 @@
+using System.Globalization;
+
+namespace VenueMaker.Properties
+{
+    /// <summary>
+    /// The culture that venue text is read and written in, the same on every machine so that a
+    /// venue file reads the same wherever it was written.
+    /// </summary>
+    public static class Culture
+    {
+        public static CultureInfo VenueCulture
+        {
+            get { return CultureInfo.InvariantCulture; }
+        }
+    }
+}
