@@ -19,7 +19,6 @@ using STA.Settings;
 
 using HiQnetLib;
 using HiQnetLib.StateVariable;
-using HiQnetLib.Exceptions;
 using HiQnetLib.Packet;
 using HiQnetLib.Packet.Payload;
 using HiQnetLib.Packet.NetworkInfo;
@@ -1180,10 +1179,11 @@ namespace USBSandbox
 			// Create local node, populated with defaults
 			localNode = new HiQLocalNode(
 				getNetworkByName("eth0"),						// Network interface to use
-				(ushort)nodePrefs.GetValue("HiQnet", "HiQAddress", (int)savedNodeAddress),	// Node HiqAddress
+				(ushort)nodePrefs.GetValue("Node", "HiQAddress", (int)savedNodeAddress),	// Node HiqAddress
 				"Crown USBX",									// Node Friendly name
 				3804,
 				3804);
+			SVAttributes.AddTo(localNode);
 
 			localNode.AutoQueryDevices = false;
 			// Register SV handlers
@@ -1470,7 +1470,7 @@ namespace USBSandbox
 			string line = sr.ReadLine();
 			sr.Close();
 			Match match = cpuUtilRex.Match(line);
-			if (match == null)
+			if (!match.Success)
 				return 0d;
 			if (match.Groups.Count < 8)
 				return 0d;

@@ -5,7 +5,6 @@ using System.Text;
 
 using HiQnetLib;
 using HiQnetLib.Packet;
-using HiQnetLib.HiQParameters;
 
 using System.Threading;
 
@@ -270,7 +269,7 @@ namespace USBSandbox
 					DebugConsole.WriteLine ("Did not receive the correct type of ACK in return.");
 					return RetVal.ERR_PROTOCOL;
 				} else {
-					MessageBeginAckNack ackBeg = (MessageBeginAckNack)(object)ack;
+					MessageEndAckNack ackBeg = (MessageEndAckNack)ack;
 					if (mend.MessageLen != ackBeg.MessageLen || mend.SeqNo != ackBeg.SeqNo) {
 						DebugConsole.WriteLine ("Sequence number or message length did not match.");
 						DebugConsole.WriteLine ("Message len: Expected {0}, got {1}.", mend.MessageLen, ackBeg.MessageLen);
