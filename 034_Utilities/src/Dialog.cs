@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows;
 using Caliburn.Micro;
@@ -50,8 +49,9 @@ namespace Utilities
 
         /// <summary>
         /// Shows the dialog in its window and waits for the window to close. A dialog that is also
-        /// an IBSSDialog gives its own view model, shown in the view named after it (FooView for
-        /// FooViewModel); any other is shown by a DialogViewModel in a DialogView.
+        /// an IBSSDialog gives its own view model, shown in the window the ViewLocator finds for it
+        /// (FooView for FooViewModel); any other is shown by a DialogViewModel in a DialogView, as is
+        /// a view model whose view is no window.
         /// </summary>
         protected virtual void Show()
         {
@@ -59,10 +59,7 @@ namespace Utilities
             DialogViewModel<TResponse> viewModel = bssDialog != null ? bssDialog.GetVM() : new DialogViewModel<TResponse>();
             viewModel.Dialog = this;
 
-            var viewModelType = viewModel.GetType();
-            var viewName = viewModelType.Namespace + "." + viewModelType.Name.Split('`')[0].Replace("ViewModel", "View");
-            var viewType = viewModelType.Assembly.GetType(viewName) ?? typeof(DialogView);
-            var window = (Window)Activator.CreateInstance(viewType);
+            var window = ViewLocator.LocateForModel(viewModel, null, null) as Window ?? new DialogView();
             ViewModelBinder.Bind(viewModel, window, null);
             window.ShowDialog();
         }

@@ -140,7 +140,8 @@ namespace Caliburn.Micro
 
     /// <summary>
     /// Finds the view of a view model: the view it already has, else a new instance of the type
-    /// named like the view model with "ViewModel" replaced by "View".
+    /// named like the view model with "ViewModel" replaced by "View" (a generic view model's arity
+    /// and type arguments left out).
     /// </summary>
     public static class ViewLocator
     {
@@ -159,7 +160,7 @@ namespace Caliburn.Micro
             }
 
             var modelType = model.GetType();
-            var viewTypeName = modelType.FullName.Replace("ViewModel", "View");
+            var viewTypeName = modelType.FullName.Split('`')[0].Replace("ViewModel", "View");
             var viewType = new[] { modelType.Assembly }.Concat(Assemblies).Distinct()
                 .Select(assembly => assembly.GetType(viewTypeName))
                 .FirstOrDefault(type => type != null && typeof(UIElement).IsAssignableFrom(type));
