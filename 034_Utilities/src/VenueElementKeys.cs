@@ -23,6 +23,7 @@ namespace Utilities
         public HiQnetDeviceKey() : base() { InitializeKeyUpdateAssistant(); }
         public HiQnetDeviceKey(XElement data) : base(data) { InitializeKeyUpdateAssistant(); }
         public HiQnetDeviceKey(string data) : base(data) { InitializeKeyUpdateAssistant(); }
+        public HiQnetDeviceKey(ushort deviceAddress) : this(deviceAddress.ToString()) { }
 
         private void InitializeKeyUpdateAssistant()
         {
@@ -95,6 +96,7 @@ namespace Utilities
         public PassiveDeviceKey() : base() { }
         public PassiveDeviceKey(XElement data) : base(data) { }
         public PassiveDeviceKey(string data) : base(data) { }
+        public PassiveDeviceKey(Guid id) : base(id.ToString()) { }
 
         protected override string XmlString { get { return "PassiveDeviceKey"; } }
 
@@ -172,6 +174,7 @@ namespace Utilities
         public VenueCollectionKey() : base() { }
         public VenueCollectionKey(XElement data) : base(data) { }
         public VenueCollectionKey(string data) : base(data) { }
+        public VenueCollectionKey(Guid id) : base(id.ToString()) { }
 
         protected override string XmlString { get { return "VenueCollectionKey"; } }
 

@@ -88,36 +88,176 @@ namespace Foundation
         NM_WRITE = 27,
     }
 
+    /// <summary>
+    /// The unit a state variable's value is shown in. None, the default, shows the bare number.
+    /// </summary>
     public enum eSvUnits
     {
-        Hz = 0,
-        Milliseconds = 1,
-        None = 2,
-        NotDefined = 3,
-        Seconds = 4,
-        Text = 5,
-        UnitLess = 6,
-        Unitless = UnitLess,
-        ft = 7,
-        m = 8,
-        DB = 9,
-        DBFS = 10,
-        DBU = 11,
-        INDEX = 12,
+        None = 0,
         NONE = None,
+        NotDefined = 1,
+        UnitLess = 2,
+        Unitless = UnitLess,
+        Text = 3,
+        INDEX = 4,
+        Hz = 5,
+        Milliseconds = 6,
+        Seconds = 7,
+        ft = 8,
+        m = 9,
+        DB = 10,
+        DBFS = 11,
+        DBU = 12,
         OCTAVE_BANDWIDTH = 13,
     }
 
+    /// <summary>
+    /// The flag bits of a state variable. Developer-only (private) variables are neither readable
+    /// nor shown outside developer mode; sensors are read from the device, never set.
+    /// </summary>
+    [Flags]
+    public enum SVFLAGS
+    {
+        SV_NONE = 0,
+        NONE = SV_NONE,
+        READABLE = SV_NONE,
+        SV_DEVELOPER_ONLY = 0x01,
+        PRIVATE = SV_DEVELOPER_ONLY,
+        SV_SENSOR = 0x02,
+        SV_EVENT = 0x04,
+        SV_MODIFIED = 0x08,
+        MODIFIED = SV_MODIFIED,
+        SV_PROTECTED_TUNING = 0x10,
+        SV_READ_ONLY = 0x20,
+        READONLY = SV_READ_ONLY,
+        DEVICE_ONLY_CONTROL = 0x40,
+        NotPersistent = 0x80,
+    }
+
+    /// <summary>
+    /// How a control moves a state variable through its range, and where its unit strings come from.
+    /// </summary>
+    public enum eSvControlLaw
+    {
+        Normal = 0,
+        SV_CTRLAW_NATURAL = Normal,
+        eSvClLinear = 1,
+        CoarseStep = 2,
+        FineStep = 3,
+        SV_CTRLAW_TWOSCOMP = 4,
+        SVC_LIST = 5,
+        SVC_UNITVALUES = 6,
+        SVC_UNITSTRINGS = 7,
+        SVC_USERVALUES = 8,
+        Uncontrolled = 9,
+        EL_NoControlLaw = Uncontrolled,
+    }
+
+    /// <summary>
+    /// What changed about a state variable, as SvChanged handlers are told.
+    /// </summary>
+    public enum eSvChangeType
+    {
+        AccessControl = 0,
+        AccessRights = 1,
+        Actual = 2,
+        AllReady = 3,
+        AppFromVELROVELDevice = 4,
+        AppMax = 5,
+        AppMin = 6,
+        ApplicationChange = 7,
+        Batch = 8,
+        Change = 9,
+        ChangeReserved = 10,
+        ChangeStatusLed = 11,
+        Changer = 12,
+        CommandResponse = 13,
+        Connect = 14,
+        CustomViewable = 15,
+        DatabaseChange = 16,
+        DevOnly = 17,
+        Device = 18,
+        DueToOperation = 19,
+        Edited = 20,
+        Forced = 21,
+        FromCrown = 22,
+        FromHost = 23,
+        FromUDS = 24,
+        Immediate = 25,
+        Init = 26,
+        Initial = 27,
+        Initialize = 28,
+        Local = 29,
+        LocalOverride = 30,
+        LocalSet = 31,
+        LogChanged = 32,
+        MonitorChanged = 33,
+        Recalled = 34,
+        SendToDevice = 35,
+        Set = 36,
+        SetNoErrorCheck = 37,
+        SetValueSendPackage = 38,
+        StateOfDataChanged = 39,
+        StateVariableWriteSuccess = 40,
+        Status = 41,
+        Triggered = 42,
+        UnitValue = 43,
+        Updated = 44,
+        User = 45,
+        UserUnititsChanged = 46,
+        Value = 47,
+        ValueChange = 48,
+        ValueChanged = 49,
+        ValueMask = 50,
+        WriteAccessComplete = 51,
+        dataSet = 52,
+        eAfterStateCreatedAndUpdated = 53,
+        eChangedByDevice = 54,
+        eCommit = 55,
+        eModification = 56,
+        eRecordedPresetNameChanged = 57,
+        eSvValue = 58,
+        eValueSet = 59,
+        groupAccessChange = 60,
+        onInit = 61,
+        sctMCFPortStatusChanged = 62,
+        svChangeSTATUS = 63,
+        ACCESS_RIGHTS = AccessRights,
+        ACTION_NOTIFY = 64,
+        COMMANDED = 65,
+        CONFIRM = 66,
+        DEFAULT_VALUE = 67,
+        DIRECT_CHANGE = 68,
+        FLAGS = 69,
+        FromComms_Asserted = 70,
+        INITIALIZE = Initialize,
+        IVM_Bypass = 71,
+        MAX_VALUE = 72,
+        MFC = 73,
+        MIN_VALUE = 74,
+        NAME = 75,
+        PERMISSIONS = 76,
+        SVCHANGE_STATUS_VALUE = 77,
+        UPDATE_IN_PROGRESS = 78,
+        USER = User,
+        VALUE = Value,
+        sv_SetEPFlag = 79,
+    }
+
+    /// <summary>
+    /// The state a device reports, as bits: faults and warnings can stand together.
+    /// </summary>
+    [Flags]
     public enum enDeviceState
     {
-        Locate = 0,
-        DEVICE_STATE_ERROR_ASSERTED = 1,
-        DEVICE_STATE_WARNING_ASSERTED = 2,
-        DEVICE_STATE_WARNING_OCCURED = 3,
-        NM_DEVICESTATE_Error = 4,
-        NM_DEVICESTATE_MajorFault = 5,
-        NM_DEVICESTATE_MinorFault = 6,
-        OK = 7,
+        OK = 0,
+        Locate = 0x01,
+        DEVICE_STATE_WARNING_OCCURED = 0x02,
+        DEVICE_STATE_WARNING_ASSERTED = 0x04,
+        DEVICE_STATE_ERROR_ASSERTED = 0x08,
+        NM_DEVICESTATE_MinorFault = 0x10,
+        NM_DEVICESTATE_MajorFault = 0x20,
+        NM_DEVICESTATE_Error = 0x40,
     }
 
     public enum enumDeviceFreqState

@@ -772,6 +772,8 @@ namespace Foundation
     {
         None,
 
+        NotSpecified = None,
+
         Rack,
 
         Array,
@@ -783,6 +785,8 @@ namespace Foundation
         VRack,
 
         DistributedFill,
+
+        Amplifier,
     }
 
     public enum DeviceModes

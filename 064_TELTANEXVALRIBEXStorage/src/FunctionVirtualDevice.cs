@@ -1,6 +1,5 @@
 using Foundation;
 using Foundation.Interfaces;
-using Network;
 
 namespace TELTANEX.VALRIBEX.Storage
 {

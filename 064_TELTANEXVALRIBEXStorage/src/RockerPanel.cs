@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Networking.Interfaces;
+using TELTANEX.VALRIBEX.Storage.UnitTest;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
 using Utilities;
 using Foundation;

@@ -30,6 +30,7 @@ namespace TELTANEX.VALRIBEX.Storage
 					return typeof(Double);
 				case eSvValueTypes.Enum:
 				case eSvValueTypes.Complex:
+				case eSvValueTypes.BIG_BYTE_ARRAY:
 					return typeof(Byte[]);
 				case eSvValueTypes.String:
 					return typeof(String);
@@ -49,7 +50,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		/// for a null value, for Unknown, or for a type with no branch. Numeric conversions clamp
 		/// to the target range instead of overflowing.
 		/// </summary>
-		public static Object Cast(eSvValueTypes type, Object value)
+		public static object Cast(eSvValueTypes type, object value)
 		{
 			if (value == null || eSvValueTypes.Unknown == type)
 			{
@@ -123,7 +124,7 @@ namespace TELTANEX.VALRIBEX.Storage
 				return ToByteArray(value);
 			}
 
-			if (eSvValueTypes.Complex == type)
+			if (eSvValueTypes.Complex == type || eSvValueTypes.BIG_BYTE_ARRAY == type)
 			{
 				return ToByteArray(value);
 			}
@@ -1034,7 +1035,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		/// type. Otherwise the value is returned unchanged, so an Int32 value with Int64 bounds is
 		/// never clamped. Min is checked first, so if min &gt; max, a value below min returns min.
 		/// </summary>
-		public static Object NormalizedValue(Object min, Object max, Object value)
+		public static object NormalizedValue(object min, object max, object value)
 		{
 			if (min == null || max == null || value == null)
 			{

@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 
 // Data and message types named by the Foundation contracts.
 namespace Foundation.Interfaces
@@ -43,23 +46,126 @@ namespace Foundation.Interfaces
     {
     }
 
-    public class ProductInfoCollection
+    /// <summary>
+    /// The products the program knows, found by product name or node class name.
+    /// </summary>
+    public class ProductInfoCollection : IEnumerable<IProductInfo>
     {
+        private readonly List<IProductInfo> _products = new List<IProductInfo>();
+
+        public int Count
+        {
+            get { return _products.Count; }
+        }
+
+        public IProductInfo this[int index]
+        {
+            get { return _products[index]; }
+        }
+
+        /// <summary>
+        /// The products in the order they were added.
+        /// </summary>
+        public IList<IProductInfo> Collection
+        {
+            get { return _products; }
+        }
+
+        public void Add(IProductInfo product)
+        {
+            _products.Add(product);
+        }
+
+        /// <summary>
+        /// True when a product of the given name is in the collection.
+        /// </summary>
+        public bool Contains(string productName)
+        {
+            return FindProductName(productName) != null;
+        }
+
+        public bool Remove(IProductInfo product)
+        {
+            return _products.Remove(product);
+        }
+
+        /// <summary>
+        /// The product of the given name, or null.
+        /// </summary>
+        public IProductInfo FindProductName(string productName)
+        {
+            return _products.FirstOrDefault(p => p.ProductName == productName);
+        }
+
+        /// <summary>
+        /// The first product whose node class name is className, or null.
+        /// </summary>
+        public IProductInfo FindProductClassName(string className)
+        {
+            return _products.FirstOrDefault(p => p.NodeClassName == className);
+        }
+
+        public IEnumerator<IProductInfo> GetEnumerator()
+        {
+            return _products.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 
     public class StateVariableAddress
     {
     }
 
-    public class SyncPreferences
+    /// <summary>
+    /// What the application does with a device's settings when a venue file is loaded and when a
+    /// device is discovered.
+    /// </summary>
+    public class SyncPreferences : ISyncPreferences
     {
+        public SyncPreferences()
+        {
+            FileLoad = new SyncChoices();
+            DiscoveredDevice = new SyncChoices();
+        }
+
+        public SyncChoices FileLoad { get; set; }
+
+        public SyncChoices DiscoveredDevice { get; set; }
+
+        public void Copy(ISyncPreferences pref)
+        {
+            FileLoad = new SyncChoices();
+            FileLoad.Copy(pref.FileLoad);
+            DiscoveredDevice = new SyncChoices();
+            DiscoveredDevice.Copy(pref.DiscoveredDevice);
+        }
+    }
+
+    /// <summary>
+    /// Whether settings are sent to or received from a device, with or without presets, and
+    /// whether the user is asked first.
+    /// </summary>
+    public class SyncChoices : ISyncChoices
+    {
+        public bool SendSettings { get; set; }
+        public bool ReceiveSettings { get; set; }
+        public bool IncludePresets { get; set; }
+        public bool AlwaysAsk { get; set; }
+
+        public void Copy(ISyncChoices syncChoices)
+        {
+            SendSettings = syncChoices.SendSettings;
+            ReceiveSettings = syncChoices.ReceiveSettings;
+            IncludePresets = syncChoices.IncludePresets;
+            AlwaysAsk = syncChoices.AlwaysAsk;
+        }
     }
 
     public class ThreadedActionResult
-    {
-    }
-
-    public class VenueData
     {
     }
 }

@@ -64,6 +64,14 @@ namespace Foundation.Interfaces
 
     public interface ICustomControlPanelPreferences
     {
+        System.Drawing.Size CustomPanel_GridSize { get; set; }
+        bool CustomPanel_ShowGrid { get; set; }
+        bool CustomPanel_SnapToGrid { get; set; }
+        bool CustomPanel_SnapLines { get; set; }
+        bool ShowCustomPanelPresetWarning { get; set; }
+        bool ShowDPIWarning { get; set; }
+        bool ShowPropagateToPanelWarning { get; set; }
+        bool EnableControlTransparency { get; set; }
     }
 
     public interface IDanteMeterSupport

@@ -12,6 +12,7 @@ namespace Foundation.Interfaces
         PassiveDeviceKey,  //place holders or markers for physical devices
         WiringObjectKey,
         ObjectKey,
-        StateVariableKey
+        StateVariableKey,
+        Virtual_Device
     }
 }

@@ -3,9 +3,9 @@ using System.IO;
 using System.Xml;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Foundation;
-using TELTANEX.VALRIBEX.Foundation.Interfaces;
+using Utilities;
+using Foundation;
+using Foundation.Interfaces;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest {
     [TestFixture]

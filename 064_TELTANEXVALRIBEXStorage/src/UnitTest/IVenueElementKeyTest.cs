@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NUnit.Framework; 
 using Foundation;
 using Foundation.Interfaces;
+using Utilities;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest
 {
@@ -216,6 +217,16 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         {
             get { return true; }
             set { }
+        }
+
+        public bool IsReadonly
+        {
+            get { return false; }
+        }
+
+        public bool CanCutAndCopy
+        {
+            get { return false; }
         }
 
         #endregion

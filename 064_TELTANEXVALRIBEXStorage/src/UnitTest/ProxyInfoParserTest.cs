@@ -77,7 +77,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             string msg;
             int count = parser.ParseProxyInfo(proxyInfo, out msg);
             Assert.AreEqual(3, count);
-            Assert.AreEqual("Invalid IP Address: 10.2.\r\n", msg);
+            Assert.AreEqual("Invalid IP Address: 10.2." + Environment.NewLine, msg);
 
             proxyInfo.Clear();
             proxyInfo.Add("192.168.0.1:3804,192.168.0.2,192.168.0.3");
@@ -87,7 +87,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             // were cleared.
             count = parser.ParseProxyInfo(proxyInfo, out msg);
             Assert.AreEqual(6, count);
-            Assert.AreEqual("Invalid Port Number: 500000 for IP Address: 10.2.19.200\r\nInvalid IP Address: 192.168.x.2\r\n", msg);
+            Assert.AreEqual("Invalid Port Number: 500000 for IP Address: 10.2.19.200" + Environment.NewLine + "Invalid IP Address: 192.168.x.2" + Environment.NewLine, msg);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             string msg;
             int count = parser.ParseProxyInfo(proxyInfo, out msg);
             Assert.AreEqual(8, count);
-            Assert.AreEqual("Duplicate detected: 192.168.0.1\r\nDuplicate detected: 192.168.0.2\r\nDuplicate detected: 192.168.0.3\r\nDuplicate detected: 192.168.0.1\r\nDuplicate detected: 192.168.0.2\r\nDuplicate detected: 192.168.0.3\r\nDuplicate detected: 10.1.19.201:5307\r\n", msg);
+            Assert.AreEqual("Duplicate detected: 192.168.0.1" + Environment.NewLine + "Duplicate detected: 192.168.0.2" + Environment.NewLine + "Duplicate detected: 192.168.0.3" + Environment.NewLine + "Duplicate detected: 192.168.0.1" + Environment.NewLine + "Duplicate detected: 192.168.0.2" + Environment.NewLine + "Duplicate detected: 192.168.0.3" + Environment.NewLine + "Duplicate detected: 10.1.19.201:5307" + Environment.NewLine, msg);
             List<string> proxyInfoResults = parser.GenerateProxyInfo();
             Assert.AreEqual(4, proxyInfoResults.Count);
             Assert.AreEqual("192.168.0.1,192.168.0.2,192.168.0.3", proxyInfoResults[0]);

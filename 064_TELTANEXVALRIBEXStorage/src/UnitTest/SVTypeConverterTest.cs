@@ -365,9 +365,9 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         }
         #endregion
         #region Do Cast Test
-        private static void DoCastTest(eSvValueTypes newType, Object startValue, Object expectedValue)
+        private static void DoCastTest(eSvValueTypes newType, object startValue, object expectedValue)
         {
-            Object newValue = SVTypeConverter.Cast(newType, startValue);
+            object newValue = SVTypeConverter.Cast(newType, startValue);
             // NUnit's Assert.AreEqual treats numbers of different types as equal when their values
             // match. This check is what makes the result's runtime type count.
             Assert.That(newValue.GetType() == SVTypeConverter.SVTypeToSystemType(newType));
@@ -413,7 +413,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         {
             // Cast the value to the class type
             // of interest.
-            Object classType = SVTypeConverter.Cast(svType1, val);
+            object classType = SVTypeConverter.Cast(svType1, val);
 
             // Check to see if we get the expected class type.            
             Assert.That(classType.GetType() == SVTypeConverter.SVTypeToSystemType(svType1));

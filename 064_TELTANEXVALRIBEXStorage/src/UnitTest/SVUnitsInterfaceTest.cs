@@ -4,7 +4,7 @@ using NUnit.Framework;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 
-using Utilities;
+using Foundation;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest
 {

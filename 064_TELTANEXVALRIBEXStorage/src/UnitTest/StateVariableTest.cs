@@ -4,7 +4,7 @@ using System.Text;
 using System.Xml;
 using System.IO;
 
-using TELTANEX.VALRIBEX.Foundation;
+using Foundation;
 using NUnit.Framework;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest

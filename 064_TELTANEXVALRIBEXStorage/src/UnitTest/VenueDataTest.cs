@@ -1,11 +1,9 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Linq;
-using TELTANEX.VALRIBEX.Foundation;
-using TELTANEX.VALRIBEX.Foundation.Interfaces;
+using Foundation;
+using Foundation.Interfaces;
 using Moq;
-using Networking;
 using NUnit.Framework;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest

@@ -1,7 +1,7 @@
 using System.Xml;
 using System.Xml.Linq;
-using TELTANEX.VALRIBEX.Foundation;
-using TELTANEX.VALRIBEX.Foundation.Interfaces;
+using Foundation;
+using Foundation.Interfaces;
 using TELTANEX.VALRIBEX.Networking;
 using Moq;
 using NUnit.Framework;
@@ -72,7 +72,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 			writer.Formatting = System.Xml.Formatting.Indented;
 			writer.IndentChar = '\t';
 			writer.Indentation = 1;
-			TeltaNexApplication.VenueStorage.ToXml( writer );
+			TeltaNexApplication.VenueStorage.ToXml().WriteTo( writer );
 			writer.Flush();
 
 			// Rewind before clearing and reading back; otherwise loading starts at the end of the

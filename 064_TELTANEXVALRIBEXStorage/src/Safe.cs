@@ -1,0 +1,89 @@
+using System;
+using System.Globalization;
+
+namespace Utilities
+{
+    /// <summary>
+    /// Conversions that never throw: a value that can't be read as the asked type gives 0.
+    /// Strings are read in the invariant culture first, then in the current one.
+    /// </summary>
+    public static class Safe
+    {
+        public static double ToDouble(object value)
+        {
+            if (value == null)
+            {
+                return 0;
+            }
+            string s = value as string;
+            if (s != null)
+            {
+                double d;
+                if (double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out d)
+                    || double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out d))
+                {
+                    return d;
+                }
+                return 0;
+            }
+            try
+            {
+                return Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        public static long ToInt64(object value)
+        {
+            double d = ToDouble(value);
+            if (d >= long.MaxValue)
+            {
+                return long.MaxValue;
+            }
+            if (d <= long.MinValue)
+            {
+                return long.MinValue;
+            }
+            if (value is string || value is float || value is double)
+            {
+                return (long)Math.Round(d);
+            }
+            try
+            {
+                return Convert.ToInt64(value, CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                return (long)d;
+            }
+        }
+
+        public static ulong ToUInt64(object value)
+        {
+            double d = ToDouble(value);
+            if (d <= 0)
+            {
+                return 0;
+            }
+            if (d >= ulong.MaxValue)
+            {
+                return ulong.MaxValue;
+            }
+            if (value is string || value is float || value is double)
+            {
+                return (ulong)Math.Round(d);
+            }
+            try
+            {
+                return Convert.ToUInt64(value, CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                return (ulong)d;
+            }
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Globalization;
+using System.Xml;
+using Foundation;
+using Foundation.Interfaces;
+using Utilities;
+
+namespace TELTANEX.VALRIBEX.Storage
+{
+    /// <summary>
+    /// A HiQnet virtual device of a node: the objects and state variables at one virtual device
+    /// index. It is itself the parent of its state variables.
+    /// </summary>
+    public class VirtualDevice : Object
+    {
+        private static IVenueElementKeyFactory _keyFactory = new VenueElementKeyFactory();
+        private Node _node;
+
+        public VirtualDevice(ushort classID, byte index, Node node, IVenueElementKey key = null)
+            : base(classID, 0)
+        {
+            Index = index;
+            _node = node;
+            Key = key;
+        }
+
+        public VirtualDevice(ushort classID, Node node, IVenueElementKey key = null)
+            : this(classID, 0, node, key)
+        {
+        }
+
+        /// <summary>
+        /// Makes the keys of new virtual devices.
+        /// </summary>
+        protected static IVenueElementKeyFactory KeyFactory
+        {
+            get { return _keyFactory; }
+        }
+
+        public IVenueElementKey Key { get; set; }
+
+        /// <summary>
+        /// The virtual device index within the node.
+        /// </summary>
+        public byte Index { get; private set; }
+
+        public override Node Node
+        {
+            get { return _node; }
+        }
+
+        /// <summary>
+        /// The state variables of the virtual device and of every object within it.
+        /// </summary>
+        public IEnumerable<StateVariable> GetAllStateVariables()
+        {
+            var pending = new Stack<Object>();
+            pending.Push(this);
+            while (pending.Count > 0)
+            {
+                Object o = pending.Pop();
+                foreach (StateVariable sv in o.StateVariables)
+                {
+                    yield return sv;
+                }
+                foreach (Object child in o.Objects)
+                {
+                    pending.Push(child);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the virtual device as a VirtualDevice element with its index, state variables
+        /// and objects.
+        /// </summary>
+        public override void ToXml(XmlTextWriter w)
+        {
+            w.WriteStartElement("VirtualDevice");
+            w.WriteAttributeString("Index", Index.ToString(CultureInfo.InvariantCulture));
+            ToXmlContent(w);
+            w.WriteEndElement();
+        }
+    }
+
+    public enum eChannelType
+    {
+        Input = 0,
+        Output = 1,
+    }
+
+    /// <summary>
+    /// One audio channel a node manager lists.
+    /// </summary>
+    public class Channel
+    {
+        public Channel(string name, ushort number, eChannelType type)
+        {
+            Name = name;
+            Number = number;
+            Type = type;
+        }
+
+        public string Name { get; set; }
+
+        public ushort Number { get; set; }
+
+        public eChannelType Type { get; set; }
+    }
+
+    public enum eAction
+    {
+        RecallSetting = 0,
+        StoreSetting = 1,
+    }
+
+    /// <summary>
+    /// A venue action a node offers, such as recalling one of its presets.
+    /// </summary>
+    public class Action
+    {
+        public Action(string name, ushort id, ushort parameter, eAction type)
+        {
+            Name = name;
+            ID = id;
+            Parameter = parameter;
+            Type = type;
+        }
+
+        public string Name { get; set; }
+
+        public ushort ID { get; private set; }
+
+        public ushort Parameter { get; private set; }
+
+        public eAction Type { get; private set; }
+    }
+
+    /// <summary>
+    /// Virtual device 0 of a node: the device's own state variables, its channels, the venue
+    /// actions it offers and where it stands in the venue.
+    /// </summary>
+    public class NodeManager : VirtualDevice
+    {
+        private readonly List<Channel> _channelTable = new List<Channel>();
+        private readonly List<Action> _possibleVenueActions = new List<Action>();
+        private VenueData _venueData = new VenueData();
+
+        public NodeManager(ushort classID, Node node, IVenueElementKey key = null)
+            : base(classID, 0, node, key)
+        {
+        }
+
+        public List<Channel> ChannelTable
+        {
+            get { return _channelTable; }
+        }
+
+        public List<Action> PossibleVenueActions
+        {
+            get { return _possibleVenueActions; }
+        }
+
+        public VenueData VenueData
+        {
+            get { return _venueData; }
+            set { _venueData = value ?? new VenueData(); }
+        }
+
+        public string SoftwareVersion { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        /// <summary>
+        /// The state the device last reported.
+        /// </summary>
+        public enDeviceState DeviceState { get; set; }
+
+        /// <summary>
+        /// The value of one node manager attribute as a set-attributes message carries it; null for
+        /// an attribute the model doesn't keep.
+        /// </summary>
+        private ATTRIB_DATA Attribute(ushort id)
+        {
+            switch ((eNmAttributes)id)
+            {
+                case eNmAttributes.ClassName:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, Node.ClassName);
+                case eNmAttributes.Name:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, Node.Name);
+                case eNmAttributes.SerialNumber:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, SerialNumber ?? string.Empty);
+                case eNmAttributes.SoftwareVersion:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, SoftwareVersion ?? string.Empty);
+                case eNmAttributes.VenueData:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.Block, VenueData.Serialize());
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Sends the listed attributes of the node manager to the device; false when offline or
+        /// when none of them is kept here.
+        /// </summary>
+        public virtual bool SendSetAttributes(ushort[] Attribs)
+        {
+            ATTRIB_DATA[] data = Attribs == null ? new ATTRIB_DATA[0] : Attribs.Select(Attribute).Where(a => a != null).ToArray();
+            return Messaging != null && data.Length > 0 && Messaging.SendSetAttributes(data, IQAddress);
+        }
+
+        /// <summary>
+        /// Asks the device to recall a store (preset).
+        /// </summary>
+        public bool SendRecall(byte action, ushort storeNumber)
+        {
+            return Messaging != null && Messaging.SendRecall(action, storeNumber, IQAddress);
+        }
+
+        /// <summary>
+        /// Asks the device to store its settings into a store (preset).
+        /// </summary>
+        public bool SendStore(byte action, ushort storeNumber)
+        {
+            return Messaging != null && Messaging.SendStore(action, storeNumber, IQAddress);
+        }
+    }
+}
