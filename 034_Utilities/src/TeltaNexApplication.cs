@@ -11,5 +11,10 @@ namespace Utilities
         /// The grid that shows the properties of the selected objects; set by the shell.
         /// </summary>
         public static IPropertiesGrid PropertyGrid { get; set; }
+
+        /// <summary>
+        /// The venue information devices keep in the venue file; set by the shell.
+        /// </summary>
+        public static IVenueInfoStore VenueStorage { get; set; }
     }
 }

@@ -27,5 +27,33 @@ namespace Foundation
             _redoStack.Clear();
             return command.Execute();
         }
+
+        /// <summary>
+        /// Undoes the newest command, which then can be redone; false when there is none or it fails.
+        /// </summary>
+        public bool Undo()
+        {
+            return Move(_undoStack, _redoStack, c => c.Unexecute());
+        }
+
+        /// <summary>
+        /// Does again the newest undone command; false when there is none or it fails.
+        /// </summary>
+        public bool Redo()
+        {
+            return Move(_redoStack, _undoStack, c => c.Execute());
+        }
+
+        private static bool Move(List<ICommand> from, List<ICommand> to, System.Func<ICommand, bool> run)
+        {
+            if (from.Count == 0)
+            {
+                return false;
+            }
+            ICommand command = from[from.Count - 1];
+            from.RemoveAt(from.Count - 1);
+            to.Add(command);
+            return run(command);
+        }
     }
 }

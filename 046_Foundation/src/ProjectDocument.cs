@@ -975,6 +975,8 @@ namespace Foundation
         CopyPasteReason,
 
         UndoDeleteReason,
+
+        OpenExistingFile = VenueFileLoadReason,
     }
 
     public enum FormTypes : byte

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Foundation;
 using Foundation.Interfaces;
-using TELTANEX.VALRIBEX.AccessControl;
 using TELTANEX.VALRIBEX.Networking;
 
 namespace TELTANEX.VALRIBEX.Storage
@@ -56,7 +55,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Occurs when [address changed].
         /// </summary>
-        public event NodeAddressChangedHandler AddressChanged;
+        public event LegacyNodeAddressChangedHandler AddressChanged;
 
         /// <summary>
         /// Occurs when [name changed].
@@ -201,10 +200,10 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <param name="ID">The ID.</param>
         /// <param name="hiQnetDatatype">The hi qnet data type.</param>
         /// <param name="val">The val.</param>
-        public void RaiseCustomAttributeReceived(IVenueElementKey key, string className, ushort classID, ushort ID, byte hiQnetDatatype, object val)
+        public void RaiseCustomAttributeReceived(ushort nodeAddress, string className, ushort classID, ushort ID, byte hiQnetDatatype, object val)
         {
             if (CustomAttributeReceived != null)
-                CustomAttributeReceived(key, className, classID, ID, hiQnetDatatype, val);
+                CustomAttributeReceived(nodeAddress, className, classID, ID, hiQnetDatatype, val);
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// subclass builds its virtual devices, objects and state variables through the factories;
     /// online, the node keeps them in step with the device through its messaging.
     /// </summary>
-    public class Node : PropertyChangedBase, IVenueDevice, INode, IDisposable
+    public class Node : PropertyChangedBase, IVenueDevice, INode, IAddressableDevice, IDisposable
     {
         public const int XmlVersion = 1;
 
@@ -292,6 +292,7 @@ namespace TELTANEX.VALRIBEX.Storage
                     return;
                 }
                 _online = value;
+                WasOnline |= value;
                 NodeOnlineStatusChanged?.Invoke(this);
             }
         }
@@ -749,6 +750,91 @@ namespace TELTANEX.VALRIBEX.Storage
             }
             r.Read();
             _locationHint = new Point(x, y);
+        }
+        #endregion
+
+        #region Matching with the network
+        /// <summary>
+        /// True while the node stands for the device found at its address.
+        /// </summary>
+        public bool IsMatched { get; set; }
+
+        /// <summary>
+        /// True when the node was matched before the network went away, so it is matched again
+        /// when its device comes back.
+        /// </summary>
+        public bool WasMatched { get; set; }
+
+        /// <summary>
+        /// True once the node has been online.
+        /// </summary>
+        public bool WasOnline { get; private set; }
+
+        public bool IsLocateOn { get; set; }
+
+        /// <summary>
+        /// True while the node is cut to the clipboard.
+        /// </summary>
+        public bool Clipped { get; set; }
+
+        public bool CanBeExported
+        {
+            get { return true; }
+        }
+
+        private OnlineNode Discovered
+        {
+            get
+            {
+                NodeCollectionManager ncm = NodeCollectionManager.Instance;
+                return ncm == null ? null : ncm.DiscoveryManager.GetOnlineNode(_address);
+            }
+        }
+
+        /// <summary>
+        /// True when a device is found on the network at the node's address.
+        /// </summary>
+        public bool IsDiscovered
+        {
+            get { return Discovered != null; }
+        }
+
+        /// <summary>
+        /// True when the device found at the node's address is of another class than the node.
+        /// </summary>
+        public bool IsConflict
+        {
+            get
+            {
+                OnlineNode online = Discovered;
+                return online != null && online.ClassName != ClassName;
+            }
+        }
+
+        /// <summary>
+        /// The network information of the device found at the node's address.
+        /// </summary>
+        public ITCPNetInfo VenueNodeNetInfo
+        {
+            get
+            {
+                OnlineNode online = Discovered;
+                return online == null ? null : online.NetInfo as ITCPNetInfo;
+            }
+        }
+
+        /// <summary>
+        /// Writes every state variable of the node, with its value, to the trace.
+        /// </summary>
+        public void ParameterDatabaseDebug()
+        {
+            foreach (VirtualDevice vd in _virtualDevices)
+            {
+                foreach (StateVariable sv in vd.GetAllStateVariables())
+                {
+                    System.Diagnostics.Trace.WriteLine(string.Format("{0}: {1} = {2}", Name, sv.Name, sv.Value));
+                }
+            }
         }
         #endregion
 

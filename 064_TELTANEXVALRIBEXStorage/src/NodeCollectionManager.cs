@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using Foundation;
@@ -21,6 +22,7 @@ namespace TELTANEX.VALRIBEX.Storage
         private readonly NodeAggregatorArgs _args;
         private RootNodeCollection _root = new RootNodeCollection();
         private readonly Dictionary<Node, ushort> _addresses = new Dictionary<Node, ushort>();
+        private readonly DiscoveryManager _discoveryManager = new DiscoveryManager();
 
         private NodeCollectionManager(NodeAggregatorArgs args)
         {
@@ -108,6 +110,14 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The devices found on the network.
+        /// </summary>
+        public DiscoveryManager DiscoveryManager
+        {
+            get { return _discoveryManager; }
+        }
+
+        /// <summary>
         /// Takes every device and folder out of the venue.
         /// </summary>
         public void ClearRootNodeCollection()
@@ -154,6 +164,15 @@ namespace TELTANEX.VALRIBEX.Storage
             Watch(node);
             ElementAdded?.Invoke(node);
             NodeAdded?.Invoke(node);
+        }
+
+        /// <summary>
+        /// As AddNode, the node being online or not.
+        /// </summary>
+        public void AddNode(Node node, string path, bool online)
+        {
+            node.Online = online;
+            AddNode(node, path);
         }
 
         /// <summary>
@@ -221,6 +240,27 @@ namespace TELTANEX.VALRIBEX.Storage
         #endregion
 
         #region Addresses
+        /// <summary>
+        /// Gives the node at oldAddress the new address; with sendToDevice, its device found on
+        /// the network is told to take it as well. False when there is no node at oldAddress or
+        /// newAddress is taken.
+        /// </summary>
+        public bool ReaddressDevice(ushort oldAddress, ushort newAddress, bool sendToDevice)
+        {
+            Node node = GetNodeByAddress(oldAddress);
+            if (node == null || IsUsed(newAddress))
+            {
+                return false;
+            }
+            OnlineNode online = _discoveryManager.GetOnlineNode(oldAddress);
+            if (sendToDevice && online != null && node.Messaging != null)
+            {
+                node.Messaging.SendSetAddress(online.SerialNumber.Data, newAddress, NETWORK_ID.TCPIP, online.NetInfo, new IQNetAddress(oldAddress));
+            }
+            node.Address = newAddress;
+            return true;
+        }
+
         private bool IsUsed(int address)
         {
             return GetNodeByAddress((ushort)address) != null;
@@ -324,9 +364,81 @@ namespace TELTANEX.VALRIBEX.Storage
 
         public void AddNodeCollection(NodeCollection collection)
         {
-            _root.Add(collection);
+            AddNodeCollection(collection, "\\");
+        }
+
+        /// <summary>
+        /// Puts the folder into the folder at path (the root for "\" or a path not found).
+        /// </summary>
+        public void AddNodeCollection(NodeCollection collection, string path)
+        {
+            (FindNodeCollectionByPath(path) ?? _root).Add(collection);
             ElementAdded?.Invoke(collection);
             NodeCollectionKeyAdded?.Invoke(collection.Key);
+        }
+
+        /// <summary>
+        /// Moves item from source into destination, keeping its location hint.
+        /// </summary>
+        public void MoveToNodeCollection(IVenueItem item, NodeCollection source, NodeCollection destination)
+        {
+            destination.Add(item);
+            ElementMoved?.Invoke(item, source.Key, destination.Key, item.LocationHint);
+        }
+
+        /// <summary>
+        /// Makes a rack named name, with the next free rack id, in the folder at parentPath; key
+        /// is the rack's saved key, or empty for a new one.
+        /// </summary>
+        public NodeCollection CreateRack(string parentPath, Point location, string name, string key)
+        {
+            var rack = new Rack(name, string.IsNullOrEmpty(key) ? null : new VenueCollectionKey(key));
+            rack.ID = GetUniqueRackId();
+            rack.LocationHint = location;
+            AddNodeCollection(rack, parentPath);
+            return rack;
+        }
+
+        /// <summary>
+        /// Makes a speaker array named name, with the next free container id, in the folder at
+        /// parentPath. The circuitable and ground-stacked kinds of array are not held here; an
+        /// array of either kind is made as a plain one.
+        /// </summary>
+        public NodeCollection AddContainer(string parentPath, Point location, string name, bool circuitable, bool groundStack)
+        {
+            var array = new GriddedNodeCollection(name, null);
+            array.ID = GetUniqueContainerId();
+            array.LocationHint = location;
+            AddNodeCollection(array, parentPath);
+            return array;
+        }
+
+        /// <summary>
+        /// The lowest id from 1 on that no rack of the venue has.
+        /// </summary>
+        public ushort GetUniqueRackId()
+        {
+            return LowestFreeId(_root.AllCollections.OfType<Rack>());
+        }
+
+        /// <summary>
+        /// The lowest id from 1 on that no container other than a rack has; racks count their
+        /// ids apart.
+        /// </summary>
+        public ushort GetUniqueContainerId()
+        {
+            return LowestFreeId(_root.AllCollections.OfType<GriddedNodeCollection>().Where(c => !(c is Rack)));
+        }
+
+        private static ushort LowestFreeId(IEnumerable<NodeCollection> containers)
+        {
+            var used = new HashSet<ushort>(containers.Select(c => c.ID));
+            ushort id = 1;
+            while (used.Contains(id))
+            {
+                id++;
+            }
+            return id;
         }
 
         /// <summary>
@@ -335,6 +447,169 @@ namespace TELTANEX.VALRIBEX.Storage
         public bool NodeCollectionHasContainerWithId(NodeCollection collection, ushort id)
         {
             return collection.ID == id || collection.AllCollections.Any(c => c.ID == id);
+        }
+        #endregion
+
+        #region Matching with the network
+        /// <summary>
+        /// Why a venue device keeps the venue from going online.
+        /// </summary>
+        public class MatchDevicesTask
+        {
+            public enum MATCH_DEVICES_REASON
+            {
+                MATCH_REQUIRED,
+                ACCESS_CONTROL_CONFLICT,
+                DEVICE_TYPE_CONFLICT,
+            }
+
+            public MatchDevicesTask(MATCH_DEVICES_REASON reason, ushort address, string offlineDeviceType, string onlineDeviceType)
+            {
+                Reason = reason;
+                Address = address;
+                OfflineDeviceType = offlineDeviceType;
+                OnlineDeviceType = onlineDeviceType;
+            }
+
+            public MATCH_DEVICES_REASON Reason { get; private set; }
+            public ushort Address { get; private set; }
+            public string OfflineDeviceType { get; private set; }
+            public string OnlineDeviceType { get; private set; }
+
+            /// <summary>
+            /// What is wrong, then on a line of its own what the user can do about it.
+            /// </summary>
+            public override string ToString()
+            {
+                switch (Reason)
+                {
+                    case MATCH_DEVICES_REASON.ACCESS_CONTROL_CONFLICT:
+                        return "Device is locked. HiQnet Address: " + Address + " " + OfflineDeviceType
+                            + "\r\n  Change the HiQnet address of the device on the venue view.";
+                    case MATCH_DEVICES_REASON.DEVICE_TYPE_CONFLICT:
+                        return "Device types conflict. HiQnet Address: " + Address + " Online device: " + OnlineDeviceType
+                            + " Offline device: " + OfflineDeviceType + "\r\n  Change the HiQnet address of either device.";
+                    default:
+                        return "Device is unmatched. HiQnet Address: " + Address + " " + OfflineDeviceType
+                            + "\r\n  Match the device, or click the AutoMatch button.";
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets a node matched or not, so that it can be undone.
+        /// </summary>
+        private class MatchCommand : ICommand
+        {
+            private readonly NodeCollectionManager _manager;
+            private readonly IAddressableDevice _node;
+            private readonly bool _match;
+
+            public MatchCommand(NodeCollectionManager manager, IAddressableDevice node, bool match)
+            {
+                _manager = manager;
+                _node = node;
+                _match = match;
+            }
+
+            public bool Execute()
+            {
+                return _manager.SetMatched(_node, _match);
+            }
+
+            public bool Unexecute()
+            {
+                return _manager.SetMatched(_node, !_match);
+            }
+        }
+
+        private bool SetMatched(IAddressableDevice node, bool match)
+        {
+            node.IsMatched = match;
+            IsMatchedChanged?.Invoke(node);
+            return true;
+        }
+
+        /// <summary>
+        /// True when the device found at the address is protected by an admin password.
+        /// </summary>
+        public bool IsDeviceLocked(ushort nodeAddress)
+        {
+            OnlineNode online = _discoveryManager.GetOnlineNode(nodeAddress);
+            return online != null && online.IsAccessControlled;
+        }
+
+        /// <summary>
+        /// Whether every unmatched venue device may go online; tasks tells for each that may not
+        /// why: no device found at its address, the device found is locked, or it is of another
+        /// class.
+        /// </summary>
+        public bool AllowProceedOnlineModes(out List<MatchDevicesTask> tasks)
+        {
+            tasks = new List<MatchDevicesTask>();
+            foreach (Node node in NodesAddressOrderedCollection.Where(n => !n.IsMatched))
+            {
+                OnlineNode online = _discoveryManager.GetOnlineNode(node.Address);
+                if (online == null)
+                {
+                    tasks.Add(new MatchDevicesTask(MatchDevicesTask.MATCH_DEVICES_REASON.MATCH_REQUIRED, node.Address, node.ClassName, null));
+                }
+                else if (online.IsAccessControlled)
+                {
+                    tasks.Add(new MatchDevicesTask(MatchDevicesTask.MATCH_DEVICES_REASON.ACCESS_CONTROL_CONFLICT, node.Address, node.ClassName, online.ClassName));
+                }
+                else if (online.ClassName != node.ClassName)
+                {
+                    tasks.Add(new MatchDevicesTask(MatchDevicesTask.MATCH_DEVICES_REASON.DEVICE_TYPE_CONFLICT, node.Address, node.ClassName, online.ClassName));
+                }
+            }
+            return tasks.Count == 0;
+        }
+
+        /// <summary>
+        /// Matches the venue device with the device at onlineNodeAddress, as a step that can be
+        /// undone. When a device is found there at another address than the venue device's, the
+        /// venue device takes that address once okToReassignNodeAddress agrees; false when it
+        /// does not or the address is taken.
+        /// </summary>
+        public bool AddMatchedDevice(ushort onlineNodeAddress, IAddressableDevice nodeToMatch, Func<string, bool> okToReassignNodeAddress)
+        {
+            if (onlineNodeAddress != nodeToMatch.Address && _discoveryManager.GetOnlineNode(onlineNodeAddress) != null)
+            {
+                string message = string.Format("{0} will take the HiQnet address {1} of the device found.", nodeToMatch.Name, onlineNodeAddress);
+                if (!okToReassignNodeAddress(message) || !ReaddressDevice(nodeToMatch.Address, onlineNodeAddress, false))
+                {
+                    return false;
+                }
+            }
+            return Caretaker.Instance.MultiTierAddThenExecute(new MatchCommand(this, nodeToMatch, true));
+        }
+
+        /// <summary>
+        /// A device found on the network whose venue device is matched: the venue device takes
+        /// its state and is marked as matched before.
+        /// </summary>
+        public void ProcessMatchedDevice(IDetectedNode detected)
+        {
+            Node node = GetNodeByAddress(detected.NodeAddress);
+            if (node == null || !node.IsMatched)
+            {
+                return;
+            }
+            node.WasMatched = true;
+            node.CurrentDeviceState = detected.DeviceState;
+            IsMatchedChanged?.Invoke(node);
+        }
+
+        /// <summary>
+        /// Takes every venue device offline; matches are kept.
+        /// </summary>
+        public void GoOffline()
+        {
+            foreach (Node node in _root.AllNodes)
+            {
+                node.Online = false;
+            }
         }
         #endregion
 

@@ -50,7 +50,7 @@ namespace TELTANEX.VALRIBEX.Storage
         public bool ShowNavigatorWindow { get; set; }
         public bool ShowChangeRackAddress { get; set; }
         public bool DPDAGroundstacksUseColRowNumbering { get; set; }
-        public bool VenueView_AutomaticZoomFitEnabled { get; set; }
+        public bool VenueView_AutomaticZoomFitEnabled { get; set; } = true;
         public Size CustomPanel_GridSize { get; set; } = new Size(8, 8);
         public bool CustomPanel_ShowGrid { get; set; }
         public bool CustomPanel_SnapToGrid { get; set; }
@@ -76,28 +76,41 @@ namespace TELTANEX.VALRIBEX.Storage
         public List<string> USB20VendorID { get; set; }
         public List<string> USB20ProductID { get; set; }
         public List<string> USB20VersionNumber { get; set; }
-        public List<string> USB20AllowedVendorID { get; set; }
-        public List<string> USB20AlwaysSuggestVPV { get; set; }
+        public List<string> USB20AllowedVendorID { get; set; } = new List<string>();
+        public List<string> USB20AlwaysSuggestVPV { get; set; } = new List<string>();
+
+        /// <summary>
+        /// The HiQnet listener is always used; a setting that turns it off is not taken.
+        /// </summary>
+        public bool UseHiQnetListener
+        {
+            get { return true; }
+            set { }
+        }
+
         public bool ShowListenerButton { get; set; } = true;
         public bool Tracing { get; set; }
         public bool DeleteFirmwareUpdatesDirectory { get; set; }
         public int MeterSubscriptionRate { get; set; } = 500;
         public bool AutoRunNetworkTroubleshooter { get; set; }
         public bool VenueView_AutoPopulateOnDisco { get; set; }
-        public bool ApplyToAllDevices { get; set; }
+        public bool ApplyToAllDevices { get; set; } = true;
+        public LogPrefs LogPrefs { get; set; }
         public int SortNodes { get; set; } = 1;
         public int SortVirtualDevices { get; set; } = 1;
         public int SortObjects { get; set; } = 1;
         public int SortStateVariables { get; set; } = 1;
+        public bool EnableHiQExportParameterClipboards { get; set; }
         public bool ConvertQtoBandwidth { get; set; }
         public bool SerialConnection { get; set; }
         public bool DisplayMessageInHex { get; set; }
         public string BytePrefix { get; set; } = string.Empty;
         public string ByteSeparator { get; set; } = " ";
         public bool ValuePlaceholder { get; set; }
-        public ushort SourceAddress { get; set; } = 51;
+        public ushort SourceAddress { get; set; } = TeltaNexCommon.DefaultSourceAddress;
+        public SyncPreferences SyncPrefs { get; set; }
         public bool CompressedFileFormat { get; set; }
-        public bool WarnChangeResolution { get; set; }
+        public bool WarnChangeResolution { get; set; } = true;
         public List<string> QATItems { get; set; } = new List<string>();
         public List<string> TabletModeQATItems { get; set; } = new List<string>();
         public List<string> TourMgrQATItems { get; set; } = new List<string>();
@@ -133,26 +146,11 @@ namespace TELTANEX.VALRIBEX.Storage
         public bool LuaEditorFlyoutOpen { get; set; }
         public bool IsSelfHealingByAAEnabled { get; set; }
 
-        /// <summary>
-        /// The HiQnet listener is always used; a setting that turns it off is not taken.
-        /// </summary>
-        public bool UseHiQnetListener
-        {
-            get { return true; }
-            set { }
-        }
-
-        public bool EnableHiQExportParameterClipboards { get; set; }
-
         [XmlIgnore]
         public bool SupportHugePanels
         {
             get { return true; }
         }
-
-        public LogPrefs LogPrefs { get; set; }
-
-        public SyncPreferences SyncPrefs { get; set; }
 
         [XmlIgnore]
         public List<IProxyInfo> ProxyInfo { get; set; }

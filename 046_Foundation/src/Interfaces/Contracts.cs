@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 // Contracts that the rest of the program implements and hands around by these names.
 namespace Foundation.Interfaces
@@ -120,6 +121,25 @@ namespace Foundation.Interfaces
         /// The HiQnet class id of the device, which tells its model.
         /// </summary>
         ushort ClassID { get; }
+
+        string ClassName { get; }
+        enDeviceState DeviceState { get; }
+        GUID_BLOCK_TYPE Guid { get; }
+        byte[] AdminPassword { get; }
+        string Name { get; }
+        INetInfo NetInfo { get; }
+        ushort NodeAddress { get; }
+        GUID_BLOCK_TYPE SerialNumber { get; }
+        string SoftwareVersion { get; }
+        VenueData VenueData { get; }
+        IProductInfo ProductInfo { get; }
+        IVenueElementKey Key { get; }
+        IEnumerable<ATTRIB_DATA> Attributes { get; }
+
+        /// <summary>
+        /// True when the device is protected by an admin password.
+        /// </summary>
+        bool IsAccessControlled { get; }
 
         /// <summary>
         /// The attribute the device reported under this id, or null when it reported none.

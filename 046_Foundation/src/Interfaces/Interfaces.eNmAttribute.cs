@@ -44,5 +44,7 @@ namespace Foundation.Interfaces
         ContainerPosition = 26,
         ContainerType = 27,
         ContainerGUID = 28,
+
+        NM_ATTRIB_CLASS_NAME = ClassName,
     }
 }

@@ -134,16 +134,16 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 				int col = -1;
 				int row = -1;
 				
-				var success = speakers.TryGetItemPosition(new HiQnetDeviceKey(1003), out col, out row);
+				var success = speakers.TryGetItemPosition(ncm.GetNodeByAddress(1003).Key, ref col, ref row);
 				Assert.IsTrue(success);
 				Assert.AreEqual(0, col);
 				Assert.AreEqual(1, row);
 
-				success = speakers.TryGetItemPosition(new HiQnetDeviceKey(1001), out col, out row);
+				success = speakers.TryGetItemPosition(ncm.GetNodeByAddress(1001).Key, ref col, ref row);
 				Assert.AreEqual(0, col);
 				Assert.AreEqual(0, row);
 
-				success = speakers.TryGetItemPosition(new HiQnetDeviceKey(1005), out col, out row);
+				success = speakers.TryGetItemPosition(ncm.GetNodeByAddress(1005).Key, ref col, ref row);
 				Assert.AreEqual(0, col);
 				Assert.AreEqual(2, row);
 		  }

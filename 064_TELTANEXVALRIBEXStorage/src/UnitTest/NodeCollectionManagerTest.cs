@@ -8,7 +8,6 @@ using TELTANEX.VALRIBEX.Networking;
 using Utilities;
 using System;
 using System.ComponentModel;
-using TELTANEX.VALRIBEX.UnitTestCommon;
 
 namespace TELTANEX.VALRIBEX.Storage.UnitTest
 {
@@ -714,7 +713,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             // so address 333 has no live match and is reported as unmatched.
             discoverymanager.AddOnlineNode(onlineNode);
 
-            TestNode node = new MockNode(333);
+            Node node = new MockNode(333);
             _ncm.AddNode(node, @"\",
                          false, SyncReasonType.AUTO_SYNC, FileLoadReasonSubtype.OpenExistingFile);
 
@@ -748,7 +747,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             // one.
             onlineNode.AdminPassword = new byte[] { 0x01, 0x02, 0x03, 0x04 };
 
-            TestNode node = new MockNode(666);
+            Node node = new MockNode(666);
             _ncm.AddNode(node, @"\",
                          false, SyncReasonType.AUTO_SYNC, FileLoadReasonSubtype.OpenExistingFile);
 
@@ -784,7 +783,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
                                                                                                           DiscoveryManager);
             prop.Add(onlineNode.NodeAddress, onlineNode);
 
-            TestNode node = new MockNode(999);
+            Node node = new MockNode(999);
             _ncm.AddNode(node, @"\",
                          false, SyncReasonType.AUTO_SYNC, FileLoadReasonSubtype.OpenExistingFile);
 

@@ -131,10 +131,10 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             original.LogPrefs.Ssl = false;
             original.MeterSubscriptionRate = 500;
             original.NoOffline = true;
-            original.ProxyInfo = new List<string>();
+            original.ProxyInfo = new List<IProxyInfo>();
             for (int i = 0; i < 10; i++)
             {
-                original.ProxyInfo.Add("192.168.1." + i);
+                original.ProxyInfo.Add(Moq.Mock.Of<IProxyInfo>(p => p.IPAddressWithPort == "192.168.1." + i));
             }
             original.RecycleControlPanel = true;
             original.RecycleDevicePanel = true;
@@ -269,7 +269,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         /// <summary>
         /// Compares the serialized preferences with a fixed snapshot of the XML. The elements
         /// appear in the order the serializer emits them for Preferences, not in the order the test
-        /// assigns them. Elements the test never sets, such as SendDataOnLoad, WindowLocation or
+        /// assigns them. Elements the test never sets, such as RoomDesign_GridSize, AppNodeName or
         /// the Sort values, show the defaults of a fresh Preferences. Adding, removing, renaming or
         /// reordering a serialized property means this string has to be updated.
         /// </summary>
@@ -284,17 +284,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
              * in the following, replacing the existing string from below.
              */
             string expected =
-              "  <SendDataOnLoad>true</SendDataOnLoad>" + Environment.NewLine +
-              "  <DeleteOnExit>false</DeleteOnExit>" + Environment.NewLine +
-              "  <WindowState>Normal</WindowState>" + Environment.NewLine +
-              "  <RememberPanelPositions>true</RememberPanelPositions>" + Environment.NewLine +
-              "  <EnableWiringView>false</EnableWiringView>" + Environment.NewLine +
-              "  <eventLogWarningOptions>DefaultOptions</eventLogWarningOptions>" + Environment.NewLine +
               "  <DefaultStartDirectory />" + Environment.NewLine +
-              "  <WindowLocation>" + Environment.NewLine +
-              "    <X>0</X>" + Environment.NewLine +
-              "    <Y>0</Y>" + Environment.NewLine +
-              "  </WindowLocation>" + Environment.NewLine +
               "  <WindowSize>" + Environment.NewLine +
               "    <Width>640</Width>" + Environment.NewLine +
               "    <Height>480</Height>" + Environment.NewLine +
@@ -370,18 +360,6 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "    <string>192.168.0.8</string>" + Environment.NewLine +
               "    <string>192.168.0.9</string>" + Environment.NewLine +
               "  </EthernetInfo>" + Environment.NewLine +
-              "  <ProxyInfo>" + Environment.NewLine +
-              "    <string>192.168.1.0</string>" + Environment.NewLine +
-              "    <string>192.168.1.1</string>" + Environment.NewLine +
-              "    <string>192.168.1.2</string>" + Environment.NewLine +
-              "    <string>192.168.1.3</string>" + Environment.NewLine +
-              "    <string>192.168.1.4</string>" + Environment.NewLine +
-              "    <string>192.168.1.5</string>" + Environment.NewLine +
-              "    <string>192.168.1.6</string>" + Environment.NewLine +
-              "    <string>192.168.1.7</string>" + Environment.NewLine +
-              "    <string>192.168.1.8</string>" + Environment.NewLine +
-              "    <string>192.168.1.9</string>" + Environment.NewLine +
-              "  </ProxyInfo>" + Environment.NewLine +
               "  <ConnectionTimeout>20000</ConnectionTimeout>" + Environment.NewLine +
               "  <LoadConfigTimeoutMS>180000</LoadConfigTimeoutMS>" + Environment.NewLine +
               "  <USB20VendorID>" + Environment.NewLine +
@@ -456,6 +434,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "    <Disable>true</Disable>" + Environment.NewLine +
               "    <CaptureRALRAREXLogs>true</CaptureRALRAREXLogs>" + Environment.NewLine +
               "    <SendEmail>true</SendEmail>" + Environment.NewLine +
+              "    <SendEmailFromThisComputer>false</SendEmailFromThisComputer>" + Environment.NewLine +
               "    <SMTPserver>SMTPServer</SMTPserver>" + Environment.NewLine +
               "    <EmailAddress>EmailAddress</EmailAddress>" + Environment.NewLine +
               "    <EmailSubject>EmailSubject</EmailSubject>" + Environment.NewLine +
@@ -469,6 +448,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "    <EmailSendCategoryDevice>true</EmailSendCategoryDevice>" + Environment.NewLine +
               "    <EmailSendCategoryProtocol>true</EmailSendCategoryProtocol>" + Environment.NewLine +
               "    <EmailSendCategoryApplication>true</EmailSendCategoryApplication>" + Environment.NewLine +
+              "    <EmailSendCategoryContrioServer>false</EmailSendCategoryContrioServer>" + Environment.NewLine +
               "    <UseAdvancedOptions>true</UseAdvancedOptions>" + Environment.NewLine +
               "    <ServerPort>2020</ServerPort>" + Environment.NewLine +
               "    <UserName>UserName</UserName>" + Environment.NewLine +
@@ -482,12 +462,12 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "    <DelayedUpdate>true</DelayedUpdate>" + Environment.NewLine +
               "    <FireNewLogEvent>true</FireNewLogEvent>" + Environment.NewLine +
               "    <DelayTime>2000</DelayTime>" + Environment.NewLine +
+              "    <WarningPrefs />" + Environment.NewLine +
               "  </LogPrefs>" + Environment.NewLine +
               "  <SortNodes>1</SortNodes>" + Environment.NewLine +
               "  <SortVirtualDevices>1</SortVirtualDevices>" + Environment.NewLine +
               "  <SortObjects>1</SortObjects>" + Environment.NewLine +
               "  <SortStateVariables>1</SortStateVariables>" + Environment.NewLine +
-              "  <DisplayUtilitiesMenu>false</DisplayUtilitiesMenu>" + Environment.NewLine +
               "  <EnableHiQExportParameterClipboards>false</EnableHiQExportParameterClipboards>" + Environment.NewLine +
               "  <ConvertQtoBandwidth>true</ConvertQtoBandwidth>" + Environment.NewLine +
               "  <SerialConnection>true</SerialConnection>" + Environment.NewLine +
@@ -516,8 +496,6 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "    <string>qat 1</string>" + Environment.NewLine +
               "    <string>qat 2</string>" + Environment.NewLine +
               "  </QATItems>" + Environment.NewLine +
-              "  <LeftSplitPane>0</LeftSplitPane>" + Environment.NewLine +
-              "  <BottomSplitPane>0</BottomSplitPane>" + Environment.NewLine +
               "  <TabletModeQATItems>" + Environment.NewLine +
               "    <string>tablet qat 1</string>" + Environment.NewLine +
               "    <string>tablet qat 2</string>" + Environment.NewLine +
@@ -542,6 +520,21 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
               "  <CoalesceMeterUpdates>true</CoalesceMeterUpdates>" + Environment.NewLine +
               "  <DisplayAddressesInHex>true</DisplayAddressesInHex>" + Environment.NewLine +
               "  <DisplayObjectAddressInOctalForm>true</DisplayObjectAddressInOctalForm>" + Environment.NewLine +
+              "  <AppNodeName />" + Environment.NewLine +
+              "  <AutoAddDiscoveredDevices>false</AutoAddDiscoveredDevices>" + Environment.NewLine +
+              "  <ShowDiscoveredDevicesDialog>false</ShowDiscoveredDevicesDialog>" + Environment.NewLine +
+              "  <AutoGoToRunVenue>false</AutoGoToRunVenue>" + Environment.NewLine +
+              "  <VenueViewShowContrioWallControllerWarning>false</VenueViewShowContrioWallControllerWarning>" + Environment.NewLine +
+              "  <ShowCrashReporterLegal>false</ShowCrashReporterLegal>" + Environment.NewLine +
+              "  <AllowCrashReporting>false</AllowCrashReporting>" + Environment.NewLine +
+              "  <AllowTelnet>false</AllowTelnet>" + Environment.NewLine +
+              "  <AllowDeviceExplorerVerbosity>false</AllowDeviceExplorerVerbosity>" + Environment.NewLine +
+              "  <DefaultMediaFolder />" + Environment.NewLine +
+              "  <DynamicMetersHidden>false</DynamicMetersHidden>" + Environment.NewLine +
+              "  <SuppressSubConfigurationWarningDialog>false</SuppressSubConfigurationWarningDialog>" + Environment.NewLine +
+              "  <ShowLogicRunOrder>false</ShowLogicRunOrder>" + Environment.NewLine +
+              "  <LuaEditorFlyoutOpen>false</LuaEditorFlyoutOpen>" + Environment.NewLine +
+              "  <IsSelfHealingByAAEnabled>false</IsSelfHealingByAAEnabled>" + Environment.NewLine +
               "</Preferences>";
 
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
+using Utilities;
 using Moq;
 using NUnit.Framework;
 
