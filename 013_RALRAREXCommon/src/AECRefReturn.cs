@@ -1,7 +1,5 @@
-using ObraLor;
 using Foundation;
 using Foundation.Interfaces;
-using Networking;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Linq;

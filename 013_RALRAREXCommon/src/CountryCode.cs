@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using RALRAREX.Language;
 
 namespace RALRAREX.Common
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using RALRAREX.ControlObject.Device.Database;
-using RALRAREX.ControlObject.Device.Driver;
-using RALRAREX.Language;
 using Foundation;
 using Utilities;
 

@@ -9,6 +9,7 @@ namespace RALRAREX.Common
         /// </summary>
         public RALRAREXDialogView()
         {
+            InitializeComponent();
         }
     }
 }

@@ -152,7 +152,8 @@ namespace Foundation
         {
             SVs_Updated,
             LinkTypeChanged,
-            LinkNameChanged
+            LinkNameChanged,
+            NameChanged = LinkNameChanged
         }
 
         private readonly IExplorerLinkModel _model;

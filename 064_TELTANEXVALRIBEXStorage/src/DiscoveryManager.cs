@@ -11,6 +11,11 @@ namespace TELTANEX.VALRIBEX.Storage
         private readonly Dictionary<ushort, OnlineNode> _onlineNodeList = new Dictionary<ushort, OnlineNode>();
 
         /// <summary>
+        /// The application's HiQnet messaging, set when messaging starts.
+        /// </summary>
+        public IIQMessaging NetMessaging { get; set; }
+
+        /// <summary>
         /// The device found at the address; null when none is.
         /// </summary>
         public OnlineNode GetOnlineNode(ushort nodeAddress)

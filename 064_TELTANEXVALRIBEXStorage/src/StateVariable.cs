@@ -236,17 +236,16 @@ namespace TELTANEX.VALRIBEX.Storage
             set { _defaultValue = Limit(value); }
         }
 
-        public bool SetValue(object sender, object value)
+        public virtual void SetValue(object sender, object value)
         {
             object newValue = Limit(value);
             if (ValuesEqual(newValue))
             {
-                return false;
+                return;
             }
             _value = newValue;
             FireChangeNotification(sender, eSvChangeType.VALUE);
             SendToDevice(sender);
-            return true;
         }
 
         public bool SetDefaultValue(object sender, object value)
@@ -749,9 +748,9 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Takes a value typed in by the user in the given unit.
         /// </summary>
-        public bool SetUnitString(eSvUnits unit, string text)
+        public void SetUnitString(eSvUnits unit, string text)
         {
-            return SetValue(this, ValueFromUnitString(text, unit, null));
+            SetValue(this, ValueFromUnitString(text, unit, null));
         }
 
         /// <summary>

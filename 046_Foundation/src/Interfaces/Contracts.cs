@@ -214,6 +214,10 @@ namespace Foundation.Interfaces
 
     public interface IDiscoveryManager
     {
+        /// <summary>
+        /// The application's HiQnet messaging, through which devices are found and driven.
+        /// </summary>
+        IIQMessaging NetMessaging { get; }
     }
 
     public interface IDontKnowMyRemote
@@ -312,6 +316,10 @@ namespace Foundation.Interfaces
 
     public interface IHiQnetObjectCollectionManager
     {
+        /// <summary>
+        /// The object with this key, or null when the venue holds none.
+        /// </summary>
+        IHiQnetObject FindObjectByKey(IVenueElementKey key);
     }
 
     /// <summary>
@@ -327,6 +335,13 @@ namespace Foundation.Interfaces
         /// The state variable with this key, or null when the venue holds none.
         /// </summary>
         IDeviceStateVariable FindStateVariableByKey(IVenueElementKey key);
+
+        /// <summary>
+        /// The handler is called when a state variable with this key is added to the venue.
+        /// </summary>
+        void SubscribeForHiQnetStateVariableAdded(IVenueElementKey key, HiQnetStateVariableEventDelegate handler);
+
+        void UnSubscribeFromHiQNetStateVariableAdded(IVenueElementKey key, HiQnetStateVariableEventDelegate handler);
     }
 
     public interface IImport
@@ -347,6 +362,10 @@ namespace Foundation.Interfaces
 
     public interface ILogicObject
     {
+        /// <summary>
+        /// Whether the object is selected in the view.
+        /// </summary>
+        bool IsSelected { get; }
     }
 
     public interface ILogicSchedulerEvent
@@ -488,8 +507,19 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface ISoundwebLondonVirtualDevice
+    public interface ISoundwebLondonVirtualDevice : IWirableVirtualDevice
     {
+    }
+
+    /// <summary>
+    /// An object of a Soundweb London device.
+    /// </summary>
+    public interface ISoundwebLondonObject
+    {
+        /// <summary>
+        /// The virtual device that holds the object.
+        /// </summary>
+        ISoundwebLondonVirtualDevice SoundwebVirtualDevice { get; }
     }
 
     /// <summary>

@@ -29,6 +29,11 @@ namespace Foundation.Interfaces
 
         void RemoveNode(IVenueDevice device);
 
+        /// <summary>
+        /// The state variable at this address, or null when the venue holds none.
+        /// </summary>
+        IDeviceStateVariable FindSV(StateVariableAddress address);
+
         void MoveNode(IVenueItem item, INodeCollection source, INodeCollection destination, Point location);
 
         int MatchedDeviceCount { get; }

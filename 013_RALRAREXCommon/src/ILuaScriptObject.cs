@@ -1,0 +1,9 @@
+namespace RALRAREX.Common
+{
+    /// <summary>
+    /// An object that runs a Lua script.
+    /// </summary>
+    public interface ILuaScriptObject
+    {
+    }
+}
