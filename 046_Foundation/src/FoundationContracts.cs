@@ -90,25 +90,27 @@ namespace Foundation
 
     /// <summary>
     /// The unit a state variable's value is shown in. None, the default, shows the bare number.
+    /// The units a variable can be shown in (its UnitsSet) are combined as flags.
     /// </summary>
+    [Flags]
     public enum eSvUnits
     {
         None = 0,
         NONE = None,
-        NotDefined = 1,
-        UnitLess = 2,
+        NotDefined = 0x01,
+        UnitLess = 0x02,
         Unitless = UnitLess,
-        Text = 3,
-        INDEX = 4,
-        Hz = 5,
-        Milliseconds = 6,
-        Seconds = 7,
-        ft = 8,
-        m = 9,
-        DB = 10,
-        DBFS = 11,
-        DBU = 12,
-        OCTAVE_BANDWIDTH = 13,
+        Text = 0x04,
+        INDEX = 0x08,
+        Hz = 0x10,
+        Milliseconds = 0x20,
+        Seconds = 0x40,
+        ft = 0x80,
+        m = 0x100,
+        DB = 0x200,
+        DBFS = 0x400,
+        DBU = 0x800,
+        OCTAVE_BANDWIDTH = 0x1000,
     }
 
     /// <summary>
