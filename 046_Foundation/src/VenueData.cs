@@ -27,19 +27,8 @@ namespace Foundation
         }
 
         public VenueData(VenueData other)
-            : this()
         {
-            Building = other.Building;
-            Floor = other.Floor;
-            Room = other.Room;
-            SubRooms.AddRange(other.SubRooms);
-            ContainerName = other.ContainerName;
-            ContainerId = other.ContainerId;
-            ContainerGuid = other.ContainerGuid;
-            ContainerPosition = other.ContainerPosition;
-            ContainerType = other.ContainerType;
-            GriddedNodePosition = other.GriddedNodePosition;
-            ContainerPositionAttribute = other.ContainerPositionAttribute;
+            CopyFrom(other);
         }
 
         public int Building { get; set; }
