@@ -214,7 +214,7 @@ namespace TELTANEX.VALRIBEX.Controls.Models
                 ISVObject parentSVO = xmlSvObject.Parent;
                 // Members with no parent write nothing, yet their index is used up and they still
                 // count in SVCount. With three members where the second has no parent, SVCount is
-                // 3 and the index-1 elements are missing.
+                // 3 and the index-1 elements are missing, which FromXml skips.
                 if (parentSVO != null)
                 {
                     returnElement.Add(new XElement(String.Format("NodeAddress{0}", i), parentSVO.INode.Address));
@@ -254,8 +254,8 @@ namespace TELTANEX.VALRIBEX.Controls.Models
 
         void SetupLinkedSVsFromDeserialization(XElement elem)
         {
-            // Every index below SVCount must have all four elements. A missing one makes Element
-            // return null, which throws here.
+            // SVCount also counts the members ToXml wrote nothing for (no parent); their index is
+            // skipped.
             int svCount = Int32.Parse(elem.Element("SVCount").Value);
             ArrayList deviceStateVariableSet = TurnSVAttributesIntoSVSet(elem, svCount);
             LinkControl.AssignSVs(deviceStateVariableSet);
@@ -266,6 +266,8 @@ namespace TELTANEX.VALRIBEX.Controls.Models
             ArrayList returnArrayList = new ArrayList();
             for (int i = 0; i < svCount; i++)
             {
+                if (elem.Element(String.Format("SVID{0}", i)) == null)
+                    continue;
                 ushort nodeAddress = UInt16.Parse(elem.Element(String.Format("NodeAddress{0}", i)).Value);
                 ushort nodeClassID = UInt16.Parse(elem.Element(String.Format("ClassID{0}", i)).Value);
                 IQNetAddress iqAddress = new IQNetAddress(elem.Element(String.Format("IQAddress{0}", i)).Value);

@@ -29,6 +29,18 @@ namespace Foundation
         }
 
         /// <summary>
+        /// Does the command and then records it as the newest undo step, which ends what could be
+        /// redone. Returns whether the command succeeded.
+        /// </summary>
+        public bool ExecuteAdd(ICommand command)
+        {
+            bool done = command.Execute();
+            _undoStack.Add(command);
+            _redoStack.Clear();
+            return done;
+        }
+
+        /// <summary>
         /// Undoes the newest command, which then can be redone; false when there is none or it fails.
         /// </summary>
         public bool Undo()

@@ -153,7 +153,8 @@ namespace Foundation
             SVs_Updated,
             LinkTypeChanged,
             LinkNameChanged,
-            NameChanged = LinkNameChanged
+            NameChanged = LinkNameChanged,
+            Cleared = SVs_Updated
         }
 
         private readonly IExplorerLinkModel _model;

@@ -149,7 +149,7 @@ namespace TELTANEX.VALRIBEX.Storage
             set { _parent = value; }
         }
 
-        object IDeviceStateVariable.Parent
+        ISVObject IDeviceStateVariable.Parent
         {
             get { return _parent; }
         }

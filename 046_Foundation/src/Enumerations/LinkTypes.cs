@@ -21,6 +21,10 @@ namespace Foundation.Enumerations
         Radio,
         [Icon("AudioArchitect", "Resources/SmallIcons/LinkTypes_Radio Off.png")]
         [Description("Radio Off")]
-        RadioOff
+        RadioOff,
+        ExactLink = Exact,
+        SoftLink = Soft,
+        RadioLink = Radio,
+        RadioLinkOff = RadioOff
     }
 }

@@ -191,12 +191,17 @@ namespace Foundation.Interfaces
         /// <summary>
         /// The object the state variable belongs to.
         /// </summary>
-        object Parent { get; }
+        ISVObject Parent { get; }
 
         /// <summary>
         /// The HiQnet class id of the state variable.
         /// </summary>
         ushort ClassID { get; }
+
+        /// <summary>
+        /// The id of the state variable within its object.
+        /// </summary>
+        ushort ID { get; }
 
         /// <summary>
         /// False for read-only parameters such as meters.
@@ -403,6 +408,15 @@ namespace Foundation.Interfaces
 
     public interface INode
     {
+        /// <summary>
+        /// The HiQnet device address of the node.
+        /// </summary>
+        ushort Address { get; }
+
+        /// <summary>
+        /// The HiQnet class id of the node's product.
+        /// </summary>
+        ushort ClassID { get; }
     }
 
     public interface INonHiQnetDevice
@@ -514,7 +528,7 @@ namespace Foundation.Interfaces
     /// <summary>
     /// An object of a Soundweb London device.
     /// </summary>
-    public interface ISoundwebLondonObject
+    public interface ISoundwebLondonObject : Foundation.ISVObject
     {
         /// <summary>
         /// The virtual device that holds the object.
@@ -551,6 +565,10 @@ namespace Foundation.Interfaces
 
     public interface IVenueExplorerItem
     {
+        /// <summary>
+        /// The venue element the tree item shows.
+        /// </summary>
+        object Model { get; }
     }
 
     public interface IVenueFileReader

@@ -1,0 +1,9 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// A link controller that moves its members together while keeping their offsets.
+    /// </summary>
+    public interface ISoftLinkController : ILinkController
+    {
+    }
+}
