@@ -37,15 +37,15 @@ namespace HiQnetLite
 
         public void Start()
         {
-            tcpListenerMedia = new TcpListener(IPAddress.Loopback, 4002);
+            tcpListenerMedia = new TcpListener(IPAddress.Loopback, Preferences.MediaPort);
             if (ApplicationState.IsServer)
             {
-                tcpListenerServer = new TcpListener(IPAddress.Loopback, 4000);
-                tcpListenerTelnet = new TcpListener(IPAddress.Loopback, 4001);
+                tcpListenerServer = new TcpListener(IPAddress.Loopback, Preferences.ServerPort);
+                tcpListenerBasic = new TcpListener(IPAddress.Loopback, Preferences.BasicPort);
             }
             else if (_preferences.AllowTelnet)
             {
-                tcpListenerTelnet = new TcpListener(IPAddress.Any, 23);
+                tcpListenerTelnet = new TcpListener(IPAddress.Any, Preferences.TelnetPort);
             }
 
             if (tcpListenerTelnet != null || tcpListenerMedia != null)
@@ -62,6 +62,7 @@ namespace HiQnetLite
             {
                 listenThread.Join();
             }
+            new[] { tcpListenerTelnet, tcpListenerBasic, tcpListenerServer, tcpListenerMedia }.Where(l => l != null).ToList().ForEach(l => l.Stop());
             runningServices.ForEach(QuitService); // close services
         }
 

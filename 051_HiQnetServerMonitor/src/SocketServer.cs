@@ -15,6 +15,9 @@ namespace HiQnetServerMonitor
         private MonitorSession _session = null;
         private IHandleTelnet _api;
 
+        /// <summary>Port of the telnet service (a setting; 23 needs root on Linux).</summary>
+        public int TelnetPort = 23;
+
         public SocketServer(IMonitor mon, IHandleTelnet api)
         {
             _monitor = mon;
@@ -23,7 +26,7 @@ namespace HiQnetServerMonitor
 
         public void Start()
         {
-            tcpListenerTelnet = new TcpListener(IPAddress.Any, 23);
+            tcpListenerTelnet = new TcpListener(IPAddress.Any, TelnetPort);
             listenThread = new Thread(new ThreadStart(ListenForClients));
             listenThread.Start();
         }

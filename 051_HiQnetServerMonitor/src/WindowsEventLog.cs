@@ -10,15 +10,15 @@ namespace HiQnetServerMonitor
 
         public static bool CreateEventlog()
         {
-            if (!EventLog.SourceExists(EVENTLOG_SOURCE))
+            bool sourceExisted = EventLog.SourceExists(EVENTLOG_SOURCE);
+            if (!sourceExisted)
             {
                 EventLog.CreateEventSource(EVENTLOG_SOURCE, "Contrio");
-                return false;
             }
             _eventLog = new EventLog();
             _eventLog.Source = EVENTLOG_SOURCE;
             WriteToLog("Watchdog process started", EventLogEntryType.Information);
-            return true;
+            return sourceExisted;
         }
 
         public static void WriteToLog(string line, EventLogEntryType type)
