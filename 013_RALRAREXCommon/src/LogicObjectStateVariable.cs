@@ -6,7 +6,7 @@ namespace RALRAREX.Common
     /// <summary>
     /// A state variable of a logic object. It is known in the venue by the key of its logic object.
     /// </summary>
-    public class LogicObjectStateVariable : StateVariable
+    public class LogicObjectStateVariable : StateVariable, ILogicSV
     {
         private readonly IVenueElementKey _key;
 

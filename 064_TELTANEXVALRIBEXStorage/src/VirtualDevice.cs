@@ -51,6 +51,11 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return _node; }
         }
 
+        public override object Parent
+        {
+            get { return _node; }
+        }
+
         /// <summary>
         /// The state variables of the virtual device and of every object within it.
         /// </summary>
