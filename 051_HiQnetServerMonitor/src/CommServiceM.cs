@@ -68,7 +68,7 @@ namespace HiQnetServerMonitor
         /// <summary>
         /// Sends a line (ended with CRLF) to the peer.
         /// </summary>
-        public void WriteLine(string line)
+        public virtual void WriteLine(string line)
         {
             Write(line + "\r\n");
         }
