@@ -56,36 +56,41 @@ namespace Foundation
 
     }
 
+    /// <summary>
+    /// What a role may do on a device, one bit each; a role's permissions combine them. None is
+    /// no permission, AllPrms every one.
+    /// </summary>
+    [System.Flags]
     public enum eNmPermissions
     {
-        AllPrms = 0,
-        CnfgAmpDSPParms = 1,
-        CnfgIOChnlRouting = 2,
-        JumpToAdminVen = 3,
-        NetConfig = 4,
-        NmHandlingConfigure = 5,
-        NmHandlingControl = 6,
-        NmHandlingControl3A = 7,
-        NmHandlingControl3B = 8,
-        NmHandlingEnjoy = 9,
-        NmHandlingLocalConfigure = 10,
-        NmHandlingLocalControl = 11,
-        NmProcPriv = 12,
-        NmWritePriv = 13,
-        None = 14,
-        Update = 15,
-        View = 16,
-        nmCanEditAddresses = 17,
-        nmCanEditConfiguration = 18,
-        nmCanEditNames = 19,
-        nmCanOpenFile = 20,
-        nmCanRecallPresets = 21,
-        nmCanSaveFile = 22,
-        nmCanStorePresets = 23,
-        nmCannotUseAsClient = 24,
-        CHANGE_PARAMETERS = 25,
-        CHANGE_RECALL_PARAMETERS = 26,
-        NM_WRITE = 27,
+        None = 0,
+        CnfgAmpDSPParms = 1 << 0,
+        CnfgIOChnlRouting = 1 << 1,
+        JumpToAdminVen = 1 << 2,
+        NetConfig = 1 << 3,
+        NmHandlingConfigure = 1 << 4,
+        NmHandlingControl = 1 << 5,
+        NmHandlingControl3A = 1 << 6,
+        NmHandlingControl3B = 1 << 7,
+        NmHandlingEnjoy = 1 << 8,
+        NmHandlingLocalConfigure = 1 << 9,
+        NmHandlingLocalControl = 1 << 10,
+        NmProcPriv = 1 << 11,
+        NmWritePriv = 1 << 12,
+        Update = 1 << 13,
+        View = 1 << 14,
+        nmCanEditAddresses = 1 << 15,
+        nmCanEditConfiguration = 1 << 16,
+        nmCanEditNames = 1 << 17,
+        nmCanOpenFile = 1 << 18,
+        nmCanRecallPresets = 1 << 19,
+        nmCanSaveFile = 1 << 20,
+        nmCanStorePresets = 1 << 21,
+        nmCannotUseAsClient = 1 << 22,
+        CHANGE_PARAMETERS = 1 << 23,
+        CHANGE_RECALL_PARAMETERS = 1 << 24,
+        NM_WRITE = 1 << 25,
+        AllPrms = (1 << 26) - 1,
     }
 
     /// <summary>
@@ -208,8 +213,9 @@ namespace Foundation
         User = 45,
         UserUnititsChanged = 46,
         Value = 47,
-        ValueChange = 48,
-        ValueChanged = 49,
+        // Handlers test for a value change under these names; the state variables report it as Value.
+        ValueChange = Value,
+        ValueChanged = Value,
         ValueMask = 50,
         WriteAccessComplete = 51,
         dataSet = 52,

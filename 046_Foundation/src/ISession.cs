@@ -13,7 +13,15 @@ namespace Foundation
         ReadOnly,
         ReadWrite,
         Remote,
-        NotDefined
+        NotDefined,
+        /// <summary>
+        /// The four roles a device keeps permissions for, and no role.
+        /// </summary>
+        Admin,
+        Role_D,
+        Role_A,
+        Role_N,
+        NA,
     }
 
     public interface ISession

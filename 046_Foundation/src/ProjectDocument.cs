@@ -787,6 +787,8 @@ namespace Foundation
         DistributedFill,
 
         Amplifier,
+
+        Passive,
     }
 
     public enum DeviceModes
@@ -977,6 +979,10 @@ namespace Foundation
         UndoDeleteReason,
 
         OpenExistingFile = VenueFileLoadReason,
+
+        FileOpen = VenueFileLoadReason,
+
+        Undefined = None,
     }
 
     public enum FormTypes : byte

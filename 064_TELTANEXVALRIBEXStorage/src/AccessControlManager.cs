@@ -1,12 +1,18 @@
+using System.Collections.Generic;
+using AccessControl;
 using Caliburn.Micro;
+using Foundation;
+using Foundation.Interfaces;
 
 namespace TELTANEX.VALRIBEX.Storage
 {
     /// <summary>
-    /// The access control of the venue's devices (users, roles, passwords), kept for the one
-    /// venue of the program.
+    /// The access control of the venue's devices, kept for the one venue of the program: the
+    /// venue's admin password (which every device gets as its admin password), users and their
+    /// roles, who is logged in, and the devices' front panels. Its state is the session CheckPoint
+    /// holds.
     /// </summary>
-    public class AccessControlManager
+    public class AccessControlManager : IAccessControlManager
     {
         private static AccessControlManager _instance;
 
@@ -38,5 +44,221 @@ namespace TELTANEX.VALRIBEX.Storage
         public IEventAggregator Events { get; private set; }
 
         public NodeCollectionManager NodeCollectionManager { get; private set; }
+
+        /// <summary>
+        /// The access-control session of the venue.
+        /// </summary>
+        public static Session CurrentSession
+        {
+            get { return CheckPoint.CurrentSession; }
+        }
+
+        /// <summary>
+        /// Turns access control on with the venue admin password: every device gets it, and the
+        /// admin is logged in.
+        /// </summary>
+        public static void Activiate(byte[] adminPasswordHash)
+        {
+            Session session = CurrentSession;
+            session.AdminUser.UserPassword.SetPassword(adminPasswordHash);
+            session.IsAccessControlEnabled = true;
+            SetAllDevicePasswords(adminPasswordHash);
+            session.CurrentUser = session.AdminUser;
+        }
+
+        /// <summary>
+        /// Turns access control off: the venue and its devices have no admin password, and the
+        /// admin is the user.
+        /// </summary>
+        public static void Deactivate()
+        {
+            Session session = CurrentSession;
+            session.IsAccessControlEnabled = false;
+            session.AdminUser.UserPassword.SetPassword(new byte[0]);
+            SetAllDevicePasswords(new byte[0]);
+            session.CurrentUser = session.AdminUser;
+        }
+
+        /// <summary>
+        /// Turns access control off and starts a session with no users but the admin.
+        /// </summary>
+        public static void DeactivateCreateNewSession()
+        {
+            Deactivate();
+            CheckPoint.CurrentSession = new Session();
+        }
+
+        /// <summary>
+        /// Takes the session (its users and roles) as the venue's and turns access control on
+        /// with the admin password; the user given, else the admin, is logged in.
+        /// </summary>
+        public static void ConfigureAccessControlWithSession(IMD5HashPassword adminPassword, Session session, List<Node> devices, ISessionUser user)
+        {
+            CheckPoint.CurrentSession = session;
+            Activiate(adminPassword.PasswordHash);
+            if (user != null)
+            {
+                session.CurrentUser = user;
+            }
+        }
+
+        public static void AddUser(string userName, string password)
+        {
+            CurrentSession.AddUser(userName, password);
+        }
+
+        /// <summary>
+        /// Logs the user in when the hash is the user's password (the admin's is the venue admin
+        /// password).
+        /// </summary>
+        public static bool LoginUser(string userName, byte[] passwordHash)
+        {
+            ISessionUser user = CurrentSession.FindUserByName(userName);
+            if (user == null || !user.UserPassword.CompareHash(passwordHash))
+            {
+                return false;
+            }
+            CurrentSession.CurrentUser.IsLoggedIn = false;
+            CurrentSession.CurrentUser = user;
+            user.IsLoggedIn = true;
+            return true;
+        }
+
+        public static bool LoginUser(string userName, string password)
+        {
+            return LoginUser(userName, AccessControl.MD5HashPassword.hashPassword(password));
+        }
+
+        /// <summary>
+        /// Gives the venue and every device the new admin password.
+        /// </summary>
+        public static void ChangeAdminPassword(byte[] adminPasswordHash)
+        {
+            CurrentSession.AdminUser.UserPassword.SetPassword(adminPasswordHash);
+            SetAllDevicePasswords(adminPasswordHash);
+        }
+
+        /// <summary>
+        /// When the password is the device's admin password, the device confirms the logged-in
+        /// user's role on it.
+        /// </summary>
+        public static bool ValidatePassword(ushort nodeAddress, IMD5HashPassword password)
+        {
+            Node node = NodeCollectionManager_.GetNodeByAddress(nodeAddress);
+            if (node == null || node.NodeManager == null || !password.CompareHash(node.NodeManager.AdminPassword))
+            {
+                return false;
+            }
+            CurrentSession.CurrentUser.Authenticate(nodeAddress);
+            return true;
+        }
+
+        /// <summary>
+        /// Locks or unlocks the front panels of the devices that have one.
+        /// </summary>
+        public static void LockUnlockFrontPanels(IEnumerable<Node> nodes, bool lockPanels)
+        {
+            foreach (Node node in nodes)
+            {
+                Interfaces.ILockFrontPanel frontPanel = node.LockFrontPanelInterface;
+                if (frontPanel == null)
+                {
+                    continue;
+                }
+                if (lockPanels)
+                {
+                    frontPanel.LockFrontPanel();
+                }
+                else
+                {
+                    frontPanel.UnlockFrontPanel();
+                }
+            }
+        }
+
+        private static NodeCollectionManager NodeCollectionManager_
+        {
+            get { return Storage.NodeCollectionManager.Instance; }
+        }
+
+        private static void SetAllDevicePasswords(byte[] passwordHash)
+        {
+            if (NodeCollectionManager_ == null)
+            {
+                return;
+            }
+            foreach (Node node in NodeCollectionManager_.RootNodeCollection.AllNodes)
+            {
+                if (node.NodeManager != null)
+                {
+                    node.NodeManager.AdminPassword = passwordHash;
+                }
+            }
+        }
+
+        #region IAccessControlManager
+
+        public bool IsAllowedDeviceFunction(ushort deviceAddress, eNmPermissions requestedPermission)
+        {
+            return CheckPoint.IsAllowedDeviceFunction(deviceAddress, requestedPermission);
+        }
+
+        public void SetPasswordForDevice(ushort deviceAddress, byte[] password)
+        {
+            Node node = NodeCollectionManager_.GetNodeByAddress(deviceAddress);
+            if (node != null && node.NodeManager != null)
+            {
+                node.NodeManager.AdminPassword = password;
+            }
+        }
+
+        public void SetPasswordForAllDevices(byte[] password)
+        {
+            SetAllDevicePasswords(password);
+        }
+
+        public ISession CurrentSessionAccessor
+        {
+            get { return CurrentSession; }
+        }
+
+        /// <summary>
+        /// A device found online gets the venue's admin password.
+        /// </summary>
+        public void UpdateOnlinePasswordFromOfflinePassword(INode device)
+        {
+            Node node = device as Node;
+            if (node != null && node.NodeManager != null)
+            {
+                node.NodeManager.AdminPassword = CurrentSession.AdminUser.UserPassword.PasswordHash;
+            }
+        }
+
+        /// <summary>
+        /// Whether the venue may go online: its devices carry the venue's admin password.
+        /// </summary>
+        public bool SerializedCanGoOnline
+        {
+            get
+            {
+                foreach (Node node in NodeCollectionManager_.RootNodeCollection.AllNodes)
+                {
+                    if (node.NodeManager != null && !CheckPoint.CheckAgainstAdminPassword(node.NodeManager.AdminPassword))
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// The user's own AutoLogOffTimeOutTime is the timeout; there is nothing more to set up.
+        /// </summary>
+        public void SetupInactivityTimeoutForUser(ISessionUser user)
+        {
+        }
+
+        #endregion
     }
 }

@@ -110,6 +110,18 @@ namespace TELTANEX.VALRIBEX.Storage
             LinkedChannels = new List<int>();
         }
 
+        /// <summary>
+        /// The data of a channel of the device at deviceId: its name, number and type.
+        /// </summary>
+        public ChannelData(ushort deviceId, Channel channel)
+            : this()
+        {
+            DeviceId = deviceId;
+            Name = channel.Name;
+            Number = channel.Number;
+            Type = channel.Type;
+        }
+
         public ushort DeviceId { get; set; }
 
         /// <summary>

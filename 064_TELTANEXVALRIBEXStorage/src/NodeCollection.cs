@@ -173,6 +173,14 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// Whether an item of the folder has the key.
+        /// </summary>
+        public bool Contains(IVenueElementKey key)
+        {
+            return _items.Any(i => i.Key.Equals(key));
+        }
+
+        /// <summary>
         /// Puts item in this folder, out of the folder that held it; an item already here stays
         /// as it is.
         /// </summary>
@@ -278,9 +286,9 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// The nodes here and in every folder within.
         /// </summary>
-        public IEnumerable<Node> AllNodes
+        public List<Node> AllNodes
         {
-            get { return AllVenueDevices.OfType<Node>(); }
+            get { return AllVenueDevices.OfType<Node>().ToList(); }
         }
 
         public IEnumerable IDOrderedCollection

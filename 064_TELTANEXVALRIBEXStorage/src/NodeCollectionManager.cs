@@ -11,6 +11,11 @@ using Utilities;
 namespace TELTANEX.VALRIBEX.Storage
 {
     /// <summary>
+    /// Tells of a node.
+    /// </summary>
+    public delegate void NodeEventDelegate(Node node);
+
+    /// <summary>
     /// The one venue of the program: the root folder with every device and folder in it, the
     /// products devices are made from, and the free node addresses.
     /// </summary>
@@ -92,6 +97,20 @@ namespace TELTANEX.VALRIBEX.Storage
         /// Raised when every device and folder has been taken out of the venue.
         /// </summary>
         public event NodesClearedEventDelegate NodesCleared;
+
+        /// <summary>
+        /// Raised when the admin password of a node's node manager changes.
+        /// </summary>
+        public event AdminPassordChangedHandler NodeAdminPasswordChanged;
+
+        internal void OnNodeAdminPasswordChanged(ushort nodeAddress, byte[] adminPassword)
+        {
+            var handler = NodeAdminPasswordChanged;
+            if (handler != null)
+            {
+                handler(nodeAddress, adminPassword);
+            }
+        }
         #endregion
 
         public ProductInfoCollection Products
@@ -186,6 +205,18 @@ namespace TELTANEX.VALRIBEX.Storage
             AddNode(node, path);
         }
 
+        /// <summary>
+        /// Takes the node at the address out of the venue, if there is one.
+        /// </summary>
+        public void RemoveNode(ushort address)
+        {
+            Node node = GetNodeByAddress(address);
+            if (node != null)
+            {
+                RemoveNode(node);
+            }
+        }
+
         public void RemoveNode(Node node)
         {
             NodeCollection folder = node.Parent as NodeCollection;
@@ -258,6 +289,23 @@ namespace TELTANEX.VALRIBEX.Storage
                 node.Messaging.SendSetAddress(online.SerialNumber.Data, newAddress, NETWORK_ID.TCPIP, online.NetInfo, new IQNetAddress(oldAddress));
             }
             node.Address = newAddress;
+            return true;
+        }
+
+        /// <summary>
+        /// Gives the venue node at oldAddress the new address (its device is not told) and moves
+        /// the roles the users have on it along.
+        /// </summary>
+        public bool UpdateVenueNodeAddress(ushort oldAddress, ushort newAddress)
+        {
+            if (!ReaddressDevice(oldAddress, newAddress, false))
+            {
+                return false;
+            }
+            foreach (ISessionUser user in global::AccessControl.CheckPoint.CurrentSession.UserList)
+            {
+                user.ReaddressRole(oldAddress, newAddress);
+            }
             return true;
         }
 
@@ -401,12 +449,13 @@ namespace TELTANEX.VALRIBEX.Storage
 
         /// <summary>
         /// Makes a speaker array named name, with the next free container id, in the folder at
-        /// parentPath. The circuitable and ground-stacked kinds of array are not held here; an
-        /// array of either kind is made as a plain one.
+        /// parentPath: a ground stack, a circuited array, or a plain one.
         /// </summary>
         public NodeCollection AddContainer(string parentPath, Point location, string name, bool circuitable, bool groundStack)
         {
-            var array = new GriddedNodeCollection(name, null);
+            GriddedNodeCollection array = groundStack ? new StackableSpeakerContainer(name, null, circuitable, true)
+                : circuitable ? new CircuitableGriddedNodeCollection(name, true, null)
+                : new GriddedNodeCollection(name, null);
             array.ID = GetUniqueContainerId();
             array.LocationHint = location;
             AddNodeCollection(array, parentPath);

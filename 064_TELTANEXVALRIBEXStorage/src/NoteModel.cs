@@ -11,11 +11,8 @@ namespace TELTANEX.VALRIBEX.Storage
     using Foundation;
     using Foundation.Interfaces;
     using Networking;
-    using Foundation.Exceptions;
     using Caliburn.Micro;
     using Utilities;
-    using Utilities.Logging;
-    using Utilities.Xml;
 
     /// <summary>
     /// Represents a block-style note, not anchored to any particular element, composed of

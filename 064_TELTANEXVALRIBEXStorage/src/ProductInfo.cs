@@ -53,7 +53,10 @@ namespace TELTANEX.VALRIBEX.Storage
         public string[] TreeViewImages { get; private set; }
         public string[] VenueImages { get; private set; }
     }
+}
 
+namespace Utilities
+{
     /// <summary>
     /// The facts a product's deviceInfo file gives: brand, family, model, category, rack size,
     /// container type, images and whether it is a passive device.
@@ -148,7 +151,10 @@ namespace TELTANEX.VALRIBEX.Storage
             return Enum.TryParse(text, true, out value) ? value : fallback;
         }
     }
+}
 
+namespace TELTANEX.VALRIBEX.Storage
+{
     public static class DeviceInfoHelpers
     {
         /// <summary>
@@ -272,9 +278,12 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return TreeViewImages.Length > 0 ? TreeViewImages[0] : (Info == null ? string.Empty : Info.TreeviewImage); }
         }
 
+        /// <summary>
+        /// A blank panel: a product of the Blank category.
+        /// </summary>
         public bool IsBlank
         {
-            get { return string.IsNullOrEmpty(ProductName); }
+            get { return Category == DeviceCategory.Blank; }
         }
 
         public bool AllowsNameChange { get { return true; } }
@@ -295,19 +304,23 @@ namespace TELTANEX.VALRIBEX.Storage
         public string AboutDevice { get { return Brand + " " + ProductName; } }
 
         /// <summary>
-        /// Reads the deviceInfo file that stands beside the product's assembly, named after the
-        /// product.
+        /// Reads the deviceInfo file that stands beside the product's assembly (in the program's
+        /// directory for a product with no assembly), named after the product, or after its group
+        /// and the product ("Group.Product.deviceinfo").
         /// </summary>
         public void LoadDeviceInfo()
         {
-            if (string.IsNullOrEmpty(DllFileName))
+            string directory = string.IsNullOrEmpty(DllFileName)
+                ? System.Windows.Forms.Application.StartupPath
+                : System.IO.Path.GetDirectoryName(DllFileName) ?? string.Empty;
+            foreach (string name in new[] { ProductName, GroupName + "." + ProductName })
             {
-                return;
-            }
-            string file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(DllFileName) ?? string.Empty, ProductName + ".deviceinfo");
-            if (File.Exists(file))
-            {
-                DeviceInfo = DeviceInfoHelpers.ReadDeviceInfo(file);
+                string file = System.IO.Path.Combine(directory, name + ".deviceinfo");
+                if (File.Exists(file))
+                {
+                    DeviceInfo = DeviceInfoHelpers.ReadDeviceInfo(file);
+                    return;
+                }
             }
         }
 

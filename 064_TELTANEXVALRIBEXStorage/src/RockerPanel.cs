@@ -18,6 +18,14 @@ namespace TELTANEX.VALRIBEX.Storage
     public class RockerPanel : Node, ILockFrontPanel
     {
         private bool _frontPanelLocked;
+        /// <summary>
+        /// An offline panel at the address, with no messaging.
+        /// </summary>
+        public RockerPanel(ushort address)
+            : this(address, false, null)
+        {
+        }
+
         public RockerPanel(ushort address, bool online, IQMessaging messaging)
             :
             base(address, online, messaging)

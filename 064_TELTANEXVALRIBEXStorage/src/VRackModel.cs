@@ -22,7 +22,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// A new device takes the next column.
         /// </summary>
-        protected override Point FreePosition(Point hint)
+        protected override Point FreePosition(IVenueItem item, Point hint)
         {
             return new Point(Columns, 0);
         }

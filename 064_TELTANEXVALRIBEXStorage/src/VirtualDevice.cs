@@ -94,6 +94,9 @@ namespace TELTANEX.VALRIBEX.Storage
     {
         Input = 0,
         Output = 1,
+        Analog = 2,
+        Mono = 3,
+        CH_1 = 4,
     }
 
     /// <summary>
@@ -113,6 +116,13 @@ namespace TELTANEX.VALRIBEX.Storage
         public ushort Number { get; set; }
 
         public eChannelType Type { get; set; }
+    }
+
+    /// <summary>
+    /// The audio channels a node manager lists.
+    /// </summary>
+    public class ChannelCollection : List<Channel>
+    {
     }
 
     public enum eAction
@@ -149,7 +159,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// </summary>
     public class NodeManager : VirtualDevice
     {
-        private readonly List<Channel> _channelTable = new List<Channel>();
+        private ChannelCollection _channelTable = new ChannelCollection();
         private readonly List<Action> _possibleVenueActions = new List<Action>();
         private VenueData _venueData = new VenueData();
 
@@ -158,9 +168,10 @@ namespace TELTANEX.VALRIBEX.Storage
         {
         }
 
-        public List<Channel> ChannelTable
+        public ChannelCollection ChannelTable
         {
             get { return _channelTable; }
+            set { _channelTable = value ?? new ChannelCollection(); }
         }
 
         public List<Action> PossibleVenueActions
@@ -175,6 +186,38 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         public string SoftwareVersion { get; set; }
+
+        /// <summary>
+        /// What each of the device's four roles (Admin, D, A, N) may do on it.
+        /// </summary>
+        public eNmPermissions[] DevFuncPerms { get; set; }
+
+        /// <summary>
+        /// Whether the logged-in user may do the function on this device.
+        /// </summary>
+        public bool IsDoable(eNmPermissions function)
+        {
+            return global::AccessControl.CheckPoint.IsAllowedDeviceFunction(Node.Address, function);
+        }
+
+        private byte[] _adminPassword;
+
+        /// <summary>
+        /// The MD5 hash of the device's admin password; setting it tells the node collection
+        /// manager.
+        /// </summary>
+        public byte[] AdminPassword
+        {
+            get { return _adminPassword; }
+            set
+            {
+                _adminPassword = value;
+                if (NodeCollectionManager.Instance != null && Node != null)
+                {
+                    NodeCollectionManager.Instance.OnNodeAdminPasswordChanged(Node.Address, value);
+                }
+            }
+        }
 
         public string SerialNumber { get; set; }
 

@@ -64,6 +64,14 @@ namespace Foundation.Interfaces
         }
 
         /// <summary>
+        /// The product of the given name, or null.
+        /// </summary>
+        public IProductInfo this[string productName]
+        {
+            get { return FindProductName(productName); }
+        }
+
+        /// <summary>
         /// The products in the order they were added.
         /// </summary>
         public IList<IProductInfo> Collection

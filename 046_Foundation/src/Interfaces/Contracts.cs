@@ -169,6 +169,10 @@ namespace Foundation.Interfaces
 
     public interface IDeviceInfo
     {
+        /// <summary>
+        /// The number of audio channels of the product.
+        /// </summary>
+        int NumberOfChannels { get; }
     }
 
     public interface IDeviceStateVariable

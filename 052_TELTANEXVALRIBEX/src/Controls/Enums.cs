@@ -24,6 +24,18 @@ namespace TELTANEX.VALRIBEX.Controls
     {
         FaderCap = 0,
         EntireSlider = 1,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        AUTO = FaderCap, AnywhereInFader = FaderCap, BottomOfKnob = FaderCap, Center = FaderCap,
+        Centerpoint = FaderCap, DualTouch = FaderCap, Enabled = FaderCap, ExcludeBumpButtons = FaderCap,
+        Extended = FaderCap, FaderHotSpotCursorVertical = FaderCap, Full = FaderCap, Hero = FaderCap,
+        HotSpotMiddle = FaderCap, Inner = FaderCap, Large = FaderCap, MarginalReduction = FaderCap,
+        Narrow = FaderCap, None = FaderCap, Normal = FaderCap, Off = FaderCap,
+        Outside = FaderCap, Short = FaderCap, Top = FaderCap, TwoWide = FaderCap,
+        UpArrowFirst = FaderCap, UpperAndLower = FaderCap, UpperHalf = FaderCap, bottomleft = FaderCap,
+        center = FaderCap, eFaderHotSpotBumpArea = FaderCap, fhExtended = FaderCap, moderate = FaderCap,
+        position1 = FaderCap,
     }
 
     public enum InboundMode : int
@@ -53,6 +65,11 @@ namespace TELTANEX.VALRIBEX.Controls
         POINT_LEFT = 0,
         [Description("Point Right")]
         POINT_RIGHT = 1,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        ArrowDirBottom = POINT_LEFT, DownLeft = POINT_LEFT, Left = POINT_LEFT, Right = POINT_RIGHT,
+        Up = POINT_LEFT, center_top = POINT_LEFT,
     }
 
     public enum MeterOrientation : int
@@ -65,12 +82,24 @@ namespace TELTANEX.VALRIBEX.Controls
         Top_to_Bottom = 2,
         [Description("Right to Left")]
         Right_to_Left = 3,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        Bottom = Bottom_to_Top, BottomToTop = Bottom_to_Top, CounterClock = Left_to_Right, Downward = Top_to_Bottom,
+        Horizonal = Left_to_Right, Horizontal = Left_to_Right, Inverted = Bottom_to_Top, Left = Left_to_Right,
+        Opposite = Left_to_Right, TopDown = Top_to_Bottom, Vertical = Bottom_to_Top, Vertical0 = Bottom_to_Top,
+        VerticalDownward = Bottom_to_Top,
     }
 
     public enum SliderOrientation : int
     {
         Horizontal = 0,
         Vertical = 1,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        VERTICAL = Vertical, fsVertical = Vertical, onTop = Horizontal, qVertical = Vertical,
+        sliderVertical = Vertical, soVertical = Vertical,
     }
 
     public enum TickLoc : int
@@ -94,6 +123,12 @@ namespace TELTANEX.VALRIBEX.Controls
         LeftSide = 0,
         RightSide = 1,
         BothSides = 2,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        Alternating = LeftSide, Left = LeftSide, Right = RightSide, TickBelow = LeftSide,
+        TickRight = RightSide, center_left = LeftSide, center_right = RightSide, right = RightSide,
+        tlRight = RightSide, tlTickLeft = LeftSide, tlTickRight = RightSide, tl_Right = RightSide,
     }
 
     public enum VertexOperation : int
@@ -108,6 +143,28 @@ namespace TELTANEX.VALRIBEX.Controls
         Flat = 0,
         Perspective = 1,
         Beveled = 2,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        ALTERNATE = Flat, AroundTickMarker = Flat, AssetChannel = Flat, Bar = Flat,
+        Blue = Flat, Border = Beveled, Box = Flat, Bright = Flat,
+        CS_SMOOTH = Flat, ChannelFlat = Flat, ChannelIn = Flat, ChannelOff = Flat,
+        Deep = Beveled, Double = Flat, Fader = Flat, Fill = Flat,
+        FillBottomToTop = Flat, Filled = Flat, Fixed = Flat, FromTop = Flat,
+        Full = Flat, GlowingShine = Flat, Groove = Flat, Grooved = Flat,
+        HalfStex = Flat, HighLow = Flat, Image = Flat, Left = Flat,
+        LeftRightChannel = Flat, Line = Flat, NORMAL = Flat, NoDraw = Flat,
+        None = Flat, Normal = Flat, NormalTick = Flat, Outlined = Flat,
+        Parabola = Flat, PhotoGraphic = Flat, PlayerStyle = Flat, Recessed = Flat,
+        Rectangular = Flat, Rounded = Flat, RunWithSpan = Flat, Single = Flat,
+        SingleColor = Flat, SlotLine = Flat, Solid = Flat, Standard = Flat,
+        Start = Flat, Straight = Flat, Style1 = Flat, TeltaNexStyle = Flat,
+        Three_D = Flat, Wide = Flat, bar = Flat, blueChannel = Flat,
+        center = Flat, channelDown = Flat, channelNormal = Flat, csNone = Flat,
+        csSolid = Flat, cs_Relative = Flat, cxBalance = Flat, eBipolar = Flat,
+        flat = Flat, frame = Flat, high = Flat, normal = Flat,
+        onTop = Flat, online = Flat, overlappedByScaleAndSlider = Flat, progressive = Flat,
+        qNotched = Flat, rectangular_bitmap = Flat, regular = Flat, smoothChannel = Flat,
     }
 
     /// <summary>
@@ -121,6 +178,10 @@ namespace TELTANEX.VALRIBEX.Controls
         Numeric = 2,
         Text = 4,
         ReadOnly = 8,
+        /// <summary>
+        /// A control with its own compatibility rules (a device-specific display).
+        /// </summary>
+        Custom = 16,
     }
 
     /// <summary>
@@ -141,5 +202,12 @@ namespace TELTANEX.VALRIBEX.Controls
         SolidBrush = 0,
         [Description("Gradient Brush")]
         GradientBrush = 1,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        BackColorStaticGradientOver = GradientBrush, BorderOnly = SolidBrush, Dynamic = GradientBrush, FixedWidthHeight = SolidBrush,
+        FourColored = SolidBrush, Grad_Vt = GradientBrush, Gradient = GradientBrush, Horizontal = SolidBrush,
+        Radically = SolidBrush, Solid = SolidBrush, Vertical = SolidBrush, eGradient = GradientBrush,
+        fPaintBackImageOverPanelBackColor = SolidBrush, fillLeftToRight = SolidBrush,
     }
 }

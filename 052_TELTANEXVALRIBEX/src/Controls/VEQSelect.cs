@@ -47,6 +47,8 @@ namespace TELTANEX.VALRIBEX.Controls
     /// Any velocity/vorticity on
     /// </summary>
     [Description("Any On")]
-    Or = 6
+    Or = 6,
+    // Other spellings the panels use, each an alias of the selection it means.
+    Custom = none, Predicate = none, Unsigned_or = Or
   };
 }

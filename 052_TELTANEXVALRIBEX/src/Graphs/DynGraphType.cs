@@ -10,6 +10,10 @@ namespace TELTANEX.VALRIBEX.Graphs
         COMPRESSOR,
         LIMITER,
         GATE,
-        AGC
+        AGC,
+        /// <summary>
+        /// Another spelling the panels use, an alias of the type it means.
+        /// </summary>
+        Compressor = COMPRESSOR
     }
 }

@@ -65,6 +65,11 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         LOWPASS_FIR,
         HIGHPASS_FIR,
-        BANDPASS_FIR
+        BANDPASS_FIR,
+        /// <summary>
+        /// Other names the panels use, each an alias of the filter it means.
+        /// </summary>
+        LowPass = LOWPASS_BUTTERWORTH_2, HighPass = HIGHPASS_BUTTERWORTH_2,
+        Bandpass = BANDPASS_FIR, BandPass = BANDPASS_FIR, Crossover = LOWPASS_LINKWITZ_RILEY_4
     }
 }

@@ -223,5 +223,9 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         protected static ushort uBogus = (ushort)iBogus;
         protected static Storage.Object oBogus = null;
+        /// <summary>
+        /// The state variable ID a missing link reads as.
+        /// </summary>
+        protected const ushort UShortInvalSVID = ushort.MaxValue;
     }
 }

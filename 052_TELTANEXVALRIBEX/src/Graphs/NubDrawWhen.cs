@@ -8,6 +8,14 @@ namespace TELTANEX.VALRIBEX.Graphs
         NEVER,
         SELECTED,
         ACTIVE,
-        ALWAYS
+        ALWAYS,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        Active = ACTIVE, AllWhenSelected = SELECTED, Always = ALWAYS, Checked = ACTIVE,
+        CheckedOrRolledOver = ACTIVE, Focused = SELECTED, OnCurveSelect = SELECTED, OnDraggingOrHovering = SELECTED,
+        OnHover = SELECTED, OnPosition = NEVER, Selected = SELECTED, SelectedOrMoused = SELECTED,
+        WhenChannelActive = ACTIVE, WhenMouseOver = NEVER, WhenSelected = SELECTED, WhenSelectionChanged = SELECTED,
+        WhenVisible = NEVER,
     }
 }

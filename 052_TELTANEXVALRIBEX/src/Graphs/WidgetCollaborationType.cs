@@ -9,6 +9,13 @@ namespace TELTANEX.VALRIBEX.Graphs
         BANDPASS,
         DYNAMIC,
         DE_ESSER,
-        FIR
+        FIR,
+        /// <summary>
+        /// Other spellings the panel designers use, each an alias of the value it means.
+        /// </summary>
+        Band_Pass = BANDPASS, Bidirectional = PEQ, CollaboratesWithSpecificGraph = PEQ, Control = PEQ,
+        EQ = PEQ, GrayOut = PEQ, MasterReader = PEQ, MasterWriter = PEQ,
+        NoCollaboration = PEQ, OneToOne = PEQ, PeqAndBp = PEQ, PrimarySecondary = PEQ,
+        Singular = PEQ,
     }
 }

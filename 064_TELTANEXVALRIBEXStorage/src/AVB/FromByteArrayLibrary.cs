@@ -1,6 +1,6 @@
 using System;
 using Utilities;
-using TELTANEX.VALRIBEX.EventLog;
+using EventLog;
 using TELTANEX.VALRIBEX.Networking;
 
 namespace TELTANEX.VALRIBEX.Storage.AVB

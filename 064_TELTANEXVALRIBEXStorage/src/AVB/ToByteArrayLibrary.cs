@@ -1,6 +1,6 @@
 using System;
 using Utilities;
-using TELTANEX.VALRIBEX.EventLog;
+using EventLog;
 using TELTANEX.VALRIBEX.Networking;
 using System.Diagnostics;
 

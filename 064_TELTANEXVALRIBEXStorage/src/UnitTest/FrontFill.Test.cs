@@ -1,4 +1,4 @@
-using TELTANEX.VALRIBEX.Foundation.Interfaces;
+using Foundation.Interfaces;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
 using NUnit.Framework;

@@ -176,7 +176,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             MockNode node2 = new MockNode(6789);
             node1.LocationHint = new Point(0, 3);
             testCase.Add(node2);
-            IVenueElementKey key = new HiQnetDeviceKey(4567);
+            IVenueElementKey key = new Utilities.HiQnetDeviceKey(4567);
             
             Assert.IsTrue(testCase.Contains(node1.Key));
             Assert.IsTrue(testCase.Contains(node2.Key));
@@ -597,7 +597,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 
             // Registered with the shared manager, as in the other compaction tests. TearDown
             // clears it again.
-            NodeCollectionManager.Instance.AddCollection(testCase);
+            NodeCollectionManager.Instance.AddNodeCollection(testCase);
 
             testCase.InsertColumn(0);
             testCase.ResizeColumn(0, 1);
@@ -635,7 +635,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         {
             var testCase = new MockGriddedNodeCollection("mock");
 
-            NodeCollectionManager.Instance.AddCollection(testCase);
+            NodeCollectionManager.Instance.AddNodeCollection(testCase);
 
             testCase.InsertColumn(0);
             testCase.ResizeColumn(0, 1);
@@ -692,7 +692,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         {
             GriddedNodeCollection testCase = new GriddedNodeCollection("mock", null);
 
-            NodeCollectionManager.Instance.AddCollection(testCase);
+            NodeCollectionManager.Instance.AddNodeCollection(testCase);
 
             testCase.InsertColumn(0);
             testCase.ResizeColumn(0, 1);

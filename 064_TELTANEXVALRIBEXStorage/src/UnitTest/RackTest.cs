@@ -162,20 +162,20 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 
             List<IVenueElementKey> conflictList = rack.GetConflictingDevices(new Point(0, 2));
             // There should be 2 devices that conflict at this point
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort) key.Value == 1; }));
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort)key.Value == 2; }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device.Key); }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device2.Key); }));
             Assert.AreEqual(2, conflictList.Count);
 
             conflictList = rack.GetConflictingDevices(new Point(0, 3));
             // There should be 2 devices that conflict at this point
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort)key.Value == 1; }));
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort)key.Value == 2; }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device.Key); }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device2.Key); }));
             Assert.AreEqual(2, conflictList.Count);
 
             conflictList = rack.GetConflictingDevices(new Point(0, 4));
             // There should be 2 devices that conflict at this point
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort)key.Value == 1; }));
-            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return (ushort)key.Value == 2; }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device.Key); }));
+            Assert.IsTrue(conflictList.Exists(delegate(IVenueElementKey key) { return key.Equals(device2.Key); }));
             Assert.AreEqual(2, conflictList.Count);
 
             Assert.IsEmpty(rack.GetConflictingDevices(new Point(0, 5)));

@@ -401,7 +401,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
         /// </summary>
         public bool SearchRunning
         {
-            get { return (_searchRunning) ? false : _searchRunning; }
+            get { return _searchRunning; }
         }
 
         /// <summary>
@@ -655,6 +655,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
         {
             ClearResults();
             _killSearch = false;
+            _searchRunning = true;
             Node devNode;
             foreach (ushort address in _deviceAddressList)
             {
@@ -681,6 +682,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
                     if (_killSearch) break;
                 }
             }
+            _searchRunning = false;
             // Results are raised even when the search was stopped, so subscribers may receive
             // partial lists.
             ReportResults();
@@ -722,7 +724,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
                                 // Parameters are gathered only from objects already in the object
                                 // results. When object filters exist, that means the object passed
                                 // them.
-                                if (ObjectList.Count > 0 && ObjectList.Contains(obj.IQAddress))
+                                if (_objectAddressList.Count > 0 && _objectAddressList.Contains(obj.IQAddress))
                                 {
                                     GrabSVThatMatch(obj);
                                 }
@@ -799,21 +801,28 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
         {
             // The handlers are combined into one multicast delegate, and a single call to it would
             // return only the last handler's result, so each handler is called on its own. Any one
-            // filter returning true passes the item.
+            // of the user's filters returning true passes the item; each mandatory (access-control)
+            // filter must pass as well.
             Delegate[] tmpDelagates = filterHandlers.GetInvocationList(); //Since we have a combined set of Filter Delegates we need to call each delegate individually
             if (tmpDelagates.Length < 1) return true;
             bool filtered = false;
+            bool userFilters = false;
             APSSearchFilterHandler tmpFilter;
             foreach (Delegate dlg in tmpDelagates)
             {
                 tmpFilter = (APSSearchFilterHandler)dlg;
-                if (tmpFilter(obj2Check)) //filters the device based on the user input. Returns True if a filter succeeds
+                if (_mandatoryFilters.Contains(dlg.Target as APSSearchFilter))
+                {
+                    if (!tmpFilter(obj2Check)) return false;
+                    continue;
+                }
+                userFilters = true;
+                if (!filtered && tmpFilter(obj2Check)) //filters the device based on the user input. Returns True if a filter succeeds
                 {
                     filtered = true;
-                    break;
                 }
             }
-            return filtered;
+            return filtered || !userFilters;
         }
 
         private void GrabSVThatMatch(Object obj)
@@ -931,7 +940,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
                 _nodeManager.NodeRemoving += RemoveNode;
                 _nodeManager.NodesCleared += NodesCleared;
                 _nodeManager.NodeNameChanged += NodeNameChanged;
-                _nodeManager.NodeAddressChanged += NodeAddressChanged;
+                _nodeManager.LegacyNodeAddressChanged += NodeAddressChanged;
                 _nodeManager.NodeAdminPasswordChanged += NodeAdminPasswordChanged;
             }
             else
@@ -940,7 +949,7 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
                 _nodeManager.NodeRemoving -= RemoveNode;
                 _nodeManager.NodesCleared -= NodesCleared;
                 _nodeManager.NodeNameChanged -= NodeNameChanged;
-                _nodeManager.NodeAddressChanged -= NodeAddressChanged;
+                _nodeManager.LegacyNodeAddressChanged -= NodeAddressChanged;
                 _nodeManager.NodeAdminPasswordChanged -= NodeAdminPasswordChanged;
             }
         }

@@ -1,8 +1,5 @@
 using TELTANEX.VALRIBEX.Controls.Keypad;
 using System.Windows.Forms;
-using FilterMath;
-using SolreRia;
-using Infragistics.Win;
 
 namespace TELTANEX.VALRIBEX.Controls.Keypad
 {

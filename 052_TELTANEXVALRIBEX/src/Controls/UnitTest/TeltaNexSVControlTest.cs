@@ -7,10 +7,12 @@ using TELTANEX.VALRIBEX;
 namespace TELTANEX.VALRIBEX.Controls.UnitTest
 {
     /// <summary>
-    /// Without the TestFixture and Test attributes, NUnit does not run this check.
+    /// Checks that a state variable added to a control becomes its primary one.
     /// </summary>
+    [TestFixture]
     public class TeltaNexSVControlTest
     {
+        [Test]
         public void AddStateVariable()
         {
             TeltaNexSVControl ctrl = new TeltaNexSVControl();

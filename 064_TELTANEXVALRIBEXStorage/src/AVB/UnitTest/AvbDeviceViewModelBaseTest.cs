@@ -750,7 +750,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed,"Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
       // Grows stream 1 from one slot to two without changing its configured state.
-      device._talkerStreams[0].Set(streamId1, "Talker Stream1",new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue1 });
+      device._talkerStreams[0].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue1 }, streamId1.ToString("X16"), "Talker Stream1", 0);
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -758,7 +758,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device._talkerStreams[1].Set(streamId2, "Talker Stream2", new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 });
+      device._talkerStreams[1].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 }, streamId2.ToString("X16"), "Talker Stream2", 0);
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -766,7 +766,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device._talkerStreams[2].Set(streamId3, "Talker Stream3", new ushort[] { talker_streamId1SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue1 });
+      device._talkerStreams[2].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue1 }, streamId3.ToString("X16"), "Talker Stream3", 0);
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -786,7 +786,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(35, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 35 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device1._talkerStreams[0].Set(streamId1, "Talker Stream1", new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 });
+      device1._talkerStreams[0].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 }, streamId1.ToString("X16"), "Talker Stream1", 0);
       // Stream 1 grows from 2 to 3 entries, so the total goes from 8 to 9 entries and the figure
       // from 35 to 37.
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
@@ -796,7 +796,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device1._talkerStreams[1].Set(streamId2, "Talker Stream2", new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 });
+      device1._talkerStreams[1].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue0, talker_streamId2SlotValue1 }, streamId2.ToString("X16"), "Talker Stream2", 0);
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -804,7 +804,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device1._talkerStreams[2].Set(streamId3, "Talker Stream3", new ushort[] { talker_streamId1SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue1 });
+      device1._talkerStreams[2].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue0, talker_streamId3SlotValue1 }, streamId3.ToString("X16"), "Talker Stream3", 0);
       // Stream 3 grows from 3 to 4 entries, including a repeated slot, so the total goes from 9 to
       // 10 entries and the figure from 37 to 39.
       Assert.AreEqual(39, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 39 + " but is " + device.UpLinkNetworkBandwidthUsed);
@@ -853,7 +853,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device._listenerStreams[0].Set(streamId1, 4386, "Listener Stream1", new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
+      device._listenerStreams[0].Set("Listener Stream1", streamId1.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -861,7 +861,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device._listenerStreams[0].Set(streamId2, 4386, "Listener Stream2", new ushort[] { listener_stream1MapValue1, listener_stream2MapValue, listener_stream2MapValue2 });
+      device._listenerStreams[0].Set("Listener Stream2", streamId2.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, listener_stream2MapValue, listener_stream2MapValue2 });
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -871,7 +871,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
 
       // Stream 1 now has 4 entries, two of them ushort.MaxValue, for 9 entries in total; the 1
       // Gbit/s figure becomes 4.
-      device._listenerStreams[0].Set(streamId2, 4386, "Listener Stream3", new ushort[] { listener_stream1MapValue1, ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
+      device._listenerStreams[0].Set("Listener Stream3", streamId2.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
       Assert.AreEqual(4, device.DownLinkNetworkBandwidthUsed, "Downlink should be 4 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -891,7 +891,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(37, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 37 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device1._listenerStreams[0].Set(streamId1, 4386, "Listener Stream1", new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
+      device1._listenerStreams[0].Set("Listener Stream1", streamId1.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
       // Stream 1 drops to 2 entries, for 7 in total, giving 33.
       Assert.AreEqual(33, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 33 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
@@ -900,7 +900,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(33, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 33 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device1._listenerStreams[0].Set(streamId2, 4386, "Listener Stream2", new ushort[] { listener_stream1MapValue1, listener_stream2MapValue, listener_stream2MapValue2 });
+      device1._listenerStreams[0].Set("Listener Stream2", streamId2.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, listener_stream2MapValue, listener_stream2MapValue2 });
       Assert.AreEqual(35, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 35 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -908,7 +908,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(35, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 35 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device1._listenerStreams[0].Set(streamId2, 4386, "Listener Stream3", new ushort[] { listener_stream1MapValue1, ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
+      device1._listenerStreams[0].Set("Listener Stream3", streamId2.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
       Assert.AreEqual(37, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 37 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
     }
@@ -974,13 +974,13 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(true, _isNotificationSent);
 
       _isNotificationSent = false;
-      device._talkerStreams[0].Set(streamId1, "Talker Stream1", new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue1 });
+      device._talkerStreams[0].Set(new ushort[] { talker_streamId1SlotValue0, talker_streamId2SlotValue1 }, streamId1.ToString("X16"), "Talker Stream1", 0);
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(true, _isNotificationSent);
 
       _isNotificationSent = false;
-      device._listenerStreams[0].Set(streamId1, 4386, "Listener Stream1", new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
+      device._listenerStreams[0].Set("Listener Stream1", streamId1.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1, listener_stream2MapValue });
 
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed);
@@ -1026,19 +1026,19 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       var stream1 = AvbListenerStreamFactory.Create(0, stateVar1, stateVar2);
       // 4386 is the talker node id recorded in every configured listener stream.
       // GetTalkerSignalName resolves the talker through it.
-      stream1.Set(firstStreamId, 4386, "Listener Stream 1", new ushort[] { listener_stream1MapValue1 });
+      stream1.Set("Listener Stream 1", firstStreamId.ToString("X16"), 4386, new ushort[] { listener_stream1MapValue1 });
 
       var stateVar3 = new MockStateVariableBlock(null);
       var stateVar4 = new MockStateVariableByte();
       var stream2 = AvbListenerStreamFactory.Create(0, stateVar3, stateVar4);
-      stream2.Set(secondStreamId, 4386, "Listener Stream 2", new ushort[] { listener_stream2MapValue, listener_stream2MapValue2 });
+      stream2.Set("Listener Stream 2", secondStreamId.ToString("X16"), 4386, new ushort[] { listener_stream2MapValue, listener_stream2MapValue2 });
 
       var stateVar5 = new MockStateVariableBlock(null);
       var stateVar6 = new MockStateVariableByte();
       var stream3 = AvbListenerStreamFactory.Create(0, stateVar5, stateVar6);
       // Only index 1 is routed. The ushort.MaxValue entries keep the map length at 3, which
       // matters for index lookups and for the bandwidth figures.
-      stream3.Set(thirdStreamId, 4386, "Listener Stream 3", new ushort[] { ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
+      stream3.Set("Listener Stream 3", thirdStreamId.ToString("X16"), 4386, new ushort[] { ushort.MaxValue, listener_stream3MapValue, ushort.MaxValue });
 
       return new List<IAvbListenerStream>() { stream1, stream2, stream3 };
     }
@@ -1047,20 +1047,20 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
     {
       var stateVar1 = new MockStateVariableBlock(null);
       var stateVar2 = new MockStateVariableByte();
-      var stream1 = AvbTalkerStreamFactory.Create(0, stateVar1, stateVar2);
-      stream1.Set(streamId1, "Talker Stream 1", new ushort[] { talker_streamId1SlotValue0 });
+      var stream1 = AvbTalkerStreamFactory.Create(0, stateVar1, stateVar2, null, null);
+      stream1.Set(new ushort[] { talker_streamId1SlotValue0 }, streamId1.ToString("X16"), "Talker Stream 1", 0);
 
       var stateVar3 = new MockStateVariableBlock(null);
       var stateVar4 = new MockStateVariableByte();
-      var stream2 = AvbTalkerStreamFactory.Create(0, stateVar3, stateVar4);
-      stream2.Set(streamId2, "Talker Stream 2", new ushort[] { talker_streamId2SlotValue0, talker_streamId2SlotValue1 });
+      var stream2 = AvbTalkerStreamFactory.Create(0, stateVar3, stateVar4, null, null);
+      stream2.Set(new ushort[] { talker_streamId2SlotValue0, talker_streamId2SlotValue1 }, streamId2.ToString("X16"), "Talker Stream 2", 0);
 
       var stateVar5 = new MockStateVariableBlock(null);
       var stateVar6 = new MockStateVariableByte();
-      var stream3 = AvbTalkerStreamFactory.Create(0, stateVar5, stateVar6);
+      var stream3 = AvbTalkerStreamFactory.Create(0, stateVar5, stateVar6, null, null);
       // Stream 3 reuses slots 7 and 4 from the other streams, so one slot can map to more than one
       // talker stream.
-      stream3.Set(streamId3, "Talker Stream 3", new ushort[] { talker_streamId3SlotValue0, talker_streamId3SlotValue1 });
+      stream3.Set(new ushort[] { talker_streamId3SlotValue0, talker_streamId3SlotValue1 }, streamId3.ToString("X16"), "Talker Stream 3", 0);
 
       return new List<IAvbTalkerStream>() { stream1, stream2, stream3 };
     }
@@ -1073,7 +1073,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       {
         var clearedStreamId = new MockStateVariableBlock(null);
         var clearedDeviceId = new MockStateVariableByte();
-        var stream = AvbTalkerStreamFactory.Create(0, clearedStreamId, clearedDeviceId);
+        var stream = AvbTalkerStreamFactory.Create(0, clearedStreamId, clearedDeviceId, null, null);
 
         streams.Add(stream);
       }

@@ -1,0 +1,87 @@
+using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace TELTANEX.VALRIBEX.Controls
+{
+    /// <summary>
+    /// Resolves the controls' links (object address and state variable ID) to the venue's objects
+    /// and state variables. One instance, made by CreateInstance over the node events of the
+    /// venue's NodeCollectionManager.
+    /// </summary>
+    public class ControlLinkManager
+    {
+        private static ControlLinkManager _instance;
+        private readonly INodeEvents _nodeEvents;
+        private bool _created;
+
+        private ControlLinkManager(INodeEvents nodeEvents)
+        {
+            _nodeEvents = nodeEvents;
+            NodeCollectionManager ncm = nodeEvents as NodeCollectionManager;
+            if (ncm != null)
+            {
+                ncm.NodeAdded += node => NodeAdded?.Invoke(node);
+                ncm.NodeRemoving += node => NodeRemoved?.Invoke(node);
+            }
+        }
+
+        /// <summary>
+        /// A device came into the venue.
+        /// </summary>
+        public event NodeEventDelegate NodeAdded;
+
+        /// <summary>
+        /// A device is leaving the venue (raised before it is gone, so it can still be read).
+        /// </summary>
+        public event NodeEventDelegate NodeRemoved;
+
+        /// <summary>
+        /// The instance; before CreateInstance, one over NodeCollectionManager.Instance.
+        /// </summary>
+        public static ControlLinkManager Instance
+        {
+            get
+            {
+                // Until CreateInstance is called, the instance follows the current manager.
+                if (NodeCollectionManager.Instance != null && (_instance == null || (!_instance._created && _instance._nodeEvents != NodeCollectionManager.Instance)))
+                {
+                    _instance = new ControlLinkManager(NodeCollectionManager.Instance);
+                }
+                return _instance;
+            }
+        }
+
+        public static void CreateInstance(INodeEvents nodeEvents)
+        {
+            _instance = new ControlLinkManager(nodeEvents) { _created = true };
+        }
+
+        private NodeCollectionManager Nodes
+        {
+            get { return _nodeEvents as NodeCollectionManager ?? NodeCollectionManager.Instance; }
+        }
+
+        /// <summary>
+        /// The object at the given address, or null when no such node or object is known.
+        /// </summary>
+        public Storage.Object Object(IQNetAddress addr)
+        {
+            if (addr == null || Nodes == null)
+            {
+                return null;
+            }
+            Node node = Nodes.GetNodeByAddress(addr.node);
+            return node == null ? null : node.FindObjectByAddressLegacy(addr);
+        }
+
+        /// <summary>
+        /// State variable svID of the object at the given address, or null.
+        /// </summary>
+        public StateVariable StateVariable(IQNetAddress addr, ushort svID)
+        {
+            Storage.Object obj = Object(addr);
+            return obj == null ? null : obj.StateVariables[svID];
+        }
+    }
+}

@@ -1,0 +1,439 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace TELTANEX.VALRIBEX.Controls
+{
+    /// <summary>
+    /// Names the device classes (class IDs) a master panel serves, the panel's name and kind.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public class SupportedNodesAttribute : Attribute
+    {
+        public SupportedNodesAttribute(ushort[] classIDs, string name)
+            : this(classIDs, name, PanelGenus.CONTROL)
+        {
+        }
+
+        public SupportedNodesAttribute(ushort[] classIDs, string name, PanelGenus genus)
+        {
+            SupportedNodes = new List<ushort>(classIDs);
+            Name = name;
+            PanelGenus = genus;
+        }
+
+        public List<ushort> SupportedNodes { get; private set; }
+        public string Name { get; private set; }
+        public PanelGenus PanelGenus { get; private set; }
+    }
+
+    /// <summary>
+    /// A device a panel shows, kept by address and class so the panel finds it again in the venue.
+    /// </summary>
+    public class PanelNode
+    {
+        public PanelNode(Node node)
+            : this(node.Address, node.ClassID, node.ClassName)
+        {
+        }
+
+        public PanelNode(ushort address, ushort classID, string className)
+        {
+            Address = address;
+            ClassID = classID;
+            ClassName = className;
+        }
+
+        public ushort Address { get; set; }
+        public ushort ClassID { get; set; }
+        public string ClassName { get; set; }
+
+        /// <summary>
+        /// Where the panel shows the device (its place in a panel of several devices).
+        /// </summary>
+        public int Location { get; set; }
+
+        /// <summary>
+        /// The venue's node at Address, or null when it is gone or another class now.
+        /// </summary>
+        public Node GetNode()
+        {
+            Node node = NodeCollectionManager.Instance == null ? null : NodeCollectionManager.Instance.GetNodeByAddress(Address);
+            return node != null && node.ClassName == ClassName ? node : null;
+        }
+    }
+
+    /// <summary>
+    /// A device and the channels of it a channel panel shows.
+    /// </summary>
+    public class PanelNodeChannel : PanelNode
+    {
+        public PanelNodeChannel(Node node, IEnumerable<Channel> channels)
+            : base(node)
+        {
+            Channels = new List<Channel>(channels ?? Enumerable.Empty<Channel>());
+        }
+
+        public List<Channel> Channels { get; private set; }
+    }
+
+    /// <summary>
+    /// Base of every panel form: its identity (FormId, names), whether it floats, its help topic
+    /// and the child panels it opened.
+    /// </summary>
+    public class TeltaNexFormBase : Form
+    {
+        private string _displayName;
+        private readonly List<TeltaNexFormBase> _childForms = new List<TeltaNexFormBase>();
+
+        public TeltaNexFormBase()
+        {
+            FormId = new FormId(0, 0, 0);
+        }
+
+        [Browsable(false)]
+        public FormId FormId { get; set; }
+
+        [Browsable(false)]
+        public bool IsFloating { get; set; }
+
+        /// <summary>
+        /// The kind of panel (normal, tablet, simple) and the panels it can show instead.
+        /// </summary>
+        [Browsable(false)]
+        public FormTypes FormType { get; set; }
+
+        [Browsable(false)]
+        public FormsAvailable FormsAvailable { get; set; }
+
+        /// <summary>
+        /// The name shown for the panel; the window text unless set.
+        /// </summary>
+        [Browsable(false)]
+        public string DisplayName
+        {
+            get { return _displayName ?? Text; }
+            set { _displayName = value; }
+        }
+
+        [Browsable(false)]
+        public virtual string FormName
+        {
+            get { return Text; }
+        }
+
+        [Browsable(false)]
+        public List<TeltaNexFormBase> ChildForms
+        {
+            get { return _childForms; }
+        }
+
+        public string HelpNameSpace { get; private set; }
+        public string HelpFile { get; private set; }
+        public string HelpPage { get; private set; }
+
+        /// <summary>
+        /// Sets the help topic F1 opens.
+        /// </summary>
+        public void SetHelp(string helpNameSpace, string chmName, string pageName)
+        {
+            HelpNameSpace = helpNameSpace;
+            HelpFile = chmName;
+            HelpPage = pageName;
+        }
+
+        public virtual FormProxy GetChildFormProxy(FormId formId)
+        {
+            return null;
+        }
+
+        public virtual bool IsChildFormAvailable(FormId formId)
+        {
+            return _childForms.Any(f => Equals(f.FormId, formId));
+        }
+
+        /// <summary>
+        /// Tells the panel its name changed.
+        /// </summary>
+        public virtual void NameChanged(string newName)
+        {
+            Text = newName;
+        }
+
+        /// <summary>
+        /// The controls of the panel (at any depth) of type T.
+        /// </summary>
+        public List<T> GetControlsOfType<T>() where T : Control
+        {
+            List<T> found = new List<T>();
+            Stack<Control> stack = new Stack<Control>();
+            stack.Push(this);
+            while (stack.Count > 0)
+            {
+                foreach (Control c in stack.Pop().Controls)
+                {
+                    if (c is T)
+                    {
+                        found.Add((T)c);
+                    }
+                    stack.Push(c);
+                }
+            }
+            return found;
+        }
+    }
+
+    /// <summary>
+    /// A panel the user builds from controls of master panels; its controls keep their links.
+    /// </summary>
+    public class CustomControlPanel : TeltaNexFormBase
+    {
+        public CustomControlPanel()
+        {
+        }
+
+        /// <summary>
+        /// The device the panel is laid out for (standard, iPhone, ...).
+        /// </summary>
+        public CustomPanelTypes PanelType { get; set; }
+
+        /// <summary>
+        /// The state variables the panel's controls show, by device.
+        /// </summary>
+        public Dictionary<Node, HashSet<StateVariable>> GetNodeToStateVariableMap()
+        {
+            Dictionary<Node, HashSet<StateVariable>> map = new Dictionary<Node, HashSet<StateVariable>>();
+            foreach (StateVariable sv in GetControlsOfType<TeltaNexSVControl>().SelectMany(c => c.StateVariableItems).Where(i => i.isAttached).Select(i => i.SV))
+            {
+                Node node = sv.Node;
+                if (node == null)
+                {
+                    continue;
+                }
+                HashSet<StateVariable> svs;
+                if (!map.TryGetValue(node, out svs))
+                {
+                    map[node] = svs = new HashSet<StateVariable>();
+                }
+                svs.Add(sv);
+            }
+            return map;
+        }
+
+        /// <summary>
+        /// Writes the panel (name and size) and each of its controls.
+        /// </summary>
+        public void ToXml(System.Xml.XmlTextWriter w)
+        {
+            w.WriteStartElement("CustomControlPanel");
+            w.WriteAttributeString("Name", Text);
+            w.WriteAttributeString("Width", ClientSize.Width.ToString());
+            w.WriteAttributeString("Height", ClientSize.Height.ToString());
+            foreach (Control c in Controls)
+            {
+                IXMLSerializableControl xc = c as IXMLSerializableControl;
+                if (xc != null)
+                {
+                    xc.ToXml(w);
+                }
+            }
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// A copy of this panel.
+        /// </summary>
+        public virtual CustomControlPanel ConvertToCustom()
+        {
+            CustomControlPanel ccp = new CustomControlPanel();
+            ccp.Text = Text;
+            ccp.ClientSize = ClientSize;
+            return ccp;
+        }
+
+        protected virtual void OnClickSimple(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void OnClickNormal(object sender, EventArgs e)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A panel for one or several devices: it attaches its controls' state variable items to the
+    /// devices and can be converted to a custom panel.
+    /// </summary>
+    public class MasterControlPanel : TeltaNexFormBase
+    {
+        protected List<PanelNode> _NodeList = new List<PanelNode>();
+
+        public MasterControlPanel()
+        {
+        }
+
+        public MasterControlPanel(List<PanelNode> nodes)
+        {
+            _NodeList = nodes ?? new List<PanelNode>();
+        }
+
+        [Browsable(false)]
+        public virtual bool CanConvertToCustom
+        {
+            get { return true; }
+        }
+
+        [Browsable(false)]
+        public List<PanelNode> NodeList
+        {
+            get { return _NodeList; }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            AttachNodeSVsToControls();
+        }
+
+        /// <summary>
+        /// Attaches every control of the panel to the panel's devices.
+        /// </summary>
+        public void AttachNodeSVsToControls()
+        {
+            foreach (TeltaNexSVControl ctrl in GetControlsOfType<TeltaNexSVControl>())
+            {
+                AttachNodeSVsToControl(ctrl);
+            }
+        }
+
+        /// <summary>
+        /// Points each state variable item of the control at the first compatible device of the
+        /// panel, then attaches the control.
+        /// </summary>
+        protected virtual void AttachNodeSVsToControl(Control ctrl)
+        {
+            TeltaNexSVControl svCtrl = ctrl as TeltaNexSVControl;
+            if (svCtrl == null)
+            {
+                return;
+            }
+            foreach (StateVariableItem svi in svCtrl.StateVariableItems)
+            {
+                Node node = _NodeList.Select(pn => pn.GetNode()).FirstOrDefault(n => n != null && IsCompatibleNode(svi, n));
+                if (node != null)
+                {
+                    SetStateVariableItemToNode(svi, node);
+                }
+            }
+            svCtrl.Attach();
+        }
+
+        /// <summary>
+        /// Whether the device holds the item's object.
+        /// </summary>
+        protected virtual bool IsCompatibleNode(StateVariableItem svi, Node node)
+        {
+            IQNetAddress addr = new IQNetAddress(node.Address, svi.iAddr.vd, svi.iAddr.obj);
+            return node.FindObjectByAddressLegacy(addr) != null;
+        }
+
+        /// <summary>
+        /// Moves the item to the same object and state variable on node.
+        /// </summary>
+        protected void SetStateVariableItemToNode(StateVariableItem svi, Node node)
+        {
+            svi.Detach();
+            svi.NodeAddr = node.Address;
+            svi.OBJ = node.FindObjectByAddressLegacy(svi.iAddr);
+            svi.SV = svi.OBJ == null ? null : svi.OBJ.StateVariables[svi.svID];
+        }
+
+        protected virtual void OnNodeAdded(Node node)
+        {
+            AttachNodeSVsToControls();
+        }
+
+        protected virtual void OnNodeRemoved(Node node)
+        {
+            foreach (TeltaNexSVControl ctrl in GetControlsOfType<TeltaNexSVControl>())
+            {
+                if (ctrl.StateVariableItems.Any(svi => svi.NodeAddr == node.Address))
+                {
+                    ctrl.Detach();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A custom panel holding this panel's controls, laid out as here.
+        /// </summary>
+        public virtual CustomControlPanel ConvertToCustom()
+        {
+            CustomControlPanel ccp = new CustomControlPanel();
+            ccp.Text = FormName;
+            ccp.ClientSize = ClientSize;
+            return ccp;
+        }
+
+        /// <summary>
+        /// The panel of the given form ID for this panel's devices (one of its children).
+        /// </summary>
+        public virtual MasterControlPanel FormFactory(FormId formId)
+        {
+            return ChildForms.OfType<MasterControlPanel>().FirstOrDefault(f => Equals(f.FormId, formId));
+        }
+    }
+
+    /// <summary>
+    /// A device's control panel.
+    /// </summary>
+    public class TeltaNexControlForm : MasterControlPanel
+    {
+        public TeltaNexControlForm()
+        {
+        }
+
+        public TeltaNexControlForm(List<PanelNode> nodes)
+            : base(nodes)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A master panel over channels of devices.
+    /// </summary>
+    public class MasterChannelPanel : MasterControlPanel
+    {
+        public MasterChannelPanel()
+        {
+        }
+
+        public MasterChannelPanel(List<PanelNode> nodes)
+            : base(nodes)
+        {
+        }
+
+        public MasterChannelPanel(List<PanelNodeChannel> nodes)
+            : base(nodes == null ? null : nodes.Cast<PanelNode>().ToList())
+        {
+            SupportsChannels = true;
+        }
+
+        [Browsable(false)]
+        public bool SupportsChannels { get; set; }
+
+        /// <summary>
+        /// The channels of the panel's devices.
+        /// </summary>
+        public virtual List<Channel> GetDefaultChannels()
+        {
+            return _NodeList.OfType<PanelNodeChannel>().SelectMany(pn => pn.Channels).ToList();
+        }
+    }
+}

@@ -1,0 +1,389 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace TELTANEX.VALRIBEX.Controls
+{
+    /// <summary>
+    /// Base of every TeltaNex panel control: a double-buffered control that paints itself through
+    /// Draw, saves its properties to XML and carries what the panel designer sets on all controls
+    /// (conversion to custom panels, attach mode, name).
+    /// </summary>
+    [ToolboxItem(false)]
+    public class TeltaNexControl : UserControl, IControlInfo, IXMLSerializableControl, IDrawControl
+    {
+        private string _ctrlName;
+        protected ControlAttachMode _controlAttachMode = ControlAttachMode.Normal;
+
+        public TeltaNexControl()
+        {
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw
+                | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        #region IControlInfo
+
+        [Browsable(false)]
+        public virtual string HappyClassName
+        {
+            get { return GetType().Name; }
+        }
+
+        [Browsable(false)]
+        public virtual double Version
+        {
+            get { return 1.0; }
+        }
+
+        [Browsable(false)]
+        public virtual string CtrlType
+        {
+            get { return GetType().FullName; }
+        }
+
+        public string CtrlName
+        {
+            get { return _ctrlName ?? Name; }
+            set { _ctrlName = value; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// What the control does when its panel is converted to a custom panel.
+        /// </summary>
+        [DefaultValue(ControlConvertCustom.None)]
+        public ControlConvertCustom ConvertToCustomAction { get; set; }
+
+        /// <summary>
+        /// Converts the control for a custom panel when ConvertToCustomAction asks for it.
+        /// </summary>
+        [Browsable(false)]
+        public ConvertToCustom ConvertToCustomDelegate { get; set; }
+
+        /// <summary>
+        /// How the control marks its attachment; a change redraws it.
+        /// </summary>
+        [Browsable(false)]
+        public ControlAttachMode ControlAttachMode
+        {
+            get { return _controlAttachMode; }
+            set
+            {
+                _controlAttachMode = value;
+                Invalidate();
+            }
+        }
+
+        #region Designer properties shared by all controls
+
+        private string _toolTipText;
+        private ToolTip _toolTip;
+        private bool _drawControlHalo;
+        private bool _greyed;
+        private Border3DStyle _border3DStyle = Border3DStyle.Adjust;
+        private Color _borderColor = Color.Empty;
+
+        /// <summary>
+        /// Whether the control talks to a live device (false for a placeholder).
+        /// </summary>
+        public bool LiveControl { get; set; }
+
+        /// <summary>
+        /// The group the control belongs to in the panel designer.
+        /// </summary>
+        public Guid GroupID { get; set; }
+        public string Grouping { get; set; }
+
+        /// <summary>
+        /// The tool tip shown over the control.
+        /// </summary>
+        public string ToolTipText
+        {
+            get { return _toolTipText; }
+            set
+            {
+                _toolTipText = value;
+                if (_toolTip == null && !string.IsNullOrEmpty(value))
+                {
+                    _toolTip = new ToolTip();
+                }
+                if (_toolTip != null)
+                {
+                    _toolTip.SetToolTip(this, value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Draws a highlight frame round the control.
+        /// </summary>
+        public bool DrawControlHalo
+        {
+            get { return _drawControlHalo; }
+            set
+            {
+                _drawControlHalo = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Draws the control greyed out (and takes no input).
+        /// </summary>
+        public bool Greyed
+        {
+            get { return _greyed; }
+            set
+            {
+                _greyed = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// The 3D border drawn round the control (Adjust: none).
+        /// </summary>
+        public Border3DStyle Border3DStyle
+        {
+            get { return _border3DStyle; }
+            set
+            {
+                _border3DStyle = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// A plain border colour (Empty: none).
+        /// </summary>
+        public Color BorderColor
+        {
+            get { return _borderColor; }
+            set
+            {
+                _borderColor = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Whether a change made elsewhere (a recall, another control) is flagged on the control.
+        /// </summary>
+        public bool OverrideAlert { get; set; }
+        public bool ManualOverrideAlert { get; set; }
+
+        /// <summary>
+        /// Whether state variables may be dropped on the control while it is writable.
+        /// </summary>
+        public bool AllowWritableDragDrop { get; set; }
+
+        /// <summary>
+        /// Whether the control can be dragged in the designer.
+        /// </summary>
+        public bool _IsDragable { get; set; }
+
+        /// <summary>
+        /// Called when the user changes the control's value.
+        /// </summary>
+        [Browsable(false)]
+        public EventHandler ValueChanged { get; set; }
+
+        protected void OnValueChanged()
+        {
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Draws the border, halo and greying over the control's face.
+        /// </summary>
+        protected void DrawDecorations(Graphics g)
+        {
+            Rectangle r = new Rectangle(Point.Empty, Size);
+            if (_border3DStyle != Border3DStyle.Adjust)
+            {
+                ControlPaint.DrawBorder3D(g, r, _border3DStyle);
+            }
+            if (!_borderColor.IsEmpty)
+            {
+                ControlPaint.DrawBorder(g, r, _borderColor, ButtonBorderStyle.Solid);
+            }
+            if (_drawControlHalo)
+            {
+                using (Pen halo = new Pen(Color.FromArgb(160, Color.Yellow), 2))
+                {
+                    g.DrawRectangle(halo, 1, 1, Width - 2, Height - 2);
+                }
+            }
+            if (_greyed)
+            {
+                using (Brush grey = new SolidBrush(Color.FromArgb(128, Color.Gray)))
+                {
+                    g.FillRectangle(grey, r);
+                }
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The control's area in its parent.
+        /// </summary>
+        [Browsable(false)]
+        public virtual Rectangle ControlRectangle
+        {
+            get { return Bounds; }
+        }
+
+        /// <summary>
+        /// Redraws the control (from any thread).
+        /// </summary>
+        public virtual void InvalidateEx()
+        {
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated)
+                {
+                    BeginInvoke(new MethodInvoker(Invalidate));
+                }
+                return;
+            }
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Paints the control; the base fills the background.
+        /// </summary>
+        public virtual void Draw(Graphics g)
+        {
+            g.Clear(BackColor);
+        }
+
+        /// <summary>
+        /// Paints the control on a graphics of its parent, at the control's place.
+        /// </summary>
+        public virtual void DrawFast(Graphics g)
+        {
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.TranslateTransform(Left, Top);
+            g.SetClip(new Rectangle(Point.Empty, Size));
+            Draw(g);
+            g.Restore(state);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Draw(e.Graphics);
+            DrawDecorations(e.Graphics);
+            base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// Builds the control's context menu; the base has none.
+        /// </summary>
+        public virtual void SetupContextMenu()
+        {
+        }
+
+        /// <summary>
+        /// Releases the control.
+        /// </summary>
+        public new virtual void Dispose()
+        {
+            base.Dispose();
+        }
+
+        #region IXMLSerializableControl
+
+        /// <summary>
+        /// Writes the control as an element named after its type, with its properties.
+        /// </summary>
+        public virtual void ToXml(XmlTextWriter w)
+        {
+            w.WriteStartElement(GetType().Name);
+            Hashtable h = new Hashtable();
+            WriteProperties(h);
+            foreach (DictionaryEntry entry in h)
+            {
+                w.WriteAttributeString((string)entry.Key, Convert.ToString(entry.Value, CultureInfo.InvariantCulture));
+            }
+            WriteComplexProperties(w);
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// Reads the element the reader stands on, as ToXml wrote it.
+        /// </summary>
+        public virtual void FromXml(XmlTextReader r)
+        {
+            Hashtable h = new Hashtable();
+            string tag = r.Name;
+            bool empty = r.IsEmptyElement;
+            if (r.MoveToFirstAttribute())
+            {
+                do
+                {
+                    h[r.Name] = r.Value;
+                }
+                while (r.MoveToNextAttribute());
+                r.MoveToElement();
+            }
+            ReadProperties(h);
+            if (!empty)
+            {
+                ReadComplexProperties(r, tag);
+            }
+        }
+
+        public virtual void CopyFromXml(XmlTextReader r)
+        {
+            FromXml(r);
+        }
+
+        /// <summary>
+        /// Puts the control's plain properties (name, place, size, text) into h.
+        /// </summary>
+        public virtual void WriteProperties(Hashtable h)
+        {
+            h["Name"] = Name;
+            h["Left"] = Left;
+            h["Top"] = Top;
+            h["Width"] = Width;
+            h["Height"] = Height;
+            h["Text"] = Text;
+        }
+
+        /// <summary>
+        /// Takes the plain properties WriteProperties wrote from h.
+        /// </summary>
+        public virtual void ReadProperties(Hashtable h)
+        {
+            if (h.ContainsKey("Name")) Name = (string)h["Name"];
+            if (h.ContainsKey("Left")) Left = Convert.ToInt32(h["Left"], CultureInfo.InvariantCulture);
+            if (h.ContainsKey("Top")) Top = Convert.ToInt32(h["Top"], CultureInfo.InvariantCulture);
+            if (h.ContainsKey("Width")) Width = Convert.ToInt32(h["Width"], CultureInfo.InvariantCulture);
+            if (h.ContainsKey("Height")) Height = Convert.ToInt32(h["Height"], CultureInfo.InvariantCulture);
+            if (h.ContainsKey("Text")) Text = (string)h["Text"];
+        }
+
+        /// <summary>
+        /// Reads child elements up to the end of the element named tag; the base skips them.
+        /// </summary>
+        public virtual void ReadComplexProperties(XmlTextReader r, string tag)
+        {
+            while (r.Read() && !(r.NodeType == XmlNodeType.EndElement && r.Name == tag))
+            {
+            }
+        }
+
+        public virtual void WriteComplexProperties(XmlTextWriter w)
+        {
+        }
+
+        #endregion
+    }
+}

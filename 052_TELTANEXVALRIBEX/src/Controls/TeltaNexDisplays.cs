@@ -1,0 +1,309 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace TELTANEX.VALRIBEX.Controls
+{
+    /// <summary>
+    /// Shows the image of the first range in MinMaxArray that holds the value. With several state
+    /// variables, VEQSelection says which value counts: the primary's, or for the Or selections 1
+    /// when any is non-zero.
+    /// </summary>
+    [ToolboxName("Image List")]
+    public class TeltaNexImgList : TeltaNexSVControl
+    {
+        private MinMaxImg[] _minMaxArray = new MinMaxImg[0];
+
+        public MinMaxImg[] MinMaxArray
+        {
+            get { return _minMaxArray; }
+            set
+            {
+                _minMaxArray = value ?? new MinMaxImg[0];
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// An expression of the values (kept for the panel file; VEQSelection combines them).
+        /// </summary>
+        public string ValueEquation { get; set; }
+        public Foundation.VEQSelect VEQSelection { get; set; }
+
+        /// <summary>
+        /// The value the image is chosen by.
+        /// </summary>
+        public double Value
+        {
+            get { return TeltaNexGradMeter.Combine(this, VEQSelection); }
+        }
+
+        public override void Draw(Graphics g)
+        {
+            base.Draw(g);
+            double value = Value;
+            MinMaxImg item = _minMaxArray.FirstOrDefault(i => i != null && i.Contains(value));
+            if (item != null && item.Image != null)
+            {
+                g.DrawImage(item.Image, new Rectangle(Point.Empty, Size));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Base of the meters: the range shown (MinValue to MaxValue). StopMeters halts every meter's
+    /// redrawing (while a panel loads, say) and RestartMeters resumes it.
+    /// </summary>
+    public class TeltaNexMeterBase : TeltaNexSVControl
+    {
+        private static bool _stopped;
+
+        public double MinValue { get; set; }
+        public double MaxValue { get; set; }
+        public bool GainReduction { get; set; }
+
+        public static void StopMeters()
+        {
+            _stopped = true;
+        }
+
+        public static void RestartMeters()
+        {
+            _stopped = false;
+        }
+
+        public override void StateVariableValueChanged()
+        {
+            if (!_stopped)
+            {
+                base.StateVariableValueChanged();
+            }
+        }
+    }
+
+    /// <summary>
+    /// A bar meter from MinValue to MaxValue: low, mid and high colours above the MidThValue and
+    /// HighThValue thresholds, a held peak, filling in Orientation's direction. A gain-reduction
+    /// meter fills from the top (or right) instead.
+    /// </summary>
+    [ToolboxName("Meter")]
+    public class TeltaNexGradMeter : TeltaNexMeterBase
+    {
+        private double _peak = double.MinValue;
+        private DateTime _peakTime = DateTime.MinValue;
+
+        public TeltaNexGradMeter()
+        {
+            MinValue = -60;
+            MaxValue = 0;
+            LowColor = Color.Lime;
+            MidColor = Color.Yellow;
+            HighColor = Color.Red;
+            PeakColor = Color.White;
+            BackColor1 = Color.Empty;
+            BackColor2 = Color.Empty;
+            Orientation = MeterOrientation.Bottom_to_Top;
+        }
+
+        public string MidThValue { get; set; }
+        public string HighThValue { get; set; }
+        public Color LowColor { get; set; }
+        public Color MidColor { get; set; }
+        public Color HighColor { get; set; }
+        public Color PeakColor { get; set; }
+        public Color BackColor1 { get; set; }
+        public Color BackColor2 { get; set; }
+        public MeterOrientation Orientation { get; set; }
+        public Foundation.VEQSelect VEQSelection { get; set; }
+        public bool DrawPeak { get; set; }
+
+        /// <summary>
+        /// The value shown.
+        /// </summary>
+        public double Value
+        {
+            get { return Combine(this, VEQSelection); }
+        }
+
+        /// <summary>
+        /// The attached state variables' values combined as sel says: 1 if any is non-zero for the Or
+        /// selections, else the primary's.
+        /// </summary>
+        internal static double Combine(TeltaNexSVControl ctrl, Foundation.VEQSelect sel)
+        {
+            double[] values = ctrl.StateVariableItems.Where(i => i.isAttached).Select(i => i.SV.UnitValue).ToArray();
+            if (values.Length == 0)
+            {
+                return 0;
+            }
+            switch (sel)
+            {
+                case Foundation.VEQSelect.Or:
+                case Foundation.VEQSelect.OrP:
+                case Foundation.VEQSelect.OrOfPresets:
+                case Foundation.VEQSelect.veqOrA:
+                    return values.Any(v => v != 0) ? 1 : 0;
+                default:
+                    return values[0];
+            }
+        }
+
+        /// <summary>
+        /// How long (seconds) the peak stays, and how fast (units per second) it then falls
+        /// (0: it drops to the value at once).
+        /// </summary>
+        protected virtual double PeakHoldSeconds
+        {
+            get { return 1.0; }
+        }
+
+        protected virtual double PeakDecayPerSecond
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// The peak drawn: the highest recent value, held, then falling.
+        /// </summary>
+        public double Peak
+        {
+            get { return _peak; }
+        }
+
+        private void UpdatePeak(double value)
+        {
+            DateTime now = DateTime.Now;
+            double since = (now - _peakTime).TotalSeconds;
+            if (value >= _peak)
+            {
+                _peak = value;
+                _peakTime = now;
+            }
+            else if (since > PeakHoldSeconds)
+            {
+                double fallen = PeakDecayPerSecond > 0 ? _peak - PeakDecayPerSecond * (since - PeakHoldSeconds) : value;
+                _peak = Math.Max(value, fallen);
+                if (_peak == value)
+                {
+                    _peakTime = now;
+                }
+            }
+        }
+
+        private double Threshold(string text, double fallback)
+        {
+            double d;
+            return !string.IsNullOrEmpty(text) && MinMaxItem.TryParse(text, out d) ? d : fallback;
+        }
+
+        private double Fraction(double value)
+        {
+            return MaxValue > MinValue ? Math.Max(0, Math.Min(1, (value - MinValue) / (MaxValue - MinValue))) : 0;
+        }
+
+        public override void Draw(Graphics g)
+        {
+            Rectangle all = new Rectangle(Point.Empty, Size);
+            if (!BackColor1.IsEmpty && !BackColor2.IsEmpty && Width > 0 && Height > 0)
+            {
+                using (Brush b = new LinearGradientBrush(all, BackColor1, BackColor2, LinearGradientMode.Vertical))
+                {
+                    g.FillRectangle(b, all);
+                }
+            }
+            else
+            {
+                base.Draw(g);
+            }
+            double value = Value;
+            UpdatePeak(value);
+            double mid = Threshold(MidThValue, MinValue + (MaxValue - MinValue) * 0.7);
+            double high = Threshold(HighThValue, MinValue + (MaxValue - MinValue) * 0.9);
+            // Colour bands up to the value: low to mid, mid to high, high to the top.
+            Band(g, MinValue, Math.Min(value, mid), LowColor);
+            Band(g, mid, Math.Min(value, high), MidColor);
+            Band(g, high, value, HighColor);
+            if (DrawPeak)
+            {
+                using (Pen p = new Pen(PeakColor, 2))
+                {
+                    Rectangle r = Segment(Fraction(_peak), Fraction(_peak));
+                    g.DrawLine(p, r.Left, r.Top, r.Right, r.Bottom);
+                }
+            }
+        }
+
+        private void Band(Graphics g, double from, double to, Color color)
+        {
+            if (to <= from)
+            {
+                return;
+            }
+            using (Brush b = new SolidBrush(color))
+            {
+                g.FillRectangle(b, Segment(Fraction(from), Fraction(to)));
+            }
+        }
+
+        /// <summary>
+        /// The part of the meter between two fractions of its range, in its fill direction.
+        /// </summary>
+        private Rectangle Segment(double f0, double f1)
+        {
+            bool vertical = Orientation == MeterOrientation.Bottom_to_Top || Orientation == MeterOrientation.Top_to_Bottom;
+            bool reversed = (Orientation == MeterOrientation.Top_to_Bottom || Orientation == MeterOrientation.Right_to_Left) != GainReduction;
+            int len = vertical ? Height : Width;
+            int a = (int)(f0 * len), b = Math.Max(a + 1, (int)(f1 * len));
+            if (vertical)
+            {
+                return reversed ? new Rectangle(0, a, Width, b - a) : new Rectangle(0, Height - b, Width, b - a);
+            }
+            return reversed ? new Rectangle(Width - b, 0, b - a, Height) : new Rectangle(a, 0, b - a, Height);
+        }
+    }
+
+    /// <summary>
+    /// A segmented meter: the bar meter cut into segments (TeltaNexBorder pixels apart), its peak
+    /// held for PeakHoldTime seconds, then falling at MeterDecayRate units per second.
+    /// </summary>
+    [ToolboxName("Segment Meter")]
+    public class TeltaNexSegMeter2 : TeltaNexGradMeter
+    {
+        public TeltaNexSegMeter2()
+        {
+            TeltaNexBorder = 1;
+            PeakHoldTime = 1;
+        }
+
+        public int TeltaNexBorder { get; set; }
+        public float PeakHoldTime { get; set; }
+        public float MeterDecayRate { get; set; }
+
+        protected override double PeakHoldSeconds
+        {
+            get { return PeakHoldTime; }
+        }
+
+        protected override double PeakDecayPerSecond
+        {
+            get { return MeterDecayRate; }
+        }
+
+        public override void Draw(Graphics g)
+        {
+            base.Draw(g);
+            bool vertical = Orientation == MeterOrientation.Bottom_to_Top || Orientation == MeterOrientation.Top_to_Bottom;
+            int len = vertical ? Height : Width;
+            using (Brush gap = new SolidBrush(BackColor))
+            {
+                for (int at = 4; at < len && TeltaNexBorder > 0; at += 4 + TeltaNexBorder)
+                {
+                    g.FillRectangle(gap, vertical ? new Rectangle(0, at, Width, TeltaNexBorder) : new Rectangle(at, 0, TeltaNexBorder, Height));
+                }
+            }
+        }
+    }
+}

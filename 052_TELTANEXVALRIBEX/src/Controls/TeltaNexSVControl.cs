@@ -1,0 +1,393 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Foundation;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace TELTANEX.VALRIBEX.Controls
+{
+    /// <summary>
+    /// A control bound to state variables through its StateVariableItems. Attached, a change of a
+    /// state variable's value calls StateVariableValueChanged and redraws the control; the
+    /// control's own changes go to the primary state variable through SetSVValue.
+    /// </summary>
+    public class TeltaNexSVControl : TeltaNexControl, IHProParamsValuesControl, ISupportInitialize
+    {
+        private StateVariableItem[] _stateVariableItems = new StateVariableItem[0];
+        private StateIndicationItem[] _stateIndicationItems = new StateIndicationItem[0];
+        private readonly SvChangeHandler _svChangeHandler;
+
+        public TeltaNexSVControl()
+        {
+            _svChangeHandler = SvChanged;
+        }
+
+        #region IHProParamsValuesControl
+
+        /// <summary>
+        /// The state variables the control follows; the first is the primary one. Setting them
+        /// detaches the old items.
+        /// </summary>
+        public StateVariableItem[] StateVariableItems
+        {
+            get { return _stateVariableItems; }
+            set
+            {
+                foreach (StateVariableItem svi in _stateVariableItems)
+                {
+                    svi.UnsubscribeSvChangedEvents(_svChangeHandler);
+                }
+                _stateVariableItems = value ?? new StateVariableItem[0];
+                foreach (StateVariableItem svi in _stateVariableItems)
+                {
+                    svi.SubscribeSvChangedEvents(_svChangeHandler);
+                }
+                InvalidateEx();
+            }
+        }
+
+        public StateIndicationItem[] StateIndicationItems
+        {
+            get { return _stateIndicationItems; }
+            set
+            {
+                _stateIndicationItems = value ?? new StateIndicationItem[0];
+                Invalidate();
+            }
+        }
+
+        [Browsable(false)]
+        public eSvUnits SVUnits
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv == null ? default(eSvUnits) : sv.UnitType;
+            }
+        }
+
+        public bool StateValuesMirrored { get; set; }
+        public bool StateValuesCanMirror { get; set; }
+
+        #endregion
+
+        /// <summary>
+        /// The primary state variable (null when unattached).
+        /// </summary>
+        [Browsable(false)]
+        public StateVariable SV
+        {
+            get { return GetPrimarySV(); }
+        }
+
+        /// <summary>
+        /// The primary item's state variable ID (setting it makes the item if there is none).
+        /// </summary>
+        [Browsable(false)]
+        public ushort SVID
+        {
+            get { return _stateVariableItems.Length == 0 ? ushort.MaxValue : _stateVariableItems[0].svID; }
+            set
+            {
+                if (_stateVariableItems.Length == 0)
+                {
+                    StateVariableItems = new[] { new StateVariableItem { svID = value } };
+                }
+                else
+                {
+                    _stateVariableItems[0].svID = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The primary state variable's value (null when unattached).
+        /// </summary>
+        [Browsable(false)]
+        public object SVValue
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv == null ? null : sv.Value;
+            }
+        }
+
+        /// <summary>
+        /// Sets the primary state variable's value as the user does.
+        /// </summary>
+        public void SVValueChanged(object sender, object value)
+        {
+            SetSVValue(value);
+        }
+
+        /// <summary>
+        /// Adds items and attaches them.
+        /// </summary>
+        public void AddStateVariables(List<StateVariableItem> items)
+        {
+            StateVariableItems = _stateVariableItems.Concat(items).ToArray();
+            Attach();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        /// <summary>
+        /// Adds an item for the state variable and follows it.
+        /// </summary>
+        public void AddStateVariable(StateVariable sv)
+        {
+            List<StateVariableItem> items = new List<StateVariableItem>(_stateVariableItems);
+            items.Add(new StateVariableItem(sv));
+            StateVariableItems = items.ToArray();
+            Attached();
+        }
+
+        /// <summary>
+        /// The first attached state variable.
+        /// </summary>
+        public virtual StateVariable GetPrimarySV()
+        {
+            StateVariableItem svi = _stateVariableItems.FirstOrDefault(i => i != null && i.isAttached);
+            return svi == null ? null : svi.SV;
+        }
+
+        /// <summary>
+        /// Looks up every item's state variable in the venue, then calls Attached.
+        /// </summary>
+        public virtual void Attach()
+        {
+            foreach (StateVariableItem svi in _stateVariableItems)
+            {
+                svi.Attach();
+            }
+            Attached();
+        }
+
+        /// <summary>
+        /// Called once the items hold their state variables: shows the current values.
+        /// </summary>
+        public virtual void Attached()
+        {
+            StateVariableValueChanged();
+        }
+
+        public virtual void Detach()
+        {
+            foreach (StateVariableItem svi in _stateVariableItems)
+            {
+                svi.Detach();
+            }
+            InvalidateEx();
+        }
+
+        /// <summary>
+        /// A state variable of obj with ID svid changed its value.
+        /// </summary>
+        public virtual void StateVariableValueChanged(Storage.Object obj, ushort svid)
+        {
+        }
+
+        /// <summary>
+        /// A followed state variable changed: the control redraws.
+        /// </summary>
+        public virtual void StateVariableValueChanged()
+        {
+            InvalidateEx();
+        }
+
+        /// <summary>
+        /// Writes the control's value to its state variable; the base has none of its own.
+        /// </summary>
+        public virtual void UpdateStateVariable()
+        {
+        }
+
+        /// <summary>
+        /// Flips a two-state control; the base has no state.
+        /// </summary>
+        public virtual void ToogleButtonState()
+        {
+        }
+
+        /// <summary>
+        /// Sets the primary state variable's value as the user does (it goes to the device).
+        /// </summary>
+        protected void SetSVValue(object value)
+        {
+            StateVariable sv = GetPrimarySV();
+            if (sv != null && sv.IsWriteable)
+            {
+                sv.SetValue(this, value);
+            }
+        }
+
+        /// <summary>
+        /// The number format of the value text ("0.0", ...; empty: the state variable's own).
+        /// </summary>
+        public string Format { get; set; }
+
+        /// <summary>
+        /// A unit text shown after the value instead of the state variable's unit.
+        /// </summary>
+        public string ValueUnit { get; set; }
+
+        /// <summary>
+        /// Whether the value text carries its unit.
+        /// </summary>
+        [DefaultValue(true)]
+        public bool DisplayUnits { get; set; } = true;
+
+        /// <summary>
+        /// The bottom and top of the control's range as value texts ("-80dB"); empty: the state
+        /// variable's own range.
+        /// </summary>
+        public string SVMin { get; set; }
+        public string SVMax { get; set; }
+
+        /// <summary>
+        /// The value text shown for the primary state variable (empty when unattached).
+        /// </summary>
+        public string ValueText
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                if (sv == null)
+                {
+                    return string.Empty;
+                }
+                bool withUnit = DisplayUnits && string.IsNullOrEmpty(ValueUnit);
+                string text = sv.GetUnitString(sv.UnitType, string.IsNullOrEmpty(Format) ? null : Format, withUnit);
+                return DisplayUnits && !string.IsNullOrEmpty(ValueUnit) ? text + ValueUnit : text;
+            }
+        }
+
+        /// <summary>
+        /// Sets the primary state variable from text the user typed, in its unit.
+        /// </summary>
+        protected void SetValueText(string text)
+        {
+            StateVariable sv = GetPrimarySV();
+            if (sv != null && sv.IsWriteable)
+            {
+                sv.SetUnitString(sv.UnitType, text);
+            }
+        }
+
+        /// <summary>
+        /// The lower end of the control's range in the state variable's unit.
+        /// </summary>
+        protected double RangeMin
+        {
+            get { return RangeEnd(SVMin, sv => sv.Min); }
+        }
+
+        protected double RangeMax
+        {
+            get { return RangeEnd(SVMax, sv => sv.Max); }
+        }
+
+        private double RangeEnd(string text, System.Func<StateVariable, object> svEnd)
+        {
+            double d;
+            if (!string.IsNullOrEmpty(text) && MinMaxItem.TryParse(text, out d))
+            {
+                return d;
+            }
+            StateVariable sv = GetPrimarySV();
+            object end = sv == null ? null : svEnd(sv);
+            try
+            {
+                return end == null ? 0 : System.Convert.ToDouble(end, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            catch (System.Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The value's place in the range, 0 to 1; setting it sets the state variable as the user
+        /// does.
+        /// </summary>
+        protected double RelativeValue
+        {
+            get
+            {
+                double span = RangeMax - RangeMin;
+                return span <= 0 ? 0 : System.Math.Max(0, System.Math.Min(1, (PrimaryUnitValue - RangeMin) / span));
+            }
+            set
+            {
+                StateVariable sv = GetPrimarySV();
+                if (sv != null && sv.IsWriteable)
+                {
+                    double v = System.Math.Max(0, System.Math.Min(1, value));
+                    sv.UnitValue = RangeMin + v * (RangeMax - RangeMin);
+                    OnValueChanged();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the state variable holds a number (not text or a block).
+        /// </summary>
+        internal static bool IsNumber(StateVariable sv)
+        {
+            return sv.Value is System.IConvertible && !(sv.Value is string);
+        }
+
+        /// <summary>
+        /// The primary state variable's value as a number in its unit (0 when unattached).
+        /// </summary>
+        protected double PrimaryUnitValue
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv == null ? 0 : sv.UnitValue;
+            }
+        }
+
+        private void SvChanged(object sender, StateVariable sv, eSvChangeType type)
+        {
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated)
+                {
+                    BeginInvoke(new MethodInvoker(() => SvChanged(sender, sv, type)));
+                }
+                return;
+            }
+            StateVariableValueChanged(sv.Parent as Storage.Object, sv.ID);
+            StateVariableValueChanged();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (StateVariableItem svi in _stateVariableItems)
+                {
+                    svi.UnsubscribeSvChangedEvents(_svChangeHandler);
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// Base of the graphs: controls that show a whole group of state variables (a filter bank).
+    /// </summary>
+    public class TeltaNexComplexSVControl : TeltaNexSVControl
+    {
+    }
+}

@@ -1,0 +1,764 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Controls.Graphs;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace TELTANEX.VALRIBEX.Graphs
+{
+    /// <summary>
+    /// The graph whose curve selection changed.
+    /// </summary>
+    public class CurveSelectionEventArgs : EventArgs
+    {
+        public TeltaNexEQGraph _graph;
+
+        public CurveSelectionEventArgs(TeltaNexEQGraph graph)
+        {
+            _graph = graph;
+        }
+    }
+
+    /// <summary>
+    /// The family a filter belongs to.
+    /// </summary>
+    public enum FilterGenus
+    {
+        ALL_PASS,
+        SHELF,
+        PARAMETRIC,
+        NOTCH,
+        BUTTERWORTH,
+        BESSEL,
+        LINKWITZ_RILEY,
+        VARQ,
+        FIR
+    }
+
+    /// <summary>
+    /// One filter drawn on an EQ graph: its response in dB at a frequency. Its state variable
+    /// items are the filter's parameters; a change redraws the graph.
+    /// </summary>
+    public class TeltaNexEQCurve : TeltaNexSVControl, ISupportInitialize
+    {
+        public TeltaNexEQCurve()
+        {
+            Color = Color.White;
+            Active = true;
+        }
+
+        public Color Color { get; set; }
+        public string CurveLabel { get; set; }
+        public int CurveIndex { get; set; }
+        public int BandNumber { get; set; }
+        public int ChannelNumber { get; set; }
+        public bool IsSelected { get; set; }
+        public bool Stale { get; set; }
+        public bool Active { get; set; }
+        public EQChannel ParentChannel { get; set; }
+        public TeltaNexEQGraph ParentGraph { get; set; }
+
+        /// <summary>
+        /// The parameter sets the curve draws; setting PEQ parameters links the curve to their
+        /// state variable items (nubs 1 to 6) and attaches them.
+        /// </summary>
+        public GraphParamBase[] Parameters
+        {
+            get { return _parameters; }
+            set
+            {
+                _parameters = value ?? new GraphParamBase[0];
+                PEQ_Params peq = _parameters.OfType<PEQ_Params>().FirstOrDefault();
+                if (peq != null)
+                {
+                    StateVariableItems = new[] { peq._ActiveSVI, peq._FrequencySVI, peq._GainSVI, peq._QSVI, peq._SlopeSVI, peq._FilterTypeSVI }
+                        .Where(i => i != null).ToArray();
+                    Attach();
+                }
+            }
+        }
+        private GraphParamBase[] _parameters = new GraphParamBase[0];
+
+        /// <summary>
+        /// Sets the state variable of the given nub as the user does.
+        /// </summary>
+        public void SetParameter(ushort nub, double value)
+        {
+            StateVariableItem svi = StateVariableItems.FirstOrDefault(i => i.NubID == nub && i.isAttached);
+            if (svi != null && svi.SV.IsWriteable)
+            {
+                svi.UnitValue = value;
+            }
+        }
+
+        /// <summary>
+        /// The frequency the curve's nub (its handle on the graph) sits at.
+        /// </summary>
+        public virtual double NubFrequency
+        {
+            get { return 1000; }
+        }
+
+        /// <summary>
+        /// The filter's gain in dB at the frequency; a neutral curve is flat.
+        /// </summary>
+        public virtual double ComputeGainDB(double frequency)
+        {
+            return 0;
+        }
+
+        public override void StateVariableValueChanged()
+        {
+            Stale = true;
+            if (ParentGraph != null)
+            {
+                ParentGraph.InvalidateEx();
+            }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>
+    /// A parametric (bell) filter: centre frequency, gain and Q. Attached, it takes them from its
+    /// state variable items by nub: 1 active, 2 frequency, 3 gain, 4 Q (as PEQ_Params numbers
+    /// them).
+    /// </summary>
+    public class TeltaNexParametricEQCurve : TeltaNexEQCurve
+    {
+        private readonly TeltaNexRalrarexPeqCurveLogic _logic = new TeltaNexRalrarexPeqCurveLogic();
+
+        public TeltaNexParametricEQCurve()
+        {
+            CenterFreq = 1000;
+            Q = 1;
+        }
+
+        public double CenterFreq { get; set; }
+        public double GainDB { get; set; }
+
+        public override double NubFrequency
+        {
+            get { return CenterFreq; }
+        }
+        public double Q { get; set; }
+        public double Slope { get; set; }
+
+        /// <summary>
+        /// The rate the filter runs at (the graph's SampleRate).
+        /// </summary>
+        private uint SampleRate
+        {
+            get { return ParentGraph == null || ParentGraph.SampleRate <= 0 ? 48000u : (uint)ParentGraph.SampleRate; }
+        }
+
+        public override void StateVariableValueChanged()
+        {
+            foreach (StateVariableItem svi in StateVariableItems.Where(i => i.isAttached))
+            {
+                switch (svi.NubID)
+                {
+                    case 1: Active = svi.UnitValue != 0; break;
+                    case 2: CenterFreq = svi.UnitValue; break;
+                    case 3: GainDB = svi.UnitValue; break;
+                    case 4: Q = svi.UnitValue; break;
+                    case 5: Slope = svi.UnitValue; break;
+                }
+            }
+            base.StateVariableValueChanged();
+        }
+
+        public override double ComputeGainDB(double frequency)
+        {
+            if (!Active || Q <= 0)
+            {
+                return 0;
+            }
+            TeltaNexRalrarexFilter filter = _logic.Filter;
+            filter.m_Type = TeltaNexRalrarexFilter.eType.PEQ;
+            filter.m_nShape = TeltaNexRalrarexFilter.curveShape.PEQ_BELL;
+            filter.m_fFreq = (float)CenterFreq;
+            filter.m_fGain = (float)GainDB;
+            filter.m_fWidth = (float)(2.0 / Math.Log(2.0) * Asinh(1.0 / (2.0 * Q)));
+            filter.m_dwSampleRate = SampleRate;
+            filter.m_bBypass = false;
+            _logic.m_pdFrequencyTable = new double[] { frequency };
+            _logic.vCalculateCurve(1);
+            return _logic.m_fBoost[0];
+        }
+
+        private static double Asinh(double x)
+        {
+            return Math.Log(x + Math.Sqrt(x * x + 1));
+        }
+    }
+
+    /// <summary>
+    /// One channel of an EQ graph: its curves and the sum curve drawn over them.
+    /// </summary>
+    public class EQChannel : TeltaNexSVControl, ISupportInitialize, IEnumerable
+    {
+        private TeltaNexEQCurve[] _curves = new TeltaNexEQCurve[0];
+
+        public EQChannel()
+        {
+            Active = true;
+            SumCurveColor = Color.LightGray;
+            SumCurveThickness = 1;
+        }
+
+        public TeltaNexEQCurve[] Curves
+        {
+            get { return _curves; }
+            set { _curves = value ?? new TeltaNexEQCurve[0]; }
+        }
+
+        public bool Active { get; set; }
+        public double BandpassGain { get; set; }
+        public Color ChannelColor { get; set; }
+        public string ChannelLabel { get; set; }
+        public int ChannelNumber { get; set; }
+        public TeltaNexEQGraph ParentGraph { get; set; }
+        public Color SumCurveColor { get; set; }
+        public bool SumCurveStale { get; set; }
+        public float SumCurveThickness { get; set; }
+
+        /// <summary>
+        /// The channel's response in dB: the sum of its curves' gains.
+        /// </summary>
+        public double ComputeSumDB(double frequency)
+        {
+            return _curves.Where(c => c != null).Sum(c => c.ComputeGainDB(frequency));
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return _curves.GetEnumerator();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>
+    /// A frequency response graph: a log frequency axis from 20 Hz to 20 kHz, a dB axis from
+    /// MinGain to MaxGain, each visible channel's curves (filled and labelled as set) and their
+    /// sum, and the curves' nubs. Dragging a parametric curve's nub sets its frequency and gain.
+    /// </summary>
+    public class TeltaNexEQGraph : TeltaNexComplexSVControl
+    {
+        private EQChannel[] _channels = new EQChannel[0];
+        private TeltaNexEQCurve _dragged;
+
+        /// <summary>
+        /// Tells which curve the user (or SetSelectedCurve) selected.
+        /// </summary>
+        public delegate void SelectionChangedEventHandler(object sender, CurveSelectionEventArgs args);
+
+        public event SelectionChangedEventHandler OnSelectionChanged;
+
+        public TeltaNexEQGraph()
+        {
+            SampleRate = 48000;
+            MinFreq = 20;
+            MaxFreq = 20000;
+            MinGain = -24;
+            MaxGain = 24;
+            MarginWidth = 30;
+            MarginHeight = 15;
+            BackColor = Color.Black;
+            ForeColor = Color.Gray;
+            SumCurveColor = Color.White;
+            CompositeCurveColor = Color.White;
+            CurveFont = new Font(FontFamily.GenericSansSerif, 7f);
+            BlockFont = CurveFont;
+            NubDiameter = 8;
+            NubDiameterEx = 12;
+            NubDrawPeqWhen = NubDrawWhen.ALWAYS;
+            NubDrawPeqWhich = NubDrawWhich.ALL;
+            BlockWidth = 20;
+            BlockHeight = 12;
+        }
+
+        public EQChannel[] Channels
+        {
+            get { return _channels; }
+            set
+            {
+                _channels = value ?? new EQChannel[0];
+                foreach (EQChannel ch in _channels.Where(c => c != null))
+                {
+                    ch.ParentGraph = this;
+                    foreach (TeltaNexEQCurve curve in ch.Curves.Where(c => c != null))
+                    {
+                        curve.ParentGraph = this;
+                        curve.ParentChannel = ch;
+                    }
+                }
+                Invalidate();
+            }
+        }
+
+        public int SampleRate { get; set; }
+
+        /// <summary>
+        /// The frequency axis's ends (log scale).
+        /// </summary>
+        public double MinFreq { get; set; }
+        public double MaxFreq { get; set; }
+        public double MinGain { get; set; }
+        public double MaxGain { get; set; }
+        public int MarginWidth { get; set; }
+        public int MarginHeight { get; set; }
+        public Color SumCurveColor { get; set; }
+        public Color CompositeCurveColor { get; set; }
+        public Color[] CurveColors { get; set; }
+        public CurveColorScheme ColorScheme { get; set; }
+        public Font CurveFont { get; set; }
+        public bool ShowSumCurves { get; set; }
+        public int SelectedCurveIndex { get; set; }
+        public int SelectedChannelNumber { get; set; }
+        public ChannelVisibility ChannelVisibility { get; set; }
+        public CurveFillStyle PeqFillStyle { get; set; }
+        public bool PeqLabelCurves { get; set; }
+        public bool BpLabelCurves { get; set; }
+        public float NubDiameter { get; set; }
+        public float NubDiameterEx { get; set; }
+        public bool DrawLargeNubs { get; set; }
+        public bool AlwaysDrawNubsAndLabels { get; set; }
+        public NubDrawWhen NubDrawPeqWhen { get; set; }
+        public NubDrawWhich NubDrawPeqWhich { get; set; }
+        public NubDrawStyle NubDrawStylePeqPrimary { get; set; }
+        public NubDrawStyle NubDrawStylePeqSecondary { get; set; }
+        public NubDrawWhen NubDrawBpWhen { get; set; }
+        public NubDrawWhich NubDrawBpWhich { get; set; }
+        public NubDrawStyle NubDrawStyleBpPrimary { get; set; }
+        public NubDrawStyle NubDrawStyleBpSecondary { get; set; }
+        public NubDrawWhen NubDrawDeWhen { get; set; }
+        public NubDrawStyle NubDrawStyleDePrimary { get; set; }
+
+        /// <summary>
+        /// Labelled blocks (one per curve) along the top of the plot.
+        /// </summary>
+        public bool ShowBlocks { get; set; }
+        public int BlockWidth { get; set; }
+        public int BlockHeight { get; set; }
+        public Font BlockFont { get; set; }
+        public bool BandpassInSelector { get; set; }
+
+        /// <summary>
+        /// The names of the panels working with the graph: its channel and band selectors and
+        /// its widget panels.
+        /// </summary>
+        public string ChannelSelectorName { get; set; }
+        public string SelectorPanelName { get; set; }
+        public string WidgetPanelName { get; set; }
+        public string WidgetPanelBName { get; set; }
+        public bool IsHitTestVisible { get; set; }
+        public bool IsContainedInFormsHost { get; set; }
+        public bool IsFrequencyLocked { get; set; }
+        public bool InArrayCalibrationPanel { get; set; }
+        public bool InteractionDisabled { get; set; }
+        public float DragDelta { get; set; }
+
+        /// <summary>
+        /// The colour of the grid lines (Empty: ForeColor).
+        /// </summary>
+        public Color GridColor { get; set; }
+
+        /// <summary>
+        /// Whether the composite curve (the sum over all visible channels) is drawn.
+        /// </summary>
+        public bool ShowCompositeCurve { get; set; }
+
+        /// <summary>
+        /// The width of the channels' sum curves (0: each channel's own).
+        /// </summary>
+        public float SumCurveThickness { get; set; }
+
+        public int ChannelCount
+        {
+            get { return _channels.Length; }
+        }
+
+        /// <summary>
+        /// The selected curve (null for none).
+        /// </summary>
+        public TeltaNexEQCurve SelectedCurve { get; private set; }
+
+        /// <summary>
+        /// The selected channel's number.
+        /// </summary>
+        public int SelectedChannel
+        {
+            get { return SelectedChannelNumber; }
+        }
+
+        /// <summary>
+        /// Selects the curve of the given index in the channel of the given number, deselecting the
+        /// others, and tells OnSelectionChanged.
+        /// </summary>
+        public void SetSelectedCurve(int channelNumber, int curveIndex, object sender)
+        {
+            SelectedChannelNumber = channelNumber;
+            SelectedCurveIndex = curveIndex;
+            SelectedCurve = null;
+            foreach (EQChannel ch in _channels.Where(c => c != null))
+            {
+                foreach (TeltaNexEQCurve curve in ch.Curves.Where(c => c != null))
+                {
+                    curve.IsSelected = ch.ChannelNumber == channelNumber && curve.CurveIndex == curveIndex;
+                    if (curve.IsSelected)
+                    {
+                        SelectedCurve = curve;
+                    }
+                }
+            }
+            Invalidate();
+            OnSelectionChanged?.Invoke(sender ?? this, new CurveSelectionEventArgs(this));
+        }
+
+        /// <summary>
+        /// Selects a channel (its first curve).
+        /// </summary>
+        public void SetSelectedChannel(int channelNumber, object sender)
+        {
+            SetSelectedCurve(channelNumber, 0, sender);
+        }
+
+        /// <summary>
+        /// The plot area inside the margins.
+        /// </summary>
+        private Rectangle PlotArea
+        {
+            get { return new Rectangle(MarginWidth, MarginHeight, Math.Max(1, Width - 2 * MarginWidth), Math.Max(1, Height - 2 * MarginHeight)); }
+        }
+
+        /// <summary>
+        /// The frequency at x in the plot area (log scale).
+        /// </summary>
+        public double FrequencyAt(int x)
+        {
+            Rectangle r = PlotArea;
+            return MinFreq * Math.Pow(MaxFreq / MinFreq, (double)(x - r.Left) / r.Width);
+        }
+
+        public float XOf(double frequency)
+        {
+            Rectangle r = PlotArea;
+            return (float)(r.Left + Math.Log(Math.Max(MinFreq, frequency) / MinFreq) / Math.Log(MaxFreq / MinFreq) * r.Width);
+        }
+
+        /// <summary>
+        /// The y of a gain in dB in the plot area.
+        /// </summary>
+        public float YOf(double gainDB)
+        {
+            Rectangle r = PlotArea;
+            double clamped = Math.Max(MinGain, Math.Min(MaxGain, gainDB));
+            return (float)(r.Bottom - (clamped - MinGain) / (MaxGain - MinGain) * r.Height);
+        }
+
+        public double GainAt(int y)
+        {
+            Rectangle r = PlotArea;
+            return MinGain + (double)(r.Bottom - y) / r.Height * (MaxGain - MinGain);
+        }
+
+        /// <summary>
+        /// The channels ChannelVisibility lets the graph draw.
+        /// </summary>
+        private IEnumerable<EQChannel> VisibleChannels
+        {
+            get
+            {
+                IEnumerable<EQChannel> active = _channels.Where(c => c != null && c.Active);
+                switch (ChannelVisibility)
+                {
+                    case ChannelVisibility.None:
+                        return Enumerable.Empty<EQChannel>();
+                    case ChannelVisibility.Selected:
+                        return active.Where(c => c.ChannelNumber == SelectedChannelNumber);
+                    default:
+                        return active;
+                }
+            }
+        }
+
+        private Color CurveColor(EQChannel ch, TeltaNexEQCurve curve, int index)
+        {
+            if (ColorScheme == CurveColorScheme.Custom && CurveColors != null && index < CurveColors.Length)
+            {
+                return CurveColors[index];
+            }
+            if (ColorScheme == CurveColorScheme.ChannelIndex && !ch.ChannelColor.IsEmpty)
+            {
+                return ch.ChannelColor;
+            }
+            return CurveColors != null && index < CurveColors.Length && curve.Color == Color.White ? CurveColors[index] : curve.Color;
+        }
+
+        public override void Draw(Graphics g)
+        {
+            base.Draw(g);
+            Rectangle r = PlotArea;
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            using (Pen grid = new Pen(GridColor.IsEmpty ? ForeColor : GridColor))
+            {
+                foreach (double f in new double[] { 100, 1000, 10000 })
+                {
+                    g.DrawLine(grid, XOf(f), r.Top, XOf(f), r.Bottom);
+                }
+                g.DrawLine(grid, r.Left, YOf(0), r.Right, YOf(0));
+                g.DrawRectangle(grid, r);
+            }
+            foreach (EQChannel ch in VisibleChannels)
+            {
+                TeltaNexEQCurve[] curves = ch.Curves.Where(c => c != null).ToArray();
+                if (ChannelVisibility != ChannelVisibility.Composite)
+                {
+                    for (int i = 0; i < curves.Length; i++)
+                    {
+                        Color color = CurveColor(ch, curves[i], i);
+                        DrawResponse(g, r, curves[i].ComputeGainDB, color, curves[i].IsSelected ? 2f : 1f, PeqFillStyle);
+                        DrawNub(g, curves[i], color);
+                        if (PeqLabelCurves && !string.IsNullOrEmpty(curves[i].CurveLabel))
+                        {
+                            float x = XOf(curves[i].NubFrequency);
+                            using (Brush b = new SolidBrush(color))
+                            {
+                                g.DrawString(curves[i].CurveLabel, CurveFont, b, x + NubDiameter, YOf(curves[i].ComputeGainDB(curves[i].NubFrequency)) - CurveFont.Height);
+                            }
+                        }
+                        if (ShowBlocks)
+                        {
+                            Rectangle block = new Rectangle(r.Left + i * (BlockWidth + 2), r.Top + 2, BlockWidth, BlockHeight);
+                            using (Brush b = new SolidBrush(color))
+                            {
+                                g.FillRectangle(b, block);
+                            }
+                            TextRenderer.DrawText(g, curves[i].CurveLabel, BlockFont ?? CurveFont, block, BackColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                        }
+                    }
+                }
+                Color sum = ChannelVisibility == ChannelVisibility.Composite ? CompositeCurveColor : ch.SumCurveColor.IsEmpty ? SumCurveColor : ch.SumCurveColor;
+                DrawResponse(g, r, ch.ComputeSumDB, sum, Math.Max(1f, SumCurveThickness > 0 ? SumCurveThickness : ch.SumCurveThickness), CurveFillStyle.NoFill);
+            }
+            if (ShowCompositeCurve)
+            {
+                EQChannel[] visible = VisibleChannels.ToArray();
+                DrawResponse(g, r, f => visible.Sum(c => c.ComputeSumDB(f)), CompositeCurveColor, 2f, CurveFillStyle.NoFill);
+            }
+        }
+
+        private bool NubVisible(TeltaNexEQCurve curve)
+        {
+            if (AlwaysDrawNubsAndLabels)
+            {
+                return true;
+            }
+            bool when = NubDrawPeqWhen == NubDrawWhen.ALWAYS
+                || (NubDrawPeqWhen == NubDrawWhen.SELECTED && curve.IsSelected)
+                || (NubDrawPeqWhen == NubDrawWhen.ACTIVE && curve.Active);
+            return when && NubDrawPeqWhich != NubDrawWhich.NONE;
+        }
+
+        private void DrawNub(Graphics g, TeltaNexEQCurve curve, Color color)
+        {
+            if (!NubVisible(curve))
+            {
+                return;
+            }
+            float d = DrawLargeNubs || curve.IsSelected ? NubDiameterEx : NubDiameter;
+            float x = XOf(curve.NubFrequency), y = YOf(curve.ComputeGainDB(curve.NubFrequency));
+            RectangleF box = new RectangleF(x - d / 2f, y - d / 2f, d, d);
+            using (Pen pen = new Pen(color, 2))
+            {
+                switch (NubDrawStylePeqPrimary)
+                {
+                    case NubDrawStyle.SQUARE:
+                        g.DrawRectangle(pen, box.X, box.Y, box.Width, box.Height);
+                        break;
+                    case NubDrawStyle.DIAMOND:
+                    case NubDrawStyle.POINTER:
+                        g.DrawPolygon(pen, new[] { new PointF(x, box.Top), new PointF(box.Right, y), new PointF(x, box.Bottom), new PointF(box.Left, y) });
+                        break;
+                    default:
+                        g.DrawEllipse(pen, box);
+                        break;
+                }
+            }
+        }
+
+        private void DrawResponse(Graphics g, Rectangle r, Func<double, double> response, Color color, float width, CurveFillStyle fill)
+        {
+            List<PointF> points = new List<PointF>();
+            for (int x = r.Left; x <= r.Right; x += 2)
+            {
+                points.Add(new PointF(x, YOf(response(FrequencyAt(x)))));
+            }
+            if (points.Count < 2)
+            {
+                return;
+            }
+            if (fill != CurveFillStyle.NoFill)
+            {
+                float baseY = fill == CurveFillStyle.ToZeroLine ? YOf(0) : r.Bottom;
+                List<PointF> area = new List<PointF>(points) { new PointF(points[points.Count - 1].X, baseY), new PointF(points[0].X, baseY) };
+                using (Brush b = new SolidBrush(Color.FromArgb(60, color)))
+                {
+                    g.FillPolygon(b, area.ToArray());
+                }
+            }
+            using (Pen pen = new Pen(color, width))
+            {
+                g.DrawLines(pen, points.ToArray());
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (InteractionDisabled || e.Button != MouseButtons.Left)
+            {
+                return;
+            }
+            _dragged = null;
+            foreach (TeltaNexEQCurve curve in VisibleChannels.SelectMany(c => c.Curves).Where(c => c != null))
+            {
+                float x = XOf(curve.NubFrequency), y = YOf(curve.ComputeGainDB(curve.NubFrequency));
+                bool hit = Math.Abs(e.X - x) <= NubDiameterEx && Math.Abs(e.Y - y) <= NubDiameterEx;
+                if (hit && _dragged == null)
+                {
+                    _dragged = curve;
+                }
+            }
+            if (_dragged != null)
+            {
+                SetSelectedCurve(_dragged.ParentChannel == null ? 0 : _dragged.ParentChannel.ChannelNumber, _dragged.CurveIndex, this);
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            TeltaNexParametricEQCurve peq = _dragged as TeltaNexParametricEQCurve;
+            if (peq != null)
+            {
+                if (!IsFrequencyLocked)
+                {
+                    peq.SetParameter(2, FrequencyAt(e.X));
+                }
+                peq.SetParameter(3, GainAt(e.Y));
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            _dragged = null;
+        }
+    }
+
+    /// <summary>
+    /// A crossover section: a high- or low-pass filter of the Type (a FilterType: family and
+    /// order) at Frequency, drawn as its magnitude response; a band-pass type passes flat at
+    /// BandpassGain.
+    /// </summary>
+    public class TeltaNexCrossoverCurve : TeltaNexEQCurve, IFIRCurve
+    {
+        public TeltaNexCrossoverCurve()
+        {
+            Frequency = 1000;
+            Type = FilterType.LOWPASS_BUTTERWORTH_2;
+        }
+
+        public double Frequency { get; set; }
+        public Enum Type { get; set; }
+        public FilterType Mode { get; set; }
+        public double Latency { get; set; }
+        public double BandpassGain { get; set; }
+        public string BlockLabel { get; set; }
+        public bool DrawBlockLabel { get; set; }
+        public Guid CompositeGuid { get; set; }
+        public bool InSelector { get; set; }
+
+        public override double NubFrequency
+        {
+            get { return Frequency; }
+        }
+
+        public FilterGenus CurveGenus
+        {
+            get
+            {
+                string name = Type == null ? string.Empty : Type.ToString();
+                if (name.Contains("LINKWITZ")) return FilterGenus.LINKWITZ_RILEY;
+                if (name.Contains("BESSEL")) return FilterGenus.BESSEL;
+                if (name.Contains("VARQ")) return FilterGenus.VARQ;
+                if (name.Contains("FIR")) return FilterGenus.FIR;
+                return FilterGenus.BUTTERWORTH;
+            }
+        }
+
+        public string TypeLabel
+        {
+            get { return Type == null ? string.Empty : Type.ToString(); }
+        }
+
+        public ushort GetPrimarySVIndex(PrimarySVItemType type)
+        {
+            StateVariableItem svi = StateVariableItems.FirstOrDefault();
+            return svi == null ? ushort.MaxValue : svi.svID;
+        }
+
+        public override double ComputeGainDB(double frequency)
+        {
+            if (!Active || Frequency <= 0)
+            {
+                return 0;
+            }
+            string name = TypeLabel;
+            bool low = name.StartsWith("LOWPASS");
+            bool high = name.StartsWith("HIGHPASS");
+            if (!low && !high)
+            {
+                return BandpassGain;
+            }
+            int order = name.Length > 0 && char.IsDigit(name[name.Length - 1]) ? name[name.Length - 1] - '0' : 4;
+            // A Linkwitz-Riley filter is two Butterworth filters of half its order in series.
+            bool lr = CurveGenus == FilterGenus.LINKWITZ_RILEY;
+            int n = lr ? Math.Max(1, order / 2) : order;
+            double ratio = low ? frequency / Frequency : Frequency / frequency;
+            double magnitude = 1.0 / Math.Sqrt(1.0 + Math.Pow(ratio, 2 * n));
+            return BandpassGain + (lr ? 2 : 1) * 20.0 * Math.Log10(magnitude);
+        }
+
+        public override void StateVariableValueChanged()
+        {
+            StateVariableItem freq = StateVariableItems.FirstOrDefault(i => i.isAttached);
+            if (freq != null)
+            {
+                Frequency = freq.UnitValue;
+            }
+            base.StateVariableValueChanged();
+        }
+    }
+}

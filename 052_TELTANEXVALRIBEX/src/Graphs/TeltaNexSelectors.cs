@@ -1,0 +1,141 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Controls;
+
+namespace TELTANEX.VALRIBEX.Graphs
+{
+    /// <summary>
+    /// A panel of selector buttons (bands or channels of a graph, named by GraphName): one button
+    /// is selected at a time.
+    /// </summary>
+    public class TeltaNexSelectorPanel : TeltaNexPanel
+    {
+        public SelectorConfig Config { get; set; }
+        public string GraphName { get; set; }
+        public Font LabelFont { get; set; }
+        public int PanelMargin { get; set; }
+        public bool DisplayActiveLed { get; set; }
+        public SelectorType SelectorType { get; set; }
+
+        /// <summary>
+        /// The selected button changed.
+        /// </summary>
+        public event EventHandler SelectionChanged;
+
+        public TeltaNexSelectorButton SelectedButton { get; private set; }
+
+        /// <summary>
+        /// Selects the button and deselects the panel's other buttons.
+        /// </summary>
+        public void Select(TeltaNexSelectorButton button)
+        {
+            SelectedButton = button;
+            foreach (TeltaNexSelectorButton b in Controls.OfType<TeltaNexSelectorButton>().Concat(new[] { button }).Distinct())
+            {
+                b.IsSelected = b == button;
+            }
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// A button of a selector panel: its selected and unselected images or colours, and its text.
+    /// A click selects it in its ParentPanel.
+    /// </summary>
+    public class TeltaNexSelectorButton : TeltaNexControl
+    {
+        private bool _isSelected;
+
+        public TeltaNexSelectorButton()
+        {
+            SelectedColor = Color.DarkGray;
+            UnselectedColor = Color.Black;
+        }
+
+        public Image ActiveImage { get; set; }
+        public Image InactiveImage { get; set; }
+        public Image SelectedImage { get; set; }
+        public Image UnselectedImage { get; set; }
+        public Color SelectedColor { get; set; }
+        public Color UnselectedColor { get; set; }
+        public TeltaNexSelectorPanel ParentPanel { get; set; }
+        public SelectorType SelectorType { get; set; }
+        public string ButtonText { get; set; }
+
+        public bool IsSelected
+        {
+            get { return _isSelected; }
+            set
+            {
+                _isSelected = value;
+                Invalidate();
+            }
+        }
+
+        public override void Draw(Graphics g)
+        {
+            Rectangle r = new Rectangle(Point.Empty, Size);
+            g.Clear(_isSelected ? SelectedColor : UnselectedColor);
+            Image image = _isSelected ? SelectedImage ?? ActiveImage : UnselectedImage ?? InactiveImage;
+            if (image != null)
+            {
+                g.DrawImage(image, r);
+            }
+            TextRenderer.DrawText(g, ButtonText ?? Text, Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left && Enabled && !Greyed)
+            {
+                if (ParentPanel != null)
+                {
+                    ParentPanel.Select(this);
+                }
+                else
+                {
+                    IsSelected = true;
+                }
+                OnValueChanged();
+            }
+        }
+    }
+
+    /// <summary>
+    /// A panel of controls that show the parameters of the curve selected on a graph (GraphName):
+    /// each widget assignment gives the control (by name) the curve's item of that nub.
+    /// </summary>
+    public class TeltaNexWidgetPanel : TeltaNexPanel
+    {
+        private WidgetAssignment[] _assignments = new WidgetAssignment[0];
+
+        public WidgetCollaborationType GraphCollaboration { get; set; }
+        public string GraphName { get; set; }
+
+        public WidgetAssignment[] WidgetAssignments
+        {
+            get { return _assignments; }
+            set { _assignments = value ?? new WidgetAssignment[0]; }
+        }
+
+        /// <summary>
+        /// Points the assigned controls at the curve's state variables and attaches them.
+        /// </summary>
+        public void AssignCurve(TeltaNexEQCurve curve)
+        {
+            foreach (WidgetAssignment wa in _assignments)
+            {
+                TeltaNexSVControl ctrl = Controls.Find(wa.ControlName ?? string.Empty, true).OfType<TeltaNexSVControl>().FirstOrDefault();
+                StateVariableItem svi = curve == null ? null : curve.StateVariableItems.FirstOrDefault(i => i.NubID == wa.ParamNubIndex);
+                if (ctrl != null)
+                {
+                    ctrl.StateVariableItems = svi == null ? new StateVariableItem[0] : new[] { new StateVariableItem(svi) };
+                    ctrl.Attach();
+                }
+            }
+        }
+    }
+}

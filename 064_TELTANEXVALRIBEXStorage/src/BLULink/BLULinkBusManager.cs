@@ -1,0 +1,90 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using Foundation.Interfaces;
+
+namespace TELTANEX.VALRIBEX.Storage.BLULink
+{
+    /// <summary>
+    /// Keeps the venue's BLU link buses. There is always the default bus (id 1); a bus whose id is
+    /// taken is not added. A node taken out of the venue leaves every bus it was on.
+    /// </summary>
+    public class BLULinkBusManager
+    {
+        private static BLULinkBusManager _instance;
+
+        private readonly INodeEvents _nodeEvents;
+
+        private BLULinkBusManager(INodeEvents nodeEvents)
+        {
+            _nodeEvents = nodeEvents;
+            BluLinkBusList = new ObservableCollection<IBLULinkBus>();
+            AddBluLinkBus(new BLULinkBus { Id = 1, Name = "Bus 1" });
+            _nodeEvents.ElementRemoved += OnElementRemoved;
+        }
+
+        public static BLULinkBusManager Instance
+        {
+            get { return _instance; }
+        }
+
+        /// <summary>
+        /// Makes the manager of the buses; the node events tell it of nodes taken out of the venue.
+        /// </summary>
+        public static void CreateInstance(INodeEvents nodeEvents)
+        {
+            DestroyInstance();
+            _instance = new BLULinkBusManager(nodeEvents);
+        }
+
+        public static void DestroyInstance()
+        {
+            if (_instance != null)
+            {
+                _instance._nodeEvents.ElementRemoved -= _instance.OnElementRemoved;
+                _instance = null;
+            }
+        }
+
+        /// <summary>
+        /// The buses, the default one first.
+        /// </summary>
+        public ObservableCollection<IBLULinkBus> BluLinkBusList { get; private set; }
+
+        /// <summary>
+        /// Adds the bus unless a bus with its id is already there.
+        /// </summary>
+        public void AddBluLinkBus(IBLULinkBus bus)
+        {
+            if (GetBusById(bus.Id) == null)
+            {
+                BluLinkBusList.Add(bus);
+            }
+        }
+
+        public void RemoveBluLinkBus(IBLULinkBus bus)
+        {
+            BluLinkBusList.Remove(bus);
+        }
+
+        /// <summary>
+        /// The bus with the id; null when there is none.
+        /// </summary>
+        public IBLULinkBus GetBusById(ushort id)
+        {
+            return BluLinkBusList.FirstOrDefault(b => b.Id == id);
+        }
+
+        private void OnElementRemoved(IVenueItem item)
+        {
+            INode node = item as INode;
+            if (node == null)
+            {
+                return;
+            }
+            foreach (IBLULinkBus bus in BluLinkBusList)
+            {
+                bus.DevicesOnBus.Remove(node);
+            }
+        }
+    }
+}
