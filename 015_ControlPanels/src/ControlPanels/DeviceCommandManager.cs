@@ -3,18 +3,13 @@ using System.Linq;
 using Caliburn.Micro;
 using ControlPanels.ViewModels;
 using Foundation.Interfaces;
-using Foundation.Utilities;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Controls;
 using System.Windows.Forms;
 using Utilities;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Components.Dialogs;
 using ControlPanels.ViewModels;
-using ControlPanels.Properties;
-using Licensing.Security;
-using TELTANEX.VALRIBEX.Helpers;
 
 namespace ControlPanels
 {

@@ -8,7 +8,6 @@ using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using AccessControl;
-using Licensing.Security;
 
 namespace ControlPanels
 {

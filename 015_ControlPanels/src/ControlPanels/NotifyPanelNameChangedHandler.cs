@@ -1,4 +1,3 @@
-using TELTANEX.VALRIBEX.Components.ComponentEvents;
 
 namespace ControlPanels
 {

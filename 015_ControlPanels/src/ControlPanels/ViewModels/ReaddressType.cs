@@ -1,6 +1,5 @@
 using TELTANEX.VALRIBEX.Controls;
 using Utilities;
-using Logging.Data;
 
 namespace ControlPanels.ViewModels
 {
