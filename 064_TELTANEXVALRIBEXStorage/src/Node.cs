@@ -448,6 +448,22 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The node's AVB streams, signals and channels, or null for a device without AVB.
+        /// </summary>
+        public virtual TELTANEX.VALRIBEX.Storage.Interfaces.IEthernetAVB EthernetAVB
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Clears the busy state, whatever long job set it.
+        /// </summary>
+        public void BusyClear()
+        {
+            IsBusy = false;
+        }
+
+        /// <summary>
         /// Every object of the node: the virtual devices and the objects within them.
         /// </summary>
         private IEnumerable<Object> AllObjects

@@ -12,10 +12,11 @@ using Utilities.ViewModels;
 namespace Utilities.UnitTest
 {
     /// <summary>
-    /// An empty interface gives Moq a concrete model type for the generic view model.
+    /// A named model interface gives Moq a concrete model type for the generic view model.
     /// </summary>
     public interface IMockItemModel : ISimpleVenueItem
     {
+        string Name { get; set; }
     }
 
     public class MockItemViewModel : VenueItemViewModel<IMockItemModel>
@@ -95,8 +96,8 @@ namespace Utilities.UnitTest
 
         public bool Equals(IVenueElementKey other)
         {
-            // Any key type with an equal Value counts as equal, not only MockIntegerKey.
-            return other != null && other.Value.Equals(Value);
+            // Any key type with the same attribute text counts as equal, not only MockIntegerKey.
+            return other != null && other.ToXmlAttributeString() == ToXmlAttributeString();
         }
 
         public override int GetHashCode()
@@ -125,10 +126,15 @@ namespace Utilities.UnitTest
         public int CompareTo(IVenueElementKey other)
         {
             // Ordering follows the integer value, so key 2 sorts before key 10.
-            return ((int)Value).CompareTo((int)other.Value);
+            return ((int)Value).CompareTo((int)((MockIntegerKey)other).Value);
         }
 
         public override string ToString()
+        {
+            return Value.ToString();
+        }
+
+        public string ToXmlAttributeString()
         {
             return Value.ToString();
         }

@@ -48,7 +48,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
                 _streamNameSV = streamNameSV;
                 ListenerNodeIDObjectIdMap = new Dictionary<ushort, List<IQNetAddress>>();
                 // Subscribes to node address changes; Dispose removes this subscription.
-                NodeCollectionManager.Instance.NodeAddressChanged += new NodeAddressChangedHandler(HandleNodeAddressChanges);
+                NodeCollectionManager.Instance.LegacyNodeAddressChanged += new LegacyNodeAddressChangedHandler(HandleNodeAddressChanges);
             }
 
             public void Set(ushort[] slotMap, string streamIdWithType, string streamName, ushort talkerNodeId)
@@ -486,7 +486,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
 
                 // Removing a new delegate instance works because delegates built from the same
                 // method and target compare equal.
-                NodeCollectionManager.Instance.NodeAddressChanged -= new NodeAddressChangedHandler(HandleNodeAddressChanges);
+                NodeCollectionManager.Instance.LegacyNodeAddressChanged -= new LegacyNodeAddressChangedHandler(HandleNodeAddressChanges);
                 NotifyPropertyChanged("Disposed", 0, 0);
 
                 base.Dispose();

@@ -1,5 +1,3 @@
-using TELTANEX.VALRIBEX.Storage.Utility;
-
 namespace TELTANEX.VALRIBEX.Storage.AVB
 {
     public class EthernetAVManagerObject

@@ -1,6 +1,3 @@
-using TELTANEX.VALRIBEX.EventLog;
-using TELTANEX.VALRIBEX.Foundation;
-
 namespace TELTANEX.VALRIBEX.Storage.AVB
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Foundation;
+using IEthernetAVBSignal = TELTANEX.VALRIBEX.Storage.Interfaces.IEthernetAVBSignal;
 using Foundation.Interfaces;
 using TELTANEX.VALRIBEX.Storage.AVB;
 using TELTANEX.VALRIBEX.Storage.Interfaces;

@@ -14,6 +14,8 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 		  {
 				Name = name;
 				Busy = false;
+				// In the venue, so streams naming this node's address find it.
+				NodeCollectionManager.Instance.AddNode(this);
 		  }
 
 		  public override IEthernetAVB EthernetAVB

@@ -1,4 +1,5 @@
 using Foundation;
+using IEthernetAVBSignal = TELTANEX.VALRIBEX.Storage.Interfaces.IEthernetAVBSignal;
 using TELTANEX.VALRIBEX.Networking;
 using Utilities;
 

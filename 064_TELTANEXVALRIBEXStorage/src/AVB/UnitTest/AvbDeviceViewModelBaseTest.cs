@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Foundation.Interfaces;
-using Foundation.State;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
 using TELTANEX.VALRIBEX.Storage.UnitTest;
 using NUnit.Framework;
@@ -632,7 +631,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.IsTrue(device.TryProduceAudio(signal47, out talkerStream, out stream2Slot5At));
 
       // Assert
-      Assert.IsTrue(talkerStream.IsConfigured && talkerStream.StreamId == streamId2);
+      Assert.IsTrue(talkerStream.IsConfigured && talkerStream.StreamIDWithType == streamId2.ToString("X16"));
       // The out index points into SlotMap. For streamId2 the map is {5, 7}, so slot 7 sits at
       // index 1.
       Assert.IsTrue(talkerStream.SlotMap[stream2Slot5At] == signal47.Slot);
@@ -699,7 +698,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       //          Note:  the slot value is the pool slot of the only
       //                 MockAvbPoolChannel instance on the device.
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).IsConfigured);
-      Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).StreamId == talkerStreams[0].StreamId);
+      Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).StreamIDWithType == talkerStreams[0].StreamIDWithType);
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).TalkerNodeId == 0x1234);
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).SlotMap.Length == 1);
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).SlotMap[0] == 4);
@@ -720,7 +719,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       //          Note:  the slot value is the pool slot of the only
       //                 MockAvbPoolChannel instance on the device.
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).IsConfigured);
-      Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).StreamId == talkerStreams[1].StreamId);
+      Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).StreamIDWithType == talkerStreams[1].StreamIDWithType);
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).TalkerNodeId == 0x1234);
       Assert.IsTrue(device.ListenerStreams.ElementAtOrDefault(0).SlotMap.Length == 2);
       // The index argument sets the map size: index 1 gives a map of length 2, with
@@ -743,7 +742,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       // update the bandwidth figures, as the assertions below show.
       device.MockInitializeStreamDelegates();
       Assert.AreEqual(3,device.ConfiguredTalkerStreams.Count());
-      device._talkerStreams[0].Name = "Talker Stream1";
+      device._talkerStreams[0].StreamName = "Talker Stream1";
       // At 1 Gbit/s the uplink figure stays 3 through every slot-map change in this half, from 5
       // up to 8 map entries across the three streams.
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed,"Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed); 
@@ -754,7 +753,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device._talkerStreams[1].Name = ("Talker Stream2");
+      device._talkerStreams[1].StreamName = ("Talker Stream2");
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -762,7 +761,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device._talkerStreams[2].Name = ("Talker Stream3");
+      device._talkerStreams[2].StreamName = ("Talker Stream3");
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed, "Uplink should be " + 3 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -780,7 +779,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       device1.LinkType = (uint)BandwidthLinkType.Network100MegabitsPerSec;
       device1.MockInitializeStreamDelegates();
       Assert.AreEqual(3, device1.ConfiguredTalkerStreams.Count());
-      device1._talkerStreams[0].Name = "Talker Stream1";
+      device1._talkerStreams[0].StreamName = "Talker Stream1";
       // At 100 Mbit/s, with these three streams, each slot-map entry adds 2. 5 entries give 29
       // (see the OnInit test), and 8 entries give 35.
       Assert.AreEqual(35, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 35 + " but is " + device.UpLinkNetworkBandwidthUsed);
@@ -792,7 +791,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device1._talkerStreams[1].Name = ("Talker Stream2");
+      device1._talkerStreams[1].StreamName = ("Talker Stream2");
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -800,7 +799,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
-      device._talkerStreams[2].Name = ("Talker Stream3") ;
+      device._talkerStreams[2].StreamName = ("Talker Stream3") ;
       Assert.AreEqual(37, device1.UpLinkNetworkBandwidthUsed, "Uplink should be " + 37 + " but is " + device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.DownLinkNetworkBandwidthUsed, "Downlink bandwidth should be 0 but is" + device.DownLinkNetworkBandwidthUsed);
 
@@ -848,7 +847,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       device._listenerStreams.AddRange(avbNode);
       device.MockInitializeStreamDelegates();
       Assert.AreEqual(3, device.ConfiguredListenerStreams.Count());
-      device._listenerStreams[0].Name = ("Listener Stream1");
+      device._listenerStreams[0].StreamName = ("Listener Stream1");
       // At 1 Gbit/s the downlink figure stays 3 for 6, 7 and 8 map entries in total.
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
@@ -857,7 +856,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device._listenerStreams[0].Name = ("Listener Stream2");
+      device._listenerStreams[0].StreamName = ("Listener Stream2");
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -865,7 +864,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device._listenerStreams[0].Name = ("Listener Stream3");
+      device._listenerStreams[0].StreamName = ("Listener Stream3");
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed, "Downlink should be 3 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -885,7 +884,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       device1._listenerStreams.AddRange(avbNode);
       device1.MockInitializeStreamDelegates();
       Assert.AreEqual(3, device1.ConfiguredListenerStreams.Count());
-      device1._listenerStreams[0].Name = ("Listener Stream1");
+      device1._listenerStreams[0].StreamName = ("Listener Stream1");
       // Downlink at 100 Mbit/s also adds 2 per map entry, and ushort.MaxValue positions count. 6
       // entries give 31 (see the OnInit test), and 9 give 37.
       Assert.AreEqual(37, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 37 but is " + device.DownLinkNetworkBandwidthUsed);
@@ -896,7 +895,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(33, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 33 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device1._listenerStreams[0].Name = ("Listener Stream2");
+      device1._listenerStreams[0].StreamName = ("Listener Stream2");
       Assert.AreEqual(33, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 33 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -904,7 +903,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(35, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 35 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
-      device1._listenerStreams[0].Name = ("Listener Stream3");
+      device1._listenerStreams[0].StreamName = ("Listener Stream3");
       Assert.AreEqual(35, device1.DownLinkNetworkBandwidthUsed, "Downlink should be 35 but is " + device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(0, device1.UpLinkNetworkBandwidthUsed, "Uplink should be 0 but is " + device.UpLinkNetworkBandwidthUsed);
 
@@ -958,7 +957,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       Assert.AreEqual(3, device.ConfiguredTalkerStreams.Count());
       Assert.AreEqual(3, device.ConfiguredListenerStreams.Count());
 
-      device._talkerStreams[0].Name = ("Talker Stream1");
+      device._talkerStreams[0].StreamName = ("Talker Stream1");
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed);
       // Renaming a talker stream is expected to raise PropertyChanged on the device, not just on
@@ -968,7 +967,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       // Cleared before each step, so each assertion checks a notification raised by that step
       // alone.
       _isNotificationSent = false;
-      device._listenerStreams[0].Name = ("Listener Stream1");
+      device._listenerStreams[0].StreamName = ("Listener Stream1");
       Assert.AreEqual(3, device.UpLinkNetworkBandwidthUsed);
       Assert.AreEqual(3, device.DownLinkNetworkBandwidthUsed);
       Assert.AreEqual(true, _isNotificationSent);
@@ -1047,17 +1046,17 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
     {
       var stateVar1 = new MockStateVariableBlock(null);
       var stateVar2 = new MockStateVariableByte();
-      var stream1 = AvbTalkerStreamFactory.Create(0, stateVar1, stateVar2, null, null);
+      var stream1 = AvbTalkerStreamFactory.Create(0, stateVar1, stateVar2, null, new TestStateVariable());
       stream1.Set(new ushort[] { talker_streamId1SlotValue0 }, streamId1.ToString("X16"), "Talker Stream 1", 0);
 
       var stateVar3 = new MockStateVariableBlock(null);
       var stateVar4 = new MockStateVariableByte();
-      var stream2 = AvbTalkerStreamFactory.Create(0, stateVar3, stateVar4, null, null);
+      var stream2 = AvbTalkerStreamFactory.Create(0, stateVar3, stateVar4, null, new TestStateVariable());
       stream2.Set(new ushort[] { talker_streamId2SlotValue0, talker_streamId2SlotValue1 }, streamId2.ToString("X16"), "Talker Stream 2", 0);
 
       var stateVar5 = new MockStateVariableBlock(null);
       var stateVar6 = new MockStateVariableByte();
-      var stream3 = AvbTalkerStreamFactory.Create(0, stateVar5, stateVar6, null, null);
+      var stream3 = AvbTalkerStreamFactory.Create(0, stateVar5, stateVar6, null, new TestStateVariable());
       // Stream 3 reuses slots 7 and 4 from the other streams, so one slot can map to more than one
       // talker stream.
       stream3.Set(new ushort[] { talker_streamId3SlotValue0, talker_streamId3SlotValue1 }, streamId3.ToString("X16"), "Talker Stream 3", 0);
@@ -1073,7 +1072,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB.UnitTest
       {
         var clearedStreamId = new MockStateVariableBlock(null);
         var clearedDeviceId = new MockStateVariableByte();
-        var stream = AvbTalkerStreamFactory.Create(0, clearedStreamId, clearedDeviceId, null, null);
+        var stream = AvbTalkerStreamFactory.Create(0, clearedStreamId, clearedDeviceId, null, new TestStateVariable());
 
         streams.Add(stream);
       }
