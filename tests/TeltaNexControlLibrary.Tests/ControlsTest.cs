@@ -102,6 +102,28 @@ namespace TeltaNexControlLibrary.Tests
         }
 
         /// <summary>
+        /// A slider with bump buttons (a bump InterfaceType) moves the value by Increment when one
+        /// is clicked, the up button at the right end, the down button beside it.
+        /// </summary>
+        [Test]
+        public void SliderBumpButtonsMoveTheValue()
+        {
+            TeltaNexSliderH slider = Bound(new TeltaNexSliderH { InterfaceType = BumpInterface.Bumps, Increment = 1 }, Gain);
+            slider.Size = new Size(200, 20);
+            Gain.SetValue(this, -6f);
+
+            Mouse.Press(slider, new Point(190, 10));
+            Mouse.Release(slider, new Point(190, 10));
+            Assert.AreEqual(-5.0, Gain.UnitValue, 1e-6);
+
+            Mouse.Press(slider, new Point(170, 10));
+            Mouse.Release(slider, new Point(170, 10));
+            Mouse.Press(slider, new Point(170, 10));
+            Mouse.Release(slider, new Point(170, 10));
+            Assert.AreEqual(-7.0, Gain.UnitValue, 1e-6);
+        }
+
+        /// <summary>
         /// A text box shows the value, and typed text with Enter sets it in the state variable's
         /// unit.
         /// </summary>
@@ -203,6 +225,31 @@ namespace TeltaNexControlLibrary.Tests
             Assert.AreEqual(100.0, freq.UnitValue, 5.0);
             Assert.AreEqual(6.0, Gain.UnitValue, 0.5);
             Assert.AreEqual(6.0, curve.ComputeGainDB(freq.UnitValue), 0.5);
+        }
+
+        /// <summary>
+        /// A band-pass curve follows its high-pass state variables (nubs 22 on, 23 frequency): its
+        /// primary nub sits at the corner, where the enabled section is 6 dB down.
+        /// </summary>
+        [Test]
+        public void BandpassCurveFollowsItsHighpassCorner()
+        {
+            StateVariable on = _node.Find(TestDeviceNode.InputObject, TestDeviceNode.MuteSV);
+            StateVariable freq = _node.Find(TestDeviceNode.OutputObject, TestDeviceNode.LevelSV);
+            freq.Max = 20000f;
+            freq.Min = 20f;
+            freq.SetValue(this, 100f);
+            on.SetValue(this, 1f);
+            TeltaNexCrossoverCurve curve = new TeltaNexCrossoverCurve { Type = FilterType.Bandpass };
+            curve.StateVariableItems = new[] { new StateVariableItem(on) { NubID = 22 }, new StateVariableItem(freq) { NubID = 23 } };
+            curve.Attach();
+
+            Assert.AreEqual(100.0, curve.NubFrequencies[0], 1e-3);
+            Assert.AreEqual(-6.0, curve.ComputeGainDB(100), 0.1);
+            Assert.AreEqual(0.0, curve.ComputeGainDB(2000), 0.1);
+
+            on.SetValue(this, 0f);
+            Assert.AreEqual(0.0, curve.ComputeGainDB(100), 1e-6);
         }
     }
 }

@@ -9,15 +9,21 @@ namespace TELTANEX.VALRIBEX.Controls
 {
     /// <summary>
     /// A text box bound to a state variable: it shows the value, and Enter (or leaving it) sets the
-    /// typed text as the value, in the state variable's unit. Escape puts the value back.
+    /// typed text as the value, in the state variable's unit. Escape puts the value back. Text
+    /// that does not fit scrolls by as a banner at BannerScrollSpeed while the box is not edited.
     /// </summary>
     [ToolboxName("Text Box")]
     public class TeltaNexTextBox : TeltaNexSVControl, IHProHasTextBoxComp
     {
         private readonly TextBox _box = new TextBox();
+        private readonly Timer _banner = new Timer();
+        private ScrollSpeed _bannerScrollSpeed;
+        private int _bannerOffset;
 
         public TeltaNexTextBox()
         {
+            _banner.Tick += (s, e) => ScrollBanner();
+            Disposed += (s, e) => _banner.Dispose();
             _box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             _box.Dock = DockStyle.Fill;
             _box.KeyDown += Box_KeyDown;
@@ -91,7 +97,37 @@ namespace TELTANEX.VALRIBEX.Controls
         /// Text that, typed in, sets the state variable back to its default value.
         /// </summary>
         public string ResetParamString { get; set; }
-        public ScrollSpeed BannerScrollSpeed { get; set; }
+
+        /// <summary>
+        /// How fast text that does not fit scrolls by (None: it stands still).
+        /// </summary>
+        public ScrollSpeed BannerScrollSpeed
+        {
+            get { return _bannerScrollSpeed; }
+            set
+            {
+                _bannerScrollSpeed = value;
+                _banner.Interval = value == ScrollSpeed.Fast ? 25 : value == ScrollSpeed.Normal ? 50 : 100;
+                _banner.Enabled = value != ScrollSpeed.None;
+                ScrollBanner();
+            }
+        }
+
+        /// <summary>
+        /// Moves the text one pixel further left while it does not fit and the box is not being
+        /// edited, starting again once all of it has passed; otherwise puts it back in place.
+        /// </summary>
+        private void ScrollBanner()
+        {
+            int textWidth = TextRenderer.MeasureText(_box.Text, _box.Font).Width;
+            bool scroll = _banner.Enabled && !_box.Focused && textWidth > Width;
+            _bannerOffset = scroll ? (_bannerOffset + 1) % textWidth : 0;
+            _box.Dock = scroll ? DockStyle.None : DockStyle.Fill;
+            if (scroll)
+            {
+                _box.SetBounds(-_bannerOffset, 0, textWidth + Width, Height);
+            }
+        }
 
         #region IHProHasTextBoxComp
 

@@ -54,11 +54,13 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A fader bound to a state variable: a channel with tick marks and a knob at the value's place
     /// in the range. Dragging (or clicking) the channel sets the value; the wheel moves it by
-    /// Increment. Unattached, the knob sits at RelativePos.
+    /// Increment. Unattached, the knob sits at RelativePos. Where the control has bump buttons,
+    /// a click on one moves the value by Increment.
     /// </summary>
     public abstract class TeltaNexContinuousControl : TeltaNexSubrangedControl
     {
         private bool _dragging;
+        private int _pressedBump;
 
         protected TeltaNexContinuousControl()
         {
@@ -77,6 +79,9 @@ namespace TELTANEX.VALRIBEX.Controls
         protected abstract bool Vertical { get; }
 
         public PointF AutoValueLocation { get; set; }
+        /// <summary>
+        /// The bump buttons' pictures, normal and pressed (none: arrow buttons).
+        /// </summary>
         public Image BumpDnImage { get; set; }
         public Image BumpDnPImage { get; set; }
         public Image BumpUpImage { get; set; }
@@ -119,16 +124,42 @@ namespace TELTANEX.VALRIBEX.Controls
         public Point FaderCapBias { get; set; }
 
         /// <summary>
-        /// The channel's ends in pixels along the control, from its low end.
+        /// The length the two bump buttons take along the control (0: none), and whether they sit
+        /// at its low end (left or bottom) rather than its high end.
+        /// </summary>
+        protected virtual int BumpLength
+        {
+            get { return 0; }
+        }
+
+        protected virtual bool BumpsAtLowEnd
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// The channel's ends in pixels along the control, from its low end; the channel shares the
+        /// control with the bump buttons.
         /// </summary>
         protected int ChannelLow
         {
-            get { return ChannelEnd > ChannelStart ? (int)(ChannelStart * FullLength) : 0; }
+            get { return (BumpsAtLowEnd ? BumpLength : 0) + (ChannelEnd > ChannelStart ? (int)(ChannelStart * (FullLength - BumpLength)) : 0); }
         }
 
         private int ChannelHigh
         {
-            get { return ChannelEnd > ChannelStart ? (int)(ChannelEnd * FullLength) : FullLength; }
+            get { return (BumpsAtLowEnd ? BumpLength : 0) + (ChannelEnd > ChannelStart ? (int)(ChannelEnd * (FullLength - BumpLength)) : FullLength - BumpLength); }
+        }
+
+        /// <summary>
+        /// The bump button that moves the value by steps (1: up, -1: down); the up button is the
+        /// one nearer the high end.
+        /// </summary>
+        protected Rectangle BumpRectangle(int steps)
+        {
+            int side = BumpLength / 2;
+            int along = (BumpsAtLowEnd ? 0 : FullLength - BumpLength) + (steps > 0 ? side : 0);
+            return Vertical ? new Rectangle(0, Height - along - side, Width, side) : new Rectangle(along, 0, side, Height);
         }
 
         private int FullLength
@@ -219,6 +250,20 @@ namespace TELTANEX.VALRIBEX.Controls
                     }
                 }
             }
+            for (int steps = -1; BumpLength > 0 && steps <= 1; steps += 2)
+            {
+                bool pressed = _pressedBump == steps;
+                Image image = steps > 0 ? (pressed ? BumpUpPImage : BumpUpImage) : (pressed ? BumpDnPImage : BumpDnImage);
+                if (image != null)
+                {
+                    g.DrawImage(image, BumpRectangle(steps));
+                }
+                else
+                {
+                    ScrollButton arrow = Vertical ? (steps > 0 ? ScrollButton.Up : ScrollButton.Down) : (steps > 0 ? ScrollButton.Right : ScrollButton.Left);
+                    ControlPaint.DrawScrollButton(g, BumpRectangle(steps), arrow, pressed ? ButtonState.Pushed : ButtonState.Normal);
+                }
+            }
             DrawKnob(g, KnobRectangle);
             if (DisplayPopupValue && _dragging)
             {
@@ -252,6 +297,15 @@ namespace TELTANEX.VALRIBEX.Controls
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left && !Greyed && Enabled && BumpLength > 0)
+            {
+                _pressedBump = BumpRectangle(1).Contains(e.Location) ? 1 : BumpRectangle(-1).Contains(e.Location) ? -1 : 0;
+                if (_pressedBump != 0)
+                {
+                    Bump(_pressedBump);
+                    return;
+                }
+            }
             if (e.Button == MouseButtons.Left && !Greyed && Enabled)
             {
                 bool onKnob = KnobRectangle.Contains(e.Location);
@@ -278,16 +332,22 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             base.OnMouseUp(e);
             _dragging = false;
+            _pressedBump = 0;
             Invalidate();
         }
 
     }
 
     /// <summary>
-    /// Base of the linear faders.
+    /// Base of the linear faders. With a bump InterfaceType (Spinner or Both) it has two square
+    /// bump buttons, as wide as the fader, at one end.
     /// </summary>
     public abstract class TeltaNexSlider : TeltaNexContinuousControl
     {
+        protected override int BumpLength
+        {
+            get { return InterfaceType == BumpInterface.Spinner || InterfaceType == BumpInterface.Both ? 2 * (Vertical ? Width : Height) : 0; }
+        }
     }
 
     /// <summary>
@@ -302,6 +362,11 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         public BumpLocationH BumpLocH { get; set; }
+
+        protected override bool BumpsAtLowEnd
+        {
+            get { return BumpLocH == BumpLocationH.Left; }
+        }
     }
 
     /// <summary>
@@ -322,6 +387,11 @@ namespace TELTANEX.VALRIBEX.Controls
         protected override bool Vertical
         {
             get { return Orientation == SliderOrientation.Vertical; }
+        }
+
+        protected override bool BumpsAtLowEnd
+        {
+            get { return BumpLocV != BumpLocationV.Top; }
         }
     }
 

@@ -14,8 +14,8 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         Active = ACTIVE, AllWhenSelected = SELECTED, Always = ALWAYS, Checked = ACTIVE,
         CheckedOrRolledOver = ACTIVE, Focused = SELECTED, OnCurveSelect = SELECTED, OnDraggingOrHovering = SELECTED,
-        OnHover = SELECTED, OnPosition = NEVER, Selected = SELECTED, SelectedOrMoused = SELECTED,
-        WhenChannelActive = ACTIVE, WhenMouseOver = NEVER, WhenSelected = SELECTED, WhenSelectionChanged = SELECTED,
-        WhenVisible = NEVER,
+        OnHover = SELECTED, OnPosition = ALWAYS, Selected = SELECTED, SelectedOrMoused = SELECTED,
+        WhenChannelActive = ACTIVE, WhenMouseOver = SELECTED, WhenSelected = SELECTED, WhenSelectionChanged = SELECTED,
+        WhenVisible = ALWAYS,
     }
 }

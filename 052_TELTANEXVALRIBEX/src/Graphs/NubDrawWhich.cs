@@ -13,8 +13,8 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// Other spellings the panel designers use, each an alias of the value it means.
         /// </summary>
         All = ALL, AllCurvesInSelectedChannel = ALL, AllNubs = ALL, Both = ALL,
-        BothNubs = ALL, CenterFreq = NONE, First = NONE, HighAndLow = NONE,
-        HighlightedOnly = NONE, Primary = PRIMARY, SELECTED_CHANNEL = NONE, SelectedEx = NONE,
-        SelectedOnly = NONE,
+        BothNubs = ALL, CenterFreq = PRIMARY, First = PRIMARY, HighAndLow = ALL,
+        HighlightedOnly = ALL, Primary = PRIMARY, SELECTED_CHANNEL = ALL, SelectedEx = ALL,
+        SelectedOnly = ALL,
     }
 }

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Graphs;
@@ -103,6 +104,14 @@ namespace TELTANEX.VALRIBEX.Graphs
         public virtual double NubFrequency
         {
             get { return 1000; }
+        }
+
+        /// <summary>
+        /// The frequencies of the curve's nubs: its primary nub, then any secondary one.
+        /// </summary>
+        public virtual double[] NubFrequencies
+        {
+            get { return new[] { NubFrequency }; }
         }
 
         /// <summary>
@@ -538,8 +547,11 @@ namespace TELTANEX.VALRIBEX.Graphs
                     {
                         Color color = CurveColor(ch, curves[i], i);
                         DrawResponse(g, r, curves[i].ComputeGainDB, color, curves[i].IsSelected ? 2f : 1f, PeqFillStyle);
-                        DrawNub(g, curves[i], color);
-                        if (PeqLabelCurves && !string.IsNullOrEmpty(curves[i].CurveLabel))
+                        for (int nub = 0; nub < curves[i].NubFrequencies.Length; nub++)
+                        {
+                            DrawNub(g, curves[i], nub, color);
+                        }
+                        if ((curves[i] is TeltaNexCrossoverCurve ? BpLabelCurves : PeqLabelCurves) && !string.IsNullOrEmpty(curves[i].CurveLabel))
                         {
                             float x = XOf(curves[i].NubFrequency);
                             using (Brush b = new SolidBrush(color))
@@ -568,30 +580,39 @@ namespace TELTANEX.VALRIBEX.Graphs
             }
         }
 
-        private bool NubVisible(TeltaNexEQCurve curve)
+        /// <summary>
+        /// Whether the curve's nub (0: primary, 1: secondary) is drawn: crossover (band-pass)
+        /// curves follow the NubDrawBp settings, the others the NubDrawPeq ones.
+        /// </summary>
+        private bool NubVisible(TeltaNexEQCurve curve, int nub)
         {
             if (AlwaysDrawNubsAndLabels)
             {
                 return true;
             }
-            bool when = NubDrawPeqWhen == NubDrawWhen.ALWAYS
-                || (NubDrawPeqWhen == NubDrawWhen.SELECTED && curve.IsSelected)
-                || (NubDrawPeqWhen == NubDrawWhen.ACTIVE && curve.Active);
-            return when && NubDrawPeqWhich != NubDrawWhich.NONE;
+            bool bp = curve is TeltaNexCrossoverCurve;
+            NubDrawWhen drawWhen = bp ? NubDrawBpWhen : NubDrawPeqWhen;
+            NubDrawWhich which = bp ? NubDrawBpWhich : NubDrawPeqWhich;
+            bool when = drawWhen == NubDrawWhen.ALWAYS
+                || (drawWhen == NubDrawWhen.SELECTED && curve.IsSelected)
+                || (drawWhen == NubDrawWhen.ACTIVE && curve.Active);
+            return when && (which == NubDrawWhich.ALL || which == (nub == 0 ? NubDrawWhich.PRIMARY : NubDrawWhich.SECONDARY));
         }
 
-        private void DrawNub(Graphics g, TeltaNexEQCurve curve, Color color)
+        private void DrawNub(Graphics g, TeltaNexEQCurve curve, int nub, Color color)
         {
-            if (!NubVisible(curve))
+            if (!NubVisible(curve, nub))
             {
                 return;
             }
             float d = DrawLargeNubs || curve.IsSelected ? NubDiameterEx : NubDiameter;
-            float x = XOf(curve.NubFrequency), y = YOf(curve.ComputeGainDB(curve.NubFrequency));
+            double frequency = curve.NubFrequencies[nub];
+            float x = XOf(frequency), y = YOf(curve.ComputeGainDB(frequency));
             RectangleF box = new RectangleF(x - d / 2f, y - d / 2f, d, d);
+            bool bp = curve is TeltaNexCrossoverCurve;
             using (Pen pen = new Pen(color, 2))
             {
-                switch (NubDrawStylePeqPrimary)
+                switch (nub == 0 ? (bp ? NubDrawStyleBpPrimary : NubDrawStylePeqPrimary) : (bp ? NubDrawStyleBpSecondary : NubDrawStylePeqSecondary))
                 {
                     case NubDrawStyle.SQUARE:
                         g.DrawRectangle(pen, box.X, box.Y, box.Width, box.Height);
@@ -679,11 +700,17 @@ namespace TELTANEX.VALRIBEX.Graphs
 
     /// <summary>
     /// A crossover section: a high- or low-pass filter of the Type (a FilterType: family and
-    /// order) at Frequency, drawn as its magnitude response; a band-pass type passes flat at
-    /// BandpassGain.
+    /// order) at Frequency, drawn as its magnitude response. A band-pass type passes at
+    /// BandpassGain between its high-pass and low-pass corners (24 dB/octave Linkwitz-Riley,
+    /// each when enabled), which are its primary and secondary nubs. Attached, it takes them from
+    /// its state variable items by nub: 21 band-pass gain, 22/23 high-pass on and frequency,
+    /// 25/26 low-pass on and frequency (an item of nub 0 gives Frequency).
     /// </summary>
     public class TeltaNexCrossoverCurve : TeltaNexEQCurve, IFIRCurve
     {
+        private bool _highpassOn, _lowpassOn;
+        private double _highpassFrequency = 20, _lowpassFrequency = 20000;
+
         public TeltaNexCrossoverCurve()
         {
             Frequency = 1000;
@@ -702,14 +729,24 @@ namespace TELTANEX.VALRIBEX.Graphs
 
         public override double NubFrequency
         {
-            get { return Frequency; }
+            get { return IsBandpass ? _highpassFrequency : Frequency; }
+        }
+
+        public override double[] NubFrequencies
+        {
+            get { return IsBandpass ? new[] { _highpassFrequency, _lowpassFrequency } : base.NubFrequencies; }
+        }
+
+        private bool IsBandpass
+        {
+            get { return TypeLabel.StartsWith("BANDPASS"); }
         }
 
         public FilterGenus CurveGenus
         {
             get
             {
-                string name = Type == null ? string.Empty : Type.ToString();
+                string name = TypeLabel;
                 if (name.Contains("LINKWITZ")) return FilterGenus.LINKWITZ_RILEY;
                 if (name.Contains("BESSEL")) return FilterGenus.BESSEL;
                 if (name.Contains("VARQ")) return FilterGenus.VARQ;
@@ -718,9 +755,12 @@ namespace TELTANEX.VALRIBEX.Graphs
             }
         }
 
+        /// <summary>
+        /// The Type's own name (not one of the aliases the panels use for it).
+        /// </summary>
         public string TypeLabel
         {
-            get { return Type == null ? string.Empty : Type.ToString(); }
+            get { return Type == null ? string.Empty : Type.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).First(f => f.GetValue(null).Equals(Type)).Name; }
         }
 
         public ushort GetPrimarySVIndex(PrimarySVItemType type)
@@ -740,23 +780,38 @@ namespace TELTANEX.VALRIBEX.Graphs
             bool high = name.StartsWith("HIGHPASS");
             if (!low && !high)
             {
-                return BandpassGain;
+                return BandpassGain + (_highpassOn ? SectionDB(false, _highpassFrequency, 4, true, frequency) : 0)
+                    + (_lowpassOn ? SectionDB(true, _lowpassFrequency, 4, true, frequency) : 0);
             }
             int order = name.Length > 0 && char.IsDigit(name[name.Length - 1]) ? name[name.Length - 1] - '0' : 4;
+            return BandpassGain + SectionDB(low, Frequency, order, CurveGenus == FilterGenus.LINKWITZ_RILEY, frequency);
+        }
+
+        /// <summary>
+        /// The gain in dB at frequency of a low- or high-pass section of the order at corner.
+        /// </summary>
+        private static double SectionDB(bool low, double corner, int order, bool lr, double frequency)
+        {
             // A Linkwitz-Riley filter is two Butterworth filters of half its order in series.
-            bool lr = CurveGenus == FilterGenus.LINKWITZ_RILEY;
             int n = lr ? Math.Max(1, order / 2) : order;
-            double ratio = low ? frequency / Frequency : Frequency / frequency;
+            double ratio = low ? frequency / corner : corner / frequency;
             double magnitude = 1.0 / Math.Sqrt(1.0 + Math.Pow(ratio, 2 * n));
-            return BandpassGain + (lr ? 2 : 1) * 20.0 * Math.Log10(magnitude);
+            return (lr ? 2 : 1) * 20.0 * Math.Log10(magnitude);
         }
 
         public override void StateVariableValueChanged()
         {
-            StateVariableItem freq = StateVariableItems.FirstOrDefault(i => i.isAttached);
-            if (freq != null)
+            foreach (StateVariableItem svi in StateVariableItems.Where(i => i.isAttached))
             {
-                Frequency = freq.UnitValue;
+                switch (svi.NubID)
+                {
+                    case 0: Frequency = svi.UnitValue; break;
+                    case 21: BandpassGain = svi.UnitValue; break;
+                    case 22: _highpassOn = svi.UnitValue != 0; break;
+                    case 23: _highpassFrequency = svi.UnitValue; break;
+                    case 25: _lowpassOn = svi.UnitValue != 0; break;
+                    case 26: _lowpassFrequency = svi.UnitValue; break;
+                }
             }
             base.StateVariableValueChanged();
         }
