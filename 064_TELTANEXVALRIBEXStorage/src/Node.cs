@@ -468,19 +468,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         private IEnumerable<Object> AllObjects
         {
-            get
-            {
-                var pending = new Stack<Object>(_virtualDevices);
-                while (pending.Count > 0)
-                {
-                    Object o = pending.Pop();
-                    yield return o;
-                    foreach (Object child in o.Objects)
-                    {
-                        pending.Push(child);
-                    }
-                }
-            }
+            get { return Object.WithObjectsWithin(_virtualDevices); }
         }
 
         /// <summary>

@@ -61,20 +61,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         public IEnumerable<StateVariable> GetAllStateVariables()
         {
-            var pending = new Stack<Object>();
-            pending.Push(this);
-            while (pending.Count > 0)
-            {
-                Object o = pending.Pop();
-                foreach (StateVariable sv in o.StateVariables)
-                {
-                    yield return sv;
-                }
-                foreach (Object child in o.Objects)
-                {
-                    pending.Push(child);
-                }
-            }
+            return WithObjectsWithin(new Object[] { this }).SelectMany(o => o.StateVariables);
         }
 
         /// <summary>
