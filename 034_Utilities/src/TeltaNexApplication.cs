@@ -1,3 +1,4 @@
+using Foundation;
 using Foundation.Interfaces;
 
 namespace Utilities
@@ -16,5 +17,26 @@ namespace Utilities
         /// The venue information devices keep in the venue file; set by the shell.
         /// </summary>
         public static IVenueInfoStore VenueStorage { get; set; }
+
+        /// <summary>
+        /// Shows the panels that nodes and objects open; set by the shell. Until then panels go
+        /// nowhere.
+        /// </summary>
+        public static IDisplayPanel IDisplayPanel { get; set; } = new NullIDisplayPanel();
+
+        /// <summary>
+        /// The layout device panels open in; set from the preferences.
+        /// </summary>
+        public static FormTypes DeviceFormDisplayMode { get; set; } = FormTypes.Normal;
+
+        /// <summary>
+        /// The layout control panels (the editors of objects) open in.
+        /// </summary>
+        public static FormTypes ControlFormDisplayMode { get; set; } = FormTypes.Panel;
+
+        /// <summary>
+        /// The help file the panels' help pages are in; set by the shell.
+        /// </summary>
+        public static string HelpNameSpace { get; set; }
     }
 }

@@ -994,6 +994,27 @@ namespace Foundation
         TypeTablet,
 
         TypeSimple = 4,
+
+        // The names the device panels use: another version's spellings of the layouts above, and
+        // the kinds of panel a node or object opens.
+        Default = TypeUnknown,
+        Normal = TypeNormal,
+        ftNormal = TypeNormal,
+        Simple = TypeSimple,
+        ftSimple = TypeSimple,
+        Basic = TypeSimple,
+        eBasicFormHD = TypeSimple,
+        Main = 5,
+        Full,
+        Advanced,
+        Master,
+        Panel,
+        View,
+        Minimized,
+        Pushbutton,
+        TabForm,
+        UserEditor,
+        OptimalELNERIOStatistica,
     }
 
     public enum FrequencyOption

@@ -456,6 +456,15 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The panel of the node's form formId in the layout formType: a product's own node class
+        /// opens its panels; a node without panels gives null.
+        /// </summary>
+        public virtual FormProxy FormFactory(FormId formId, FormTypes formType)
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Clears the busy state, whatever long job set it.
         /// </summary>
         public void BusyClear()

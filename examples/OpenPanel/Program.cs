@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+
+namespace OpenPanel
+{
+    /// <summary>
+    /// Opens the panel of offline devices as the Shell does: the plug-ins beside the program are
+    /// loaded through DllLoader, one node is made of each product named on the command line, and
+    /// the node's main panel is shown (the master panel of their class for several nodes). Panels
+    /// the shown panels open go through TeltaNexApplication.IDisplayPanel, as in the program.
+    /// </summary>
+    public class Program : IProductHost, ISupportPanelsModel, IMasterControlPanelTypeFactory, IDisplayPanel
+    {
+        private readonly ProductInfoCollection _products = new ProductInfoCollection();
+        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+        private int _openForms;
+
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("usage: OpenPanel.exe <product> [<product> ...]");
+                return 2;
+            }
+            Application.EnableVisualStyles();
+            FormProxy panel = new Program().Open(args);
+            if (panel == null)
+            {
+                return 1;
+            }
+            Application.Run();
+            return 0;
+        }
+
+        /// <summary>
+        /// Loads the plug-ins, makes the nodes and shows their panel; null when a product is
+        /// unknown or no panel serves the nodes.
+        /// </summary>
+        public FormProxy Open(IEnumerable<string> productNames)
+        {
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            new DllLoader(this, this, this).Start();
+            TeltaNexApplication.IDisplayPanel = this;
+
+            var nodes = new List<Node>();
+            foreach (string productName in productNames)
+            {
+                Node node = NodeCollectionManager.Instance.CreateProduct(productName + " " + (nodes.Count + 1), productName, 0, null) as Node;
+                if (node == null)
+                {
+                    Console.Error.WriteLine("unknown product: " + productName + " (known: " + string.Join(", ", _products.Select(p => p.ProductName)) + ")");
+                    return null;
+                }
+                nodes.Add(node);
+            }
+
+            FormProxy panel = nodes.Count == 1
+                ? nodes[0].FormFactory(new FormId(nodes[0].Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode)
+                : MasterPanel(nodes);
+            if (panel == null)
+            {
+                Console.Error.WriteLine("no panel for " + string.Join(", ", nodes.Select(n => n.ProductName)));
+                return null;
+            }
+            DisplayPanel(panel);
+            return panel;
+        }
+
+        /// <summary>
+        /// The master panel whose supported nodes hold the class of every node.
+        /// </summary>
+        private FormProxy MasterPanel(List<Node> nodes)
+        {
+            IMasterControlPanelType type = _masterPanels.FirstOrDefault(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID)));
+            if (type == null)
+            {
+                return null;
+            }
+            var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
+            var panel = (MasterControlPanel)Activator.CreateInstance(System.Reflection.Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), panelNodes);
+            panel.Text = type.Name;
+            return new FormProxy(panel, panel.FormId, panel.FormsAvailable, FormTypes.Master);
+        }
+
+        public void AddProduct(IProductInfo product)
+        {
+            _products.Add(product);
+        }
+
+        public void LoadingProductsCompleted()
+        {
+        }
+
+        public bool IsDeviceUnsupported(string productName)
+        {
+            return false;
+        }
+
+        public List<string> MasterPanelIds
+        {
+            get { return _masterPanels.Select(t => t.Name).ToList(); }
+        }
+
+        public void AddMasterPanel(IMasterControlPanelType panelType)
+        {
+            _masterPanels.Add(panelType);
+        }
+
+        public IMasterControlPanelType CreateMasterControlPanelType()
+        {
+            return new MasterPanelType();
+        }
+
+        /// <summary>
+        /// Shows the panel's form; the program ends when the last one is closed.
+        /// </summary>
+        public void DisplayPanel(FormProxy formToDisplay)
+        {
+            if (formToDisplay == null || formToDisplay.Form == null)
+            {
+                return;
+            }
+            _openForms++;
+            formToDisplay.Form.FormClosed += (s, e) =>
+            {
+                if (--_openForms == 0)
+                {
+                    Application.ExitThread();
+                }
+            };
+            formToDisplay.Form.Show();
+        }
+
+        public void DisplayPanel(FormId formToDisplay, bool isConvertiblePanel = false)
+        {
+            Float(formToDisplay, TeltaNexApplication.ControlFormDisplayMode);
+        }
+
+        public void Float(FormId formToDisplay, FormTypes formtype)
+        {
+            Node node = NodeCollectionManager.Instance.GetNodeByAddress(formToDisplay.node);
+            DisplayPanel(node == null ? null : node.FormFactory(formToDisplay, formtype));
+        }
+
+        public void Dock(FormId formToDisplay, FormTypes formtype)
+        {
+            Float(formToDisplay, formtype);
+        }
+
+        public void ApplicationWindowFocus()
+        {
+        }
+
+        private class MasterPanelType : IMasterControlPanelType
+        {
+            public string AssemblyClassName { get; set; }
+            public ICommand CreateCommand { get; set; }
+            public string DllName { get; set; }
+            public string Name { get; set; }
+            public PanelGenus PanelGenus { get; set; }
+            public List<ushort> SupportedNodes { get; set; }
+        }
+    }
+}
