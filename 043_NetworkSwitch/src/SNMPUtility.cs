@@ -45,6 +45,9 @@ namespace NetworkSwitch {
         // The Name for a given interface ID (IfID)
         const string IfName = "1.3.6.1.2.1.31.1.1.1.1";
 
+        // The UDP port of the switches' SNMP agents: 161, the standard one, unless set otherwise.
+        public static int AgentPort { get; set; } = 161;
+
         // Checks if there are network interfaces available.
         // minimumSpeed = minimum required link speed
         public static bool IsNetworkAvailable(long minimumSpeed) {
@@ -148,8 +151,7 @@ namespace NetworkSwitch {
 
                 try {
                     VersionCode versionCode = VersionCode.V1; // use SNMP v1 by default
-                    // 161 is the standard SNMP agent port.
-                    IPEndPoint endPoint = new IPEndPoint(ipAdd, 161);
+                    IPEndPoint endPoint = new IPEndPoint(ipAdd, AgentPort);
                     OctetString communityName = new OctetString(communityString);
                     int timeout = SWITCH_SNMP_SUPPORT_TIMEOUT * 1000; // seconds to milliseconds
 
@@ -199,7 +201,7 @@ namespace NetworkSwitch {
         // Returns true if a port number, connected device pair can be found
         public static bool DetectPortStatusAndUpdateSwitchModel(IGenericSwitch networkSwitch) {
             string ipAddress = networkSwitch.IPAddress;
-            int endPointPortNumber = 161;
+            int endPointPortNumber = AgentPort;
             // Parse throws FormatException for an unparsable address, and this method does not
             // catch it.
             IPAddress ipAdd = IPAddress.Parse(ipAddress);
@@ -217,8 +219,8 @@ namespace NetworkSwitch {
 
             bool snmpWalkSuccess = false;
             for (int i = 0; i < 4; i++) {
-                // Filled only by the fallback path. When the Dot1qTpFdbPort walk succeeds, this
-                // stays empty, so SetPortName names every port Unassigned.
+                // Filled by the fallback path, or, when the Dot1qTpFdbPort walk succeeds, before
+                // the port names are read.
                 List<Variable> resultList = new List<Variable>();
                 try {
 
@@ -269,6 +271,9 @@ namespace NetworkSwitch {
                         ObjectIdentifier oidName = new ObjectIdentifier(IfName);
                         // A failed name walk is tolerated. The finally block still sets names from
                         // whatever rows were read.
+                        if (resultList.Count == 0) {
+                            Messenger.Walk(versionCode, endPoint, communityName, new ObjectIdentifier(Dot1dBasePortIfIndex), resultList, timeout, walkMode);
+                        }
                         Messenger.Walk(versionCode, endPoint, communityName, oidName, results, timeout, walkMode);
                     }
                     catch (Exception) {
@@ -356,7 +361,7 @@ namespace NetworkSwitch {
 
                     // extract out the MAC address from the data/table
                     var splitEntryStrForMAC = currTableEntry.Id.ToString().Split('.');
-                    var macAddArr = splitEntryStrForMAC.Reverse().Take(6).ToArray();
+                    var macAddArr = Enumerable.Reverse(splitEntryStrForMAC).Take(6).ToArray();
                     // intialize variables to build a device info entry
 
                     string currDeviceMac = string.Empty; // hex representation of the mac address associated to the device
@@ -396,12 +401,12 @@ namespace NetworkSwitch {
             foreach (KeyValuePair<int, IPortAndConnectedDevice> portNumberAndMACEntry in portAndMACDict) {
                 // find the corresponding interface ID (IfID) from the bridge port number
                 string portName = UNASSIGNED_PORT_NAME;
-                // Matches the row whose value equals the port number, then looks up the ifName row
-                // that has the same index suffix as that row.
-                var ifIDEntry = ifIDTable.FirstOrDefault(d => d.Data.ToString().Equals(portNumberAndMACEntry.Key.ToString()));
+                // The row indexed by the port number holds the interface ID, and the ifName row
+                // indexed by that interface ID holds the name.
+                var ifIDEntry = ifIDTable.FirstOrDefault(d => General.RemoveFirst(d.Id.ToString(), "." + Dot1dBasePortIfIndex).Equals("." + portNumberAndMACEntry.Key));
                 if (ifIDEntry != null) {
                     // get the name of the port from the interface ID (IfID)
-                    portName = ifNameTable.FirstOrDefault(d => General.RemoveFirst(d.Id.ToString(), "." + IfName).Equals(General.RemoveFirst(ifIDEntry.Id.ToString(), "." + Dot1dBasePortIfIndex)))?.Data.ToString() ?? UNASSIGNED_PORT_NAME;
+                    portName = ifNameTable.FirstOrDefault(d => General.RemoveFirst(d.Id.ToString(), "." + IfName).Equals("." + ifIDEntry.Data))?.Data.ToString() ?? UNASSIGNED_PORT_NAME;
                 }
                 portNumberAndMACEntry.Value.PortName = portName;
             }

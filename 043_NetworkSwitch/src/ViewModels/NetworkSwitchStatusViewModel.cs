@@ -85,14 +85,10 @@ namespace NetworkSwitch.ViewModels {
         public IWindowRemote Remote { get; }
 
         public DockManagerSettings DefaultDisplaySettings => new DockManagerSettings(
-            showCaption: true,
-            defaultPane: PaneLocation.Unpinned,
+            shouldDisplayHeader: true,
+            initialLocation: PaneLocation.Unpinned,
             allowClose: true,
-            allowAutoHide: true,
-            focusViewOnLoad: true,
-            splitView: false,
-            isRetainedSplitView: false,
-            isAutoReopen: false
+            selectWhenShown: true
             );
 
         public DocumentOrderOptions DockOrder => DocumentOrderOptions.SwitchInterface;

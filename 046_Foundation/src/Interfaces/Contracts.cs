@@ -227,6 +227,11 @@ namespace Foundation.Interfaces
         /// The application's HiQnet messaging, through which devices are found and driven.
         /// </summary>
         IIQMessaging NetMessaging { get; }
+
+        /// <summary>
+        /// A copy of the devices found online.
+        /// </summary>
+        List<IDetectedNode> OnlineNodeList { get; }
     }
 
     public interface IDontKnowMyRemote

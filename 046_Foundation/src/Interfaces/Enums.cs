@@ -145,7 +145,8 @@ namespace Foundation.Interfaces
         WallController,
         RunningPanels,
         CustomPanelDesigner,
-        DebugScreens
+        DebugScreens,
+        SwitchInterface
     }
 
     public enum Domain

@@ -4,5 +4,8 @@ namespace Foundation.Interfaces
     {
         CurrentMACAddress,
         OldMACAddress,
+        // The names NetworkSwitch uses.
+        Current = CurrentMACAddress,
+        Old = OldMACAddress,
     }
 }
