@@ -1,11 +1,19 @@
+using Caliburn.Micro;
+
 namespace Controls
 {
-    using Caliburn.Micro;
+    /// <summary>
+    /// A screen of the auxiliary display: a docked pane beside the documents (an explorer, a status
+    /// list) rather than a document of its own.
+    /// </summary>
+    public interface IAuxiliaryScreen : IScreen
+    {
+    }
 
     /// <summary>
-    /// A screen shown beside the venue's documents in a docked pane (explorers, status windows), rather than as a document.
+    /// The base of the auxiliary display's screens.
     /// </summary>
-    public class AuxiliaryScreen : Screen
+    public class AuxiliaryScreen : Screen, IAuxiliaryScreen
     {
     }
 }
