@@ -408,13 +408,13 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
             try
             {
-                if (cmd > current_table.Length)
+                if (cmd >= current_table.Length)
                 {
                     // When no device table is selected, for example after "3085" or an unknown
                     // code, every command above the bootloader range is rejected as CMD_UNKNOWN.
                     if (_active_ProcDecoder != null)
                     {
-                        if (cmd > ((int)LAYER2.TERMINALADR.DIST + _active_ProcDecoder.Length))
+                        if (cmd >= ((int)LAYER2.TERMINALADR.DIST + _active_ProcDecoder.Length))
                         {
                             pl2.datasize = 1;
                             pl2.data[0] = (byte)LAYER2.ERRORCODE.CMD_UNKNOWN;
@@ -436,7 +436,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                 }
 
-                if (pl2.index > current_table[cmd].Length) // error test for index
+                if (pl2.index >= current_table[cmd].Length) // error test for index
                 {
                     pl2.datasize = 1;
                     pl2.data[0] = (byte)LAYER2.ERRORCODE.INDEX_UNKNOWN;
