@@ -28,6 +28,23 @@ namespace TELTANEXVELROVELMCFS.Tests
         }
 
         [Test]
+        public void TheCheckGetsEachSystemWithTheFiltersOfItsBandsInUse()
+        {
+            McfsCheckJob job = Job(Freq(640, "in-ear"), Freq(535, "receivers"), Freq(505, "receivers"));
+            Assert.IsNull(job.Validate());
+
+            FreqCheckParameter parameter = job.GetFreqCheckParameter();
+
+            Assert.AreEqual(2, parameter.systems.Length);
+            CollectionAssert.AreEqual(new[] { 500.0, 530.0 }, parameter.systems[1].fixedFilters.Select(f => f.passStart));
+            CollectionAssert.AreEqual(new[] { 496.0, 526.0 }, parameter.systems[1].fixedFilters.Select(f => f.selPointLow));
+            Assert.AreEqual(2, parameter.systems[0].selHigh);
+            CollectionAssert.AreEqual(new[] { 505.0, 535.0, 640.0 }, parameter.freqs.Select(f => f.f));
+            CollectionAssert.AreEqual(new[] { 1, 1, 0 }, parameter.freqs.Select(f => f.sysIndex));
+            Assert.IsFalse(parameter.filter2tone3Ord);
+        }
+
+        [Test]
         public void AFrequencyNoBandPassesOrAWrongSystemFailsTheValidation()
         {
             Assert.AreEqual("freqsToCheck", Job(Freq(525, "receivers")).Validate().Parameter);

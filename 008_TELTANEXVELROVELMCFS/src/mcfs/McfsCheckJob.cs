@@ -21,6 +21,7 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
         }
 
         /// <summary>
+        /// The bands that the system's own frequencies fall in.
         /// Returns null, not a partial list, as soon as any frequency has no band; callers use null
         /// as the "missing band" signal. Each band appears only once.
         /// </summary>
@@ -30,6 +31,8 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
 
             for (int i = 0; i < FreqsToCheck.Length; i++)
             {
+                if (FreqsToCheck[i].SystemName != forSystem.Name)
+                    continue;
                 McfsBandHW bandHW = ParamStore.GetBandHWForFreq(forSystem, FreqsToCheck[i].Frequency);
                 if(bandHW==null)
                     return null;
