@@ -285,7 +285,8 @@ namespace HiQnetLib
         {
             get
             {
-                return new List<HiQRemoteNode>(devices);
+                lock (devices)
+                    return new List<HiQRemoteNode>(devices);
             }
         }
         #endregion
@@ -573,7 +574,8 @@ namespace HiQnetLib
                                 dev = new HiQRemoteNode(this, msg.Header.SrcAddr.Node, info.NetworkInfo as TCPIPNetworkInfo);
                                 dev.AttributesUpdated += dev_AttributesUpdated;
                                 dev.KeepAlivePeriod = info.KeepAlivePeriod;
-                                devices.Add(dev);
+                                lock (devices)
+                                    devices.Add(dev);
 
                                 if (DeviceAdded != null)
                                 {
@@ -1254,7 +1256,8 @@ namespace HiQnetLib
         #region Active Device Management
         public HiQRemoteNode GetDevice(string ipAddress)
         {
-            return devices.FirstOrDefault(dev => dev.RemoteNetworkInfo.IPAddr.ToString() == ipAddress);
+            lock (devices)
+                return devices.FirstOrDefault(dev => dev.RemoteNetworkInfo.IPAddr.ToString() == ipAddress);
         }
         
         public HiQRemoteNode GetDevice(IPAddress ipAddress)
@@ -1265,7 +1268,8 @@ namespace HiQnetLib
         public HiQRemoteNode GetDevice(UInt16 nodeAddress)
         {
             devices.DefaultIfEmpty();
-            return devices.FirstOrDefault(dev => dev.HiQAddress == nodeAddress);
+            lock (devices)
+                return devices.FirstOrDefault(dev => dev.HiQAddress == nodeAddress);
         }
 
         public void ForgetDevice(HiQRemoteNode dev)
@@ -1279,11 +1283,13 @@ namespace HiQnetLib
                 Console.Write(",");
             }
 
-                if (devices.Contains(dev))
+                bool known;
+                lock (devices)
+                    known = devices.Remove(dev);
+                if (known)
                 {
 
                     Console.Write(";");
-                    devices.Remove(dev);
                     dev.Close();
 
                     Console.Write("Locking subscribers...");
@@ -1303,7 +1309,7 @@ namespace HiQnetLib
 
         public void ForgetAllDevices()
         {
-            List<HiQRemoteNode> temp = new List<HiQRemoteNode>(devices);
+            List<HiQRemoteNode> temp = Devices;
             foreach (HiQRemoteNode device in temp)
             {
                 ForgetDevice(device);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Threading;
 using HiQnetLib;
 using HiQnetLib.Packet;
 using HiQnetLib.Packet.NetworkInfo;
@@ -117,6 +118,42 @@ namespace HiQnetLib.Tests
                 Assert.IsTrue(reply.Header.Flags.Info);
                 Assert.AreEqual(7, ((MultiSVGet)reply.Payload).SVs.Single().ValueInt);
             }
+        }
+
+        /// <summary>
+        /// The receive thread adds the devices it hears from while another thread looks one up,
+        /// as WaitForDevice does.
+        /// </summary>
+        [Test]
+        public void ADeviceIsLookedUpWhileTheReceiveThreadAddsDevices()
+        {
+            TCPIPNetworkInfo info = new TCPIPNetworkInfo { IPAddr = IPAddress.Loopback, NetMask = IPAddress.Parse("255.0.0.0") };
+            Thread receiver = new Thread(() =>
+            {
+                for (ushort node = 3000; node < 3500; node++)
+                {
+                    HiQPacket disco = new HiQPacket(null, null, new DiscoInfo(node, new byte[16], info));
+                    disco.Header.SrcAddr.Node = node;
+                    disco.Header.DestAddr.Node = HiQPacket.DESTADDR_BROADCAST;
+                    MemoryStream data = new MemoryStream();
+                    disco.PackTo(data);
+                    controller.ParseHiQData(data, null);
+                }
+            });
+            receiver.Start();
+            try
+            {
+                while (receiver.IsAlive)
+                {
+                    Assert.IsNull(controller.GetDevice("10.1.2.3"));
+                    Assert.IsNull(controller.GetDevice((ushort)9999));
+                }
+            }
+            finally
+            {
+                receiver.Join();
+            }
+            Assert.IsNotNull(controller.GetDevice((ushort)3499), "the last device added");
         }
     }
 }
