@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -9,7 +10,8 @@ namespace HiQnetServerMonitor
 {
     /// <summary>
     /// A line session over a TCP connection. A reader thread, started by the constructor, calls
-    /// <see cref="Welcome"/>, then reads lines (ended by CR, LF or CRLF), splits each with the session's parser
+    /// <see cref="Welcome"/>, then reads lines (ended by CR, LF or CRLF; where a quote of the <see cref="CommandLineParser"/>
+    /// is still open, the line goes on after the line break), splits each with the session's parser
     /// and hands the parameters to <see cref="ParseCommand"/>. The session ends when the peer closes the
     /// connection or <see cref="QuitSession"/> is called; <see cref="Exited"/> tells that it has ended.
     /// Welcome runs on the reader thread, possibly before a derived constructor's body has run.
@@ -114,6 +116,9 @@ namespace HiQnetServerMonitor
                 string line;
                 while (!_quit && (line = reader.ReadLine()) != null)
                 {
+                    string more;
+                    while (_parser is CommandLineParser && line.Count(c => c == '"') % 2 == 1 && (more = reader.ReadLine()) != null)
+                        line += Environment.NewLine + more;
                     List<string> parameters = new List<string>();
                     _parser.ParseLine(line, ref parameters);
                     if (!ParseCommand(parameters))

@@ -6,7 +6,8 @@ namespace HiQnetServerMonitor
 {
     /// <summary>
     /// Parses and formats the lines of a text session (telnet and the server's line sessions):
-    /// parameters are separated by spaces; a quoted string ("a b") stays one parameter, without its quotes.
+    /// parameters are separated by spaces; a quoted string ("a b") stays one parameter, without its quotes;
+    /// within it a doubled quote ("say ""hi""") stands for one quote.
     /// </summary>
     public class CommandLineParser : ISessionParserM
     {
@@ -22,10 +23,13 @@ namespace HiQnetServerMonitor
 
             StringBuilder current = null;
             bool quoted = false;
+            char previous = '\0';
             foreach (char c in line)
             {
                 if (c == '"')
                 {
+                    if (!quoted && previous == '"')
+                        current.Append(c);
                     quoted = !quoted;
                     if (current == null)
                         current = new StringBuilder();
@@ -42,6 +46,7 @@ namespace HiQnetServerMonitor
                         current = new StringBuilder();
                     current.Append(c);
                 }
+                previous = c;
             }
             if (current != null)
                 parameters.Add(current.ToString());
@@ -59,12 +64,13 @@ namespace HiQnetServerMonitor
         }
 
         /// <summary>
-        /// Quotes an argument that is empty or holds a separator, so that <see cref="ParseLine"/> reads it back as one parameter.
+        /// Quotes an argument that is empty or holds a separator, a quote or a line break, doubling its quotes, so that
+        /// <see cref="ParseLine"/> reads it back as one parameter.
         /// </summary>
         public String FormatArgument(String arg)
         {
-            if (string.IsNullOrEmpty(arg) || arg.IndexOf(Separator) >= 0)
-                return "\"" + arg + "\"";
+            if (string.IsNullOrEmpty(arg) || arg.IndexOfAny(new[] { Separator, '"', '\r', '\n' }) >= 0)
+                return "\"" + arg?.Replace("\"", "\"\"") + "\"";
             return arg;
         }
 
