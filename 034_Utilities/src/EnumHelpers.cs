@@ -15,7 +15,7 @@ namespace Utilities
         /// Where several members share the value (an older name beside the newer one), the
         /// description of whichever carries one is given.
         /// </summary>
-        public static string GetDescription(Enum value)
+        public static string GetDescription(this Enum value)
         {
             var description = value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Where(field => Equals(field.GetValue(null), value))

@@ -11,6 +11,8 @@ namespace Foundation
 
         private readonly List<ICommand> _undoStack = new List<ICommand>();
         private readonly List<ICommand> _redoStack = new List<ICommand>();
+        private bool _isAutoCompositing;
+        private CompositeStep _compositeStep;
 
         public static Caretaker Instance
         {
@@ -23,8 +25,7 @@ namespace Foundation
         /// </summary>
         public bool MultiTierAddThenExecute(ICommand command)
         {
-            _undoStack.Add(command);
-            _redoStack.Clear();
+            Record(command);
             return command.Execute();
         }
 
@@ -35,9 +36,51 @@ namespace Foundation
         public bool ExecuteAdd(ICommand command)
         {
             bool done = command.Execute();
-            _undoStack.Add(command);
-            _redoStack.Clear();
+            Record(command);
             return done;
+        }
+
+        /// <summary>
+        /// While true, the commands recorded make one undo step together, from the first recorded
+        /// after it was set: undone newest first, redone in their order.
+        /// </summary>
+        public bool IsAutoCompositing
+        {
+            get { return _isAutoCompositing; }
+            set
+            {
+                _isAutoCompositing = value;
+                _compositeStep = null;
+            }
+        }
+
+        /// <summary>
+        /// Whether the project has changes that are not saved.
+        /// </summary>
+        public bool IsDirty { get; private set; }
+
+        /// <summary>
+        /// Marks the project changed by something that is not an undo step.
+        /// </summary>
+        public void SetIsDirtyManually(ManualSetDirtyReason reason)
+        {
+            IsDirty = true;
+        }
+
+        private void Record(ICommand command)
+        {
+            _redoStack.Clear();
+            if (!_isAutoCompositing)
+            {
+                _undoStack.Add(command);
+                return;
+            }
+            if (_compositeStep == null)
+            {
+                _compositeStep = new CompositeStep();
+                _undoStack.Add(_compositeStep);
+            }
+            _compositeStep.Commands.Add(command);
         }
 
         /// <summary>
@@ -66,6 +109,31 @@ namespace Foundation
             from.RemoveAt(from.Count - 1);
             to.Add(command);
             return run(command);
+        }
+
+        private class CompositeStep : ICommand
+        {
+            public readonly List<ICommand> Commands = new List<ICommand>();
+
+            public bool Execute()
+            {
+                bool done = true;
+                foreach (ICommand command in Commands)
+                {
+                    done &= command.Execute();
+                }
+                return done;
+            }
+
+            public bool Unexecute()
+            {
+                bool done = true;
+                for (int i = Commands.Count - 1; i >= 0; i--)
+                {
+                    done &= Commands[i].Unexecute();
+                }
+                return done;
+            }
         }
     }
 }

@@ -11,7 +11,28 @@ namespace Foundation
     /// <summary>
     /// Top-level workflow; each value has its own step list above.
     /// </summary>
-    public enum MainWorkflow { Offline, Online }
+    public enum MainWorkflow
+    {
+        Offline,
+        Online,
+
+        /// <summary>
+        /// The main workflow as a whole.
+        /// </summary>
+        Main,
+
+        /// <summary>
+        /// Other names of the steps above, which callers use.
+        /// </summary>
+        Configure = Offline,
+        WallControllerConfig = Offline,
+        LivePlay = Online
+    }
+
+    /// <summary>
+    /// The modes of the wall-controller screens: setting up a wall controller, and a BLU-10's screen.
+    /// </summary>
+    public enum WallController { Setup, BLU10Screen }
 
     /// <summary>
     /// The factory picks the panel class from this value.

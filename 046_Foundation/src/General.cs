@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Foundation
 {
     /// <summary>
@@ -12,6 +14,23 @@ namespace Foundation
         {
             int index = text.IndexOf(toRemove, System.StringComparison.Ordinal);
             return index < 0 ? text : text.Remove(index, toRemove.Length);
+        }
+
+        /// <summary>
+        /// The position of the first item equal to the given one, or -1.
+        /// </summary>
+        public static int IndexOf<T>(IEnumerable<T> items, T item)
+        {
+            int index = 0;
+            foreach (T candidate in items)
+            {
+                if (Equals(candidate, item))
+                {
+                    return index;
+                }
+                index++;
+            }
+            return -1;
         }
     }
 }

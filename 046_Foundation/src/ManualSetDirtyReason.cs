@@ -10,6 +10,7 @@ namespace Foundation
         DeviceConfigChanged,
         UserInformationChanged,
         ApplicationToolsChanged,
-        RoutingChanged
+        RoutingChanged,
+        Password
     }
 }

@@ -247,6 +247,11 @@ namespace Foundation
 
         [Description("Page Properties")]
         PageProperties,
+
+        /// <summary>
+        /// The other name of the page's own grid, which callers use.
+        /// </summary>
+        PageZoneNumber = PageProperties,
     }
 
     public enum BLU10PageTitleJustification
@@ -265,6 +270,12 @@ namespace Foundation
         Alphanumeric,
 
         Numeric,
+
+        /// <summary>
+        /// Other names of the types above, which callers use.
+        /// </summary>
+        NONE = None,
+        NUMERIC = Numeric,
     }
 
     public enum BLULinkSync
@@ -806,6 +817,8 @@ namespace Foundation
         WallController,
 
         ClosedWireViewMode,
+
+        Loading,
     }
 
     public enum DockedControlPanel

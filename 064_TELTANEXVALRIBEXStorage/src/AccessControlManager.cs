@@ -33,12 +33,12 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         public static void CreateInstance(IEventAggregator events, NodeCollectionManager nodeCollectionManager)
         {
-            _instance = new AccessControlManager(events, nodeCollectionManager);
+            AccessControlProvider.Manager = _instance = new AccessControlManager(events, nodeCollectionManager);
         }
 
         public static void DestroyInstance()
         {
-            _instance = null;
+            AccessControlProvider.Manager = _instance = null;
         }
 
         public IEventAggregator Events { get; private set; }

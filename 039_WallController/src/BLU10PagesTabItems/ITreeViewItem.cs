@@ -34,6 +34,6 @@ namespace WallController.BLU10PagesTabItems
 
         bool IsExpanded { get; set; }
 
-        ICommand EditOver { get; set; }
+        System.Windows.Input.ICommand EditOver { get; set; }
     }
 }

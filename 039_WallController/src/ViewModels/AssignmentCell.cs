@@ -1,4 +1,4 @@
-using Controls = TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Controls;
 using Foundation.Interfaces;
 using Foundation.Interfaces.Node;
 using Foundation.Interfaces.WallControllers;
@@ -32,10 +32,10 @@ namespace WallController.ViewModels {
 
 		public AssignmentCell(IWallControllerDevice wallController, IStateMachine stateMachine, ushort zoneNumber, Enum gridName, IUpdateGridWidths widthUpdater, WallController.Services.CellSelectionService selectionService, ILengthRegulator widthRegulator, Thickness borderThickness, int row, int column) :
 			base(wallController, stateMachine, zoneNumber, gridName, widthUpdater, widthRegulator, borderThickness, row, column) {
-			_presetExtractor = new Controls.DragEventPresetExtractor();
+			_presetExtractor = new DragEventPresetExtractor();
 			_selectionService = selectionService;
 			_assignmentViews = new List<FrameworkElement>();
-			_pageExtractor = new Controls.DragEventPageExtractor();
+			_pageExtractor = new DragEventPageExtractor();
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace WallController.ViewModels {
 		/// </summary>
 		public override void DragOver(object sender, DragEventArgs e) {
 			if (IsWritable) {
-				List<StateVariable> svs = Controls.DragEventSVExtractor.ExtractSV(e);
+				List<StateVariable> svs = DragEventSVExtractor.ExtractSV(e);
 				if (svs != null && svs.Count == 1) {
 					bool assignmentAllowed = _wallController.NewAssignmentIsAcceptable(_zoneNumber, _gridName, AssignmentNumber, svs[0]);
 					if (!assignmentAllowed) {
@@ -122,7 +122,7 @@ namespace WallController.ViewModels {
 		/// </summary>
 		public override void Drop(object sender, DragEventArgs e) {
 			if (IsWritable) {
-				List<StateVariable> svs = Controls.DragEventSVExtractor.ExtractSV(e);
+				List<StateVariable> svs = DragEventSVExtractor.ExtractSV(e);
 				if (svs != null && svs.Count == 1) {
 					_wallController.SetAssignment(_zoneNumber, _gridName, AssignmentNumber, svs[0]);
 					NotifyOfPropertyChange(() => ContentString);

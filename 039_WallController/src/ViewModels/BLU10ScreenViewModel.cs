@@ -47,7 +47,7 @@ namespace WallController.ViewModels
         #region Construction/Destruction
 
         public BLU10ScreenViewModel(IDeviceAndEnumKey key, ICommonRemoteFactory remoteFactory, IWpfDeviceScreenManager screenManager, IVenueModel venueModel,
-                                    IStateMachine stateMachine, IRibbonComposer ribbonComposer, IEventAggregator events, IGrimReaper reaper, INodeEvents nodeEvents,
+                                    IStateMachine stateMachine, IRibbonComposer ribbonComposer, Caliburn.Micro.IEventAggregator events, IGrimReaper reaper, INodeEvents nodeEvents,
                                     IPagesTabViewModel pagesTabViewModel, IBLU10EventService blu10EventService, IWindowGovernor windowGovernor)
             : base(key, remoteFactory, screenManager, venueModel, stateMachine, ribbonComposer, events, reaper, nodeEvents, windowGovernor)
         {

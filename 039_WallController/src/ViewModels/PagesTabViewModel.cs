@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using WallController.BLU10PagesTabItems;
+using ITreeViewItem = WallController.BLU10PagesTabItems.ITreeViewItem;
 
 namespace WallController.ViewModels
 {
@@ -43,7 +44,7 @@ namespace WallController.ViewModels
             _events.Subscribe(this);
             // This screen is registered with the state machine for the Loading mode only.
             _stateMachine.Subscribe(this, DeviceModes.Loading);
-            _remote = commonRemoteFactory.CreateRemote(() => this);
+            _remote = commonRemoteFactory.CreateRemote(() => this, WaysToDisappear.Collapse);
             _blu10EventService = blu10EventService;
             _items.Clear();
             DisplayName = "BLU-10 Pages";
@@ -106,11 +107,11 @@ namespace WallController.ViewModels
             // other folder's parent chain must end at it.
             _rootFolder = new ExplorerFolderItem(
                 folder: blu10Device.Folders.Values.Where(x => x.ParentFolderKey == null).FirstOrDefault(),
-                blu10Device: blu10Device,
+                device: blu10Device,
                 windowGovernor: _windowGovernor,
                 blu10EventService: _blu10EventService,
                 stateMachine: _stateMachine,
-                isRoot: true);
+                isRootFolder: true);
             _folderItems.Add(_rootFolder.FolderKey, _rootFolder);
 
             IBLU10Folder parentFolder;
@@ -145,13 +146,13 @@ namespace WallController.ViewModels
                             {
                                 var newFolder = new ExplorerFolderItem(
                                     folder: folder,
-                                    blu10Device: blu10Device,
+                                    device: blu10Device,
                                     windowGovernor: _windowGovernor,
                                     blu10EventService: _blu10EventService,
                                     stateMachine: _stateMachine,
-                                    isRoot: false,
+                                    isRootFolder: false,
                                     rootFolder: _rootFolder,
-                                    parent: item);
+                                    parentFolder: item);
                                 item.Children.Add(newFolder);
                                 _folderItems.Add(newFolder.FolderKey, newFolder);
                             }
@@ -167,8 +168,8 @@ namespace WallController.ViewModels
                 ExplorerFolderItem parentFolderItem = _folderItems[parent.FolderKey];
                 ExplorerPageItem newPage = new ExplorerPageItem(
                     page: page,
-                    blu10Device: blu10Device,
-                    parent: parentFolderItem,
+                    device: blu10Device,
+                    parentFolder: parentFolderItem,
                     rootFolder: _rootFolder,
                     windowGovernor: _windowGovernor,
                     blu10EventService: _blu10EventService,
@@ -316,13 +317,13 @@ namespace WallController.ViewModels
             {
                 var newFolder = new ExplorerFolderItem(
                     folder: folder,
-                    blu10Device: device,
+                    device: device,
                     windowGovernor: _windowGovernor,
                     blu10EventService: _blu10EventService,
                     stateMachine: _stateMachine,
-                    isRoot: false,
+                    isRootFolder: false,
                     rootFolder: _rootFolder,
-                    parent: item);
+                    parentFolder: item);
                 item.Children.Add(newFolder);
                 // Callers check that the folder is not already present, since Add throws on a
                 // duplicate key.

@@ -96,10 +96,10 @@ namespace WallController.ViewModels
             if(string.IsNullOrEmpty(Password) && PasswordType != BLU10PasswordType.NONE)
             {
                 new Dialog<Answer>(
-                        type: DialogType.Error,
-                        caption: "Set Password",
+                        dialogType: DialogType.Error,
+                        subject: "Set Password",
                         message: "Please enter a password", 
-                        buttons: Answer.OK);
+                        possibleResponses: Answer.OK);
 
                 return;
             }

@@ -23,8 +23,61 @@ namespace Foundation.Interfaces
     }
 
 
-    public interface IBLU10Device
+    /// <summary>
+    /// A BLU-10 wall panel: its zones are its pages, which sit in a tree of folders.
+    /// </summary>
+    public interface IBLU10Device : IWallControllerDevice
     {
+        /// <summary>
+        /// The service the page explorer and the BLU-10 screen tell each other of page changes through.
+        /// </summary>
+        WallControllers.IBLU10EventService EventService { get; set; }
+
+        /// <summary>
+        /// The pages in zone order.
+        /// </summary>
+        List<WallControllers.IBLU10Page> Pages { get; }
+
+        /// <summary>
+        /// The pages by their page index.
+        /// </summary>
+        Dictionary<ushort, WallControllers.IBLU10Page> PageIndexDictionary { get; }
+
+        /// <summary>
+        /// The folders by their key; the root folder has no parent key.
+        /// </summary>
+        Dictionary<Guid, WallControllers.IBLU10Folder> Folders { get; }
+
+        bool NewAssignmentIsAcceptable(ushort zoneNumber, Enum gridName, ushort assignmentNumber, WallControllers.IBLU10Page assignment);
+        bool SetAssignment(ushort zoneNumber, Enum gridName, ushort assignmentNumber, WallControllers.IBLU10Page assignment);
+
+        /// <summary>
+        /// Tells the device that the custom value strings of an assignment were edited.
+        /// </summary>
+        void CustomValueStringsEdited();
+
+        WallControllers.IBLU10Folder CreateFolder(Guid parentFolderKey);
+
+        /// <summary>
+        /// A new page in the folder, or null when the device holds as many pages as it can.
+        /// </summary>
+        WallControllers.IBLU10Page CreatePage(Guid parentFolderKey);
+
+        void DeleteFolder(Guid folderKey);
+        void DeletePage(Guid pageKey);
+        bool CheckIfStartPageExists();
+        void SetStartPage(Guid pageKey);
+
+        /// <summary>
+        /// Whether a button of another page is assigned to jump to this page.
+        /// </summary>
+        bool CheckIfThisPageHasPageAssignments(Guid pageKey);
+        void DeletePageAssignmentsFromThisPage(Guid pageKey);
+
+        /// <summary>
+        /// Tells the device that pages or folders moved to other folders.
+        /// </summary>
+        void Move();
     }
 
     public interface IBLUConnector
@@ -97,6 +150,10 @@ namespace Foundation.Interfaces
 
     public interface IDeclone
     {
+        /// <summary>
+        /// Copies the changes made to a clone of this object back onto it.
+        /// </summary>
+        void Declone(object clonedObject);
     }
 
     public interface IDefineVenueViewModel
@@ -105,6 +162,8 @@ namespace Foundation.Interfaces
 
     public interface IDelete
     {
+        bool CanDelete { get; }
+        void Delete();
     }
 
     public interface IDependency
@@ -147,7 +206,10 @@ namespace Foundation.Interfaces
         ATTRIB_DATA GetAttribute(ushort attrID);
     }
 
-    public interface IDeviceAndEnumKey
+    /// <summary>
+    /// The key of a screen that belongs to a device: the device's key and the kind of screen.
+    /// </summary>
+    public interface IDeviceAndEnumKey : IVenueElementMultiKey
     {
     }
 
@@ -600,8 +662,48 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IWallControllerDevice
+    /// <summary>
+    /// A wall controller in the venue: zones of grids of assignment slots, each slot holding a state
+    /// variable, a preset or (on a BLU-10) a page, with properties per slot.
+    /// </summary>
+    public interface IWallControllerDevice : IVenueItem, INode
     {
+        /// <summary>
+        /// Raised when the device's configuration changed; null arguments widen the change.
+        /// </summary>
+        event WallControllerUpdateEventHandler WallControllerStateChanged;
+
+        ushort GetNumberOfZones();
+        IEnumerable<IWallControllerGridInfo> GetZoneInfo(ushort zoneNumber);
+        string GetZoneName(ushort zoneNumber);
+        void SetZoneName(ushort zoneNumber, string name);
+        Enum GetZoneColor(ushort zoneNumber);
+        void SetZoneColor(ushort zoneNumber, Enum color);
+        string GetSubZoneName(ushort zoneNumber, Enum gridName);
+        void SetSubZoneName(ushort zoneNumber, Enum gridName, string name);
+        System.Windows.Media.Imaging.BitmapImage GetImage();
+        Enum GetCurrentConfiguration();
+
+        /// <summary>
+        /// False when the device refuses the configuration.
+        /// </summary>
+        bool SelectConfiguration(Enum configuration);
+
+        object GetAssignment(ushort zoneNumber, Enum gridName, ushort assignmentNumber);
+        string GetAssignmentDisplayText(ushort zoneNumber, Enum gridName, ushort assignmentNumber);
+        bool NewAssignmentIsAcceptable(ushort zoneNumber, Enum gridName, ushort assignmentNumber, IDeviceStateVariable assignment);
+        bool NewAssignmentIsAcceptable(ushort zoneNumber, Enum gridName, ushort assignmentNumber, IExplorerPresetModel assignment);
+        bool SetAssignment(ushort zoneNumber, Enum gridName, ushort assignmentNumber, IDeviceStateVariable assignment);
+        bool SetAssignment(ushort zoneNumber, Enum gridName, ushort assignmentNumber, IExplorerPresetModel assignment);
+        bool RemoveAssignment(ushort zoneNumber, Enum gridName, ushort assignmentNumber);
+        object GetPropertyValue(ushort zoneNumber, Enum gridName, ushort assignmentNumber, ZoneItemProperties property);
+        bool SetPropertyValue(ushort zoneNumber, Enum gridName, ushort assignmentNumber, ZoneItemProperties property, object newValue);
+        bool PropertyIsVisible(ushort zoneNumber, Enum gridName, ushort assignmentNumber, ZoneItemProperties property);
+
+        /// <summary>
+        /// Where the slot's control is on the device's picture: its top-left and bottom-right corners.
+        /// </summary>
+        Tuple<System.Drawing.Point, System.Drawing.Point> GetControlRegion(ushort zoneNumber, Enum gridName, ushort assignmentNumber);
     }
 
     public interface IWirableModel

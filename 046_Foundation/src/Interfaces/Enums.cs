@@ -146,7 +146,13 @@ namespace Foundation.Interfaces
         RunningPanels,
         CustomPanelDesigner,
         DebugScreens,
-        SwitchInterface
+        SwitchInterface,
+
+        /// <summary>
+        /// Other names of the places above, which callers use.
+        /// </summary>
+        SecondGroup = Auxiliary,
+        Six = WallController
     }
 
     public enum Domain

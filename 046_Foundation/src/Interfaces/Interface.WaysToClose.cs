@@ -1,11 +1,12 @@
 namespace Foundation.Interfaces
 {
     /// <summary>
-    /// Says whether an element is collapsed or closed.
+    /// Says whether an element is collapsed, closed, or closed when a countdown ends.
     /// </summary>
     public enum WaysToDisappear
     {
         Collapse,
         Close,
+        Countdown,
     }
 }

@@ -22,7 +22,7 @@ namespace Foundation.Interfaces
         [Description("INVERSE")] Inverse = 1 << 4,
 
         /// <summary>
-        /// The bits run on consecutively from 1 &lt;&lt; 5 up to 1 &lt;&lt; 27, and all of them fit
+        /// The bits run on consecutively from 1 &lt;&lt; 5 up to 1 &lt;&lt; 28, and all of them fit
         /// in the int underlying type.
         /// </summary>
         [Description("MOMENTARY")] Momentary = 1 << 5,
@@ -51,8 +51,9 @@ namespace Foundation.Interfaces
         [Description("SINGLE BUTTON")] SingleButton = 1 << 25,
         [Description("BUTTON WIDTH")] ButtonWidth = 1 << 26,
         /// <summary>
-        /// The next free bit is 1 &lt;&lt; 28; bit 31 would make the value negative in an int.
+        /// The next free bit is 1 &lt;&lt; 29; bit 31 would make the value negative in an int.
         /// </summary>
         [Description("CUSTOM VALUE STRINGS")] CustomValueString = 1 << 27,
+        [Description("SPEAKER SUPPORT")] SpeakerSupportSettings = 1 << 28,
     }
 }

@@ -83,16 +83,16 @@ namespace TELTANEX.VALRIBEX.Controls
     /// </summary>
     public static class DragEventSVExtractor
     {
-        public static IEnumerable<IDeviceStateVariable> ExtractSV(System.Windows.DragEventArgs e)
+        public static List<StateVariable> ExtractSV(System.Windows.DragEventArgs e)
         {
             object data = DragDropInterop.GetWpfDataItem(e, "StateVariable");
             IEnumerable<StateVariable> list = data as IEnumerable<StateVariable>;
             if (list != null)
             {
-                return list.Cast<IDeviceStateVariable>();
+                return list.ToList();
             }
-            IDeviceStateVariable sv = data as IDeviceStateVariable;
-            return sv == null ? Enumerable.Empty<IDeviceStateVariable>() : new[] { sv };
+            StateVariable sv = data as StateVariable;
+            return sv == null ? new List<StateVariable>() : new List<StateVariable> { sv };
         }
     }
 }

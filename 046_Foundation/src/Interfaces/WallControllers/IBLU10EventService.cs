@@ -45,7 +45,17 @@ namespace Foundation.Interfaces.WallControllers
         /// <summary>
         /// Zone name is changing
         /// </summary>
-        NameChange
+        NameChange,
+
+        /// <summary>
+        /// Other names of the changes above, which callers use.
+        /// </summary>
+        Add = ZoneAdded,
+        Delete = ZoneDeleted,
+        Select = ZoneSelection,
+        SelectionChanged = ZoneSelection,
+        ChangeName = NameChange,
+        NameChanged = NameChange
     }
 
     /// <summary>
