@@ -1,10 +1,6 @@
 using System.Windows.Media;
 using Caliburn.Micro;
 using Foundation.Interfaces;
-using Foundation.Tasks;
-using Foundation.Collections.Interfaces;
-using Foundation.Collections.Venue.Interfaces;
-using Foundation.Settings.Interfaces;
 using Utilities;
 using System;
 

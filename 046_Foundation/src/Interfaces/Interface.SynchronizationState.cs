@@ -14,6 +14,7 @@ namespace Foundation.Interfaces
         Recieving,
         Synchronized,
         Uninitialized,
-        Missing
+        Missing,
+        NotInitialized = Uninitialized
     }
 }
