@@ -30,6 +30,15 @@ namespace Foundation
         }
 
         /// <summary>
+        /// Records a command that has already been done as the newest undo step, which ends what
+        /// could be redone.
+        /// </summary>
+        public void Add(ICommand command)
+        {
+            Record(command);
+        }
+
+        /// <summary>
         /// Does the command and then records it as the newest undo step, which ends what could be
         /// redone. Returns whether the command succeeded.
         /// </summary>

@@ -19,5 +19,12 @@ namespace Foundation
             ParentName = parentName;
             RALRAREXKey = key;
         }
+
+        /// <summary>
+        /// A whole preset group was restored.
+        /// </summary>
+        public PresetRestoredMessage(string name) : this(name, null, null)
+        {
+        }
     }
 }

@@ -1042,6 +1042,8 @@ namespace Foundation
         SINGLE_FIRE,
 
         MULTI_FIRE,
+
+        Read,
     }
 
     public enum FunctionalityModes

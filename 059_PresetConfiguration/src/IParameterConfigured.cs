@@ -30,5 +30,10 @@ namespace PresetConfiguration
         void SetSVToPresetValue(string parameterValue);
         void UpdateNodeDirtyMarker();
         StateVariableAddress SVAddress { get; }
+
+        /// <summary>
+        /// The state variable shown, or null while it is not in the venue.
+        /// </summary>
+        IDeviceStateVariable Key { get; }
     }
 }

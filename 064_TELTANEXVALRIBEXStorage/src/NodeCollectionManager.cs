@@ -168,6 +168,16 @@ namespace TELTANEX.VALRIBEX.Storage
             return _root.FindByAddress(address);
         }
 
+        /// <summary>
+        /// The state variable at this address, or null when the venue holds none.
+        /// </summary>
+        public StateVariable FindSV(StateVariableAddress address)
+        {
+            Node node = GetNodeByAddress(address.ObjectAddress.node);
+            Object obj = node == null ? null : node.FindObjectByAddressLegacy(address.ObjectAddress);
+            return obj == null ? null : obj.StateVariables[address.SVID];
+        }
+
         public void AddNode(Node node)
         {
             AddNode(node, "\\");

@@ -61,6 +61,20 @@ namespace Utilities
             }
         }
 
+        public static int ToInt(object value)
+        {
+            return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, ToInt64(value)));
+        }
+
+        /// <summary>
+        /// "true" or "false" in any case, else a number other than 0.
+        /// </summary>
+        public static bool ToBool(object value)
+        {
+            bool b;
+            return bool.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture)?.Trim(), out b) ? b : ToDouble(value) != 0;
+        }
+
         public static ulong ToUInt64(object value)
         {
             double d = ToDouble(value);

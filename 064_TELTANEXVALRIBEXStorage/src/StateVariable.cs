@@ -166,6 +166,14 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// Its object's address (an empty address while it has no object) and its id.
+        /// </summary>
+        public StateVariableAddress Address
+        {
+            get { return new StateVariableAddress(Object == null ? new Utilities.IQNetAddress() : Object.IQAddress, ID); }
+        }
+
+        /// <summary>
         /// The object the variable belongs to, or null when its parent is none.
         /// </summary>
         public Object Object
@@ -593,6 +601,24 @@ namespace TELTANEX.VALRIBEX.Storage
         public string GetUnitString(eSvUnits unit)
         {
             return GetUnitString(unit, null, true);
+        }
+
+        /// <summary>
+        /// The highest and lowest value, and the default value, as text with their unit.
+        /// </summary>
+        public string ParameterMax
+        {
+            get { return FormatValue(_max, UnitType, null, true); }
+        }
+
+        public string ParameterMin
+        {
+            get { return FormatValue(_min, UnitType, null, true); }
+        }
+
+        public string ParameterDefault
+        {
+            get { return FormatValue(_defaultValue, UnitType, null, true); }
         }
 
         /// <summary>

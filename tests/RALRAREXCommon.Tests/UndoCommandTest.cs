@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
@@ -32,9 +31,11 @@ namespace RALRAREXCommon.Tests
             IoC.GetInstance = _savedGetInstance;
         }
 
+        private static ushort _svID;
+
         private static StateVariableAddress NewAddress()
         {
-            return (StateVariableAddress)FormatterServices.GetUninitializedObject(typeof(StateVariableAddress));
+            return new StateVariableAddress(new Utilities.IQNetAddress(1, 0, 0x101), ++_svID);
         }
 
         /// <summary>

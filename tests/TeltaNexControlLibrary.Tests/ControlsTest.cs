@@ -67,6 +67,27 @@ namespace TeltaNexControlLibrary.Tests
         }
 
         /// <summary>
+        /// A control's link to a state variable that is not in the venue yet waits for it, and is
+        /// attached when the state variable comes.
+        /// </summary>
+        [Test]
+        public void ALinkWaitsForItsStateVariable()
+        {
+            var item = new StateVariableItem { iAddr = new Utilities.IQNetAddress(1002, 0, TestDeviceNode.InputObject), svID = TestDeviceNode.GainSV };
+            item.Attach();
+            Assert.IsFalse(item.isAttached);
+
+            var later = new TestDeviceNode(1002, "Amp 2");
+            NodeCollectionManager.Instance.AddNode(later);
+            ControlLinkManager.Instance.AttachStateVariableToYearningControls(later.Find(TestDeviceNode.InputObject, TestDeviceNode.MuteSV));
+            Assert.IsFalse(item.isAttached);
+            ControlLinkManager.Instance.AttachStateVariableToYearningControls(later.Find(TestDeviceNode.InputObject, TestDeviceNode.GainSV));
+
+            later.Find(TestDeviceNode.InputObject, TestDeviceNode.GainSV).SetValue(this, -6f);
+            Assert.AreEqual(-6.0, item.UnitValue, 1e-6);
+        }
+
+        /// <summary>
         /// An on/off button follows its state variable, and a click sets it.
         /// </summary>
         [Test]

@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
+using Utilities;
 
 // Data and message types named by the Foundation contracts.
 namespace Foundation.Interfaces
@@ -124,8 +126,74 @@ namespace Foundation.Interfaces
         }
     }
 
-    public class StateVariableAddress
+    /// <summary>
+    /// Where a state variable is: the address of its object and its id there. Two addresses of the
+    /// same place are equal, so it also serves as the state variable's key.
+    /// </summary>
+    public class StateVariableAddress : IVenueElementKey
     {
+        public StateVariableAddress(IQNetAddress objectAddress, ushort svID)
+        {
+            ObjectAddress = objectAddress;
+            SVID = svID;
+        }
+
+        public IQNetAddress ObjectAddress { get; private set; }
+
+        public ushort SVID { get; private set; }
+
+        public XElement ToXml()
+        {
+            return new XElement("STATE_VARIABLE_ADDRESS", new XAttribute("Object", ObjectAddress), new XAttribute("SVID", SVID));
+        }
+
+        public void FromXml(XElement r)
+        {
+            ObjectAddress = new IQNetAddress(r.Attribute("Object").Value);
+            SVID = ushort.Parse(r.Attribute("SVID").Value);
+        }
+
+        public string ToXmlAttributeString()
+        {
+            return ToString();
+        }
+
+        public bool Equals(IVenueElementKey other)
+        {
+            var address = other as StateVariableAddress;
+            return address != null && address.SVID == SVID && Equals(address.ObjectAddress, ObjectAddress);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as IVenueElementKey);
+        }
+
+        public override int GetHashCode()
+        {
+            return ObjectAddress.GetHashCode() ^ SVID;
+        }
+
+        /// <summary>
+        /// By node, virtual device, object and id; anything that is no address sorts first.
+        /// </summary>
+        public int CompareTo(IVenueElementKey other)
+        {
+            var address = other as StateVariableAddress;
+            if (address == null)
+            {
+                return 1;
+            }
+            int compared = ObjectAddress.node.CompareTo(address.ObjectAddress.node);
+            compared = compared != 0 ? compared : ObjectAddress.vd.CompareTo(address.ObjectAddress.vd);
+            compared = compared != 0 ? compared : ObjectAddress.obj.CompareTo(address.ObjectAddress.obj);
+            return compared != 0 ? compared : SVID.CompareTo(address.SVID);
+        }
+
+        public override string ToString()
+        {
+            return ObjectAddress + " SV " + SVID;
+        }
     }
 
     /// <summary>

@@ -273,6 +273,42 @@ namespace Foundation.Interfaces
         /// False for read-only parameters such as meters.
         /// </summary>
         bool IsWriteable { get; }
+
+        /// <summary>
+        /// Where the state variable is: its object's address and its id.
+        /// </summary>
+        StateVariableAddress Address { get; }
+
+        string Name { get; }
+
+        /// <summary>
+        /// The value as a number in the parameter's unit; setting it sets the value as the user does.
+        /// </summary>
+        double UnitValue { get; set; }
+
+        /// <summary>
+        /// The number that text typed in the given unit stands for.
+        /// </summary>
+        double UnitStringToUnitValueAttributed(string text, eSvUnits unit);
+
+        eSvUnits UnitType { get; }
+
+        /// <summary>
+        /// The units the parameter can be shown in.
+        /// </summary>
+        eSvUnits UnitsSet { get; }
+
+        /// <summary>
+        /// The highest and lowest value as text with their unit (e.g. "100%", "1:1").
+        /// </summary>
+        string ParameterMax { get; }
+
+        string ParameterMin { get; }
+
+        /// <summary>
+        /// Tells every change handler of the state variable about a change.
+        /// </summary>
+        void FireChangeNotification(object sender, eSvChangeType type);
     }
 
     public interface IDeviceViewModel
@@ -369,8 +405,23 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IFunctionStateVariable
+    /// <summary>
+    /// A state variable of the application's own function node whose value picks one of its
+    /// functions (e.g. the preset of a preset group to recall).
+    /// </summary>
+    public interface IFunctionStateVariable : IDeviceStateVariable, IDisposable
     {
+        /// <summary>
+        /// The functions the values stand for, in value order; they replace the ones before.
+        /// </summary>
+        void ProvideNewFunctionList(List<ISVFunction> functions);
+
+        void ChangeID(ushort id);
+
+        /// <summary>
+        /// Takes the value without running the function it stands for.
+        /// </summary>
+        void SetValueWithoutCallingFunctions(object value);
     }
 
     public interface IGenericExplorerItem<T1, T2>

@@ -270,7 +270,8 @@ namespace Foundation.Interfaces
         SoundwebLondonPresetGroupPathLabel = 9,
         SoundwebLondonPresetColumnPathLabel = 10,
         CrownPresetGroupPathLabel = 11,
-        CrownDevicePresetPathLabel = 12
+        CrownDevicePresetPathLabel = 12,
+        UsePersistedPathLabel = 13
     }
 
     public enum FTPTransferType

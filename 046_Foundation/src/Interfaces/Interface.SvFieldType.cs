@@ -7,6 +7,7 @@ namespace Foundation.Interfaces
     {
         TextBox,
         ComboBox,
-        Unknown
+        Unknown,
+        DropDown = ComboBox
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Foundation.Interfaces;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
@@ -14,6 +16,7 @@ namespace TELTANEX.VALRIBEX.Controls
         private static ControlLinkManager _instance;
         private readonly INodeEvents _nodeEvents;
         private bool _created;
+        private readonly List<StateVariableItem> _yearning = new List<StateVariableItem>();
 
         private ControlLinkManager(INodeEvents nodeEvents)
         {
@@ -73,6 +76,35 @@ namespace TELTANEX.VALRIBEX.Controls
             }
             Node node = Nodes.GetNodeByAddress(addr.node);
             return node == null ? null : node.FindObjectByAddressLegacy(addr);
+        }
+
+        /// <summary>
+        /// An item whose state variable is not in the venue (yet) waits here for it.
+        /// </summary>
+        internal void Yearn(StateVariableItem item)
+        {
+            if (!_yearning.Contains(item))
+            {
+                _yearning.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// Attaches a state variable that has come into the venue to the waiting items of its
+        /// object address and id.
+        /// </summary>
+        public void AttachStateVariableToYearningControls(IDeviceStateVariable sv)
+        {
+            StateVariable stateVariable = sv as StateVariable;
+            if (stateVariable == null)
+            {
+                return;
+            }
+            foreach (StateVariableItem item in _yearning.Where(i => i.svID == sv.ID && sv.Address.ObjectAddress.Equals(i.iAddr)).ToList())
+            {
+                item.Attach(stateVariable);
+                _yearning.Remove(item);
+            }
         }
 
         /// <summary>

@@ -242,6 +242,10 @@ namespace TELTANEX.VALRIBEX.Controls
                 _obj = ControlLinkManager.Instance.Object(_iAddr);
                 sv = ControlLinkManager.Instance.StateVariable(_iAddr, svID);
             }
+            if (sv == null && ControlLinkManager.Instance != null)
+            {
+                ControlLinkManager.Instance.Yearn(this);
+            }
             SV = sv;
         }
 

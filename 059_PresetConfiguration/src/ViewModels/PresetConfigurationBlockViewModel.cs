@@ -64,7 +64,8 @@ namespace PresetConfiguration.ViewModels
         public PresetConfigurationBlockViewModel(ISvFieldTypeFinder svFieldTypeFinder, IStateVariableStringValidator svValidator, IEnumerable<IParameterConfigured> parameterSet, System.Action<IPresetConfigSelectable> BlockSelectionChangedCallback = null, System.Action ribbonUpdateCallback = null)
 		{
             IsDisposing = false;
-			var parametersInSet = from obj in parameterSet select new SVNameUpdateAdapter(obj, Events);
+            Key = RalrarexPresetKeyFactory.Instance.MakeNewKey();
+			var parametersInSet = from obj in parameterSet select new SVNameUpdateAdapter(obj, Events, Key);
             _selectionHandler = new PresetConfigSelectionHandler(this);
 
 			if( BlockSelectionChangedCallback != null ) PresetConfigSelectionUpdate += new PresetConfigSelectionUpdateEvent(BlockSelectionChangedCallback);
@@ -84,18 +85,18 @@ namespace PresetConfiguration.ViewModels
             // The same opcode and settings are used again in ResetFromXElement; keep both the same
             // so a rebuilt preset state variable matches the original.
             const ushort PRESETSV_OPCODE = 105; //0x69
-            presetSVAddress = _functionSVFactory.MakeFunctionSV(PRESETSV_OPCODE,
+            presetSVAddress = _functionSVFactory.FindFSV(_functionSVFactory.MakeFunctionSV(PRESETSV_OPCODE,
                                                               "PresetGroupFunctionSV",
                                                               new List<ISVFunction>(),
                                                               FunctionSVMode.Read,
                                                               FSVPathLabelBehaviorType.UsePersistedPathLabel,
                                                               SVFLAGS2.NONE,
-                                                              ID);
+                                                              Key)).Address;
             GeneratePresetSVFunctions();
             Events.Subscribe(this);
             // Explorer is told of the new group only after the preset state variable and its
             // functions exist.
-            Events.Publish(new ExplorerNewPresetGroupMessage(_presetName, _id));
+            Events.Publish(new ExplorerNewPresetGroupMessage(_presetName, Key));
 		}
 
         /// <summary>
@@ -198,6 +199,8 @@ namespace PresetConfiguration.ViewModels
         #region Properties
 
         public ushort ID { get { return _id; } }
+
+        public IRalrarexPresetKey Key { get; private set; }
 
         public bool IsEnabledForEditing { get { return !PresetServiceProvider.Instance.IsOnline; } }
 
@@ -372,10 +375,8 @@ namespace PresetConfiguration.ViewModels
             {
                 string oldName = _presetName;
                 UpdateBlockName(value);
-                Events.Publish(new ExplorerPresetGroupNameChangedMessage(_presetName, oldName, ID));
-                RalrarexPresetService service = PresetServiceProvider.Instance as RalrarexPresetService;
-                if(service != null)
-                    service.NotifySubscribersOfPresetGroupNameChange(ID, _presetName);
+                Events.Publish(new ExplorerPresetGroupNameChangedMessage(_presetName, oldName, Key));
+                PresetServiceProvider.Instance.NotifySubscribersOfPresetGroupNameChange(Key, _presetName, oldName);
             }
         }
 
@@ -524,7 +525,7 @@ namespace PresetConfiguration.ViewModels
             var newNameAdapters = parmCopy.Select(ipc =>
             {
                 ipc.Containers.Add(this);
-                return new SVNameUpdateAdapter(ipc, Events);
+                return new SVNameUpdateAdapter(ipc, Events, Key);
             });
             ParametersInSet.AddRange(newNameAdapters);
             ParametersInSet.Sort(adapt => adapt);
@@ -544,7 +545,7 @@ namespace PresetConfiguration.ViewModels
 
         public void AddNewRow(IParameterConfigured newParam, bool update)
         {
-            ParametersInSet.Add(new SVNameUpdateAdapter(newParam, Events));
+            ParametersInSet.Add(new SVNameUpdateAdapter(newParam, Events, Key));
             // The first row in an empty group also makes the first column; that column is built
             // from ParametersInSet, which already holds the new row.
             if (ParameterPresetsCollection.Count == 0)
@@ -569,11 +570,11 @@ namespace PresetConfiguration.ViewModels
             var adapterSet = ConvertParameterSetToAdapterSet();
             // Column numbers come from a counter that only grows while any column exists, so
             // deleted numbers are not reused until every column is gone.
-            PresetConfigColumnViewModel newColumn = new PresetConfigColumnViewModel(adapterSet, SelectionChangedHandler, ID, ++_numColumns, key);
+            PresetConfigColumnViewModel newColumn = new PresetConfigColumnViewModel(adapterSet, SelectionChangedHandler, Key, ++_numColumns, key);
             newColumn.BlockIsExpanded = Expanded;
             ParameterPresetsCollection.Add(newColumn);
             GeneratePresetSVFunctions();
-            Events.Publish(new ExplorerNewPresetColumnMessage(newColumn.Title, ID, PresetBlockName, newColumn.Key));
+            Events.Publish(new ExplorerNewPresetColumnMessage(newColumn.Title, Key, PresetBlockName, newColumn.Key));
             // New columns are selected only when no upload is under way; restores run under
             // PresetRestore suppression.
             if (!SuspendAction.ActionIsSuspended(SuspendAction.SuspendActionType.AudioArchitectUpload))
@@ -601,19 +602,71 @@ namespace PresetConfiguration.ViewModels
         {
             if (CanDeleteColumn)
             {
-                PresetConfigColumnViewModel vm = SelectedColumn as PresetConfigColumnViewModel;
-                ParameterPresetsCollection.Remove(vm);
-                // Recall functions are rebuilt before the column is disposed, so the preset state
-                // variable no longer refers to it.
-                GeneratePresetSVFunctions();
-                vm.IsSelected = false;
-                vm.Dispose();
-
-                if (ParameterPresetsCollection.Count == 0)
-                    _numColumns = 0;
-                this.NotifyOfPropertyChange(() => ParameterPresetsCollection);
-                this.NotifyOfPropertyChange(() => PresetsVisible);
+                RemoveColumnFromBlockWithoutCreatingUndo(SelectedColumn as IPresetConfigurationColumn);
             }
+        }
+
+        /// <summary>
+        /// This version of the group keeps no undo step for its columns.
+        /// </summary>
+        public void RemoveColumnFromBlock(IPresetConfigurationColumn col)
+        {
+            RemoveColumnFromBlockWithoutCreatingUndo(col);
+        }
+
+        public void RemoveColumnFromBlockWithoutCreatingUndo(IPresetConfigurationColumn col)
+        {
+            PresetConfigColumnViewModel vm = col as PresetConfigColumnViewModel;
+            ParameterPresetsCollection.Remove(vm);
+            // Recall functions are rebuilt before the column is disposed, so the preset state
+            // variable no longer refers to it.
+            GeneratePresetSVFunctions();
+            vm.IsSelected = false;
+            vm.Dispose();
+
+            if (ParameterPresetsCollection.Count == 0)
+                _numColumns = 0;
+            this.NotifyOfPropertyChange(() => ParameterPresetsCollection);
+            this.NotifyOfPropertyChange(() => PresetsVisible);
+        }
+
+        public void AddNewPresetColumnWithoutCreatingUndoAction(IRalrarexPresetKey key)
+        {
+            AddNewColumn(key);
+        }
+
+        /// <summary>
+        /// A new column at the given place, with the values of the element when one is given.
+        /// </summary>
+        public void InsertNewPresetColumnWithoutCreatingUndoAction(IRalrarexPresetKey key, int position, XElement optionalElemToRestoreFrom = null)
+        {
+            AddNewColumn(key);
+            PresetConfigColumnViewModel column = ParameterPresetsCollection[ParameterPresetsCollection.Count - 1];
+            ParameterPresetsCollection.Move(ParameterPresetsCollection.Count - 1, position);
+            if (optionalElemToRestoreFrom != null)
+                column.RestoreFromXml(optionalElemToRestoreFrom);
+            GeneratePresetSVFunctions();
+        }
+
+        public bool PresetColumnNameIsUniqueAndValid(string newName)
+        {
+            return !string.IsNullOrWhiteSpace(newName) && !ParameterPresetsCollection.Any(col => col.Title == newName.Trim());
+        }
+
+        /// <summary>
+        /// This version of the group keeps no undo step for its name.
+        /// </summary>
+        public void SetBlockNameWithoutCreatingUndo(string value)
+        {
+            PresetBlockName = value;
+        }
+
+        /// <summary>
+        /// The group shows its presets itself; it has no grid view model.
+        /// </summary>
+        public IParameterPresetsGridViewModel TheGrid
+        {
+            get { return null; }
         }
 
         public void DeleteSelectedRow()
@@ -1022,11 +1075,11 @@ namespace PresetConfiguration.ViewModels
 		{
 			// The copy gets the next number from the creation counter and is selected at once,
 			// even during an upload.
-			PresetConfigColumnViewModel newColumn = PresetConfigColumnViewModel.CopyColumn(colToDuplicate, SelectionChangedHandler, RowSelectionChanged, ++_numColumns, ID);
+			PresetConfigColumnViewModel newColumn = PresetConfigColumnViewModel.CopyColumn(colToDuplicate, SelectionChangedHandler, RowSelectionChanged, ++_numColumns, Key);
 			newColumn.BlockIsExpanded = Expanded;
 			ParameterPresetsCollection.Add(newColumn);
 			GeneratePresetSVFunctions();
-			Events.Publish(new ExplorerNewPresetColumnMessage(newColumn.Title, ID, PresetBlockName, newColumn.Key));
+			Events.Publish(new ExplorerNewPresetColumnMessage(newColumn.Title, Key, PresetBlockName, newColumn.Key));
 			newColumn.IsSelected = true;
 			NotifyOfPropertyChange(() => ParameterPresetsCollection);
 			NotifyOfPropertyChange(() => PresetsVisible);
@@ -1110,13 +1163,13 @@ namespace PresetConfiguration.ViewModels
             if(PresetSV != null)
                 PresetSV.Dispose();
             const ushort PRESETSV_OPCODE = 105; //0x69
-            presetSVAddress = _functionSVFactory.MakeFunctionSV(PRESETSV_OPCODE,
+            presetSVAddress = _functionSVFactory.FindFSV(_functionSVFactory.MakeFunctionSV(PRESETSV_OPCODE,
                                                               "PresetGroupFunctionSV",
                                                               new List<ISVFunction>(),
                                                               FunctionSVMode.Read,
                                                               FSVPathLabelBehaviorType.UsePersistedPathLabel,
                                                               SVFLAGS2.NONE,
-                                                              ID);
+                                                              Key)).Address;
             XAttribute node = xmlBlock.Attribute("PresetSVObjectAddress");
             XAttribute id = xmlBlock.Attribute("PresetSVID");
             if (node != null && id != null)
