@@ -26,7 +26,9 @@ namespace Foundation
         /// </summary>
         Configure = Offline,
         WallControllerConfig = Offline,
-        LivePlay = Online
+        LivePlay = Online,
+        Setup = Offline,
+        Live = Online
     }
 
     /// <summary>

@@ -555,6 +555,10 @@ namespace Foundation.Interfaces
 
     public interface IProcessingObjectViewModel
     {
+        /// <summary>
+        /// The processing object the block shows.
+        /// </summary>
+        IProcessingObject Model { get; }
     }
 
     public interface IPropertiesGrid

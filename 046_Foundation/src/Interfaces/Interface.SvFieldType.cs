@@ -8,6 +8,9 @@ namespace Foundation.Interfaces
         TextBox,
         ComboBox,
         Unknown,
-        DropDown = ComboBox
+        DropDown = ComboBox,
+        TextEntry = TextBox,
+        DropDownSelection = ComboBox,
+        NoSignificance = Unknown
     }
 }

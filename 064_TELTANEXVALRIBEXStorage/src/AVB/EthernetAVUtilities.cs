@@ -82,6 +82,18 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
         }
 
         /// <summary>
+        /// The configured talker streams of every node in the venue but the one at the address
+        /// given (a listener's own node; 0, which no node has, leaves none out).
+        /// </summary>
+        public static List<IAvbTalkerStream> GetAllConfiguredTalkers(ushort excludedNodeAddress)
+        {
+            return NodeCollectionManager.Instance.RootNodeCollection.OfType<Node>()
+                .Where(n => n.EthernetAVB != null && n.Address != excludedNodeAddress)
+                .SelectMany(n => n.EthernetAVB.ConfiguredTalkerStreams)
+                .ToList();
+        }
+
+        /// <summary>
         /// True when the channel is routed to the pool channel's slot.
         /// </summary>
         public static bool IsRoutedToPoolChannel(this IEthernetAVBChannel channel, IEthernetAVBPoolChannel poolChannel)

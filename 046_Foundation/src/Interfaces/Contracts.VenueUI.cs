@@ -1,0 +1,33 @@
+// Contracts of the wiring, routing, venue and explorer screens (parts 056, 060, 065, 067, 068, 070), by the
+// names their users give them.
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// The block of a VoIP processing object on a wiring surface.
+    /// </summary>
+    public interface IVoipPOViewModel : IProcessingObjectViewModel
+    {
+    }
+
+    /// <summary>
+    /// The block of an AVB input processing object on a wiring surface.
+    /// </summary>
+    public interface IAVBInputPOViewModel : IProcessingObjectViewModel
+    {
+    }
+
+    /// <summary>
+    /// An item that shows another object than itself in the property grid.
+    /// </summary>
+    public interface ICustomPropertyObject
+    {
+        object GetPropertyObject();
+    }
+
+    /// <summary>
+    /// Tells the docks of a wiring surface's blocks of changes to their connections.
+    /// </summary>
+    public interface IDockNotificationService
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using Caliburn.Micro;
+using Foundation;
+using Foundation.Interfaces;
+using Utilities;
+
+namespace WiringUI.ViewModels
+{
+    /// <summary>
+    /// The view model of a processing object on a wiring surface: it holds the object's model and
+    /// whether the block is selected. The Shell binds it to IProcessingObjectViewModel; the
+    /// blocks of particular objects derive from it.
+    /// </summary>
+    public class ProcessingObjectViewModel : PropertyChangedBase, IProcessingObjectViewModel, IDisposable
+    {
+        protected readonly IProcessingObject _model;
+        protected readonly IEventAggregator _events;
+        protected readonly IStateMachine _stateMachine;
+        protected readonly IViewModelUndoStore _viewModelUndoStore;
+        private bool _isSelected;
+
+        public ProcessingObjectViewModel(IWiringFactory factory, IGridInfo grid, IViewModelUndoStore viewModelUndoStore, IEventAggregator events, IProcessingObject model,
+            IControlPanelFactory controlPanelFactory, IWiringViewModelFactory viewModelFactory, IWireSurfaceScreenKey parentKey,
+            IGrimReaper grimReaper, IWindowGovernor windowGovernor, IStateMachine stateMachine, INodeEvents ncm,
+            IWpfDeviceScreenManager deviceScreenManager, IDockNotificationService dockNotification, ICapsuleDrawingHelper capsuleDrawingHelper,
+            IHiQnetLinkServicePackage hqLinkServicePackage, IVenueServerHelper venueServerHelper)
+        {
+            _viewModelUndoStore = viewModelUndoStore;
+            _events = events;
+            _model = model;
+            _stateMachine = stateMachine;
+        }
+
+        public IProcessingObject Model
+        {
+            get { return _model; }
+        }
+
+        public virtual bool IsSelected
+        {
+            get { return _isSelected; }
+            set
+            {
+                _isSelected = value;
+                NotifyOfPropertyChange(() => IsSelected);
+            }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+    }
+}
