@@ -3,6 +3,7 @@ namespace Foundation
     public enum LogicConfiguration
     {
         MainSurface,
-        SubConfiguration
+        SubConfiguration,
+        SubConfigurationSurface = SubConfiguration
     }
 }

@@ -30,4 +30,39 @@ namespace Foundation.Interfaces
     public interface IDockNotificationService
     {
     }
+
+    /// <summary>
+    /// The wire the user draws by hand on a wiring surface.
+    /// </summary>
+    public interface IManualWireDrawingViewModel
+    {
+    }
+
+    /// <summary>
+    /// The capsule the user draws by hand on a logic surface.
+    /// </summary>
+    public interface IManualCapsuleDrawingViewModel
+    {
+    }
+
+    /// <summary>
+    /// The connectors of a wiring surface, found by where they are.
+    /// </summary>
+    public interface IConnectorsIndexedByLocation
+    {
+    }
+
+    /// <summary>
+    /// Connects the docks of blocks that are dropped onto each other.
+    /// </summary>
+    public interface IDockConnectionCreator
+    {
+    }
+
+    /// <summary>
+    /// The logic surface of a sub-configuration.
+    /// </summary>
+    public interface ILogicSubConfigurationSurfaceViewModel : IWireSurfaceViewModel
+    {
+    }
 }

@@ -4,9 +4,7 @@ using System.Windows.Input;
 using Caliburn.Micro;
 using LogicUI.ViewModels;
 using Utilities.ViewModels;
-using RALRAREXCommon;
 using Foundation.Interfaces;
-using LogicUI.ViewModels.ObjectEditor;
 
 namespace LogicUI.Views
 {
