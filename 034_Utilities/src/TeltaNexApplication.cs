@@ -38,5 +38,10 @@ namespace Utilities
         /// The help file the panels' help pages are in; set by the shell.
         /// </summary>
         public static string HelpNameSpace { get; set; }
+
+        /// <summary>
+        /// The user's preferences; set by the shell.
+        /// </summary>
+        public static IPreferences Preferences { get; set; }
     }
 }

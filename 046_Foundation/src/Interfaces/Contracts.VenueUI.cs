@@ -65,4 +65,17 @@ namespace Foundation.Interfaces
     public interface ILogicSubConfigurationSurfaceViewModel : IWireSurfaceViewModel
     {
     }
+
+    /// <summary>
+    /// Keeps the venue's BLU link buses.
+    /// </summary>
+    public interface IBLULinkBusManager
+    {
+        System.Collections.ObjectModel.ObservableCollection<IBLULinkBus> BluLinkBusList { get; }
+
+        /// <summary>
+        /// The bus with the id; null when there is none.
+        /// </summary>
+        IBLULinkBus GetBusById(ushort id);
+    }
 }

@@ -82,6 +82,10 @@ namespace Foundation.Interfaces
 
     public interface IBLUConnector
     {
+        /// <summary>
+        /// The BLU link channel the connector carries.
+        /// </summary>
+        IBLULinkChannel BLUChannel { get; }
     }
 
     public interface IBlockMouseCapture
@@ -342,6 +346,10 @@ namespace Foundation.Interfaces
 
     public interface IDragSource
     {
+        /// <summary>
+        /// What a drag of the item carries: an IDataObject, or an object to wrap in one.
+        /// </summary>
+        object ProvideDataObject();
     }
 
     public interface IDrawInvisibleControl
@@ -549,12 +557,26 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IProcessingObject
+    public interface IProcessingObject : IWirableObject
     {
+        /// <summary>
+        /// The HiQnet class id of the object.
+        /// </summary>
+        ushort ClassID { get; }
+
+        /// <summary>
+        /// How many outputs the object has; none for an object that only receives.
+        /// </summary>
+        int NumberOfOutputs { get; }
     }
 
     public interface IProcessingObjectViewModel
     {
+        /// <summary>
+        /// The venue key of the object the block shows.
+        /// </summary>
+        IVenueElementKey Key { get; }
+
         /// <summary>
         /// The processing object the block shows.
         /// </summary>

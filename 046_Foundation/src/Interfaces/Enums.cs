@@ -64,7 +64,11 @@ namespace Foundation.Interfaces
     public enum ChannelType
     {
         Rx,
-        Tx
+        Tx,
+        Input = Rx,
+        Output = Tx,
+        INPUT = Rx,
+        OUTPUT = Tx
     }
 
     public enum CircuitDirection

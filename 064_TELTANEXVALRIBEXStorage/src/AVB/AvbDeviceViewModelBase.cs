@@ -37,6 +37,20 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
         protected uint _linkType = (uint)BandwidthLinkType.Network1GigabitsPerSec;
 
         /// <summary>
+        /// Whether a stream's slots each carry one channel or several.
+        /// </summary>
+        public enum ChannelMode
+        {
+            SingleChannelMode,
+            MultiChannelMode
+        }
+
+        /// <summary>
+        /// The slot mode the user chose for the streams (the slot mode selection dialog).
+        /// </summary>
+        public static ChannelMode SlotsPerStreamMode { get; set; }
+
+        /// <summary>
         /// The device's listener pool channels: the slots its listener streams can deliver to.
         /// </summary>
         public List<IEthernetAVBPoolChannel> _poolChannels = new List<IEthernetAVBPoolChannel>();

@@ -8,7 +8,7 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
     /// Keeps the venue's BLU link buses. There is always the default bus (id 1); a bus whose id is
     /// taken is not added. A node taken out of the venue leaves every bus it was on.
     /// </summary>
-    public class BLULinkBusManager
+    public class BLULinkBusManager : IBLULinkBusManager
     {
         private static BLULinkBusManager _instance;
 

@@ -36,6 +36,11 @@ namespace WiringUI.ViewModels
             get { return _model; }
         }
 
+        public IVenueElementKey Key
+        {
+            get { return _model == null ? null : _model.Key; }
+        }
+
         public virtual bool IsSelected
         {
             get { return _isSelected; }
