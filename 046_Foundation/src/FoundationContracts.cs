@@ -123,6 +123,13 @@ namespace Foundation
     /// nor shown outside developer mode; sensors are read from the device, never set.
     /// </summary>
     [Flags]
+    public enum SVFLAGS2
+    {
+        None = 0,
+        CONTROL_PORT = 1,
+        NONE = None,
+    }
+
     public enum SVFLAGS
     {
         SV_NONE = 0,

@@ -111,6 +111,7 @@ namespace TELTANEX.VALRIBEX.Storage
         public event NodeBusyStatusChangedHandler NodeBusyStatusChanged;
         public event NodeAddressChangedHandler NodeAddressChanged;
         public event NodeOnlineStatusChangedHandler NodeOnlineStatusChanged;
+        public event INodeOnlineStatusChangedHandler INodeOnlineStatusChanged;
 
         /// <summary>
         /// Raised when the node has finished sending its data to or receiving it from the device.
@@ -294,6 +295,7 @@ namespace TELTANEX.VALRIBEX.Storage
                 _online = value;
                 WasOnline |= value;
                 NodeOnlineStatusChanged?.Invoke(this);
+                INodeOnlineStatusChanged?.Invoke(this);
             }
         }
 

@@ -1,11 +1,6 @@
 using Foundation;
 using Utilities;
-using Storage;
-using Storage.Interfaces;
-using Foundation.Automation;
-using Foundation.Networks;
 using Foundation.Interfaces;
-using Foundation.WireData.Reporting;
 
 namespace Renmebex.Transcend
 {

@@ -30,13 +30,6 @@ namespace Foundation.Interfaces
         Office = 0,
     }
 
-    public enum SVFLAGS2
-    {
-        None = 0,
-        CONTROL_PORT = 1,
-        NONE = None,
-    }
-
     public enum SampleRatePulldown
     {
 

@@ -547,6 +547,11 @@ namespace Foundation.Interfaces
         /// The HiQnet class id of the node's product.
         /// </summary>
         ushort ClassID { get; }
+
+        /// <summary>
+        /// Raised when the node's device comes onto or goes off the network.
+        /// </summary>
+        event INodeOnlineStatusChangedHandler INodeOnlineStatusChanged;
     }
 
     public interface INonHiQnetDevice

@@ -192,11 +192,17 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A panel the user builds from controls of master panels; its controls keep their links.
     /// </summary>
-    public class CustomControlPanel : TeltaNexFormBase
+    public class CustomControlPanel : TeltaNexFormBase, ICustomControlPanel
     {
         public CustomControlPanel()
         {
         }
+
+        /// <summary>
+        /// The device the panel was made for, when it shows one device's objects.
+        /// </summary>
+        [Browsable(false)]
+        public Node Node { get; set; }
 
         /// <summary>
         /// The device the panel is laid out for (standard, iPhone, ...).

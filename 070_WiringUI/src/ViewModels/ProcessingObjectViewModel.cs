@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Windows;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
@@ -7,11 +9,11 @@ using Utilities;
 namespace WiringUI.ViewModels
 {
     /// <summary>
-    /// The view model of a processing object on a wiring surface: it holds the object's model and
-    /// whether the block is selected. The Shell binds it to IProcessingObjectViewModel; the
+    /// The view model of a processing object on a wiring surface: it holds the object's model, where
+    /// the block is and whether it is selected. The Shell binds it to IProcessingObjectViewModel; the
     /// blocks of particular objects derive from it.
     /// </summary>
-    public class ProcessingObjectViewModel : PropertyChangedBase, IProcessingObjectViewModel, IDisposable
+    public class ProcessingObjectViewModel : PropertyChangedBase, IProcessingObjectViewModel, IWirableViewModel, IDisposable
     {
         protected readonly IProcessingObject _model;
         protected readonly IEventAggregator _events;
@@ -39,6 +41,16 @@ namespace WiringUI.ViewModels
         public IVenueElementKey Key
         {
             get { return _model == null ? null : _model.Key; }
+        }
+
+        public Point Location { get; private set; }
+
+        public Point DoLocationChange(Point newLocation, IList<IVenueElementKey> keysOfObjectsBeingMoved)
+        {
+            var oldLocation = Location;
+            Location = newLocation;
+            NotifyOfPropertyChange(() => Location);
+            return oldLocation;
         }
 
         public virtual bool IsSelected
