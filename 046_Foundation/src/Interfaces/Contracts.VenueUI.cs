@@ -78,4 +78,64 @@ namespace Foundation.Interfaces
         /// </summary>
         IBLULinkBus GetBusById(ushort id);
     }
+
+    /// <summary>
+    /// Works out the state a venue device shows (its text, LED, colour and whether it is enabled)
+    /// from the modes the application is in and what is known of the device, and follows their
+    /// changes.
+    /// </summary>
+    public interface IDeviceStateMediator : System.IDisposable, IHandleModeChanged<IModeEnteredMessage>, IHandleModeChanged<IModeLeftMessage>,
+        Caliburn.Micro.IHandle<IShowMatchedLEDsChangedMessage>, Caliburn.Micro.IHandle<Foundation.Events.RouteAudioChangedEvent>
+    {
+        ushort NodeAddress { get; set; }
+        bool IsShowingMatchedLEDs { get; set; }
+        bool IsShowingUnmatchedLEDs { get; set; }
+        DeviceStateType DeviceState { get; }
+        string DeviceStateText { get; }
+        DeviceStateLEDType DeviceStateLED { get; }
+        DeviceStateEnabledType DeviceStateEnabled { get; }
+        bool IsDeviceStateVisible { get; }
+        System.Drawing.Color DeviceStateColor { get; }
+
+        /// <summary>
+        /// Ends a flashing state, leaving the device greyed.
+        /// </summary>
+        void ClearFlashingState();
+    }
+
+    /// <summary>
+    /// A device that carries CobraNet bundles.
+    /// </summary>
+    public interface IHaveCobranetBundles
+    {
+        OnOff CM1Meters { get; set; }
+        Latency Latency { get; set; }
+    }
+
+    /// <summary>
+    /// The view models of the kinds of venue device.
+    /// </summary>
+    public interface IBlankDeviceViewModel : IDeviceViewModel
+    {
+    }
+
+    public interface IiOSDeviceViewModel : IDeviceViewModel
+    {
+    }
+
+    public interface ICobranetSoundwebDeviceViewModel : IDeviceViewModel
+    {
+    }
+
+    public interface IThirdPartyNodeViewModel : IDeviceViewModel
+    {
+    }
+
+    public interface ICalnoRoDViewModel : IDeviceViewModel
+    {
+    }
+
+    public interface IAKGMcFlyDeviceViewModel : IDeviceViewModel
+    {
+    }
 }

@@ -317,6 +317,10 @@ namespace Foundation.Interfaces
 
     public interface IDeviceViewModel
     {
+        /// <summary>
+        /// Which labels the device shows, shared with the venue.
+        /// </summary>
+        IVenueDisplayOptions DisplayOptionsProxy { get; set; }
     }
 
     public interface IDiscoveredDeviceInfo

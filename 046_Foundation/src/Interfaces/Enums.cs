@@ -105,7 +105,8 @@ namespace Foundation.Interfaces
         Normal,
         Grey,
         GreyFlashingRed,
-        Conflict
+        Conflict,
+        None = Uninitialized
     }
 
     public enum DeviceStateLEDType
@@ -125,7 +126,8 @@ namespace Foundation.Interfaces
         Synchronized,
         Disabled,
         Offline,
-        Conflict
+        Conflict,
+        Off = Uninitialized
     }
 
     public enum DockTypes
