@@ -154,7 +154,9 @@ namespace Foundation
             LinkTypeChanged,
             LinkNameChanged,
             NameChanged = LinkNameChanged,
-            Cleared = SVs_Updated
+            Cleared = SVs_Updated,
+            NameChange = LinkNameChanged,
+            TypeChanged = LinkTypeChanged
         }
 
         private readonly IExplorerLinkModel _model;

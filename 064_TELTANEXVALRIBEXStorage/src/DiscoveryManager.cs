@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using Foundation;
 using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Networking;
+using Utilities;
 
 namespace TELTANEX.VALRIBEX.Storage
 {
@@ -40,6 +43,23 @@ namespace TELTANEX.VALRIBEX.Storage
                     return new List<IDetectedNode>(_onlineNodeList.Values);
                 }
             }
+        }
+
+        /// <summary>
+        /// Turns the locate indicator of the device at the address on or off, as the Locate bit
+        /// of the state says (a HiQnet Locate: 0xFFFF keeps it on, 0 turns it off). A device that
+        /// is not found, or no messaging, leaves it as it is.
+        /// </summary>
+        public void ChangeDeviceState(ushort nodeAddress, enDeviceState deviceState)
+        {
+            OnlineNode node = GetOnlineNode(nodeAddress);
+            IQMessaging messaging = NetMessaging as IQMessaging;
+            if (node == null || messaging == null)
+            {
+                return;
+            }
+            ushort time = (deviceState & enDeviceState.Locate) != 0 ? (ushort)0xFFFF : (ushort)0;
+            messaging.SendLocate(time, node.SerialNumber, new IQNetAddress(nodeAddress));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Explorer
                 // Appends a tab and the prefix as four hex digits, so "3:Gain" becomes
                 // "Gain\t0003"; names compare on the part after the last colon first, then on the
                 // prefix.
-                number += formatNumber.ToString("\tX4");
+                number += "\t" + formatNumber.ToString("X4");
             }
             return number;
         }

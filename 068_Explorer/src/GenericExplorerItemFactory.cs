@@ -1,4 +1,5 @@
 using System;
+using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
 
@@ -17,7 +18,7 @@ namespace Explorer
             _explorerBehaviorStore = explorerBehaviorStore;
         }
 
-        public IGenericExplorerItem<K, T> MakeGenericExplorerItem<K, T>(T model, ITreeViewItem parent, ExplorerFilter myFilter, FilterBehaviorType filterType, IDCreationBehaviorType idCreationType, ExplorerDisplayNameBehaviorType displayNameType) where K : IEquatable<K>, IComparable<K>
+        public IGenericExplorerItem<K, T> MakeGenericExplorerItem<K, T>(T model, ITreeViewItem parent, ExplorerFilter myFilter, FilterBehaviorType filterType, IDCreationBehaviorType idCreationType, ExplorerDisplayNameBehaviorType displayNameType, IEventAggregator eventAggregator) where K : IEquatable<K>, IComparable<K>
         {
             IFilterBehavior filterBehavior = _explorerBehaviorStore.GetBehaviorFromStore(filterType);
             // The id behavior is generic over K, so the key type of the item must match the one

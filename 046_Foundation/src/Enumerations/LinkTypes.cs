@@ -25,6 +25,10 @@ namespace Foundation.Enumerations
         ExactLink = Exact,
         SoftLink = Soft,
         RadioLink = Radio,
-        RadioLinkOff = RadioOff
+        RadioLinkOff = RadioOff,
+        ExactMatch = Exact,
+        SoftMatch = Soft,
+        RadioLinked = Radio,
+        RadioLinkedOff = RadioOff
     }
 }

@@ -138,4 +138,11 @@ namespace Foundation.Interfaces
     public interface IAKGMcFlyDeviceViewModel : IDeviceViewModel
     {
     }
+
+    /// <summary>
+    /// The root of the explorer's links.
+    /// </summary>
+    public interface ILinksRootExplorerItem : ITreeViewItem
+    {
+    }
 }

@@ -225,8 +225,12 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IDeviceExplorerItem
+    public interface IDeviceExplorerItem : IVenueExplorerItem
     {
+        /// <summary>
+        /// Shows again, under the device, the links the device owns.
+        /// </summary>
+        void PopulateLinkItems();
     }
 
     public interface IDeviceIOCardSettings
@@ -338,6 +342,11 @@ namespace Foundation.Interfaces
         /// A copy of the devices found online.
         /// </summary>
         List<IDetectedNode> OnlineNodeList { get; }
+
+        /// <summary>
+        /// Tells the device at the address to take the state (its locate indicator on or off).
+        /// </summary>
+        void ChangeDeviceState(ushort nodeAddress, enDeviceState deviceState);
     }
 
     public interface IDontKnowMyRemote
@@ -399,6 +408,33 @@ namespace Foundation.Interfaces
         /// Applies the explorer's filter again to all its items.
         /// </summary>
         void RefreshFilter();
+
+        /// <summary>
+        /// The root items of the tree (venue, discovered, links, ...).
+        /// </summary>
+        System.Collections.IEnumerable Items { get; }
+
+        /// <summary>
+        /// Makes a parameter link of the state variables under the name and type given, owned by
+        /// the node's linking device.
+        /// </summary>
+        ILinkExplorerItem MakeNewLink(string name, Foundation.Enumerations.LinkTypes linkType, System.Collections.IList svsForLink, ISoundwebLondonNode soundwebLondonNode);
+        void AddLinkToExplorerLinkRoot(IVenueExplorerItem link);
+
+        /// <summary>
+        /// Tells the rest of the program of a link that was made again from its XML.
+        /// </summary>
+        void NotifyOthersOfLinkCreationFromXML(IVenueExplorerItem link);
+        void RemoveItemFromLinkRootTree(IVenueExplorerItem link);
+
+        /// <summary>
+        /// Deletes the item, and what it stands for, from the venue.
+        /// </summary>
+        void Delete(IVenueExplorerItem item);
+        void ChangeType(IExplorerLinkModel link, Foundation.Enumerations.LinkTypes newType);
+        IVenueExplorerItem FindLinkByKey(IVenueElementKey key);
+        IVenueExplorerItem FindVenueItemByKey(IVenueElementKey key);
+        List<IDeviceExplorerItem> GetVenueDeviceExplorerItems();
     }
 
     public interface IExplorerItem<T>
@@ -556,6 +592,11 @@ namespace Foundation.Interfaces
         /// Raised when the node's device comes onto or goes off the network.
         /// </summary>
         event INodeOnlineStatusChangedHandler INodeOnlineStatusChanged;
+
+        /// <summary>
+        /// The state the device reports (locate, ...).
+        /// </summary>
+        enDeviceState CurrentDeviceState { get; set; }
     }
 
     public interface INonHiQnetDevice
@@ -676,6 +717,13 @@ namespace Foundation.Interfaces
 
     public interface ISoundwebLondonNode
     {
+        ushort Address { get; }
+        IVenueElementKey Key { get; }
+
+        /// <summary>
+        /// The virtual device that holds the links the node owns.
+        /// </summary>
+        ISoundwebLondonLinkingVirtualDevice GetLinkingDevice();
     }
 
     public interface ISoundwebLondonVirtualDevice : IWirableVirtualDevice
@@ -720,12 +768,12 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IVenueExplorerItem
+    public interface IVenueExplorerItem : ITreeViewItem
     {
         /// <summary>
-        /// The venue element the tree item shows.
+        /// The key the item is found by in the explorer: its model's key.
         /// </summary>
-        object Model { get; }
+        IVenueElementKey ID { get; }
     }
 
     public interface IVenueFileReader

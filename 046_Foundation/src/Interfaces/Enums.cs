@@ -243,6 +243,7 @@ namespace Foundation.Interfaces
         AppNode = 524288,
         RoomCombine = 1048576,
         VenueRoot = 2097152,
+        Combinable = 4194304,
         /// <summary>
         /// All is int.MaxValue, meaning every bit but the sign bit, so it still covers flags added
         /// up to bit 30.

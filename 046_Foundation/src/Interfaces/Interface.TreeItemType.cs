@@ -11,5 +11,6 @@ namespace Foundation.Interfaces
         Preset,
         AppNode,
         RoomCombine,
+        LinkRoot = Link,
     }
 }

@@ -1,4 +1,3 @@
-using Explorer.Views;
 using Foundation;
 using Foundation.Interfaces;
 using System;

@@ -5,7 +5,6 @@ namespace Explorer.ViewModels
     using System.ComponentModel;
     using System.Windows.Media;
     using Foundation;
-    using Foundation.Commands;
     using Foundation.Interfaces;
     using Utilities;
     using Image = System.Drawing.Image;
