@@ -22,7 +22,8 @@ namespace WiringUI
             _collection = collection;
             foreach (var cell in collection.ToList())
             {
-                Fit(cell);
+                FitColumn(cell.Column);
+                FitRow(cell.Row);
             }
 
             subscriptionHelper.Subscribe("ContentWidth", cell => FitColumn(cell.Column));
@@ -52,52 +53,45 @@ namespace WiringUI
             return _rowHeights.TryGetValue(row, out height) ? height : 0;
         }
 
-        private void Fit(T cell)
-        {
-            FitColumn(cell.Column);
-            FitRow(cell.Row);
-        }
-
         private void FitColumn(int column)
         {
-            var cells = _collection.Where(c => c.Column == column).ToList();
-            double width = cells.Count == 0 ? 0 : cells.Max(c => c.ContentWidth);
-            foreach (var cell in cells)
+            double width = Fit(c => c.Column == column, c => c.ContentWidth, (c, w) => c.Width = w);
+            if (Changes(_columnWidths, column, width))
             {
-                cell.Width = width;
-            }
-
-            if (GetColumnWidth(column) == width)
-            {
-                return;
-            }
-            _columnWidths[column] = width;
-            var handler = ColumnChangedWidth;
-            if (handler != null)
-            {
-                handler(this, new ColumnChangedWidthEventArgs(column, width));
+                ColumnChangedWidth?.Invoke(this, new ColumnChangedWidthEventArgs(column, width));
             }
         }
 
         private void FitRow(int row)
         {
-            var cells = _collection.Where(c => c.Row == row).ToList();
-            double height = cells.Count == 0 ? 0 : cells.Max(c => c.ContentHeight);
+            double height = Fit(c => c.Row == row, c => c.ContentHeight, (c, h) => c.Height = h);
+            if (Changes(_rowHeights, row, height))
+            {
+                RowChangedHeight?.Invoke(this, new RowChangedHeightEventArgs(row, height));
+            }
+        }
+
+        /// <summary>
+        /// Sets every cell of the line to the room the largest content of the line needs, and
+        /// gives that size.
+        /// </summary>
+        private double Fit(Func<T, bool> inLine, Func<T, double> content, Action<T, double> setSize)
+        {
+            var cells = _collection.Where(inLine).ToList();
+            double size = cells.Count == 0 ? 0 : cells.Max(content);
             foreach (var cell in cells)
             {
-                cell.Height = height;
+                setSize(cell, size);
             }
+            return size;
+        }
 
-            if (GetRowHeight(row) == height)
-            {
-                return;
-            }
-            _rowHeights[row] = height;
-            var handler = RowChangedHeight;
-            if (handler != null)
-            {
-                handler(this, new RowChangedHeightEventArgs(row, height));
-            }
+        private static bool Changes(Dictionary<int, double> sizes, int index, double size)
+        {
+            double old;
+            sizes.TryGetValue(index, out old);
+            sizes[index] = size;
+            return old != size;
         }
     }
 }
