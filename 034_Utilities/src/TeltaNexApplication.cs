@@ -35,13 +35,13 @@ namespace Utilities
         public static FormTypes ControlFormDisplayMode { get; set; } = FormTypes.Panel;
 
         /// <summary>
+        /// The application's preferences; set by the shell.
+        /// </summary>
+        public static IPreferences Preferences { get; set; }
+
+        /// <summary>
         /// The help file the panels' help pages are in; set by the shell.
         /// </summary>
         public static string HelpNameSpace { get; set; }
-
-        /// <summary>
-        /// The user's preferences; set by the shell.
-        /// </summary>
-        public static IPreferences Preferences { get; set; }
     }
 }

@@ -9,5 +9,14 @@ namespace Utilities
         /// The HiQnet address strings are sent from unless the preferences name another (0x33).
         /// </summary>
         public const ushort DefaultSourceAddress = 0x33;
+
+        /// <summary>
+        /// Whether the class is of a PCM device (a device the program runs on, which access control leaves out):
+        /// its class name starts with PCM.
+        /// </summary>
+        public static bool IsPCMDevice(string className)
+        {
+            return className != null && className.StartsWith("PCM", System.StringComparison.OrdinalIgnoreCase);
+        }
     }
 }

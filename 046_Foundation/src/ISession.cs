@@ -22,6 +22,29 @@ namespace Foundation
         Role_A,
         Role_N,
         NA,
+
+        /// <summary>
+        /// The access-control pages' names of the four device roles (sets 1 to 4, in that order) and of no role.
+        /// </summary>
+        SystemInstaller = Admin,
+        OperatorA = Admin,
+        RoleGreen = Admin,
+        DESIGNER = Admin,
+        Facility = Role_D,
+        OperatorB = Role_D,
+        RoleBlue = Role_D,
+        INST_ADMIN = Role_D,
+        Operator = Role_A,
+        OperatorC = Role_A,
+        RoleRed = Role_A,
+        TE = Role_A,
+        Visitor = Role_N,
+        OperatorD = Role_N,
+        RoleYellow = Role_N,
+        ADMIN = Role_N,
+        Unauthenticated = NA,
+        RoleUndefined = NA,
+        NoRoleAssigned = NA,
     }
 
     public interface ISession

@@ -130,6 +130,41 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// Gives the session the four roles the device keeps: their names, passwords and permissions; a role
+        /// with no permissions is disabled.
+        /// </summary>
+        public static void CollectDeviceRolesForSession(Session session, Node node)
+        {
+            NodeManager nm = node.NodeManager;
+            if (nm == null)
+            {
+                return;
+            }
+            string[] names = { nm.UserNameA, nm.UserNameB, nm.UserNameC, nm.UserNameD };
+            byte[][] passwords = { nm.UserPasswordA, nm.UserPasswordB, nm.UserPasswordC, nm.UserPasswordD };
+            uint[] permissions = { nm.DevFuncPermsA, nm.DevFuncPermsB, nm.DevFuncPermsC, nm.DevFuncPermsD };
+            RoleIndex[] roles = { RoleIndex.Admin, RoleIndex.Role_D, RoleIndex.Role_A, RoleIndex.Role_N };
+            for (int slot = 0; slot < roles.Length; slot++)
+            {
+                session.AddRole(node.Address, roles[slot], names[slot] ?? string.Empty, null);
+                IDeviceRole role = session.GetDeviceRoleByDeviceAndRole(node.Address, roles[slot]);
+                role.RolePassword.SetPassword(passwords[slot] ?? new byte[0]);
+                role.Permissions = permissions[slot];
+                role.Enabled = permissions[slot] != 0;
+            }
+        }
+
+        /// <summary>
+        /// Whether the user may change the device's access control: it is not locked, and access control is
+        /// off or the user is the admin.
+        /// </summary>
+        public static bool HasAccess(ushort nodeAddress)
+        {
+            bool locked = NodeCollectionManager_ != null && NodeCollectionManager_.IsDeviceLocked(nodeAddress);
+            return !locked && (!CurrentSession.IsAccessControlEnabled || CurrentSession.CurrentUser.IsAdmin());
+        }
+
+        /// <summary>
         /// Gives the venue and every device the new admin password.
         /// </summary>
         public static void ChangeAdminPassword(byte[] adminPasswordHash)

@@ -217,6 +217,15 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The part of the node that runs scheduled events: the node itself or one of its virtual devices; null
+        /// for a node that can't.
+        /// </summary>
+        public virtual Interfaces.IScheduledDeviceInterface SchedulerInterface
+        {
+            get { return this as Interfaces.IScheduledDeviceInterface ?? _virtualDevices.OfType<Interfaces.IScheduledDeviceInterface>().FirstOrDefault(); }
+        }
+
+        /// <summary>
         /// The virtual device at index, made by the product; null where the product has none.
         /// </summary>
         public virtual VirtualDevice VirtualDeviceFactory(byte index)

@@ -103,6 +103,48 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         public event AdminPassordChangedHandler NodeAdminPasswordChanged;
 
+        /// <summary>
+        /// Gives the device at the address the roles' names, passwords and permissions (a disabled role none),
+        /// and sends them to it when it is online; false when there is no such device or the sending failed.
+        /// </summary>
+        public bool ChangeNodeRoleInformation(ushort nodeAddress, List<IDeviceRole> roles)
+        {
+            Node node = GetNodeByAddress(nodeAddress);
+            NodeManager nm = node == null ? null : node.NodeManager;
+            if (nm == null)
+            {
+                return false;
+            }
+            eNmPermissions[] permissions = new eNmPermissions[4];
+            if (nm.DevFuncPerms != null)
+            {
+                Array.Copy(nm.DevFuncPerms, permissions, Math.Min(nm.DevFuncPerms.Length, 4));
+            }
+            List<ushort> attributes = new List<ushort>();
+            foreach (IDeviceRole role in roles)
+            {
+                int slot = global::AccessControl.CheckPoint.RoleSlot(role.Index);
+                if (slot < 0)
+                {
+                    continue;
+                }
+                byte[] password = role.RolePassword == null ? null : role.RolePassword.PasswordHash;
+                switch (slot)
+                {
+                    case 0: nm.UserNameA = role.RoleName; nm.UserPasswordA = password; break;
+                    case 1: nm.UserNameB = role.RoleName; nm.UserPasswordB = password; break;
+                    case 2: nm.UserNameC = role.RoleName; nm.UserPasswordC = password; break;
+                    default: nm.UserNameD = role.RoleName; nm.UserPasswordD = password; break;
+                }
+                permissions[slot] = role.Enabled ? role.DevicePermissions : eNmPermissions.None;
+                attributes.Add((ushort)((ushort)eNmAttributes.UserNameA + slot));
+                attributes.Add((ushort)((ushort)eNmAttributes.UserPasswordA + slot));
+                attributes.Add((ushort)((ushort)eNmAttributes.DevFuncPermsA + slot));
+            }
+            nm.DevFuncPerms = permissions;
+            return !node.Online || nm.SendSetAttributes(attributes.ToArray());
+        }
+
         internal void OnNodeAdminPasswordChanged(ushort nodeAddress, byte[] adminPassword)
         {
             var handler = NodeAdminPasswordChanged;

@@ -21,6 +21,14 @@ namespace TELTANEX.VALRIBEX.Storage
             SVId = svId;
         }
 
+        /// <summary>
+        /// The state variable of the object at the address.
+        /// </summary>
+        public SVAddress(IQNetAddress objectAddress, ushort svId)
+            : this(objectAddress.node, ((uint)objectAddress.vd << 24) | (objectAddress.obj & 0xFFFFFF), svId)
+        {
+        }
+
         public ulong Address { get; set; }
 
         public ushort NodeId

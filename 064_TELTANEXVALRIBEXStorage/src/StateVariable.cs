@@ -30,6 +30,15 @@ namespace TELTANEX.VALRIBEX.Storage
     public delegate void SvCollectionHandler(StateVariable sv);
 
     /// <summary>
+    /// The icons the explorers' image list shows for state variables, by their index in it.
+    /// </summary>
+    public enum eExplorerIcon
+    {
+        StateVariable = 4,
+        Sensor = 5
+    }
+
+    /// <summary>
     /// One entry of a state variable's value list: the value and its text.
     /// </summary>
     public class StringData
@@ -500,6 +509,14 @@ namespace TELTANEX.VALRIBEX.Storage
         public bool IsWriteable
         {
             get { return !IsReadOnly && !IsSensor; }
+        }
+
+        /// <summary>
+        /// The icon an explorer shows the variable with.
+        /// </summary>
+        public eExplorerIcon ExplorerIcon
+        {
+            get { return IsSensor ? eExplorerIcon.Sensor : eExplorerIcon.StateVariable; }
         }
 
         /// <summary>

@@ -138,6 +138,27 @@ namespace TELTANEX.VALRIBEX.Storage
         public ushort Parameter { get; private set; }
 
         public eAction Type { get; private set; }
+
+        /// <summary>
+        /// How the device recalls the preset: the action a recall message carries.
+        /// </summary>
+        public PresetRecallActions LocalAction { get; set; } = PresetRecallActions.DevicePresetRecall;
+    }
+
+    /// <summary>
+    /// The venue actions a node offers, found by their ids.
+    /// </summary>
+    public class ActionCollection : List<Action>
+    {
+        public bool Contains(ushort id)
+        {
+            return Exists(a => a.ID == id);
+        }
+
+        public Action this[ushort id]
+        {
+            get { return Find(a => a.ID == id); }
+        }
     }
 
     /// <summary>
@@ -147,7 +168,7 @@ namespace TELTANEX.VALRIBEX.Storage
     public class NodeManager : VirtualDevice
     {
         private ChannelCollection _channelTable = new ChannelCollection();
-        private readonly List<Action> _possibleVenueActions = new List<Action>();
+        private readonly ActionCollection _possibleVenueActions = new ActionCollection();
         private VenueData _venueData = new VenueData();
 
         public NodeManager(ushort classID, Node node, IVenueElementKey key = null)
@@ -161,7 +182,15 @@ namespace TELTANEX.VALRIBEX.Storage
             set { _channelTable = value ?? new ChannelCollection(); }
         }
 
-        public List<Action> PossibleVenueActions
+        public ActionCollection PossibleVenueActions
+        {
+            get { return _possibleVenueActions; }
+        }
+
+        /// <summary>
+        /// The table of the venue actions the node offers.
+        /// </summary>
+        public ActionCollection VenueTable
         {
             get { return _possibleVenueActions; }
         }
@@ -178,6 +207,35 @@ namespace TELTANEX.VALRIBEX.Storage
         /// What each of the device's four roles (Admin, D, A, N) may do on it.
         /// </summary>
         public eNmPermissions[] DevFuncPerms { get; set; }
+
+        /// <summary>
+        /// The names of the device's four roles (sets 1 to 4).
+        /// </summary>
+        public string UserNameA { get; set; }
+        public string UserNameB { get; set; }
+        public string UserNameC { get; set; }
+        public string UserNameD { get; set; }
+
+        /// <summary>
+        /// The passwords of the four roles, as the device keeps them (their MD5 hashes).
+        /// </summary>
+        public byte[] UserPasswordA { get; set; }
+        public byte[] UserPasswordB { get; set; }
+        public byte[] UserPasswordC { get; set; }
+        public byte[] UserPasswordD { get; set; }
+
+        /// <summary>
+        /// What each of the four roles may do, as the device keeps it.
+        /// </summary>
+        public uint DevFuncPermsA { get { return DevFuncPermsOf(0); } }
+        public uint DevFuncPermsB { get { return DevFuncPermsOf(1); } }
+        public uint DevFuncPermsC { get { return DevFuncPermsOf(2); } }
+        public uint DevFuncPermsD { get { return DevFuncPermsOf(3); } }
+
+        private uint DevFuncPermsOf(int slot)
+        {
+            return DevFuncPerms != null && slot < DevFuncPerms.Length ? (uint)DevFuncPerms[slot] : 0;
+        }
 
         /// <summary>
         /// Whether the logged-in user may do the function on this device.
@@ -231,6 +289,21 @@ namespace TELTANEX.VALRIBEX.Storage
                     return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, SoftwareVersion ?? string.Empty);
                 case eNmAttributes.VenueData:
                     return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.Block, VenueData.Serialize());
+                case eNmAttributes.UserNameA:
+                case eNmAttributes.UserNameB:
+                case eNmAttributes.UserNameC:
+                case eNmAttributes.UserNameD:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.STRING, new[] { UserNameA, UserNameB, UserNameC, UserNameD }[id - (ushort)eNmAttributes.UserNameA] ?? string.Empty);
+                case eNmAttributes.UserPasswordA:
+                case eNmAttributes.UserPasswordB:
+                case eNmAttributes.UserPasswordC:
+                case eNmAttributes.UserPasswordD:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.Block, new[] { UserPasswordA, UserPasswordB, UserPasswordC, UserPasswordD }[id - (ushort)eNmAttributes.UserPasswordA] ?? new byte[0]);
+                case eNmAttributes.DevFuncPermsA:
+                case eNmAttributes.DevFuncPermsB:
+                case eNmAttributes.DevFuncPermsC:
+                case eNmAttributes.DevFuncPermsD:
+                    return new ATTRIB_DATA((eNmAttributes)id, eSvValueTypes.Unsigned32, DevFuncPermsOf(id - (ushort)eNmAttributes.DevFuncPermsA));
                 default:
                     return null;
             }

@@ -27,6 +27,14 @@ namespace ControlPanels
         }
 
         /// <summary>
+        /// The form ids of the panels kept.
+        /// </summary>
+        public List<FormId> PanelIds
+        {
+            get { return _panels.Values.Select(p => p.FormId).ToList(); }
+        }
+
+        /// <summary>
         /// The panel of that name; null when there is none.
         /// </summary>
         public CustomControlPanel GetCustomPanel(string panelName)

@@ -25,6 +25,26 @@ namespace AccessControl
             return CurrentSession.AdminUser.UserPassword.CompareHash(passwordHash);
         }
 
+        public static bool CheckAgainstAdminPassword(string password)
+        {
+            return CheckAgainstAdminPassword(MD5HashPassword.hashPassword(password));
+        }
+
+        public static bool IsAccessControlEnabled()
+        {
+            return CurrentSession.IsAccessControlEnabled;
+        }
+
+        public static bool IsCurrentUserAdmin()
+        {
+            return CurrentSession.CurrentUser.IsAdmin();
+        }
+
+        public static bool IsAllowedGuiFunction(GuiFunctionIndexes index)
+        {
+            return CurrentSession.IsAllowedGuiFunction(index);
+        }
+
         /// <summary>
         /// Without access control, or for the admin, every function; else the permissions the
         /// device gives the user's role on it.
@@ -58,7 +78,7 @@ namespace AccessControl
         /// <summary>
         /// The place of the role among the four a device keeps permissions for; -1 for none.
         /// </summary>
-        private static int RoleSlot(RoleIndex role)
+        internal static int RoleSlot(RoleIndex role)
         {
             switch (role)
             {

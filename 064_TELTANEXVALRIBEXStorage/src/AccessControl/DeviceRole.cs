@@ -19,6 +19,14 @@ namespace AccessControl
         }
 
         /// <summary>
+        /// A role of no index, name or password yet, enabled.
+        /// </summary>
+        public DeviceRole()
+            : this(RoleIndex.NA, string.Empty, null)
+        {
+        }
+
+        /// <summary>
         /// A copy of the role, users included.
         /// </summary>
         public DeviceRole(IDeviceRole role)
@@ -40,7 +48,14 @@ namespace AccessControl
 
         public RoleIndex Index { get; set; }
 
-        public uint Permissions { get; set; }
+        /// <summary>
+        /// DevicePermissions as the number a device keeps.
+        /// </summary>
+        public uint Permissions
+        {
+            get { return (uint)DevicePermissions; }
+            set { DevicePermissions = (eNmPermissions)value; }
+        }
 
         public bool Enabled { get; set; }
 

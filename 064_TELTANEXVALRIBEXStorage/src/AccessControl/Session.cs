@@ -271,6 +271,46 @@ namespace AccessControl
             return RoleList.FirstOrDefault(r => r.RoleHasDeviceAndUser(deviceAddress, userName));
         }
 
+        public int UserCount
+        {
+            get { return UserList.Count; }
+        }
+
+        /// <summary>
+        /// The roles the device has, in role order.
+        /// </summary>
+        public List<IDeviceRole> GetDeviceRolesForDevice(ushort deviceAddress)
+        {
+            return RoleList.OrderBy(r => r.DeviceIndex).Select(r => r.GetDeviceRoleForDevice(deviceAddress)).Where(r => r != null).ToList();
+        }
+
+        public Dictionary<RoleIndex, IDeviceRole> GetDictionaryOfDeviceRoles(ushort deviceAddress)
+        {
+            return GetDeviceRolesForDevice(deviceAddress).ToDictionary(r => r.Index);
+        }
+
+        /// <summary>
+        /// Takes over the roles the other session gives its devices (their names, passwords, permissions and
+        /// whether they are enabled); the users keep their roles.
+        /// </summary>
+        public void SetDeviceRoleFromSession(Session other)
+        {
+            foreach (ISessionRole otherRole in other.RoleList)
+            {
+                ISessionRole role = GetOrAddRole(otherRole.DeviceIndex);
+                foreach (KeyValuePair<ushort, IDeviceRole> device in otherRole.DeviceList)
+                {
+                    IDeviceRole current = role.GetDeviceRoleForDevice(device.Key);
+                    DeviceRole copy = new DeviceRole(device.Value);
+                    if (current != null)
+                    {
+                        copy.UserList = new List<string>(current.UserList);
+                    }
+                    role.AddDevice(device.Key, copy);
+                }
+            }
+        }
+
         public bool IsAllowedGuiFunction(GuiFunctionIndexes index)
         {
             return !IsAccessControlEnabled || CurrentUser.CanUserDoGuiFunction(index);

@@ -17,5 +17,20 @@ namespace TELTANEX.VALRIBEX.Storage.Presets
             address = 0;
             return text != null && UInt16.TryParse(text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out address);
         }
+
+        /// <summary>
+        /// Asks the device at the address to recall the preset, the way its venue table says it recalls it; false
+        /// when there is no such device or it can't be sent.
+        /// </summary>
+        public static bool RecallNodePreset(ushort address, ushort preset)
+        {
+            Node node = NodeCollectionManager.Instance == null ? null : NodeCollectionManager.Instance.GetNodeByAddress(address);
+            if (node == null || node.NodeManager == null)
+            {
+                return false;
+            }
+            Storage.Action action = node.NodeManager.PossibleVenueActions[preset];
+            return node.NodeManager.SendRecall((byte)(action == null ? Foundation.PresetRecallActions.DevicePresetRecall : action.LocalAction), preset);
+        }
     }
 }
