@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Infragistics.Win.UltraWinTree;
-using Foundation.Identity;
 using Foundation;
 using AccessControl;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.Collections;
 
 namespace TELTANEX.VALRIBEX.Scheduler 
 {

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Infragistics.Win;
-using Infragistics.Win.EmbeddableUIProviders;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabs;
 
 using Infragistics.Win.UltraWinSchedule;
 

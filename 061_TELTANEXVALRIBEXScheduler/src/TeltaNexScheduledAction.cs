@@ -2,10 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using TELTANEX.VALRIBEX.Foundation;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
-using TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Scheduler.utils;
 using System.Threading;
 
 namespace TELTANEX.VALRIBEX.Scheduler
