@@ -15,22 +15,19 @@ namespace AccessControlUI
     /// Signals to view layer if the selected node is a device 
     /// </summary>
     /// <param name="address">node address</param>
-    /// <returns>true if processed</returns>
-    public delegate bool DeviceSelectionHandler(ulong address);
+    public delegate void DeviceSelectionHandler(ushort address);
 
     /// <summary>
     /// Signals to view layer if the selected node is an object inside a device
     /// </summary>
     /// <param name="address">IQ-style networking address</param>
-    /// <returns>true if processed</returns>
-    public delegate bool ObjectSelectionHandler(IQNetAddress address);
+    public delegate void ObjectSelectionHandler(IQNetAddress address);
 
     /// <summary>
     /// Signals to view layer if the selected node is a state variable 
     /// </summary>
     /// <param name="address">state variable address</param>
-    /// <returns>true if processed</returns>
-    public delegate bool StateVariableSelectionHandler(SVAddress address);
+    public delegate void StateVariableSelectionHandler(SVAddress address);
 
     #endregion
 

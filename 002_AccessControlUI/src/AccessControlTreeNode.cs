@@ -62,8 +62,9 @@ namespace AccessControlUI
         /// <param name="type"></param>
         private void sv_SvChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
-            // Only access rights changes are shown, so other change types do not trigger a redraw.
-            if(type == eSvChangeType.AccessRights)  
+            // Only access rights changes are shown (the access-control page raises them as group access changes),
+            // so other change types do not trigger a redraw.
+            if(type == eSvChangeType.groupAccessChange)  
             {
                 SetText();  //Force update
             }
