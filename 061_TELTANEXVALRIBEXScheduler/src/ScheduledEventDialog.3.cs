@@ -804,7 +804,7 @@ namespace TELTANEX.VALRIBEX.Scheduler
             foreach (UltraCheckEditor check in new[] { this.chkSunday, this.chkMonday, this.chkTuesday, this.chkWednesday, this.chkThursday, this.chkFriday, this.chkSaturday })
             {
                 string name = ((DayOfWeek)dayIndex).ToString();
-                Place(check, "chk" + name, name, (dayIndex % 4) * 85, 30 + (dayIndex / 4) * 25, 85);
+                Place(check, "chk" + name, name, (dayIndex % 4) * 87, 30 + (dayIndex / 4) * 25, 87);
                 dayIndex++;
             }
             this.pnlWeekly.Controls.AddRange(new Control[] { this.lblPatternInterval1_Weekly, this.txtPatternIntervalWeekly, this.lblPatternInterval2Weekly, this.chkSunday, this.chkMonday, this.chkTuesday, this.chkWednesday, this.chkThursday, this.chkFriday, this.chkSaturday });

@@ -184,6 +184,20 @@ namespace Infragistics.Win.UltraWinExplorerBar
             LayOut();
         }
 
+        private int ButtonWidth
+        {
+            get { return Math.Max(ClientSize.Width - SystemInformation.VerticalScrollBarWidth, 50); }
+        }
+
+        protected override void OnClientSizeChanged(EventArgs e)
+        {
+            base.OnClientSizeChanged(e);
+            foreach (Control button in Controls)
+            {
+                button.Width = ButtonWidth;
+            }
+        }
+
         /// <summary>
         /// One button per visible group, then one per visible item of an expanded, enabled group.
         /// </summary>
@@ -198,7 +212,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
             {
                 Controls[0].Dispose();
             }
-            int width = Math.Max(ClientSize.Width - SystemInformation.VerticalScrollBarWidth, 50);
+            int width = ButtonWidth;
             foreach (UltraExplorerBarGroup group in Groups)
             {
                 if (!group.Visible)
