@@ -55,6 +55,17 @@ namespace AccessControlUI
         }
 
         /// <summary>
+        /// A grid of rows, with the columns given, that commits a check box's edit at once.
+        /// </summary>
+        protected DataGridView AddGrid(int y, int height, params DataGridViewColumn[] columns)
+        {
+            DataGridView grid = Add(new DataGridView { Name = "_grid", Height = height, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill }, null, 20, y, 460);
+            grid.Columns.AddRange(columns);
+            grid.CurrentCellDirtyStateChanged += (s, e) => grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            return grid;
+        }
+
+        /// <summary>
         /// A list of the users, the admin left out unless asked for, or only the logged-in user when it is not the
         /// admin.
         /// </summary>

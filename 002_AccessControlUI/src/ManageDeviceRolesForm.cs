@@ -19,9 +19,7 @@ namespace AccessControlUI
             : base(null, "Device Roles")
         {
             _device = Add(new ComboBox { Name = "_device", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" }, "Device:", 20, 40, 250);
-            _grid = Add(new DataGridView { Name = "_grid", Height = 150, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill }, null, 20, 75, 460);
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Role name" });
-            _grid.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = "Enabled" });
+            _grid = AddGrid(75, 150, new DataGridViewTextBoxColumn { HeaderText = "Role name" }, new DataGridViewCheckBoxColumn { HeaderText = "Enabled" });
             Button apply = Add(new Button { Name = "_apply", Text = "Apply" }, null, 200, 235, 88);
             _device.Items.AddRange(Devices.Where(n => n.NodeManager != null).Cast<object>().ToArray());
             _device.SelectedIndexChanged += (s, e) => ShowRoles();

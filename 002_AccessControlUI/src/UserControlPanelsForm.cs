@@ -18,11 +18,8 @@ namespace AccessControlUI
             : base(app, "Custom Panel Access")
         {
             _user = AddUserCombo(40, false);
-            _grid = Add(new DataGridView { Name = "_grid", Height = 330, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill }, null, 20, 75, 460);
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Panel", ReadOnly = true });
-            _grid.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = "Open" });
-            _grid.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = "Change" });
-            _grid.CurrentCellDirtyStateChanged += (s, e) => _grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _grid = AddGrid(75, 330, new DataGridViewTextBoxColumn { HeaderText = "Panel", ReadOnly = true },
+                new DataGridViewCheckBoxColumn { HeaderText = "Open" }, new DataGridViewCheckBoxColumn { HeaderText = "Change" });
             _grid.CellValueChanged += Grid_CellValueChanged;
             _user.SelectedIndexChanged += (s, e) => ShowPanels();
             if (_user.Items.Count > 0)

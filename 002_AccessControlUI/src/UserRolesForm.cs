@@ -19,11 +19,9 @@ namespace AccessControlUI
             : base(app, "Assign Permissions")
         {
             _user = AddUserCombo(40, false);
-            _grid = Add(new DataGridView { Name = "_grid", Height = 330, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill }, null, 20, 75, 460);
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Device", ReadOnly = true });
             DataGridViewComboBoxColumn roles = new DataGridViewComboBoxColumn { HeaderText = "Role" };
             roles.Items.AddRange(RoleNames);
-            _grid.Columns.Add(roles);
+            _grid = AddGrid(75, 330, new DataGridViewTextBoxColumn { HeaderText = "Device", ReadOnly = true }, roles);
             Button apply = Add(new Button { Name = "_apply", Text = "Apply" }, null, 200, 415, 88);
             _user.SelectedIndexChanged += (s, e) => ShowRoles();
             apply.Click += (s, e) => Apply();
