@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using telveroCommon.Data;
-using telveroCommon.Controls;
 using Foundation;
 
 
@@ -169,8 +167,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
             TELTANEX.VALRIBEX.Controls.StateVariableItem stateVariableItem23 = new TELTANEX.VALRIBEX.Controls.StateVariableItem();
             TELTANEX.VALRIBEX.Controls.StateIndicationItem stateIndicationItem7 = new TELTANEX.VALRIBEX.Controls.StateIndicationItem();
             TELTANEX.VALRIBEX.Controls.StateIndicationItem stateIndicationItem8 = new TELTANEX.VALRIBEX.Controls.StateIndicationItem();
-            this.Graph = new telveroCommon.Controls.telveroDynGraph();
-            this.telveroGradMeter1 = new telveroCommon.Controls.telveroGradMeter();
+            this.Graph = new VALVAVEL.telvero.UberRack.Editors.telveroDynGraph();
+            this.telveroGradMeter1 = new VALVAVEL.telvero.UberRack.Editors.telveroGradMeter();
             this.teltaNexSliderH1 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -281,11 +279,11 @@ namespace VALVAVEL.telvero.UberRack.Editors
             // telveroGradMeter1
             // 
             this.telveroGradMeter1.BackColor = System.Drawing.Color.Black;
-            this.telveroGradMeter1.ColorStyle = telveroCommon.Controls.GradientColorStyle.Static;
+            this.telveroGradMeter1.ColorStyle = VALVAVEL.telvero.UberRack.Editors.GradientColorStyle.Static;
             this.telveroGradMeter1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.Undefined;
             this.telveroGradMeter1.ConvertToCustomDelegate = null;
             this.telveroGradMeter1.DrawPeak = false;
-            this.telveroGradMeter1.FillStyle = telveroCommon.Controls.GradientFillStyle.FillFromZero;
+            this.telveroGradMeter1.FillStyle = VALVAVEL.telvero.UberRack.Editors.GradientFillStyle.FillFromZero;
             this.telveroGradMeter1.ForeColor = System.Drawing.Color.White;
             this.telveroGradMeter1.GroupID = new System.Guid("00000000-0000-0000-0000-000000000000");
             this.telveroGradMeter1.Grouping = "Un-grouped";
@@ -296,8 +294,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.telveroGradMeter1.Min = -30F;
             this.telveroGradMeter1.MinValue = 0;
             this.telveroGradMeter1.Name = "telveroGradMeter1";
-            this.telveroGradMeter1.Orientation = telveroCommon.Controls.MeterOrientation.Horizontal;
-            this.telveroGradMeter1.PeakStyle = telveroCommon.Controls.PeakDrawStyle.Decay;
+            this.telveroGradMeter1.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.telveroGradMeter1.PeakStyle = VALVAVEL.telvero.UberRack.Editors.PeakDrawStyle.Decay;
             this.telveroGradMeter1.ShowTicks = true;
             this.telveroGradMeter1.Size = new System.Drawing.Size(285, 21);
             stateVariableItem1.NodeAddr = ((ushort)(0));

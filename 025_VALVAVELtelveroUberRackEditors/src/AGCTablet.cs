@@ -982,7 +982,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.telveroGradMeter1.Min = -30;
             this.telveroGradMeter1.MinValue = 0;
             this.telveroGradMeter1.Name = "telveroGradMeter1";
-            this.telveroGradMeter1.Orientation = VALVAVEL.telvero.UberRack.Editors.MeterOrientation.Horizontal;
+            this.telveroGradMeter1.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
             this.telveroGradMeter1.PeakStyle = VALVAVEL.telvero.UberRack.Editors.PeakDrawStyle.Decay;
             this.telveroGradMeter1.ShowTicks = true;
             this.telveroGradMeter1.Size = new System.Drawing.Size(536, 21);

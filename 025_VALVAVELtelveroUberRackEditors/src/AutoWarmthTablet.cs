@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using VALVAVEL.telvero.UberRack;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
 using TELTANEX.VALRIBEX.Storage;
 
 namespace VALVAVEL.telvero.UberRack.Editors

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using Foundation;
 using System.Drawing;
 using System.Windows.Forms;
-using TELTANEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.CommandObs;
 using System.ComponentModel;
 
 
@@ -712,7 +710,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.telveroGradMeter1.Min = -30F;
             this.telveroGradMeter1.MinValue = 0;
             this.telveroGradMeter1.Name = "telveroGradMeter1";
-            this.telveroGradMeter1.Orientation = VALVAVEL.telvero.UberRack.Editors.MeterOrientation.Horizontal;
+            this.telveroGradMeter1.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
             this.telveroGradMeter1.PeakStyle = VALVAVEL.telvero.UberRack.Editors.PeakDrawStyle.Decay;
             this.telveroGradMeter1.ShowTicks = true;
             this.telveroGradMeter1.Size = new System.Drawing.Size(285, 21);

@@ -449,7 +449,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
 			this.telveroGradMeter1.Min = ((float)(-30));
 			this.telveroGradMeter1.MinValue = 0;
 			this.telveroGradMeter1.Name = "telveroGradMeter1";
-			this.telveroGradMeter1.Orientation = VALVAVEL.telvero.UberRack.Editors.MeterOrientation.Horizontal;
+			this.telveroGradMeter1.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
 			this.telveroGradMeter1.PeakStyle = VALVAVEL.telvero.UberRack.Editors.PeakDrawStyle.Decay;
 			this.telveroGradMeter1.ShowTicks = true;
 			this.telveroGradMeter1.Size = new System.Drawing.Size(536, 21);
@@ -732,7 +732,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             OnRevert();
         }
 
-        private void TypeChanged(Object Sender, StateVariable sv, eSvChangeType type)
+        private void TypeChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
             // Only Initialize notifications are acted on; every other change kind returns here.
             if (type != eSvChangeType.Initialize)

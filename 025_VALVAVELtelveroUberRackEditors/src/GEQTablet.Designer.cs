@@ -129,7 +129,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             TELTANEX.VALRIBEX.Controls.StateIndicationItem stateIndicationItem3 = new TELTANEX.VALRIBEX.Controls.StateIndicationItem();
             TELTANEX.VALRIBEX.Controls.StateIndicationItem stateIndicationItem4 = new TELTANEX.VALRIBEX.Controls.StateIndicationItem();
             TELTANEX.VALRIBEX.Controls.StateVariableItem stateVariableItem2 = new TELTANEX.VALRIBEX.Controls.StateVariableItem();
-            this.Graph = new VALVAVEL.telvero.UberRack.Controls.telveroGraph();
+            this.Graph = new VALVAVEL.telvero.UberRack.Editors.telveroGraph();
             this.labelOnOff = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.teltaNexBtnList1 = new TELTANEX.VALRIBEX.Controls.TeltaNexBtnList();
             this.Revert = new TELTANEX.VALRIBEX.Controls.TeltaNexBtnList();
@@ -202,7 +202,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.Graph.ShowGrid = true;
             this.Graph.Size = new System.Drawing.Size(931, 208);
             this.Graph.SumCurveThickness = 2F;
-            this.Graph.SumType = VALVAVEL.telvero.UberRack.Controls.SumCurveType.Parallel;
+            this.Graph.SumType = VALVAVEL.telvero.UberRack.Editors.SumCurveType.Parallel;
             this.Graph.TabIndex = 217;
             this.Graph.TickColor = System.Drawing.Color.White;
             this.Graph.TickFont = new System.Drawing.Font("Arial Narrow", 6F);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VALVAVEL.Lib.Widgets;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 
@@ -121,8 +120,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.teltaNexSliderH2 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
             this.teltaNexTextBox1 = new TELTANEX.VALRIBEX.Controls.TeltaNexTextBox();
             this.teltaNexSliderH1 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
-            this.telveroGradMeter1 = new VALVAVEL.Lib.Widgets.telveroGradMeter();
-            this.Graph = new VALVAVEL.Lib.Widgets.telveroDynGraph();
+            this.telveroGradMeter1 = new VALVAVEL.telvero.UberRack.Editors.telveroGradMeter();
+            this.Graph = new VALVAVEL.telvero.UberRack.Editors.telveroDynGraph();
             this.label14 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
@@ -594,11 +593,11 @@ namespace VALVAVEL.telvero.UberRack.Editors
             // telveroGradMeter1
             // 
             this.telveroGradMeter1.BackColor = System.Drawing.Color.Black;
-            this.telveroGradMeter1.ColorStyle = VALVAVEL.Lib.Widgets.GradientColorStyle.Static;
+            this.telveroGradMeter1.ColorStyle = VALVAVEL.telvero.UberRack.Editors.GradientColorStyle.Static;
             this.telveroGradMeter1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.Local;
             this.telveroGradMeter1.ConvertToCustomDelegate = null;
             this.telveroGradMeter1.DrawPeak = false;
-            this.telveroGradMeter1.FillStyle = VALVAVEL.Lib.Widgets.GradientFillStyle.FillFromZero;
+            this.telveroGradMeter1.FillStyle = VALVAVEL.telvero.UberRack.Editors.GradientFillStyle.FillFromZero;
             this.telveroGradMeter1.ForeColor = System.Drawing.Color.White;
             this.telveroGradMeter1.GroupID = new System.Guid("00000000-0000-0000-0000-000000000000");
             this.telveroGradMeter1.Grouping = "Un-grouped";
@@ -608,8 +607,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.telveroGradMeter1.Min = -30;
             this.telveroGradMeter1.MinValue = 0;
             this.telveroGradMeter1.Name = "telveroGradMeter1";
-            this.telveroGradMeter1.Orientation = VALVAVEL.Lib.Widgets.MeterOrientation.Horizontal;
-            this.telveroGradMeter1.PeakStyle = VALVAVEL.Lib.Widgets.PeakDrawStyle.Decay;
+            this.telveroGradMeter1.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.telveroGradMeter1.PeakStyle = VALVAVEL.telvero.UberRack.Editors.PeakDrawStyle.Decay;
             this.telveroGradMeter1.ShowTicks = true;
             this.telveroGradMeter1.Size = new System.Drawing.Size(531, 21);
             stateVariableItem14.NodeAddr = ((ushort)(0));

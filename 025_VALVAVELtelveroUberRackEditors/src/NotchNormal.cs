@@ -162,9 +162,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 			FilterLabel.Text = string.Format("Filter {0}", band + 1);
 			// Rebinding the SVIDs makes the slider and its text box edit the chosen band. Both
 			// always point at the same parameter.
-			FrequencySlider.SVID = FrequencyTextBox.SVID = BandInformation[band].Frequency;
-			LevelSlider.SVID = LevelTextBox.SVID = BandInformation[band].Level;
-			QSlider.SVID = QTextBox.SVID = BandInformation[band].Q;
+			FrequencySlider.SVID = FrequencyTextBox.SVID = (ushort)BandInformation[band].Frequency;
+			LevelSlider.SVID = LevelTextBox.SVID = (ushort)BandInformation[band].Level;
+			QSlider.SVID = QTextBox.SVID = (ushort)BandInformation[band].Q;
 			
 		}
 		private void SelectBand(object sender, System.EventArgs e)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using VALVAVEL.telvero.telveroCommon.editors;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
@@ -279,7 +278,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.FilterLabel = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.Graph = new VALVAVEL.telvero.telveroCommon.editors.telveroGraph();
+            this.Graph = new VALVAVEL.telvero.UberRack.Editors.telveroGraph();
             this.LevelSlider = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
             this.QSlider = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
             this.FrequencySlider = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderH();
@@ -390,7 +389,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
             this.Graph.ShowGrid = true;
             this.Graph.Size = new System.Drawing.Size(929, 359);
             this.Graph.SumCurveThickness = 2F;
-            this.Graph.SumType = VALVAVEL.telvero.telveroCommon.editors.SumCurveType.Cascading;
+            this.Graph.SumType = VALVAVEL.telvero.UberRack.Editors.SumCurveType.Cascading;
             this.Graph.TabIndex = 212;
             this.Graph.TickColor = System.Drawing.Color.White;
             this.Graph.TickFont = new System.Drawing.Font("Arial Narrow", 6F);
@@ -412,7 +411,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
         "-30",
         "-33",
         "-36"};
-            this.Graph.BandSelected += new VALVAVEL.telvero.telveroCommon.editors.telveroGraph.BandSelectedHandler(this.Graph_BandSelected);
+            this.Graph.BandSelected += new VALVAVEL.telvero.UberRack.Editors.telveroGraph.BandSelectedHandler(this.Graph_BandSelected);
             // 
             // LevelSlider
             // 
@@ -1142,9 +1141,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 			FilterLabel.Text = string.Format("Filter {0}", band + 1);
 			// The single set of sliders and text boxes is shared by all bands and is retargeted by
 			// changing its SVID.
-			FrequencySlider.SVID = FrequencyTextBox.SVID = BandInformation[band].Frequency;
-			LevelSlider.SVID = LevelTextBox.SVID = BandInformation[band].Level;
-			QSlider.SVID = QTextBox.SVID = BandInformation[band].Q;
+			FrequencySlider.SVID = FrequencyTextBox.SVID = (ushort)BandInformation[band].Frequency;
+			LevelSlider.SVID = LevelTextBox.SVID = (ushort)BandInformation[band].Level;
+			QSlider.SVID = QTextBox.SVID = (ushort)BandInformation[band].Q;
 		}
 
 		/// <summary>

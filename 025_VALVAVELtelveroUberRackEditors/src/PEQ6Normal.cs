@@ -7,25 +7,13 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.Data;
-using TELTANEX.VALRIBEX.Contracts;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Applications;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Metering;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Utilities;
+using Utilities;
 
-using Utilities = TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Networking.NetworkInterfaces;
-using TELTANEX.VALRIBEX.AccessControl;
 
 using VALVAVEL.telvero.UberRack;
-using VALVAVEL.telvero.UberRack.Network;
-using VALVAVEL.telvero.UberRack.VirtualDevices;
-using VALVAVEL.telvero.UberRack.Contracts;
-using VALVAVEL.telvero.UberRack.DeviceInformation;
-using VALVAVEL.telvero.CommonControls;
 
 public class PEQ6Normal : telveroControlForm
 {		

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using TELTANEX.Clients;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 
 namespace VALVAVEL.telvero.UberRack.Editors
 {
-	public class PEQ6Tablet : VALVAVEL.telvero.UberRack.Controls.telveroControlForm 
+	public class PEQ6Tablet : VALVAVEL.telvero.UberRack.Editors.telveroControlForm 
 	{
 		private TELTANEX.VALRIBEX.Graphs.EQChannel eqChannel;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label7;

@@ -2,7 +2,6 @@ using System;
 using Foundation;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Controls;
 namespace VALVAVEL.telvero.UberRack.Editors

@@ -8,7 +8,6 @@ using Foundation;
 using Storage;
 using Utilities;
 using AccessControl;
-using Networking;
 
 namespace VALVAVEL.telvero.UberRack.Editors
 {

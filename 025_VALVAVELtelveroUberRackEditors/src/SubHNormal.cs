@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.Foundation.Utilities;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.AccessControl;
-using TELTANEX.VALRIBEX.EventLogging;
 
 namespace VALVAVEL.telvero.UberRack.Editors
 {

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Utilities.UberRack;
 
-using telveroCommon;
 
 #endregion
 

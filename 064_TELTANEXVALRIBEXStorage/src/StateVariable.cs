@@ -462,6 +462,14 @@ namespace TELTANEX.VALRIBEX.Storage
             set { IsDeveloperOnly = !value; }
         }
 
+        /// <summary>
+        /// Whether a user may read the variable (the editors' name for DeveloperIsReadable).
+        /// </summary>
+        public bool IsReadable
+        {
+            get { return DeveloperIsReadable; }
+        }
+
         public bool DeveloperIsWritable
         {
             get { return _developerIsWritable; }

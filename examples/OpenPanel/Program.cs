@@ -26,9 +26,15 @@ namespace OpenPanel
         [STAThread]
         public static int Main(string[] args)
         {
+            if (args.Length >= 2 && args[0] == "--control-mode")
+            {
+                // The layout objects' editors open in, as the Shell sets it from the preferences.
+                TeltaNexApplication.ControlFormDisplayMode = (FormTypes)Enum.Parse(typeof(FormTypes), args[1]);
+                args = args.Skip(2).ToArray();
+            }
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: OpenPanel.exe <product> [<product> ...]");
+                Console.Error.WriteLine("usage: OpenPanel.exe [--control-mode <FormTypes>] <product>[:<object>,...] [<product> ...]");
                 return 2;
             }
             Application.EnableVisualStyles();
@@ -52,8 +58,10 @@ namespace OpenPanel
             TeltaNexApplication.IDisplayPanel = this;
 
             var nodes = new List<Node>();
-            foreach (string productName in productNames)
+            FormProxy editor = null;
+            foreach (string argument in productNames)
             {
+                string productName = argument.Split(':')[0];
                 Node node = NodeCollectionManager.Instance.CreateProduct(productName + " " + (nodes.Count + 1), productName, 0, null) as Node;
                 if (node == null)
                 {
@@ -61,6 +69,22 @@ namespace OpenPanel
                     return null;
                 }
                 nodes.Add(node);
+                // Objects named after the product open their editors, as the venue explorer does.
+                foreach (string objectName in argument.Split(':').Skip(1).SelectMany(o => o.Split(',')))
+                {
+                    TELTANEX.VALRIBEX.Storage.Object o = node.VirtualDevices.SelectMany(vd => vd.Objects).FirstOrDefault(x => x.Name == objectName);
+                    editor = o == null ? null : node.FormFactory(new FormId(node.Address, o.VirtualDevice.Index, o.Address), TeltaNexApplication.ControlFormDisplayMode);
+                    if (editor == null)
+                    {
+                        Console.Error.WriteLine("no editor for " + objectName);
+                        return null;
+                    }
+                    DisplayPanel(editor);
+                }
+            }
+            if (editor != null)
+            {
+                return editor;
             }
 
             FormProxy panel = nodes.Count == 1

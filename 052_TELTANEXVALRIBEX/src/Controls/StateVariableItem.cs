@@ -119,6 +119,21 @@ namespace TELTANEX.VALRIBEX.Controls
             _sv = sv;
         }
 
+        /// <summary>
+        /// Designer form with the texts of the state variable's values (Adjunct).
+        /// </summary>
+        public StateVariableItem(ushort svClassID, ushort svID, ushort nubID, ushort objectClassID, string addr, object adjunct)
+            : this(svClassID, svID, nubID, objectClassID, addr)
+        {
+            Adjunct = adjunct;
+        }
+
+        public StateVariableItem(ushort svClassID, ushort objectClassID, string addr, ushort svID, byte nubID, object adjunct)
+            : this(svClassID, svID, nubID, objectClassID, addr)
+        {
+            Adjunct = adjunct;
+        }
+
         public ushort svClassID { get; set; }
         public ushort svID { get; set; }
         public ushort NubID { get; set; }
@@ -160,7 +175,16 @@ namespace TELTANEX.VALRIBEX.Controls
         /// <summary>
         /// Texts that go with the state variable's values (one per value, e.g. "Off", "On").
         /// </summary>
-        public string[] Adjunct { get; set; }
+        public object Adjunct { get; set; }
+
+        /// <summary>
+        /// The value texts under the name some panels give them (Adjunct).
+        /// </summary>
+        public object Tag
+        {
+            get { return Adjunct; }
+            set { Adjunct = value; }
+        }
 
         /// <summary>
         /// The address as "node.vd.object".

@@ -178,6 +178,29 @@ namespace TELTANEX.VALRIBEX.Controls
                 Invalidate();
             }
         }
+        /// <summary>
+        /// The label of the on and off states.
+        /// </summary>
+        public string OnText
+        {
+            get { return OnStateIndicationItem == null ? null : OnStateIndicationItem.LabelText; }
+            set
+            {
+                (OnStateIndicationItem ?? (OnStateIndicationItem = new StateIndicationItem())).LabelText = value;
+                Invalidate();
+            }
+        }
+
+        public string OffText
+        {
+            get { return OffStateIndicationItem == null ? null : OffStateIndicationItem.LabelText; }
+            set
+            {
+                (OffStateIndicationItem ?? (OffStateIndicationItem = new StateIndicationItem())).LabelText = value;
+                Invalidate();
+            }
+        }
+
         public Point TextOffset { get; set; }
         public bool EnableTextCentering { get; set; }
 

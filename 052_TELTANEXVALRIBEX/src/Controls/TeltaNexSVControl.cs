@@ -82,7 +82,8 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// The primary item's state variable ID (setting it makes the item if there is none).
+        /// The primary item's state variable ID (setting it makes the item if there is none). An
+        /// attached control moves to the state variable of that ID and shows it.
         /// </summary>
         [Browsable(false)]
         public ushort SVID
@@ -94,9 +95,17 @@ namespace TELTANEX.VALRIBEX.Controls
                 {
                     StateVariableItems = new[] { new StateVariableItem { svID = value } };
                 }
-                else
+                else if (_stateVariableItems[0].svID != value)
                 {
-                    _stateVariableItems[0].svID = value;
+                    StateVariableItem svi = _stateVariableItems[0];
+                    bool attached = svi.isAttached;
+                    svi.svID = value;
+                    if (attached)
+                    {
+                        svi.Detach();
+                        svi.Attach();
+                        Attached();
+                    }
                 }
             }
         }
@@ -167,6 +176,25 @@ namespace TELTANEX.VALRIBEX.Controls
             foreach (StateVariableItem svi in _stateVariableItems)
             {
                 svi.Attach();
+            }
+            Attached();
+        }
+
+        /// <summary>
+        /// Points every item at the state variable of its ID in obj (none for a null obj) and
+        /// shows the values.
+        /// </summary>
+        public virtual void Attach(Storage.Object obj)
+        {
+            foreach (StateVariableItem svi in _stateVariableItems)
+            {
+                svi.Detach();
+                svi.OBJ = obj;
+                if (obj != null)
+                {
+                    svi.iAddr = obj.IQAddress;
+                    svi.SV = obj.StateVariables[svi.svID];
+                }
             }
             Attached();
         }

@@ -426,6 +426,69 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         public void SetSelectedCurve(int channelNumber, int curveIndex, object sender)
         {
+            if (_selecting)
+            {
+                return;
+            }
+            _selecting = true;
+            try
+            {
+                SelectCurve(channelNumber, curveIndex, sender);
+                ShowSelection();
+            }
+            finally
+            {
+                _selecting = false;
+            }
+        }
+
+        private bool _selecting;
+
+        /// <summary>
+        /// Shows the selected curve in the panels named by the graph: its parameters in the widget
+        /// panels' controls, its button in the selector panel.
+        /// </summary>
+        private void ShowSelection()
+        {
+            Form form = FindForm();
+            if (form == null)
+            {
+                return;
+            }
+            foreach (string name in new[] { WidgetPanelName, WidgetPanelBName }.Where(n => !string.IsNullOrEmpty(n)))
+            {
+                foreach (TeltaNexWidgetPanel panel in form.Controls.Find(name, true).OfType<TeltaNexWidgetPanel>())
+                {
+                    panel.AssignCurve(SelectedCurve);
+                }
+            }
+            if (!string.IsNullOrEmpty(SelectorPanelName))
+            {
+                foreach (TeltaNexSelectorPanel panel in form.Controls.Find(SelectorPanelName, true).OfType<TeltaNexSelectorPanel>())
+                {
+                    TeltaNexSelectorButton button = panel.Buttons.ElementAtOrDefault(SelectedCurveIndex);
+                    if (button != null)
+                    {
+                        panel.Select(button);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shown, the graph shows its selected curve (the first unless set) in its panels.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (SelectedCurve == null && _channels.Any(c => c != null && c.Curves.Any(k => k != null)))
+            {
+                SetSelectedCurve(SelectedChannelNumber, SelectedCurveIndex, this);
+            }
+        }
+
+        private void SelectCurve(int channelNumber, int curveIndex, object sender)
+        {
             SelectedChannelNumber = channelNumber;
             SelectedCurveIndex = curveIndex;
             SelectedCurve = null;

@@ -31,12 +31,34 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         public void Select(TeltaNexSelectorButton button)
         {
+            if (button == SelectedButton)
+            {
+                return;
+            }
             SelectedButton = button;
             foreach (TeltaNexSelectorButton b in Controls.OfType<TeltaNexSelectorButton>().Concat(new[] { button }).Distinct())
             {
                 b.IsSelected = b == button;
             }
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+            // The graph the panel serves selects the curve of the button's place.
+            Form form = FindForm();
+            int index = Buttons.IndexOf(button);
+            if (form != null && index >= 0 && !string.IsNullOrEmpty(GraphName))
+            {
+                foreach (TeltaNexEQGraph graph in form.Controls.Find(GraphName, true).OfType<TeltaNexEQGraph>())
+                {
+                    graph.SetSelectedCurve(graph.SelectedChannelNumber, index, this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The panel's buttons in the order they were added (button i selects curve i).
+        /// </summary>
+        public System.Collections.Generic.List<TeltaNexSelectorButton> Buttons
+        {
+            get { return Controls.OfType<TeltaNexSelectorButton>().ToList(); }
         }
     }
 
@@ -129,13 +151,25 @@ namespace TELTANEX.VALRIBEX.Graphs
             foreach (WidgetAssignment wa in _assignments)
             {
                 TeltaNexSVControl ctrl = Controls.Find(wa.ControlName ?? string.Empty, true).OfType<TeltaNexSVControl>().FirstOrDefault();
-                StateVariableItem svi = curve == null ? null : curve.StateVariableItems.FirstOrDefault(i => i.NubID == wa.ParamNubIndex);
+                StateVariableItem svi = curve == null ? null : CurveItem(curve, wa.ParamNubIndex);
                 if (ctrl != null)
                 {
                     ctrl.StateVariableItems = svi == null ? new StateVariableItem[0] : new[] { new StateVariableItem(svi) };
                     ctrl.Attach();
                 }
             }
+        }
+
+        /// <summary>
+        /// The curve's item of the nub; the shared Q/slope nub gives its Q, else its slope.
+        /// </summary>
+        private static StateVariableItem CurveItem(TeltaNexEQCurve curve, uint nub)
+        {
+            if (nub == (uint)ParameterIndex.Q_SLOPE_SHARED)
+            {
+                return CurveItem(curve, (uint)ParameterIndex.Q) ?? CurveItem(curve, (uint)ParameterIndex.SLOPE);
+            }
+            return curve.StateVariableItems.FirstOrDefault(i => i.NubID == nub && i.isAttached);
         }
     }
 }
