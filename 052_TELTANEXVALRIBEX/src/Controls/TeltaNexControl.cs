@@ -14,7 +14,7 @@ namespace TELTANEX.VALRIBEX.Controls
     /// (conversion to custom panels, attach mode, name).
     /// </summary>
     [ToolboxItem(false)]
-    public class TeltaNexControl : UserControl, IControlInfo, IXMLSerializableControl, IDrawControl
+    public class TeltaNexControl : UserControl, IControlInfo, IXMLSerializableControl, IDrawControl, ISupportInitialize
     {
         private string _ctrlName;
         protected ControlAttachMode _controlAttachMode = ControlAttachMode.Normal;
@@ -23,6 +23,17 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw
                 | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        /// <summary>
+        /// The designers bracket a control's settings with these; a control has nothing to defer.
+        /// </summary>
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
         }
 
         #region IControlInfo

@@ -1,0 +1,178 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+using VALVAVEL.telvero.UberRack;
+
+namespace UberRack.Tests
+{
+    /// <summary>
+    /// The UberRack editors as the program opens them: DllLoader registers the rack from the
+    /// plug-in beside the tests, the NodeCollectionManager makes an offline rack, and an object's
+    /// editor comes from the node's FormFactory.
+    /// </summary>
+    [TestFixture]
+    public class UberRackEditorsTest
+    {
+        private Node _node;
+        private Form _editor;
+
+        [SetUp]
+        public void SetUp()
+        {
+            var products = new ProductInfoCollection();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => products.Add(p));
+            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, new Mock<IMasterControlPanelTypeFactory>().Object)
+                .LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _node = (Node)NodeCollectionManager.Instance.CreateProduct("Rack 1", "UberRack", 0, null);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            if (_editor != null)
+            {
+                _editor.Close();
+                _editor.Dispose();
+            }
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private UberRackObject Object(string name)
+        {
+            return _node.VirtualDevices.SelectMany(vd => vd.Objects).OfType<UberRackObject>().Single(o => o.Name == name);
+        }
+
+        /// <summary>
+        /// The shown editor of the object, through the node as the panels open it.
+        /// </summary>
+        private Form Open(string name, FormTypes layout)
+        {
+            UberRackObject o = Object(name);
+            _editor = _node.FormFactory(new FormId(_node.Address, o.VirtualDevice.Index, o.Address), layout).Form;
+            _editor.Show();
+            Application.DoEvents();
+            return _editor;
+        }
+
+        private T Control<T>(string name) where T : Control
+        {
+            return (T)_editor.Controls.Find(name, true).Single();
+        }
+
+        private static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        [Test]
+        public void EveryObjectOpensTheEditorOfItsKindInBothLayouts()
+        {
+            foreach (UberRackObject o in _node.VirtualDevices.SelectMany(vd => vd.Objects).OfType<UberRackObject>()
+                .Where(x => x.DeviceType != DEVICE_TYPES.dtINPUT && x.DeviceType != DEVICE_TYPES.dtOUTPUT))
+            {
+                foreach (FormTypes layout in new[] { FormTypes.TypeNormal, FormTypes.TypeTablet })
+                {
+                    using (Form editor = o.Edit(layout).Form)
+                    {
+                        editor.Show();
+                        Application.DoEvents();
+                        Assert.IsTrue(editor.Visible, o.Name + " " + layout);
+                    }
+                }
+            }
+            Assert.IsNull(Object("Output 1").Edit(FormTypes.TypeNormal), "an output has no editor");
+        }
+
+        /// <summary>
+        /// A dynamics editor: moving a slider sets its state variable, a change of the state
+        /// variable shows in the slider's text box, and Revert puts the opening values back.
+        /// </summary>
+        [Test]
+        public void GateSliderSetsItsStateVariableFollowsItAndRevertRestoresIt()
+        {
+            Open("Gate", FormTypes.TypeTablet);
+            StateVariable threshold = Object("Gate").StateVariables[1];
+            TeltaNexSliderH slider = Control<TeltaNexSliderH>("teltaNexSliderH1");
+
+            slider.Bump(5);
+            Assert.AreEqual(-55, threshold.UnitValue, 1e-6);
+
+            threshold.SetValue(this, -20f);
+            Assert.AreEqual("-20dB", Control<TeltaNexTextBox>("teltaNexTextBox1").ValueText);
+
+            Click(Control<TeltaNexBtnList>("Revert"));
+            Assert.AreEqual(-60, threshold.UnitValue, 1e-6);
+        }
+
+        /// <summary>
+        /// The mid delay editor binds each row to its delay object, a row without one to the delay
+        /// of the row before it, and Revert puts back the values of every delay object.
+        /// </summary>
+        [TestCase("Mid Delay 1", FormTypes.TypeNormal, 7)]
+        [TestCase("Output Delay 1", FormTypes.TypeTablet, 13)]
+        public void DelayRowsShareTheirObjectAndRevertRestoresEverySibling(string name, FormTypes layout, int kind)
+        {
+            Open(name, layout);
+            UberRackVirtualDevice vd = Object(name).Parent;
+            StateVariable first = vd.FindObject((byte)kind, 0).StateVariables[1];
+            UberRackObject second = vd.Objects.OfType<UberRackObject>().Where(o => (int)o.DeviceType == kind).OrderBy(o => o.Row).ElementAt(1);
+
+            Assert.AreSame(first, Control<TeltaNexSliderH>("Delay2Slider").SV, "row 2 shares the delay of row 1");
+            Control<TeltaNexSliderH>("Delay" + (second.Row + 1) + "Slider").Bump(100);
+            first.SetValue(this, 0.25f);
+            Assert.AreEqual(0.001, second.StateVariables[1].UnitValue, 1e-6);
+
+            Click(Control<TeltaNexBtnList>("Revert"));
+            Assert.AreEqual(0, first.UnitValue);
+            Assert.AreEqual(0, second.StateVariables[1].UnitValue);
+        }
+
+        /// <summary>
+        /// Choosing a band of the PEQ on its selector binds the band controls to that band.
+        /// </summary>
+        [Test]
+        public void Peq6BandSelectorBindsTheBandControls()
+        {
+            Open("PEQ6", FormTypes.TypeNormal);
+            UberRackObject peq = Object("PEQ6");
+            Assert.AreSame(peq.StateVariables[2], Control<TeltaNexSliderH>("FrequencySlider").SV, "band 1 is shown first");
+
+            Control<TeltaNexSelectorPanel>("teltaNexSelectorPanel").Select(Control<TeltaNexSelectorButton>("teltaNexSelectorButton3"));
+
+            Assert.AreSame(peq.StateVariables[11], Control<TeltaNexSliderH>("FrequencySlider").SV);
+            Control<TeltaNexSliderH>("LevelSlider").Bump(4);
+            Assert.AreNotEqual(0, peq.StateVariables[12].UnitValue);
+            Assert.AreEqual("Filter 3", Control<TeltaNexLabel>("FilterLabel").Text);
+        }
+
+        /// <summary>
+        /// The crossover's and the notch's band buttons bind the band controls to their band.
+        /// </summary>
+        [Test]
+        public void XoverAndNotchBandButtonsBindTheBandControls()
+        {
+            Open("Crossover", FormTypes.TypeTablet);
+            Click(Control<TeltaNexOnOffButton>("Band2SelectButton"));
+            Assert.AreSame(Object("Crossover").StateVariables[7], Control<TeltaNexSliderH>("LPFreqSlider").SV);
+            Assert.AreSame(Object("Crossover").StateVariables[11], Control<TeltaNexSliderH>("GainSlider").SV);
+            _editor.Close();
+
+            Open("Notch", FormTypes.TypeNormal);
+            Click(Control<TeltaNexOnOffButton>("Band3SelectButton"));
+            Assert.AreSame(Object("Notch").StateVariables[8], Control<TeltaNexSliderH>("FrequencySlider").SV);
+            Assert.AreEqual("Filter 3", Control<Label>("FilterLabel").Text);
+        }
+    }
+}
