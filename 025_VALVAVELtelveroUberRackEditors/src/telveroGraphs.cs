@@ -394,8 +394,15 @@ namespace VALVAVEL.telvero.UberRack.Editors
     /// </summary>
     public abstract class telveroDynCurve : TeltaNexDynCurve
     {
-        protected telveroDynCurve(TELTANEX.VALRIBEX.Storage.Object o, params ushort[] ids)
+        private readonly int _thresholdItem;
+
+        /// <summary>
+        /// A curve over the state variables of o with the IDs given; item thresholdItem is its
+        /// threshold, where its control point sits.
+        /// </summary>
+        protected telveroDynCurve(TELTANEX.VALRIBEX.Storage.Object o, int thresholdItem, params ushort[] ids)
         {
+            _thresholdItem = thresholdItem;
             StateVariableItems = CurveMath.Items(o, ids);
             Attach();
         }
@@ -412,14 +419,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 
         public override void StateVariableValueChanged()
         {
-            Threshold = ThresholdValue;
+            Threshold = P(_thresholdItem);
             base.StateVariableValueChanged();
         }
-
-        /// <summary>
-        /// The input level of the curve's control point.
-        /// </summary>
-        protected abstract double ThresholdValue { get; }
 
         public override double Output(double input)
         {
@@ -436,13 +438,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
     public class telveroGateCurve : telveroDynCurve
     {
         public telveroGateCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort onId, ushort thresholdId, ushort ratioId, ushort maxAttenuationId)
-            : base(o, onId, thresholdId, ratioId, maxAttenuationId)
+            : base(o, 1, onId, thresholdId, ratioId, maxAttenuationId)
         {
-        }
-
-        protected override double ThresholdValue
-        {
-            get { return P(1); }
         }
 
         protected override double Process(double input)
@@ -457,13 +454,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
     public class telveroCompressorCurve : telveroDynCurve
     {
         public telveroCompressorCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort onId, ushort overEasyId, ushort thresholdId, ushort ratioId, ushort gainId)
-            : base(o, onId, overEasyId, thresholdId, ratioId, gainId)
+            : base(o, 2, onId, overEasyId, thresholdId, ratioId, gainId)
         {
-        }
-
-        protected override double ThresholdValue
-        {
-            get { return P(2); }
         }
 
         protected override double Process(double input)
@@ -478,13 +470,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
     public class telveroLimiterCurve : telveroDynCurve
     {
         public telveroLimiterCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort onId, ushort overEasyId, ushort thresholdId, ushort overshootId, ushort peakStopId)
-            : base(o, onId, overEasyId, thresholdId, overshootId, peakStopId)
+            : base(o, 2, onId, overEasyId, thresholdId, overshootId, peakStopId)
         {
-        }
-
-        protected override double ThresholdValue
-        {
-            get { return P(2); }
         }
 
         protected override double Process(double input)
@@ -500,13 +487,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
     public class telveroAGCCurve : telveroDynCurve
     {
         public telveroAGCCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort onId, ushort thresholdId, ushort gainId, ushort windowId, ushort targetId)
-            : base(o, onId, thresholdId, gainId, windowId, targetId)
+            : base(o, 1, onId, thresholdId, gainId, windowId, targetId)
         {
-        }
-
-        protected override double ThresholdValue
-        {
-            get { return P(1); }
         }
 
         protected override double Process(double input)
@@ -521,13 +503,8 @@ namespace VALVAVEL.telvero.UberRack.Editors
     public class telveroAGCLimiterCurve : telveroDynCurve
     {
         public telveroAGCLimiterCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort onId, ushort thresholdId)
-            : base(o, onId, thresholdId)
+            : base(o, 1, onId, thresholdId)
         {
-        }
-
-        protected override double ThresholdValue
-        {
-            get { return P(1); }
         }
 
         protected override double Process(double input)
