@@ -76,6 +76,14 @@ namespace Foundation
             IsDirty = true;
         }
 
+        /// <summary>
+        /// As above, for the callers of the other version, which name no reason: a device's settings changed.
+        /// </summary>
+        public void SetIsDirtyManually()
+        {
+            SetIsDirtyManually(ManualSetDirtyReason.DeviceConfigChanged);
+        }
+
         private void Record(ICommand command)
         {
             _redoStack.Clear();

@@ -273,6 +273,11 @@ namespace Foundation
         NM_DEVICESTATE_MinorFault = 0x10,
         NM_DEVICESTATE_MajorFault = 0x20,
         NM_DEVICESTATE_Error = 0x40,
+
+        /// <summary>
+        /// The device no longer answers; the iOS nodes offer no window then.
+        /// </summary>
+        NotResponding = 0x80,
     }
 
     public enum enumDeviceFreqState

@@ -58,6 +58,7 @@ namespace TELTANEX.VALRIBEX.Networking
         public event ReceiveMultiSvGetAttributesHandler ReceiveMultiSvGetAttributes;
         public event ReceiveGetVenueTableHandler ReceiveGetVenueTable;
         public event ReceiveGetObjectListInfoHandler ReceiveGetObjectListInfo;
+        public event ReceiveGetObjectListInfoHandler ReceiveSetObjectList;
         public event ReceiveMultiSvSubscribeHandler ReceiveMultiSvSubscribe;
         public event ReceiveMultiSvUnsubscribeHandler ReceiveMultiSvUnsubscribe;
         public event ReceiveSvSubscriptionHandler ReceiveSvSubscription;
@@ -794,6 +795,9 @@ namespace TELTANEX.VALRIBEX.Networking
                     {
                         ReceiveGetObjectListInfo?.Invoke(r.List(x => new OBJ_DATA { Address = x.U32(), ClassID = x.U16() }), dest, src, flags);
                     }
+                    break;
+                case METHODS.IQMSG_SETOBJECTLIST:
+                    ReceiveSetObjectList?.Invoke(r.List(x => new OBJ_DATA { Address = x.U32(), ClassID = x.U16() }), dest, src, flags);
                     break;
                 case METHODS.IQMSG_GETVENUETABLE:
                     ReceiveGetVenueTable?.Invoke(dest, src, flags);

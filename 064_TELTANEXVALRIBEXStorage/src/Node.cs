@@ -90,6 +90,15 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// A node under the given venue key; with none, the key follows from the address.
+        /// </summary>
+        public Node(ushort address, bool online, IQMessaging msg, IVenueElementKey key)
+            : this(address, online, msg)
+        {
+            _key = key;
+        }
+
+        /// <summary>
         /// A node read from its saved XML.
         /// </summary>
         public Node(ushort address, bool online, IQMessaging msg, XmlTextReader r)
@@ -239,6 +248,15 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         public virtual Object ObjectFactory(ushort classID, uint address, Object parent, Guid key = default(Guid))
+        {
+            return ObjectFactory(classID, address, parent, (IVenueElementKey)null, null);
+        }
+
+        /// <summary>
+        /// The object of the given class at address within parent, as the newer products make it
+        /// (the factory above hands on to this one).
+        /// </summary>
+        public virtual Object ObjectFactory(ushort classID, uint address, Object parent, IVenueElementKey key, OptionalObjectParameters optionalParameters)
         {
             return new Object(classID, address, parent);
         }

@@ -53,6 +53,14 @@ namespace TELTANEX.VALRIBEX.Storage
 
         public string UnitString { get; private set; }
 
+        /// <summary>
+        /// The text the entry is shown with, its unit string.
+        /// </summary>
+        public string Label
+        {
+            get { return UnitString; }
+        }
+
         public override string ToString()
         {
             return UnitString;
@@ -769,6 +777,41 @@ namespace TELTANEX.VALRIBEX.Storage
         {
             get { return _value == null || !IsNumeric ? 0 : System.Convert.ToDouble(_value, CultureInfo.InvariantCulture); }
             set { SetValue(this, value); }
+        }
+
+        /// <summary>
+        /// The value as a number in the variable's unit; 0 for a value that is no number.
+        /// </summary>
+        public double ValueToUnitValue(object value)
+        {
+            object v = Convert(value);
+            return v == null || !IsNumeric ? 0 : System.Convert.ToDouble(v, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The value in the variable's data type, within its range, for a number in its unit.
+        /// </summary>
+        public object UnitValueToValue(double unitValue)
+        {
+            return Limit(unitValue);
+        }
+
+        /// <summary>
+        /// Where the number lies between Min (0) and Max (1); 0 without a range.
+        /// </summary>
+        public double UnitValToPos(double unitValue)
+        {
+            double min = ValueToUnitValue(_min), max = ValueToUnitValue(_max);
+            return max == min ? 0 : (unitValue - min) / (max - min);
+        }
+
+        /// <summary>
+        /// The number at a place between Min (0) and Max (1).
+        /// </summary>
+        public double UnitPosToUnitVal(double position)
+        {
+            double min = ValueToUnitValue(_min), max = ValueToUnitValue(_max);
+            return min + position * (max - min);
         }
 
         /// <summary>

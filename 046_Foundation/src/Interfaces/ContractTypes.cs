@@ -138,6 +138,14 @@ namespace Foundation.Interfaces
             SVID = svID;
         }
 
+        /// <summary>
+        /// The address an element ToXml wrote holds.
+        /// </summary>
+        public StateVariableAddress(XElement element)
+        {
+            FromXml(element);
+        }
+
         public IQNetAddress ObjectAddress { get; private set; }
 
         public ushort SVID { get; private set; }

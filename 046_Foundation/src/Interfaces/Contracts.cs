@@ -317,6 +317,28 @@ namespace Foundation.Interfaces
         /// Tells every change handler of the state variable about a change.
         /// </summary>
         void FireChangeNotification(object sender, eSvChangeType type);
+
+        eSvValueTypes DataType { get; }
+
+        /// <summary>
+        /// The value as a number in the parameter's unit.
+        /// </summary>
+        double ValueToUnitValue(object value);
+
+        /// <summary>
+        /// The value of the parameter's data type that stands for the number in its unit.
+        /// </summary>
+        object UnitValueToValue(double unitValue);
+
+        /// <summary>
+        /// Where the number in the parameter's unit lies in its range, from 0 to 1.
+        /// </summary>
+        double UnitValToPos(double unitValue);
+
+        /// <summary>
+        /// The number in the parameter's unit at a place (0 to 1) in its range.
+        /// </summary>
+        double UnitPosToUnitVal(double position);
     }
 
     public interface IDeviceViewModel
@@ -367,6 +389,10 @@ namespace Foundation.Interfaces
 
     public interface IDrawInvisibleControl
     {
+        /// <summary>
+        /// Draws the control with the child controls that are hidden, as a picture of the panel.
+        /// </summary>
+        void DrawIncludingInvisibleControls(System.Drawing.Graphics g);
     }
 
     public interface IEdit
@@ -510,6 +536,11 @@ namespace Foundation.Interfaces
         /// The state variable with this key, or null when the venue holds none.
         /// </summary>
         IDeviceStateVariable FindStateVariableByKey(IVenueElementKey key);
+
+        /// <summary>
+        /// The state variable at this address (as venue files before keys held it), or null.
+        /// </summary>
+        IDeviceStateVariable FindStateVariableByAddress(StateVariableAddress address);
 
         /// <summary>
         /// The handler is called when a state variable with this key is added to the venue.

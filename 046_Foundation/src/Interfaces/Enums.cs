@@ -178,7 +178,12 @@ namespace Foundation.Interfaces
     {
         AMX,
         Crestron,
-        Custom
+        Custom,
+
+        /// <summary>
+        /// The protocol a new third-party controller starts with (the other version's member).
+        /// </summary>
+        ECP
     }
 
     /// <summary>

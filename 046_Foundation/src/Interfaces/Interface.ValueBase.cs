@@ -9,5 +9,10 @@ namespace Foundation.Interfaces
     {
         [Description("Decimal")] Decimal,
         [Description("Hex")] Hexadecimal,
+
+        /// <summary>
+        /// The other version's name of Hexadecimal, which callers still use.
+        /// </summary>
+        Hex = Hexadecimal,
     }
 }

@@ -45,6 +45,7 @@ namespace Foundation.Interfaces
         Dollar = dollarSign,
         Back = backslash,
         Hex = backSlashX,
-        ForwardSlash = forwardslash
+        ForwardSlash = forwardslash,
+        None = none
     }
 }

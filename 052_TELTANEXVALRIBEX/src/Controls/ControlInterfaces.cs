@@ -183,6 +183,14 @@ namespace TELTANEX.VALRIBEX.Controls
         bool StateValuesCanMirror { get; set; }
     }
 
+    /// <summary>
+    /// A control that shows and sets state variables.
+    /// </summary>
+    public interface IHProSVControl
+    {
+        StateVariableItem[] StateVariableItems { get; }
+    }
+
     public interface IHProReaddressable
     {
         /// <summary>
