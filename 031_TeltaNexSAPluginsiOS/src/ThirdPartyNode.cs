@@ -366,5 +366,7 @@ namespace TeltaNex.SA.Plugins.iOS
         }
 
         public Guid SerialNumber { get; set; }
+
+        public string IPAddress { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using ControlPanels;
 using TELTANEX.VALRIBEX.Controls;
 using Foundation;
-using HiQnetEditor;
+using Node = TELTANEX.VALRIBEX.Storage.Node;
 using TeltaNex.SA.Plugins.iOS.Storage;
 using Utilities;
 
@@ -232,7 +232,7 @@ namespace TeltaNex.SA.Plugins.iOS
             UpdateModelPanelMappings();
 
             iOSNode.SendData( true );
-            foreach (var panelObject in iOSNode.PanelsVD.Objects)
+            foreach (PanelObject panelObject in iOSNode.PanelsVD.Objects)
             {
                 var cachedPanelBytes = panelObject.LazyPanel.Panel.ToByteArray();
             }

@@ -24,6 +24,11 @@ namespace TeltaNex.SA.Plugins.iOS
         public const int TOTAL_HEIGHT = 33;
 
         /// <summary>
+        /// The name the device window reads the height by.
+        /// </summary>
+        public const int PanelEntry_Height = TOTAL_HEIGHT;
+
+        /// <summary>
         /// Called when panel should be removed.
         /// </summary>
         public event EventHandler RemoveClick;

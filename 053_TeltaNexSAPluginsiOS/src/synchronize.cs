@@ -3,7 +3,13 @@ namespace TeltaNex.SA.Plugins.iOS
     public enum SynchronizeOperation
     {
         ReceivingFromIOSDevice,
-        SendingToIOSDevice
+        SendingToIOSDevice,
+
+        /// <summary>
+        /// The names the synchronizer reports the operations by.
+        /// </summary>
+        Receiving = ReceivingFromIOSDevice,
+        Sending = SendingToIOSDevice
     }
 
     /// <summary>

@@ -155,7 +155,7 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
         public override FormProxy FormFactory(FormId formId, FormTypes formType)
         {
             // Callers get null and no form while the device is not responding.
-            if (CurrentDeviceState == DeviceState.NotResponding)
+            if (CurrentDeviceState == enDeviceState.NotResponding)
             {
                 return null;
             }

@@ -25,5 +25,14 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
               )
         {
         }
+
+        /// <summary>
+        /// As above, under the given venue key (with none, the state variable makes its own).
+        /// </summary>
+        public PanelDataStateVariable(ISVParent parent, ushort svId, IVenueElementKey key)
+            : this(parent, svId)
+        {
+            Key = key;
+        }
     }
 }

@@ -57,6 +57,12 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
         /// The panel works equally well in either orientation
         /// </summary>
         NoOrientationPreference,
+
+        /// <summary>
+        /// The names the panel objects give a panel wider than high, and one not wider than high.
+        /// </summary>
+        Horizontal = PrefersLandscape,
+        Vertical = PrefersPortrait,
     }
 
     /// <summary>

@@ -6,6 +6,8 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
 {
     public class iOSObject : TELTANEX.VALRIBEX.Storage.Object   
     {
+        public const ushort OBJECTTYPE_PANEL = (ushort)ObjectClassIDs.Panel;
+
         public iOSNode iOSNode
         {
             // The cast throws unless Node is an iOSNode or null.

@@ -4,6 +4,8 @@ namespace TeltaNex.SA.Plugins.iOS.Storage
 {
     public class iOSVirtualDevice : VirtualDevice
     {
+        public const ushort DEVTYPEHIQNET_PANELS_VD = (ushort)VirtualDeviceClassIDs.Panels;
+
         /// <summary>
         /// The cast throws unless Node is an iOSNode or null.
         /// </summary>
