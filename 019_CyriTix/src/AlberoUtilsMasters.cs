@@ -9,21 +9,11 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX;
 using Foundation;
-using TELTANEX.VALRIBEX.HalDevice;
-using TELTANEX.VALRIBEX.HalDevice.PinLayout;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Networking.Messages;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 
 using GalveVio;
-using GalveVio.AccessControl;
-using GalveVio.AccessControlLib;
-using GalveVio.Lib;
-using GalveVio.Plugins;
-using GalveVio.SerialPortLib.Protocol;
-using GalveVio.Storage;
-using GalveVio.XMLManager;
 
 using Utilities;
 #endregion

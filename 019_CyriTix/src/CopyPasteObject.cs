@@ -1,6 +1,5 @@
 using System;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.AccessControl;
 
 namespace CyriTix
 {

@@ -4,9 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 using Raize.CodeSiteLogging;
 using Foundation;
-using Foundation.Module;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 using Foundation.Interfaces;
 
 namespace CyriTix

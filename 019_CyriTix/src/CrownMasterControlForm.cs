@@ -6,7 +6,6 @@ using System.Drawing;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Xml;
 using Raize.CodeSiteLogging;
 using Utilities;
 using Object = TELTANEX.VALRIBEX.Storage.Object;

@@ -21,8 +21,6 @@ using System.Data.Common;
 using System.Data.SQLite;
 using Raize.CodeSiteLogging;
 using Foundation;
-using TELTANEX.VALRIBEX.Collections;
-using TELTANEX.VALRIBEX.Controls.Designer;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 namespace CyriTix
 {

@@ -44,6 +44,10 @@ namespace TELTANEX.VALRIBEX.Networking
         /// <summary>
         /// Access Rights
         /// </summary>
-        AccessRights = 10
+        AccessRights = 10,
+
+        // The Crown layer's names for the pair it sends (flags carry the developer-parameter bit).
+        DevParam = Flags,
+        Momentary = AccessRights
     }
 }

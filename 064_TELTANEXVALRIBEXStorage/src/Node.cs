@@ -64,6 +64,26 @@ namespace TELTANEX.VALRIBEX.Storage
     /// subclass builds its virtual devices, objects and state variables through the factories;
     /// online, the node keeps them in step with the device through its messaging.
     /// </summary>
+    /// <summary>
+    /// One device-specific fault: its name and the bit of the device-state attribute that shows it.
+    /// </summary>
+    public class NodeFaultAttribute
+    {
+        public NodeFaultAttribute(string displayName, ushort attributeID, ushort classID, int bit)
+        {
+            DisplayName = displayName;
+            AttributeID = attributeID;
+            ClassID = classID;
+            Bit = bit;
+        }
+
+        public string DisplayName { get; private set; }
+        public ushort AttributeID { get; private set; }
+        public ushort ClassID { get; private set; }
+        public int Bit { get; private set; }
+        public bool IsActive { get; set; }
+    }
+
     public class Node : PropertyChangedBase, IVenueDevice, INode, IAddressableDevice, IDisposable
     {
         public const int XmlVersion = 1;
@@ -624,6 +644,46 @@ namespace TELTANEX.VALRIBEX.Storage
                 if (NodeManager != null)
                 {
                     NodeManager.DeviceState = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The device-specific faults the node shows, each a bit of a device-state attribute.
+        /// </summary>
+        public NodeFaultAttribute[] Faults { get; set; } = new NodeFaultAttribute[0];
+
+        /// <summary>
+        /// Takes the device-state attribute words the device (or the node itself) reports: each
+        /// fault reads its bit from the word of its attribute.
+        /// </summary>
+        protected void ProcessNodeFaultAttributes(ATTRIB_DATA[] attributes)
+        {
+            foreach (ATTRIB_DATA a in attributes)
+            {
+                uint word = Convert.ToUInt32(a.Val);
+                foreach (NodeFaultAttribute fault in Faults.Where(f => f.AttributeID == a.ID))
+                {
+                    fault.IsActive = (word & (1u << fault.Bit)) != 0;
+                }
+            }
+            NotifyOfPropertyChange("Faults");
+        }
+
+        private ushort _presetNumber;
+
+        /// <summary>
+        /// The preset the device last recalled.
+        /// </summary>
+        public ushort PresetNumber
+        {
+            get { return _presetNumber; }
+            set
+            {
+                if (_presetNumber != value)
+                {
+                    _presetNumber = value;
+                    NotifyOfPropertyChange("PresetNumber");
                 }
             }
         }

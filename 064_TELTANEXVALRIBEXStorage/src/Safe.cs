@@ -99,5 +99,66 @@ namespace Utilities
                 return (ulong)d;
             }
         }
+
+        public static string ToString(object value)
+        {
+            return value == null ? string.Empty : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The member of enumType named by value; the enum's zero value when none is.
+        /// </summary>
+        public static object ToEnum(Type enumType, object value)
+        {
+            try
+            {
+                return Enum.Parse(enumType, ToString(value).Trim(), true);
+            }
+            catch (Exception)
+            {
+                return Enum.ToObject(enumType, 0);
+            }
+        }
+
+        /// <summary>
+        /// A colour as FromColor writes it (its name, or #AARRGGBB); empty for a blank text.
+        /// </summary>
+        public static System.Drawing.Color ToColor(object value)
+        {
+            try
+            {
+                string s = ToString(value).Trim();
+                return s.Length == 0 ? System.Drawing.Color.Empty : System.Drawing.ColorTranslator.FromHtml(s);
+            }
+            catch (Exception)
+            {
+                return System.Drawing.Color.Empty;
+            }
+        }
+
+        public static string FromColor(System.Drawing.Color color)
+        {
+            return color.IsNamedColor ? color.Name : string.Format("#{0:X8}", color.ToArgb());
+        }
+
+        public static string FromCursor(System.Windows.Forms.Cursor cursor)
+        {
+            return cursor == null ? string.Empty : new System.Windows.Forms.CursorConverter().ConvertToInvariantString(cursor);
+        }
+
+        /// <summary>
+        /// The standard cursor named by value; fallback when it names none.
+        /// </summary>
+        public static System.Windows.Forms.Cursor ToCursor(object value, System.Windows.Forms.Cursor fallback)
+        {
+            try
+            {
+                return (System.Windows.Forms.Cursor)new System.Windows.Forms.CursorConverter().ConvertFromInvariantString(ToString(value)) ?? fallback;
+            }
+            catch (Exception)
+            {
+                return fallback;
+            }
+        }
     }
 }

@@ -492,6 +492,27 @@ namespace TELTANEX.VALRIBEX.Storage
             }
         }
 
+        /// <summary>
+        /// False for a value that is not saved with the venue (read-only and momentary values).
+        /// </summary>
+        public bool IsSerializeable { get; set; } = true;
+
+        /// <summary>
+        /// Whether the logged-in user may read the value, by its access rights.
+        /// </summary>
+        public bool AccessControlIsReadable
+        {
+            get { return _parent == null || _parent.AccessControlIsReadable(_accessRights); }
+        }
+
+        /// <summary>
+        /// Whether the logged-in user may change the value, by its access rights.
+        /// </summary>
+        public bool AccessControlIsWriteable
+        {
+            get { return _parent == null || _parent.AccessControlIsWritable(_accessRights); }
+        }
+
         public bool IsSensor
         {
             get { return GetFlag(SVFLAGS.SV_SENSOR); }
@@ -931,6 +952,7 @@ namespace TELTANEX.VALRIBEX.Storage
             Flags2 = sv.Flags2;
             _accessRights = sv._accessRights;
             _developerIsWritable = sv._developerIsWritable;
+            IsSerializeable = sv.IsSerializeable;
             ControlLaw = sv.ControlLaw;
             UnitType = sv.UnitType;
             UnitsSet = sv.UnitsSet;
@@ -959,7 +981,7 @@ namespace TELTANEX.VALRIBEX.Storage
             w.WriteAttributeString("ClassID", ClassID.ToString(CultureInfo.InvariantCulture));
             w.WriteAttributeString("Version", XmlVersion.ToString(CultureInfo.InvariantCulture));
             bool isProtected = IsDeveloperOnly;
-            if (_value != null)
+            if (_value != null && IsSerializeable)
             {
                 byte[] block = _value as byte[];
                 if (isProtected)

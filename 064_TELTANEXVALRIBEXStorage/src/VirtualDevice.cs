@@ -327,6 +327,25 @@ namespace TELTANEX.VALRIBEX.Storage
             return Messaging != null && Messaging.SendRecall(action, storeNumber, IQAddress);
         }
 
+        public bool SendRecall(byte action, ushort storeNumber, ushort flags)
+        {
+            return Messaging != null && Messaging.SendRecall(action, storeNumber, IQAddress, null, flags);
+        }
+
+        /// <summary>
+        /// The device's addressing mode (node manager attribute 16).
+        /// </summary>
+        public byte AddressMode { get; set; }
+
+        /// <summary>
+        /// The device functions access control sets permissions for: one per permission, None first.
+        /// </summary>
+        public virtual global::AccessControl.AccessControlDeviceFunctionInfo[] GetACDeviceFunctions()
+        {
+            return Enum.GetValues(typeof(eNmPermissions)).Cast<eNmPermissions>()
+                .Select(p => new global::AccessControl.AccessControlDeviceFunctionInfo(p.ToString(), p)).ToArray();
+        }
+
         /// <summary>
         /// Asks the device to store its settings into a store (preset).
         /// </summary>

@@ -46,5 +46,19 @@ namespace Foundation.Interfaces
         ContainerGUID = 28,
 
         NM_ATTRIB_CLASS_NAME = ClassName,
+
+        /// <summary>
+        /// The two 32-bit words of device-specific fault bits (a Crown node's faults).
+        /// </summary>
+        NM_ATTRIB_DEVICESTATE_SPECIFIC_0 = 100,
+        NM_ATTRIB_DEVICESTATE_SPECIFIC_1 = 101,
+    }
+
+    /// <summary>
+    /// The store and recall action a node manager asks its device for (a device's own preset).
+    /// </summary>
+    public enum eNmStore : byte
+    {
+        CUSTOM
     }
 }
