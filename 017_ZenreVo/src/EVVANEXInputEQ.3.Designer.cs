@@ -14,7 +14,7 @@ using TELTANEX.VALRIBEX.BaseServices;
 
 namespace ZenreVo
 {
-    public partial class EVVANEXInputEQ : AlberoEVVANEXControlForm
+    public partial class EVVANEXInputEQ : CrownEVVANEXControlForm
     {
       #region FormDesigner
 

@@ -30,7 +30,7 @@ namespace CyriTix
         /// Wraps childForm in a FormProxy and hands it to the application's panel display. A null
         /// childForm does nothing, and any exception is logged instead of reaching the caller.
         /// </summary>
-        public static void LaunchForm(string parentName, TELTANEX.VALRIBEX.Storage.Object parentObj, AlberoMasterControlForm childForm, int thisFormID, int channel)
+        public static void LaunchForm(string parentName, TELTANEX.VALRIBEX.Storage.Object parentObj, CrownMasterControlForm childForm, int thisFormID, int channel)
         {
             try
             {
@@ -131,7 +131,7 @@ namespace CyriTix
                 {
                     foreach (Channel c in pn.Channels)
                     {
-                        channel = AlberoUtils.GetChannelNumberFromName(c.Name);
+                        channel = CrownUtils.GetChannelNumberFromName(c.Name);
                         if ((channel > 0) && (channel <= node.NumberOfChannels))
                         {
                             return true;

@@ -112,14 +112,14 @@ namespace CyriTix
                         case "DPDA.MasterVP7315DPDA":
                         case "DPDA.MasterVPSB7118DPDA":
                         case "DPDA.MasterBlankDPDA":
-                            s = AlberoUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_Yellow_45x20.png");
+                            s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_Yellow_45x20.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
                         case "ZenreVo.AlberoProductFormMAI":
                         case "ZenreVo.AlberoProductMasterMAI":
-                            s = AlberoUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE-yellow.png");
+                            s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE-yellow.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
@@ -180,14 +180,14 @@ namespace CyriTix
                         case "DPDA.MasterVP7315DPDA":
                         case "DPDA.MasterVPSB7118DPDA":
                         case "DPDA.MasterBlankDPDA":
-                            s = AlberoUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_GRAY_45x20.png");
+                            s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_GRAY_45x20.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
                         case "ZenreVo.AlberoProductFormMAI":
                         case "ZenreVo.AlberoProductMasterMAI":
-                            s = AlberoUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE.png");
+                            s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();

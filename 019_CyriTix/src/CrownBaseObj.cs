@@ -5,6 +5,7 @@ using System.ComponentModel;
 using Raize.CodeSiteLogging;
 using Foundation;
 using TELTANEX.VALRIBEX.Storage;
+using TELTANEX.VALRIBEX.Networking;
 using Foundation.Interfaces;
 
 namespace CyriTix

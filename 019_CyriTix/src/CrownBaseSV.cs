@@ -12,6 +12,7 @@ using TELTANEX.VALRIBEX;
 using System.Net.NetworkInformation;
 using System.Globalization;
 using Utilities;
+using TeltaNexCulture = VenueMaker.Properties.Culture;
 using Foundation.Interfaces;
 
 namespace CyriTix

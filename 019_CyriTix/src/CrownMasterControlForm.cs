@@ -484,7 +484,7 @@ namespace CyriTix {
         }
 
         protected override bool IsCompatibleNode(StateVariableItem svi, Node node) {
-            return CrownUtilsMasters.IsCompatibleNode(svi, node);
+            return AlberoUtilsMasters.IsCompatibleNode(svi, node);
         }
 
         /// <summary>

@@ -207,7 +207,7 @@ namespace CyriTix
                     }
 
                     CrownUtils.SetFormSize(this, pb);
-                    CrownUtilsMasters.DrawMasterPanelFrame(pb, true);
+                    AlberoUtilsMasters.DrawMasterPanelFrame(pb, true);
 
                     // The width is set after SetFormSize and the frame drawing, so it matches the
                     // panel's final width.
@@ -465,7 +465,7 @@ namespace CyriTix
                                 {
                                     TELTANEX.VALRIBEX.Controls.StateVariableItem newSvi =
                                         new TELTANEX.VALRIBEX.Controls.StateVariableItem(
-                                            new IQNetAddress(0, addr), svi.svID, svi.nubIdx);
+                                            new IQNetAddress(0, addr), svi.svID, svi.NubID);
                                     if (IsCompatibleNode(newSvi, cbNode))
                                     {
                                         try
@@ -485,7 +485,7 @@ namespace CyriTix
                                 // Use the original conversion scheme.
                                 TELTANEX.VALRIBEX.Controls.StateVariableItem newSvi =
                                     new TELTANEX.VALRIBEX.Controls.StateVariableItem(
-                                        new IQNetAddress(0, origAddress), svi.svID, svi.nubIdx);
+                                        new IQNetAddress(0, origAddress), svi.svID, svi.NubID);
                                 if (IsCompatibleNode (newSvi, cbNode))
                                 {
                                     try
@@ -518,7 +518,7 @@ namespace CyriTix
 
         protected bool IsCompatibleNode(StateVariableItem svi, TELTANEX.VALRIBEX.Storage.Node node)
         {
-            return CrownUtilsMasters.IsCompatibleNode(svi, node);
+            return AlberoUtilsMasters.IsCompatibleNode(svi, node);
         }
 
         public override string FormName

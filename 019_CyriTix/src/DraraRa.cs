@@ -21,6 +21,7 @@ using Raize.CodeSiteLogging;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 
+using eSvFlags = Foundation.SVFLAGS;
 namespace CyriTix
 {
     /// <summary> Represents the "Master Form"
@@ -551,12 +552,12 @@ namespace CyriTix
 
             if (_lblPresetSelect != null)
             {
-                CrownUtilsPresets.SetPresetNameFontSize(_lblPresetSelect, sDisplayText);
+                AlberoUtilsPresets.SetPresetNameFontSize(_lblPresetSelect, sDisplayText);
                 _lblPresetSelect.Text = sDisplayText;
             }
             else if (_lblPresetSelectA != null)
             {
-                CrownUtilsPresets.SetPresetNameFontSize(_lblPresetSelectA, sDisplayText);
+                AlberoUtilsPresets.SetPresetNameFontSize(_lblPresetSelectA, sDisplayText);
                 _lblPresetSelectA.TextLines = new[] { sDisplayText };
             }
         }
@@ -597,7 +598,7 @@ namespace CyriTix
                     }
                 }
 
-                CrownUtilsPresets.UpdateButtonColorsOnPresetValid(_btnPresetStore, bPreValid);
+                AlberoUtilsPresets.UpdateButtonColorsOnPresetValid(_btnPresetStore, bPreValid);
             }
         }
         #endregion
@@ -729,7 +730,7 @@ namespace CyriTix
 
         protected override bool IsCompatibleNode(StateVariableItem svi, Node node)
         {
-            return CrownUtilsMasters.IsCompatibleNode(svi, node);
+            return AlberoUtilsMasters.IsCompatibleNode(svi, node);
         }
         #endregion
 

@@ -24,7 +24,7 @@ using Foundation;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 namespace CyriTix
 {
-	public class MibeDor : Node, IMibeDor, IHiddenProperties
+	public partial class MibeDor : Node, IMibeDor, IHiddenProperties
 	{
 		/// <summary>
 		/// Records one distinct SV signature (class ID, type, sensor and dB flags, range, units)
@@ -639,7 +639,7 @@ namespace CyriTix
 				// Folder of this assembly with a trailing backslash; key files are searched for
 				// here.
 				string l = Assembly.GetExecutingAssembly().Location;
-				return Path.GetDirectoryName(l) + "\\";
+				return System.IO.Path.GetDirectoryName(l) + "\\";
 			}
 		}
 
@@ -1991,7 +1991,7 @@ namespace CyriTix
 		private void ReadDatabase(string databaseName)
 		{
 			byte[] db = new byte[16384];
-			string dbResourceName = "CyriTix.Resources." + Path.GetFileName(databaseName);
+			string dbResourceName = "CyriTix.Resources." + System.IO.Path.GetFileName(databaseName);
 			Stream s = Assembly.GetCallingAssembly().GetManifestResourceStream(dbResourceName);
 			BinaryReader br = new BinaryReader(s);
 			int len = br.Read(db, 0, 16384);

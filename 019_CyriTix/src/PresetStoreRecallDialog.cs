@@ -60,7 +60,7 @@ namespace CyriTix
             this.storing = storing;
 
             // In multi-node mode, the first valid node alone decides colour support.
-            Node n = AlberoUtils.GetFirstValidNode(nodes);
+            Node n = CrownUtils.GetFirstValidNode(nodes);
             if (n != null)
                 supportsColors = AlberoUtilsPresets.NodeSupportPresetColors(n);
 

@@ -18,7 +18,7 @@ using RouteAudioComponents.Common;
 
 namespace CalnoRo
 {
-    public partial class DCiInputConfig : ZenreVo.VelveVikControlForm
+    public partial class DCiInputConfig : ZenreVo.CrownEVVANEXControlForm
     {
         #region Windows Form Designer generated code
 

@@ -7,7 +7,7 @@ using TELTANEX.VALRIBEX.Controls;
 namespace CalnoRo
 {
     public partial class DCiSLM
-        : VelveVikControlForm
+        : CrownEVVANEXControlForm
     {
         private void InitializeComponentPart3()
         {

@@ -4,7 +4,7 @@ using TELTANEX.VALRIBEX.Controls;
 
 namespace CalnoRo
 {
-    public partial class DCiSLM : ZenreVo.AlberoEVVANEXControlForm
+    public partial class DCiSLM : ZenreVo.CrownEVVANEXControlForm
     {
         /// <summary>
         /// Fill-docked charts are added before their Top-docked caption panels, so the captions

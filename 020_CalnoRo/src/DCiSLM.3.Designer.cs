@@ -4,7 +4,7 @@ using Caliburn.Micro;
 
 namespace CalnoRo
 {
-    public partial class DCiSLM : ZenreVo.AlberoEVVANEXControlForm
+    public partial class DCiSLM : ZenreVo.CrownEVVANEXControlForm
     {
         private void InitializeComponentPart4()
         {

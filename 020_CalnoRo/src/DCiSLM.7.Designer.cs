@@ -8,7 +8,7 @@ namespace CalnoRo
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class DCiSLM : VelveVikControlForm
+    public partial class DCiSLM : CrownEVVANEXControlForm
     {
         private void InitializeComponentPart11()
         {

@@ -1,6 +1,6 @@
 namespace CalnoRo
 {
-    public partial class DCiSLM : ZenreVo.VelveVikControlForm
+    public partial class DCiSLM : ZenreVo.CrownEVVANEXControlForm
     {
         private void InitializeComponentPart12()
         {

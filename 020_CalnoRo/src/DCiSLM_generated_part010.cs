@@ -7,7 +7,7 @@ namespace CalnoRo
     using Steema.TeeChart.Styles;
     using System.ComponentModel;
     
-    public partial class DCiSLM : ZenreVo.VelveVikControlForm
+    public partial class DCiSLM : ZenreVo.CrownEVVANEXControlForm
     {
         /// <summary>
         /// Image resource keys differ from item variable names; keep both when renumbering.

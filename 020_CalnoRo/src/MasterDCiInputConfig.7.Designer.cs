@@ -1,6 +1,6 @@
 namespace CalnoRo
 {
-    public partial class MasterDCiInputConfig : CyriTix.AlberoMasterControlForm
+    public partial class MasterDCiInputConfig : CyriTix.CrownMasterControlForm
     {
         private void InitializeComponentPart9()
         {

@@ -13,7 +13,7 @@ namespace CalnoRo
             this.piLimit8.BackgroundImageON = global::CalnoRo.Properties.Resources.piLimitON;
             this.piLimit8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piLimit8.Location = new System.Drawing.Point(242, 2);
-            this.piLimit8.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piLimit8.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piLimit8.ManualOverrideAlert = false;
             this.piLimit8.Name = "piLimit8";
             this.piLimit8.Size = new System.Drawing.Size(26, 27);
@@ -29,7 +29,7 @@ namespace CalnoRo
             this.piAmp8.BackgroundImageON = global::CalnoRo.Properties.Resources.piAmpON;
             this.piAmp8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piAmp8.Location = new System.Drawing.Point(276, 2);
-            this.piAmp8.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piAmp8.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piAmp8.ManualOverrideAlert = false;
             this.piAmp8.Name = "piAmp8";
             this.piAmp8.Size = new System.Drawing.Size(26, 27);
@@ -80,7 +80,7 @@ namespace CalnoRo
             this.piSpkrTuning2.BackgroundImageON = global::CalnoRo.Properties.Resources.piSpkrON;
             this.piSpkrTuning2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piSpkrTuning2.Location = new System.Drawing.Point(310, 2);
-            this.piSpkrTuning2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piSpkrTuning2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piSpkrTuning2.ManualOverrideAlert = false;
             this.piSpkrTuning2.Name = "piSpkrTuning2";
             this.piSpkrTuning2.Size = new System.Drawing.Size(26, 27);
@@ -111,7 +111,7 @@ namespace CalnoRo
             this.piXOver2.BackgroundImageON = global::CalnoRo.Properties.Resources.piXOverON;
             this.piXOver2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piXOver2.Location = new System.Drawing.Point(140, 2);
-            this.piXOver2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piXOver2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piXOver2.ManualOverrideAlert = false;
             this.piXOver2.Name = "piXOver2";
             this.piXOver2.Size = new System.Drawing.Size(26, 27);
@@ -127,7 +127,7 @@ namespace CalnoRo
             this.piOutEQ2.BackgroundImageON = global::CalnoRo.Properties.Resources.piOutEqON;
             this.piOutEQ2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piOutEQ2.Location = new System.Drawing.Point(174, 2);
-            this.piOutEQ2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piOutEQ2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piOutEQ2.ManualOverrideAlert = false;
             this.piOutEQ2.Name = "piOutEQ2";
             this.piOutEQ2.Size = new System.Drawing.Size(26, 27);
@@ -143,7 +143,7 @@ namespace CalnoRo
             this.piInEQ2.BackgroundImageON = global::CalnoRo.Properties.Resources.piInEqON;
             this.piInEQ2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInEQ2.Location = new System.Drawing.Point(106, 2);
-            this.piInEQ2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInEQ2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInEQ2.ManualOverrideAlert = false;
             this.piInEQ2.Name = "piInEQ2";
             this.piInEQ2.Size = new System.Drawing.Size(26, 27);
@@ -159,7 +159,7 @@ namespace CalnoRo
             this.piOutDelay2.BackgroundImageON = global::CalnoRo.Properties.Resources.piOutDelayON;
             this.piOutDelay2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piOutDelay2.Location = new System.Drawing.Point(208, 2);
-            this.piOutDelay2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piOutDelay2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piOutDelay2.ManualOverrideAlert = false;
             this.piOutDelay2.Name = "piOutDelay2";
             this.piOutDelay2.Size = new System.Drawing.Size(26, 27);
@@ -175,7 +175,7 @@ namespace CalnoRo
             this.piInDelay2.BackgroundImageON = global::CalnoRo.Properties.Resources.piInDelayON;
             this.piInDelay2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInDelay2.Location = new System.Drawing.Point(72, 2);
-            this.piInDelay2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInDelay2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInDelay2.ManualOverrideAlert = false;
             this.piInDelay2.Name = "piInDelay2";
             this.piInDelay2.Size = new System.Drawing.Size(26, 27);
@@ -191,7 +191,7 @@ namespace CalnoRo
             this.piInput2.BackgroundImageON = global::CalnoRo.Properties.Resources.piInputON;
             this.piInput2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInput2.Location = new System.Drawing.Point(38, 2);
-            this.piInput2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInput2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInput2.ManualOverrideAlert = false;
             this.piInput2.Name = "piInput2";
             this.piInput2.Size = new System.Drawing.Size(26, 27);
@@ -207,7 +207,7 @@ namespace CalnoRo
             this.piLimit2.BackgroundImageON = global::CalnoRo.Properties.Resources.piLimitON;
             this.piLimit2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piLimit2.Location = new System.Drawing.Point(242, 2);
-            this.piLimit2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piLimit2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piLimit2.ManualOverrideAlert = false;
             this.piLimit2.Name = "piLimit2";
             this.piLimit2.Size = new System.Drawing.Size(26, 27);
@@ -223,7 +223,7 @@ namespace CalnoRo
             this.piAmp2.BackgroundImageON = global::CalnoRo.Properties.Resources.piAmpON;
             this.piAmp2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piAmp2.Location = new System.Drawing.Point(276, 2);
-            this.piAmp2.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piAmp2.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piAmp2.ManualOverrideAlert = false;
             this.piAmp2.Name = "piAmp2";
             this.piAmp2.Size = new System.Drawing.Size(26, 27);
@@ -274,7 +274,7 @@ namespace CalnoRo
             this.piSpkrTuning3.BackgroundImageON = global::CalnoRo.Properties.Resources.piSpkrON;
             this.piSpkrTuning3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piSpkrTuning3.Location = new System.Drawing.Point(310, 2);
-            this.piSpkrTuning3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piSpkrTuning3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piSpkrTuning3.ManualOverrideAlert = false;
             this.piSpkrTuning3.Name = "piSpkrTuning3";
             this.piSpkrTuning3.Size = new System.Drawing.Size(26, 27);
@@ -305,7 +305,7 @@ namespace CalnoRo
             this.piXOver3.BackgroundImageON = global::CalnoRo.Properties.Resources.piXOverON;
             this.piXOver3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piXOver3.Location = new System.Drawing.Point(140, 2);
-            this.piXOver3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piXOver3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piXOver3.ManualOverrideAlert = false;
             this.piXOver3.Name = "piXOver3";
             this.piXOver3.Size = new System.Drawing.Size(26, 27);
@@ -321,7 +321,7 @@ namespace CalnoRo
             this.piOutEQ3.BackgroundImageON = global::CalnoRo.Properties.Resources.piOutEqON;
             this.piOutEQ3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piOutEQ3.Location = new System.Drawing.Point(174, 2);
-            this.piOutEQ3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piOutEQ3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piOutEQ3.ManualOverrideAlert = false;
             this.piOutEQ3.Name = "piOutEQ3";
             this.piOutEQ3.Size = new System.Drawing.Size(26, 27);
@@ -337,7 +337,7 @@ namespace CalnoRo
             this.piInEQ3.BackgroundImageON = global::CalnoRo.Properties.Resources.piInEqON;
             this.piInEQ3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInEQ3.Location = new System.Drawing.Point(106, 2);
-            this.piInEQ3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInEQ3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInEQ3.ManualOverrideAlert = false;
             this.piInEQ3.Name = "piInEQ3";
             this.piInEQ3.Size = new System.Drawing.Size(26, 27);
@@ -353,7 +353,7 @@ namespace CalnoRo
             this.piOutDelay3.BackgroundImageON = global::CalnoRo.Properties.Resources.piOutDelayON;
             this.piOutDelay3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piOutDelay3.Location = new System.Drawing.Point(208, 2);
-            this.piOutDelay3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piOutDelay3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piOutDelay3.ManualOverrideAlert = false;
             this.piOutDelay3.Name = "piOutDelay3";
             this.piOutDelay3.Size = new System.Drawing.Size(26, 27);
@@ -369,7 +369,7 @@ namespace CalnoRo
             this.piInDelay3.BackgroundImageON = global::CalnoRo.Properties.Resources.piInDelayON;
             this.piInDelay3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInDelay3.Location = new System.Drawing.Point(72, 2);
-            this.piInDelay3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInDelay3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInDelay3.ManualOverrideAlert = false;
             this.piInDelay3.Name = "piInDelay3";
             this.piInDelay3.Size = new System.Drawing.Size(26, 27);
@@ -385,7 +385,7 @@ namespace CalnoRo
             this.piInput3.BackgroundImageON = global::CalnoRo.Properties.Resources.piInputON;
             this.piInput3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piInput3.Location = new System.Drawing.Point(38, 2);
-            this.piInput3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piInput3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piInput3.ManualOverrideAlert = false;
             this.piInput3.Name = "piInput3";
             this.piInput3.Size = new System.Drawing.Size(26, 27);
@@ -401,7 +401,7 @@ namespace CalnoRo
             this.piLimit3.BackgroundImageON = global::CalnoRo.Properties.Resources.piLimitON;
             this.piLimit3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piLimit3.Location = new System.Drawing.Point(242, 2);
-            this.piLimit3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piLimit3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piLimit3.ManualOverrideAlert = false;
             this.piLimit3.Name = "piLimit3";
             this.piLimit3.Size = new System.Drawing.Size(26, 27);
@@ -417,7 +417,7 @@ namespace CalnoRo
             this.piAmp3.BackgroundImageON = global::CalnoRo.Properties.Resources.piAmpON;
             this.piAmp3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piAmp3.Location = new System.Drawing.Point(276, 2);
-            this.piAmp3.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piAmp3.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piAmp3.ManualOverrideAlert = false;
             this.piAmp3.Name = "piAmp3";
             this.piAmp3.Size = new System.Drawing.Size(26, 27);
@@ -585,7 +585,7 @@ namespace CalnoRo
             this.piModeSelect.BackgroundImageON = global::CalnoRo.Properties.Resources.piModeON;
             this.piModeSelect.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.AllowOriginalImages;
             this.piModeSelect.Location = new System.Drawing.Point(17, 74);
-            this.piModeSelect.LockStyle = CyriTix.AlberoProgIcon.LockType.Unlocked;
+            this.piModeSelect.LockStyle = CyriTix.CrownProgIcon.LockType.Unlocked;
             this.piModeSelect.ManualOverrideAlert = false;
             this.piModeSelect.Name = "piModeSelect";
             this.piModeSelect.Size = new System.Drawing.Size(25, 27);

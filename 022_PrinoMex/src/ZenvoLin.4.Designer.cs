@@ -472,7 +472,7 @@ namespace PrinoMex {
             piInEQ3.BackgroundImageON = null;
             piInEQ3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piInEQ3.Location = new System.Drawing.Point(203, 151);
-            piInEQ3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piInEQ3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piInEQ3.ManualOverrideAlert = false;
             piInEQ3.Name = "piInEQ3";
             piInEQ3.Size = new System.Drawing.Size(44, 44);
@@ -495,7 +495,7 @@ namespace PrinoMex {
             piInEQ4.BackgroundImageON = null;
             piInEQ4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piInEQ4.Location = new System.Drawing.Point(203, 203);
-            piInEQ4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piInEQ4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piInEQ4.ManualOverrideAlert = false;
             piInEQ4.Name = "piInEQ4";
             piInEQ4.Size = new System.Drawing.Size(44, 44);
@@ -518,7 +518,7 @@ namespace PrinoMex {
             piInDelay4.BackgroundImageON = null;
             piInDelay4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piInDelay4.Location = new System.Drawing.Point(154, 203);
-            piInDelay4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piInDelay4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piInDelay4.ManualOverrideAlert = false;
             piInDelay4.Name = "piInDelay4";
             piInDelay4.Size = new System.Drawing.Size(44, 44);
@@ -541,7 +541,7 @@ namespace PrinoMex {
             piInDelay3.BackgroundImageON = null;
             piInDelay3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piInDelay3.Location = new System.Drawing.Point(154, 151);
-            piInDelay3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piInDelay3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piInDelay3.ManualOverrideAlert = false;
             piInDelay3.Name = "piInDelay3";
             piInDelay3.Size = new System.Drawing.Size(44, 44);
@@ -564,7 +564,7 @@ namespace PrinoMex {
             piOutLimiter4.BackgroundImageON = null;
             piOutLimiter4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutLimiter4.Location = new System.Drawing.Point(410, 203);
-            piOutLimiter4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutLimiter4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutLimiter4.ManualOverrideAlert = false;
             piOutLimiter4.Name = "piOutLimiter4";
             piOutLimiter4.Size = new System.Drawing.Size(44, 44);
@@ -587,7 +587,7 @@ namespace PrinoMex {
             piOutLimiter3.BackgroundImageON = null;
             piOutLimiter3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutLimiter3.Location = new System.Drawing.Point(410, 151);
-            piOutLimiter3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutLimiter3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutLimiter3.ManualOverrideAlert = false;
             piOutLimiter3.Name = "piOutLimiter3";
             piOutLimiter3.Size = new System.Drawing.Size(44, 44);
@@ -610,7 +610,7 @@ namespace PrinoMex {
             piOutDelay4.BackgroundImageON = null;
             piOutDelay4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutDelay4.Location = new System.Drawing.Point(361, 203);
-            piOutDelay4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutDelay4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutDelay4.ManualOverrideAlert = false;
             piOutDelay4.Name = "piOutDelay4";
             piOutDelay4.Size = new System.Drawing.Size(44, 44);
@@ -633,7 +633,7 @@ namespace PrinoMex {
             piOutDelay3.BackgroundImageON = null;
             piOutDelay3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutDelay3.Location = new System.Drawing.Point(361, 151);
-            piOutDelay3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutDelay3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutDelay3.ManualOverrideAlert = false;
             piOutDelay3.Name = "piOutDelay3";
             piOutDelay3.Size = new System.Drawing.Size(44, 44);
@@ -656,7 +656,7 @@ namespace PrinoMex {
             piOutEQ4.BackgroundImageON = null;
             piOutEQ4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutEQ4.Location = new System.Drawing.Point(312, 203);
-            piOutEQ4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutEQ4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutEQ4.ManualOverrideAlert = false;
             piOutEQ4.Name = "piOutEQ4";
             piOutEQ4.Size = new System.Drawing.Size(44, 44);
@@ -679,7 +679,7 @@ namespace PrinoMex {
             piXOver4.BackgroundImageON = null;
             piXOver4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piXOver4.Location = new System.Drawing.Point(263, 203);
-            piXOver4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piXOver4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piXOver4.ManualOverrideAlert = false;
             piXOver4.Name = "piXOver4";
             piXOver4.Size = new System.Drawing.Size(44, 44);
@@ -702,7 +702,7 @@ namespace PrinoMex {
             piOutEQ3.BackgroundImageON = null;
             piOutEQ3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piOutEQ3.Location = new System.Drawing.Point(312, 151);
-            piOutEQ3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piOutEQ3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piOutEQ3.ManualOverrideAlert = false;
             piOutEQ3.Name = "piOutEQ3";
             piOutEQ3.Size = new System.Drawing.Size(44, 44);
@@ -725,7 +725,7 @@ namespace PrinoMex {
             piXOver3.BackgroundImageON = null;
             piXOver3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piXOver3.Location = new System.Drawing.Point(263, 151);
-            piXOver3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piXOver3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piXOver3.ManualOverrideAlert = false;
             piXOver3.Name = "piXOver3";
             piXOver3.Size = new System.Drawing.Size(44, 44);
@@ -748,7 +748,7 @@ namespace PrinoMex {
             piLoad4.BackgroundImageON = null;
             piLoad4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piLoad4.Location = new System.Drawing.Point(525, 203);
-            piLoad4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piLoad4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piLoad4.ManualOverrideAlert = false;
             piLoad4.Name = "piLoad4";
             piLoad4.Size = new System.Drawing.Size(44, 44);
@@ -771,7 +771,7 @@ namespace PrinoMex {
             piLoad3.BackgroundImageON = null;
             piLoad3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piLoad3.Location = new System.Drawing.Point(525, 151);
-            piLoad3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piLoad3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piLoad3.ManualOverrideAlert = false;
             piLoad3.Name = "piLoad3";
             piLoad3.Size = new System.Drawing.Size(44, 44);
@@ -794,7 +794,7 @@ namespace PrinoMex {
             piAmp3.BackgroundImageON = null;
             piAmp3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piAmp3.Location = new System.Drawing.Point(469, 151);
-            piAmp3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piAmp3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piAmp3.ManualOverrideAlert = false;
             piAmp3.Name = "piAmp3";
             piAmp3.Size = new System.Drawing.Size(44, 44);
@@ -817,7 +817,7 @@ namespace PrinoMex {
             piAmp4.BackgroundImageON = null;
             piAmp4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piAmp4.Location = new System.Drawing.Point(469, 203);
-            piAmp4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piAmp4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piAmp4.ManualOverrideAlert = false;
             piAmp4.Name = "piAmp4";
             piAmp4.Size = new System.Drawing.Size(44, 44);
@@ -840,7 +840,7 @@ namespace PrinoMex {
             piSource4.BackgroundImageON = null;
             piSource4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piSource4.Location = new System.Drawing.Point(44, 203);
-            piSource4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piSource4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piSource4.ManualOverrideAlert = false;
             piSource4.Name = "piSource4";
             piSource4.Size = new System.Drawing.Size(44, 44);
@@ -863,7 +863,7 @@ namespace PrinoMex {
             piSource3.BackgroundImageON = null;
             piSource3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piSource3.Location = new System.Drawing.Point(44, 151);
-            piSource3.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piSource3.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piSource3.ManualOverrideAlert = false;
             piSource3.Name = "piSource3";
             piSource3.Size = new System.Drawing.Size(44, 44);
@@ -886,7 +886,7 @@ namespace PrinoMex {
             piInCompress4.BackgroundImageON = null;
             piInCompress4.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.SetAsTeltaNexIconConvertible;
             piInCompress4.Location = new System.Drawing.Point(104, 203);
-            piInCompress4.LockStyle = CyriTix.AlberoProgIcon.LockType.Module;
+            piInCompress4.LockStyle = CyriTix.CrownProgIcon.LockType.Module;
             piInCompress4.ManualOverrideAlert = false;
             piInCompress4.Name = "piInCompress4";
             piInCompress4.Size = new System.Drawing.Size(44, 44);

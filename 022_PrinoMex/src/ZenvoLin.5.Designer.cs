@@ -23,7 +23,7 @@ namespace PrinoMex
             this.piInCompress3.BackgroundImageON = null;
             this.piInCompress3.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInCompress3.Location = new System.Drawing.Point(104, 151);
-            this.piInCompress3.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInCompress3.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInCompress3.ManualOverrideAlert = false;
             this.piInCompress3.Name = "piInCompress3";
             this.piInCompress3.Size = new System.Drawing.Size(44, 44);
@@ -46,7 +46,7 @@ namespace PrinoMex
             this.piInEQ1.BackgroundImageON = null;
             this.piInEQ1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInEQ1.Location = new System.Drawing.Point(203, 31);
-            this.piInEQ1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInEQ1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInEQ1.ManualOverrideAlert = false;
             this.piInEQ1.Name = "piInEQ1";
             this.piInEQ1.Size = new System.Drawing.Size(44, 44);
@@ -69,7 +69,7 @@ namespace PrinoMex
             this.piInEQ2.BackgroundImageON = null;
             this.piInEQ2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInEQ2.Location = new System.Drawing.Point(203, 83);
-            this.piInEQ2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInEQ2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInEQ2.ManualOverrideAlert = false;
             this.piInEQ2.Name = "piInEQ2";
             this.piInEQ2.Size = new System.Drawing.Size(44, 44);
@@ -92,7 +92,7 @@ namespace PrinoMex
             this.piInDelay2.BackgroundImageON = null;
             this.piInDelay2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInDelay2.Location = new System.Drawing.Point(154, 83);
-            this.piInDelay2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInDelay2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInDelay2.ManualOverrideAlert = false;
             this.piInDelay2.Name = "piInDelay2";
             this.piInDelay2.Size = new System.Drawing.Size(44, 44);
@@ -115,7 +115,7 @@ namespace PrinoMex
             this.piInDelay1.BackgroundImageON = null;
             this.piInDelay1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInDelay1.Location = new System.Drawing.Point(154, 31);
-            this.piInDelay1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInDelay1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInDelay1.ManualOverrideAlert = false;
             this.piInDelay1.Name = "piInDelay1";
             this.piInDelay1.Size = new System.Drawing.Size(44, 44);
@@ -138,7 +138,7 @@ namespace PrinoMex
             this.piOutLimiter2.BackgroundImageON = null;
             this.piOutLimiter2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutLimiter2.Location = new System.Drawing.Point(410, 83);
-            this.piOutLimiter2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutLimiter2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutLimiter2.ManualOverrideAlert = false;
             this.piOutLimiter2.Name = "piOutLimiter2";
             this.piOutLimiter2.Size = new System.Drawing.Size(44, 44);
@@ -161,7 +161,7 @@ namespace PrinoMex
             this.piOutLimiter1.BackgroundImageON = null;
             this.piOutLimiter1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutLimiter1.Location = new System.Drawing.Point(410, 31);
-            this.piOutLimiter1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutLimiter1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutLimiter1.ManualOverrideAlert = false;
             this.piOutLimiter1.Name = "piOutLimiter1";
             this.piOutLimiter1.Size = new System.Drawing.Size(44, 44);
@@ -184,7 +184,7 @@ namespace PrinoMex
             this.piOutDelay2.BackgroundImageON = null;
             this.piOutDelay2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutDelay2.Location = new System.Drawing.Point(361, 83);
-            this.piOutDelay2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutDelay2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutDelay2.ManualOverrideAlert = false;
             this.piOutDelay2.Name = "piOutDelay2";
             this.piOutDelay2.Size = new System.Drawing.Size(44, 44);
@@ -207,7 +207,7 @@ namespace PrinoMex
             this.piOutDelay1.BackgroundImageON = null;
             this.piOutDelay1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutDelay1.Location = new System.Drawing.Point(361, 31);
-            this.piOutDelay1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutDelay1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutDelay1.ManualOverrideAlert = false;
             this.piOutDelay1.Name = "piOutDelay1";
             this.piOutDelay1.Size = new System.Drawing.Size(44, 44);
@@ -230,7 +230,7 @@ namespace PrinoMex
             this.piOutEQ2.BackgroundImageON = null;
             this.piOutEQ2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutEQ2.Location = new System.Drawing.Point(312, 83);
-            this.piOutEQ2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutEQ2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutEQ2.ManualOverrideAlert = false;
             this.piOutEQ2.Name = "piOutEQ2";
             this.piOutEQ2.Size = new System.Drawing.Size(44, 44);
@@ -253,7 +253,7 @@ namespace PrinoMex
             this.piXOver2.BackgroundImageON = null;
             this.piXOver2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piXOver2.Location = new System.Drawing.Point(263, 83);
-            this.piXOver2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piXOver2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piXOver2.ManualOverrideAlert = false;
             this.piXOver2.Name = "piXOver2";
             this.piXOver2.Size = new System.Drawing.Size(44, 44);
@@ -276,7 +276,7 @@ namespace PrinoMex
             this.piOutEQ1.BackgroundImageON = null;
             this.piOutEQ1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutEQ1.Location = new System.Drawing.Point(312, 31);
-            this.piOutEQ1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutEQ1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutEQ1.ManualOverrideAlert = false;
             this.piOutEQ1.Name = "piOutEQ1";
             this.piOutEQ1.Size = new System.Drawing.Size(44, 44);
@@ -299,7 +299,7 @@ namespace PrinoMex
             this.piXOver1.BackgroundImageON = null;
             this.piXOver1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piXOver1.Location = new System.Drawing.Point(263, 31);
-            this.piXOver1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piXOver1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piXOver1.ManualOverrideAlert = false;
             this.piXOver1.Name = "piXOver1";
             this.piXOver1.Size = new System.Drawing.Size(44, 44);
@@ -322,7 +322,7 @@ namespace PrinoMex
             this.piLoad2.BackgroundImageON = null;
             this.piLoad2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piLoad2.Location = new System.Drawing.Point(525, 83);
-            this.piLoad2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piLoad2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piLoad2.ManualOverrideAlert = false;
             this.piLoad2.Name = "piLoad2";
             this.piLoad2.Size = new System.Drawing.Size(44, 44);
@@ -345,7 +345,7 @@ namespace PrinoMex
             this.piLoad1.BackgroundImageON = null;
             this.piLoad1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piLoad1.Location = new System.Drawing.Point(525, 31);
-            this.piLoad1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piLoad1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piLoad1.ManualOverrideAlert = false;
             this.piLoad1.Name = "piLoad1";
             this.piLoad1.Size = new System.Drawing.Size(44, 44);
@@ -368,7 +368,7 @@ namespace PrinoMex
             this.piAmp1.BackgroundImageON = null;
             this.piAmp1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piAmp1.Location = new System.Drawing.Point(469, 31);
-            this.piAmp1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piAmp1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piAmp1.ManualOverrideAlert = false;
             this.piAmp1.Name = "piAmp1";
             this.piAmp1.Size = new System.Drawing.Size(44, 44);
@@ -391,7 +391,7 @@ namespace PrinoMex
             this.piAmp2.BackgroundImageON = null;
             this.piAmp2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piAmp2.Location = new System.Drawing.Point(469, 83);
-            this.piAmp2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piAmp2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piAmp2.ManualOverrideAlert = false;
             this.piAmp2.Name = "piAmp2";
             this.piAmp2.Size = new System.Drawing.Size(44, 44);
@@ -414,7 +414,7 @@ namespace PrinoMex
             this.piSource2.BackgroundImageON = null;
             this.piSource2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piSource2.Location = new System.Drawing.Point(44, 83);
-            this.piSource2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piSource2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piSource2.ManualOverrideAlert = false;
             this.piSource2.Name = "piSource2";
             this.piSource2.Size = new System.Drawing.Size(44, 44);
@@ -437,7 +437,7 @@ namespace PrinoMex
             this.piSource1.BackgroundImageON = null;
             this.piSource1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piSource1.Location = new System.Drawing.Point(44, 31);
-            this.piSource1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piSource1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piSource1.ManualOverrideAlert = false;
             this.piSource1.Name = "piSource1";
             this.piSource1.Size = new System.Drawing.Size(44, 44);
@@ -460,7 +460,7 @@ namespace PrinoMex
             this.piInCompress2.BackgroundImageON = null;
             this.piInCompress2.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInCompress2.Location = new System.Drawing.Point(104, 83);
-            this.piInCompress2.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInCompress2.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInCompress2.ManualOverrideAlert = false;
             this.piInCompress2.Name = "piInCompress2";
             this.piInCompress2.Size = new System.Drawing.Size(44, 44);
@@ -483,7 +483,7 @@ namespace PrinoMex
             this.piInCompress1.BackgroundImageON = null;
             this.piInCompress1.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInCompress1.Location = new System.Drawing.Point(104, 31);
-            this.piInCompress1.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInCompress1.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInCompress1.ManualOverrideAlert = false;
             this.piInCompress1.Name = "piInCompress1";
             this.piInCompress1.Size = new System.Drawing.Size(44, 44);
@@ -506,7 +506,7 @@ namespace PrinoMex
             this.piInEQ7.BackgroundImageON = null;
             this.piInEQ7.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInEQ7.Location = new System.Drawing.Point(203, 383);
-            this.piInEQ7.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInEQ7.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInEQ7.ManualOverrideAlert = false;
             this.piInEQ7.Name = "piInEQ7";
             this.piInEQ7.Size = new System.Drawing.Size(44, 44);
@@ -529,7 +529,7 @@ namespace PrinoMex
             this.piInEQ8.BackgroundImageON = null;
             this.piInEQ8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInEQ8.Location = new System.Drawing.Point(203, 435);
-            this.piInEQ8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInEQ8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInEQ8.ManualOverrideAlert = false;
             this.piInEQ8.Name = "piInEQ8";
             this.piInEQ8.Size = new System.Drawing.Size(44, 44);
@@ -552,7 +552,7 @@ namespace PrinoMex
             this.piInDelay8.BackgroundImageON = null;
             this.piInDelay8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInDelay8.Location = new System.Drawing.Point(154, 435);
-            this.piInDelay8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInDelay8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInDelay8.ManualOverrideAlert = false;
             this.piInDelay8.Name = "piInDelay8";
             this.piInDelay8.Size = new System.Drawing.Size(44, 44);
@@ -575,7 +575,7 @@ namespace PrinoMex
             this.piInDelay7.BackgroundImageON = null;
             this.piInDelay7.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piInDelay7.Location = new System.Drawing.Point(154, 383);
-            this.piInDelay7.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piInDelay7.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piInDelay7.ManualOverrideAlert = false;
             this.piInDelay7.Name = "piInDelay7";
             this.piInDelay7.Size = new System.Drawing.Size(44, 44);
@@ -598,7 +598,7 @@ namespace PrinoMex
             this.piOutLimiter8.BackgroundImageON = null;
             this.piOutLimiter8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutLimiter8.Location = new System.Drawing.Point(410, 435);
-            this.piOutLimiter8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutLimiter8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutLimiter8.ManualOverrideAlert = false;
             this.piOutLimiter8.Name = "piOutLimiter8";
             this.piOutLimiter8.Size = new System.Drawing.Size(44, 44);
@@ -621,7 +621,7 @@ namespace PrinoMex
             this.piOutLimiter7.BackgroundImageON = null;
             this.piOutLimiter7.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutLimiter7.Location = new System.Drawing.Point(410, 383);
-            this.piOutLimiter7.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutLimiter7.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutLimiter7.ManualOverrideAlert = false;
             this.piOutLimiter7.Name = "piOutLimiter7";
             this.piOutLimiter7.Size = new System.Drawing.Size(44, 44);
@@ -644,7 +644,7 @@ namespace PrinoMex
             this.piOutDelay8.BackgroundImageON = null;
             this.piOutDelay8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutDelay8.Location = new System.Drawing.Point(361, 435);
-            this.piOutDelay8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutDelay8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutDelay8.ManualOverrideAlert = false;
             this.piOutDelay8.Name = "piOutDelay8";
             this.piOutDelay8.Size = new System.Drawing.Size(44, 44);
@@ -667,7 +667,7 @@ namespace PrinoMex
             this.piOutDelay7.BackgroundImageON = null;
             this.piOutDelay7.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutDelay7.Location = new System.Drawing.Point(361, 383);
-            this.piOutDelay7.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutDelay7.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutDelay7.ManualOverrideAlert = false;
             this.piOutDelay7.Name = "piOutDelay7";
             this.piOutDelay7.Size = new System.Drawing.Size(44, 44);
@@ -690,7 +690,7 @@ namespace PrinoMex
             this.piOutEQ8.BackgroundImageON = null;
             this.piOutEQ8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piOutEQ8.Location = new System.Drawing.Point(312, 435);
-            this.piOutEQ8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piOutEQ8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piOutEQ8.ManualOverrideAlert = false;
             this.piOutEQ8.Name = "piOutEQ8";
             this.piOutEQ8.Size = new System.Drawing.Size(44, 44);
@@ -713,7 +713,7 @@ namespace PrinoMex
             this.piXOver8.BackgroundImageON = null;
             this.piXOver8.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoConversion;
             this.piXOver8.Location = new System.Drawing.Point(263, 435);
-            this.piXOver8.LockStyle = CyriTix.AlberoProgIcon.LockType.Logical;
+            this.piXOver8.LockStyle = CyriTix.CrownProgIcon.LockType.Logical;
             this.piXOver8.ManualOverrideAlert = false;
             this.piXOver8.Name = "piXOver8";
             this.piXOver8.Size = new System.Drawing.Size(44, 44);

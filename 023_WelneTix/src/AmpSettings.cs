@@ -7,7 +7,7 @@ using TELTANEX.VALRIBEX.Controls;
 using Albero;
 namespace WelneTix
 {
-	public partial class AmpSettings : AlberoEVVANEXControlForm
+	public partial class AmpSettings : CrownEVVANEXControlForm
 	{
 		/// <summary>
 		/// Designer layout; BeginInit/SuspendLayout pairs must stay matched with

@@ -82,7 +82,7 @@ namespace WelneTix
                 {
                     // In this path setting 18 is not cleared before the preset is written. The two
                     // channel checks are independent, so both channels can be set in one pass.
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 1))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 1))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 19, 1);
@@ -99,7 +99,7 @@ namespace WelneTix
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 42, 0.1);
                     }
                     // A channel that CheckForChannel does not report is left exactly as it was.
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 2))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 1);
@@ -179,7 +179,7 @@ namespace WelneTix
                 {
                     // This is the same per-channel preset as the single-channel path, minus the
                     // earlier clear of setting 18.
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 1))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 1))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 19, 4);
@@ -195,7 +195,7 @@ namespace WelneTix
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 32, 0.1);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 38, 0.1);
                     }
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 2))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 4);
@@ -270,7 +270,7 @@ namespace WelneTix
                 {
                     // Both channel branches run independently, so a list holding both channels
                     // applies the preset twice per amplifier.
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 1))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 1))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 19, 7);
@@ -286,7 +286,7 @@ namespace WelneTix
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 32, 0.1);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[0], 38, 0.1);
                     }
-                    if (CrownUtilsMasters.CheckForChannel(ChannelNodeList, 2))
+                    if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 7);

@@ -215,9 +215,9 @@ namespace DPDA
 		/// </summary>
 		protected void SetupDelays(TeltaNexSlider slider, TeltaNexSpinner seconds, TeltaNexSpinner feet, TeltaNexSpinner meters)
 		{
-			AlberoUtils.InitializeDelayControl(seconds, "s");
-			AlberoUtils.InitializeDelayControl(feet, "ft");
-			AlberoUtils.InitializeDelayControl(meters, "m");
+			CrownUtils.InitializeDelayControl(seconds, "s");
+			CrownUtils.InitializeDelayControl(feet, "ft");
+			CrownUtils.InitializeDelayControl(meters, "m");
 			slider.ValueUnit = "s";
 			slider.Format = "0.000000";
 			slider.StateVariableValueChanged();
@@ -260,11 +260,11 @@ namespace DPDA
 
 			// Amplifier output meters show -40 to 0, and gain-reduction meters show -30 to 0. A
 			// summed total below -30 falls outside the shown range.
-			AlberoUtils.SetMeterSubRange(gmAmpOutputPeak1,-40.0,0.0);
-			AlberoUtils.SetMeterSubRange(gmAmpOutputRMS1,-40.0,0.0);
-			AlberoUtils.SetMeterSubRange(gmGRPeak1,-30.0,0.0);
-			AlberoUtils.SetMeterSubRange(gmGRRMS1,-30.0,0.0);
-			AlberoUtils.SetMeterSubRange(gmGRTotal1,-30.0,0.0);
+			CrownUtils.SetMeterSubRange(gmAmpOutputPeak1,-40.0,0.0);
+			CrownUtils.SetMeterSubRange(gmAmpOutputRMS1,-40.0,0.0);
+			CrownUtils.SetMeterSubRange(gmGRPeak1,-30.0,0.0);
+			CrownUtils.SetMeterSubRange(gmGRRMS1,-30.0,0.0);
+			CrownUtils.SetMeterSubRange(gmGRTotal1,-30.0,0.0);
 
 
 			if (channels > 1)
@@ -304,11 +304,11 @@ namespace DPDA
 				gmGRTotal2.ValueEquation = "(P[0] + P[1])";
 				gmGRTotal2.PeakEquation = "(P[0] + P[1])";
 
-				AlberoUtils.SetMeterSubRange(gmAmpOutputPeak2,-40.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmAmpOutputRMS2,-40.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRPeak2,-30.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRRMS2,-30.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRTotal2,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmAmpOutputPeak2,-40.0,0.0);
+				CrownUtils.SetMeterSubRange(gmAmpOutputRMS2,-40.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRPeak2,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRRMS2,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRTotal2,-30.0,0.0);
 			}
 			else
 			{
@@ -346,11 +346,11 @@ namespace DPDA
 				gmGRTotal3.ValueEquation = "(P[0] + P[1])";
 				gmGRTotal3.PeakEquation = "(P[0] + P[1])";
 
-				AlberoUtils.SetMeterSubRange(gmAmpOutputPeak3,-40.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmAmpOutputRMS3,-40.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRPeak3,-30.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRRMS3,-30.0,0.0);
-				AlberoUtils.SetMeterSubRange(gmGRTotal3,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmAmpOutputPeak3,-40.0,0.0);
+				CrownUtils.SetMeterSubRange(gmAmpOutputRMS3,-40.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRPeak3,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRRMS3,-30.0,0.0);
+				CrownUtils.SetMeterSubRange(gmGRTotal3,-30.0,0.0);
 			}
 			else
 			{

@@ -35,7 +35,7 @@ namespace PrineRio
 
             // cNode may be null when _NodeList has no valid node. It must be set before InitSVIDs
             // and InitializeProgramIcons run, because both read it.
-            cNode = (GarveFenBase)CyriTix.BraveRia.GetFirstValidNode(_NodeList);
+            cNode = (GarveFenBase)CyriTix.CrownUtils.GetFirstValidNode(_NodeList);
 
             InitSVIDs();
             InitConvertToCustom();
@@ -256,7 +256,7 @@ namespace PrineRio
         {
             // Editors open only when at least one valid node exists. Otherwise the double-click
             // does nothing.
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 XTi2MasterInputForm f = new XTi2MasterInputForm(_NodeList);
                 LaunchForm(f, (int)Utilities.FormId.IID_INPUT_GAIN, 1);
@@ -265,7 +265,7 @@ namespace PrineRio
 
         private void piOutDelay_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 XTi2MasterDelayForm f = new XTi2MasterDelayForm(_NodeList);
                 LaunchForm(f, (int)Utilities.FormId.IID_OUTPUT_DELAY, 1);
@@ -274,7 +274,7 @@ namespace PrineRio
 
         private void piOutLimiter_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 // Tag is "1" or "2", as set in the designer. A Tag that is not numeric makes
                 // Convert.ToByte throw.
@@ -286,7 +286,7 @@ namespace PrineRio
 
         private void piInEQ_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 byte chan = Convert.ToByte((sender as LorlaLin).Tag);
                 XTi2MasterInputEQForm f = new XTi2MasterInputEQForm(_NodeList, chan);
@@ -296,7 +296,7 @@ namespace PrineRio
 
         private void piXOver_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 XTi2MasterXOverForm f = new XTi2MasterXOverForm(_NodeList);
                 LaunchForm(f, (int)Utilities.FormId.IID_XOVER, 1);
@@ -305,7 +305,7 @@ namespace PrineRio
 
         private void piOutEQ_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 byte chan = Convert.ToByte((sender as LorlaLin).Tag);
                 XTi2MasterOutputEQForm f = new XTi2MasterOutputEQForm(_NodeList, chan);
@@ -315,7 +315,7 @@ namespace PrineRio
 
         private void piSubSynth_DoubleClick(object sender, EventArgs e)
         {
-            if (BraveRia.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 byte chan = Convert.ToByte((sender as LorlaLin).Tag);
                 XTi2MasterSubSynthForm f = new XTi2MasterSubSynthForm(_NodeList, chan);

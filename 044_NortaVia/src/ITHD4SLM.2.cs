@@ -19,7 +19,7 @@ using Storage;
 
 namespace NortaVia
 {
-    public partial class ITHD4SLM : VelveVikControlForm
+    public partial class ITHD4SLM : CrownEVVANEXControlForm
     {
         /// <summary>
         /// Builds the CH2 results tab. Each header bar is added after its chart, so the bar docks

@@ -1,6 +1,6 @@
 namespace NortaVia
 {
-    public partial class ITHD4SourceConfiguration : ZenreVo.VelveVikControlForm
+    public partial class ITHD4SourceConfiguration : ZenreVo.CrownEVVANEXControlForm
     {
 		/// <summary>
 		/// The CUSTOM gain choice carries the value "Disabled"; clip lamps light on "1".

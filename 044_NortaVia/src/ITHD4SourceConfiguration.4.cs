@@ -32,7 +32,7 @@ namespace NortaVia
     /// <summary>
     /// ITHD4SourceConfiguration class
     /// </summary>
-    public partial class ITHD4SourceConfiguration : VelveVikControlForm
+    public partial class ITHD4SourceConfiguration : CrownEVVANEXControlForm
     {
 #region Component Designer generated code
 

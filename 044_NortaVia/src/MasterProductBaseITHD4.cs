@@ -261,7 +261,7 @@ namespace NortaVia
             int chanIndex = 1;
             // FindFirstChannel fills node and chanIndex by reference. The node then supplies the
             // product name.
-            CrownUtilsMasters.FindFirstChannel(ChannelNodeList, ref node, ref chanIndex);
+            AlberoUtilsMasters.FindFirstChannel(ChannelNodeList, ref node, ref chanIndex);
             cNode = (CrownITHD4)node;
 
             lblModelName.Text = string.Format("{0} Master Channel Panel", cNode.ProductName);

@@ -212,10 +212,11 @@ namespace CyriTix
                     String member = m.Groups[0].Captures[0].Value;
                     member = Regex.Replace(member, @"\{(\w*)\}", "$1");
 
-                    // Each recorded ordinal is later read back as capture group ordinal + 1.
+                    // Only known type names become capture groups, so the ordinal among them is the
+                    // group read back (ordinal + 1).
                     if (DataTypeTable.ContainsKey(member.ToLower()))
                     {
-                        ai.Add(i);
+                        ai.Add(ai.Count);
                         at.Add(member);
                     }
                 }
@@ -244,7 +245,7 @@ namespace CyriTix
                         int index = (int)ai[i];
                         String type = (String)at[i];
 
-                        if (index < mc1[0].Groups.Count)
+                        if (index + 1 < mc1[0].Groups.Count)
                         {
                             String value = mc1[0].Groups[index + 1].Captures[0].Value;
 
@@ -265,8 +266,8 @@ namespace CyriTix
 
         /// <summary>
         /// Results replace the entries of targets. A caller sees them only by passing an array
-        /// rather than separate arguments. Placeholders must run {0}, {1}, ... in order so that
-        /// group n+1 and targets[n] line up.
+        /// rather than separate arguments. The i-th placeholder in the text is capture group i+1
+        /// and goes to the target its number names, in any order.
         /// </summary>
         public bool TryParse(string text, string fieldSpecification, params Object[] targets)
         {
@@ -312,13 +313,13 @@ namespace CyriTix
                     {
                         int index = (int)al[i];
 
-                        if (index < mc1[0].Groups.Count)
+                        if (i + 1 < mc1[0].Groups.Count)
                         {
-                            String value = mc1[0].Groups[index + 1].Captures[0].Value;
+                            String value = mc1[0].Groups[i + 1].Captures[0].Value;
 
-                            System.Type type = targets[i].GetType();
+                            System.Type type = targets[index].GetType();
 
-                            targets[i] = ReturnValue(type.Name, value);
+                            targets[index] = ReturnValue(type.Name, value);
                         }
                     }
                     return true;

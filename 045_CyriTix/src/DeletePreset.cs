@@ -36,7 +36,7 @@ namespace CyriTix
                     {
                         // supportsColors must be decided before the list is filled, because
                         // InsertPresetNamesIntoListView reads it to choose icons.
-                        this.supportsColors = CrownUtilsPresets.NodeSupportPresetColors(node);
+                        this.supportsColors = AlberoUtilsPresets.NodeSupportPresetColors(node);
                     }
                 }
                 this.InsertPresetNamesIntoListView();
@@ -52,7 +52,7 @@ namespace CyriTix
                 Node n = CrownUtils.GetFirstValidNode(this.nodes);
                 if (n != null)
                 {
-                  this.supportsColors = CrownUtilsPresets.NodeSupportPresetColors(n);
+                  this.supportsColors = AlberoUtilsPresets.NodeSupportPresetColors(n);
                 }
                 this.InsertMasterPresetNamesIntoListView();
             }
@@ -69,7 +69,7 @@ namespace CyriTix
         {
             if (this.supportsColors)
             {
-                this.colorArray = CrownUtilsPresets.GetPresetColors(this.node);
+                this.colorArray = AlberoUtilsPresets.GetPresetColors(this.node);
             }
             string[] presetNames;
             if (this.node != null)
@@ -94,7 +94,7 @@ namespace CyriTix
                 int colorIndex = 0;
                 // A lock takes priority over a colour. Image 1 is the lock icon, and that index is
                 // what disables OK.
-                if (CrownUtilsPresets.NodeHasPresetLocked((ushort)(i + 1), this.node as MibeDor, null))
+                if (AlberoUtilsPresets.NodeHasPresetLocked((ushort)(i + 1), this.node as MibeDor, null))
                 {
                     colorIndex = 1;
                 }
@@ -145,7 +145,7 @@ namespace CyriTix
                     // After a delete, that preset's colour entry goes back to 0 and the whole
                     // array is written back to the node.
                     this.colorArray[this.selectedIndex] = 0;
-                    CrownUtilsPresets.SetPresetColors(this.node, this.colorArray);
+                    AlberoUtilsPresets.SetPresetColors(this.node, this.colorArray);
                 }
             }
         }

@@ -65,7 +65,7 @@ namespace CyriTix {
             // The apply-name checkbox is only meaningful when storing to several devices.
             cbApplyNewName.Visible = false;
             if (node != null) {
-                this.supportsColors = CrownUtilsPresets.NodeSupportPresetColors(node);
+                this.supportsColors = AlberoUtilsPresets.NodeSupportPresetColors(node);
             }
 
             InitializeDialog();
@@ -86,7 +86,7 @@ namespace CyriTix {
 
             Node firstNode = CrownUtils.GetFirstValidNode(nodes);
             if (firstNode != null) {
-                this.supportsColors = CrownUtilsPresets.NodeSupportPresetColors(firstNode);
+                this.supportsColors = AlberoUtilsPresets.NodeSupportPresetColors(firstNode);
             }
 
             InitializeDialog();
@@ -284,7 +284,7 @@ namespace CyriTix {
 
                 int iconIndex = 0;
                 // With a null node, the lock check runs over the whole device list.
-                if (CrownUtilsPresets.NodeHasPresetLocked((ushort)(presetIndex + 1), null, this.nodes)) {
+                if (AlberoUtilsPresets.NodeHasPresetLocked((ushort)(presetIndex + 1), null, this.nodes)) {
                     iconIndex = 1;
                 }
 
@@ -301,7 +301,7 @@ namespace CyriTix {
             var names = node.GetPresetNames();
 
             if (supportsColors) {
-                colorArray = CrownUtilsPresets.GetPresetColors(node);
+                colorArray = AlberoUtilsPresets.GetPresetColors(node);
             }
 
             for (ushort i = 0; i < names.Length; i++) {
@@ -313,7 +313,7 @@ namespace CyriTix {
                 // If a preset is locked set icon to be a lock
                 // Otherwise set it to be the color square
                 int iconIndex = 0;
-                if (CrownUtilsPresets.NodeHasPresetLocked((ushort)(i + 1), this.node, null)) {
+                if (AlberoUtilsPresets.NodeHasPresetLocked((ushort)(i + 1), this.node, null)) {
                     iconIndex = 1;
                 }
                 else if (this.supportsColors == true && i < colorArray.Length) {
@@ -355,9 +355,9 @@ namespace CyriTix {
 
                     if (supportsColors && colorArray != null) {
                         // A locked preset's colour cannot be changed, only shown.
-                        pnlColorPicker.Enabled = !CrownUtilsPresets.NodeHasPresetLocked((ushort)(selectedIndex + 1), node, null);
+                        pnlColorPicker.Enabled = !AlberoUtilsPresets.NodeHasPresetLocked((ushort)(selectedIndex + 1), node, null);
                         selectedColor = colorArray[selectedIndex];
-                        CrownUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
+                        AlberoUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
                     }
                 }
                 else {
@@ -448,7 +448,7 @@ namespace CyriTix {
             if (sender is Label && node != null) {
                 // The label Tag holds the colour code as text and becomes the value returned in
                 // selectedColor.
-                CrownUtilsPresets.SetupColorPicker(Convert.ToByte(((Label)sender).Tag), presetLabels);
+                AlberoUtilsPresets.SetupColorPicker(Convert.ToByte(((Label)sender).Tag), presetLabels);
                 selectedColor = Convert.ToByte(((Label)sender).Tag);
             }
         }

@@ -146,6 +146,10 @@ namespace Foundation
         READONLY = SV_READ_ONLY,
         DEVICE_ONLY_CONTROL = 0x40,
         NotPersistent = 0x80,
+        /// <summary>
+        /// A variable whose changes by a paste are not announced to the controls.
+        /// </summary>
+        NoNotify = 0x100,
     }
 
     /// <summary>

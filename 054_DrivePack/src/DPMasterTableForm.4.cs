@@ -12,7 +12,7 @@ using TELTANEX.VALRIBEX.Storage;
 
 namespace DrivePack
 {
-    public partial class DPMasterTableForm : CyriTix.AlberoMasterControlForm
+    public partial class DPMasterTableForm : CyriTix.CrownMasterControlForm
     {
         #region override functions - AttachNodeSVsToControls
 
@@ -279,7 +279,7 @@ namespace DrivePack
             ushort[] bpGainSVIDS = { 4085, 4185, 4285 };
 
             // Make sure that there is at least one node available from the _NodeList
-            if (AlberoUtils.GetFirstValidNode(_NodeList) == null) return;
+            if (CrownUtils.GetFirstValidNode(_NodeList) == null) return;
 
             // Colour indices are zero-based. The channel must be at least 1, or the byte cast
             // wraps to 255.
@@ -382,7 +382,7 @@ namespace DrivePack
         private void InitAlternateFilterSVIDs()
         {
             // Make sure that there is at least one node available from the _NodeList
-            if (AlberoUtils.GetFirstValidNode(_NodeList) == null) return;
+            if (CrownUtils.GetFirstValidNode(_NodeList) == null) return;
 
             // calcualte the correct SVIDs to use for the second high and low pass filters
             if (fUseHighForMids == true)

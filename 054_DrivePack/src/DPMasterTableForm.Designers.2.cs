@@ -13,7 +13,7 @@ namespace DrivePack
     using CyriTix.AudioEngines;
     using CyriTix.FormsPro.Utility;
     
-    public partial class DPMasterTableForm : CyriTix.AlberoMasterControlForm
+    public partial class DPMasterTableForm : CyriTix.CrownMasterControlForm
     {
         /// <summary>
         /// Enter and Leave reuse the hover handlers, so keyboard focus shows the same help; buttons

@@ -91,6 +91,11 @@ namespace TELTANEX.VALRIBEX.Storage
     /// </summary>
     public class Channel
     {
+        public Channel(string name, int number, eChannelType type)
+            : this(name, (ushort)number, type)
+        {
+        }
+
         public Channel(string name, ushort number, eChannelType type)
         {
             Name = name;
@@ -174,6 +179,22 @@ namespace TELTANEX.VALRIBEX.Storage
         public NodeManager(ushort classID, Node node, IVenueElementKey key = null)
             : base(classID, 0, node, key)
         {
+        }
+
+        /// <summary>
+        /// A node manager of the same class and node with nm's name, channels and state variables.
+        /// </summary>
+        public NodeManager(NodeManager nm)
+            : this(nm.ClassID, nm.Node, nm.Key)
+        {
+            Name = nm.Name;
+            ChannelTable = nm.ChannelTable;
+            foreach (StateVariable sv in nm.StateVariables.IDOrderedCollection)
+            {
+                StateVariable copy = new StateVariable(sv);
+                copy.Parent = this;
+                StateVariables.Add(copy);
+            }
         }
 
         public ChannelCollection ChannelTable

@@ -12,5 +12,13 @@ namespace VenueMaker.Properties
         {
             get { return CultureInfo.InvariantCulture; }
         }
+
+        /// <summary>
+        /// The culture of the user, that values typed and shown are in.
+        /// </summary>
+        public static CultureInfo UserCulture
+        {
+            get { return CultureInfo.CurrentCulture; }
+        }
     }
 }

@@ -20,8 +20,8 @@ namespace BelviVel
             // Only the low 16 bits of the form object go to SplitObjectAddress, which yields the
             // object address, preset and panel index.
             UInt32 objAddress = frmID.obj & 0xFFFF;
-            BraveRia.SplitObjectAddress(objAddress, out objectAddress, out preset, out panelIndex);
-            Node valNode = BraveRia.GetFirstValidNode(nodeList);
+            CrownUtils.SplitObjectAddress(objAddress, out objectAddress, out preset, out panelIndex);
+            Node valNode = CrownUtils.GetFirstValidNode(nodeList);
             
 			//look at the first validNode to see what class is
 			if (valNode != null)

@@ -57,7 +57,7 @@ namespace TELTANEX.VALRIBEX.Controls
         /// <summary>
         /// Where the panel shows the device (its place in a panel of several devices).
         /// </summary>
-        public int Location { get; set; }
+        public System.Drawing.Point Location { get; set; } = Placement.UNINITIALIZED_LOCATION;
 
         /// <summary>
         /// The venue's node at Address, or null when it is gone or another class now.
@@ -67,6 +67,17 @@ namespace TELTANEX.VALRIBEX.Controls
             Node node = NodeCollectionManager.Instance == null ? null : NodeCollectionManager.Instance.GetNodeByAddress(Address);
             return node != null && node.ClassName == ClassName ? node : null;
         }
+    }
+
+    /// <summary>
+    /// Where a device's panel sits in a panel of several devices.
+    /// </summary>
+    public static class Placement
+    {
+        /// <summary>
+        /// The place of a device not placed yet.
+        /// </summary>
+        public static readonly System.Drawing.Point UNINITIALIZED_LOCATION = new System.Drawing.Point(-1, -1);
     }
 
     /// <summary>
@@ -132,6 +143,15 @@ namespace TELTANEX.VALRIBEX.Controls
         public List<TeltaNexFormBase> ChildForms
         {
             get { return _childForms; }
+        }
+
+        /// <summary>
+        /// Whether the panel is laid out for a tablet.
+        /// </summary>
+        [Browsable(false)]
+        public bool InTabletMode
+        {
+            get { return FormType == FormTypes.TypeTablet; }
         }
 
         public string HelpNameSpace { get; private set; }
@@ -301,6 +321,29 @@ namespace TELTANEX.VALRIBEX.Controls
             get { return _NodeList; }
         }
 
+        private string _panelName;
+
+        /// <summary>
+        /// The name the user gave the panel (its window text until named).
+        /// </summary>
+        protected string _Name
+        {
+            get { return _panelName ?? Text; }
+            set { _panelName = value; }
+        }
+
+        [Browsable(false)]
+        public string PanelName
+        {
+            get { return _Name; }
+        }
+
+        public override void NameChanged(string newName)
+        {
+            _Name = newName;
+            base.NameChanged(newName);
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
@@ -310,7 +353,7 @@ namespace TELTANEX.VALRIBEX.Controls
         /// <summary>
         /// Attaches every control of the panel to the panel's devices.
         /// </summary>
-        public void AttachNodeSVsToControls()
+        public virtual void AttachNodeSVsToControls()
         {
             foreach (TeltaNexSVControl ctrl in GetControlsOfType<TeltaNexSVControl>())
             {

@@ -267,6 +267,61 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
+        /// Whether the control shows a focus rectangle when it has the focus.
+        /// </summary>
+        public bool SeeFocus { get; set; }
+
+        /// <summary>
+        /// The background image by its name in the image library (kept with the control's XML).
+        /// </summary>
+        public ImageInfoItem BackgroundImageInfo { get; set; }
+
+        /// <summary>
+        /// The properties the property grid hides for this control (none by default).
+        /// </summary>
+        [Browsable(false)]
+        public virtual System.Collections.ArrayList HiddenProperties
+        {
+            get { return new System.Collections.ArrayList(); }
+        }
+
+        [Browsable(false)]
+        public virtual System.Collections.ArrayList FactoryHiddenProperties
+        {
+            get { return new System.Collections.ArrayList(); }
+        }
+
+        /// <summary>
+        /// The control paints all of itself from here on: its parent no longer shows through it.
+        /// </summary>
+        public void UndoExTransparentStyle()
+        {
+            SetStyle(ControlStyles.Opaque, true);
+        }
+
+        /// <summary>
+        /// Paints the background (the colour, or the parent's where transparent, and the
+        /// background image) into an off-screen bitmap of the control.
+        /// </summary>
+        public void DrawBackground(Bitmap bitmap, Graphics g)
+        {
+            DrawFastBackground(g);
+        }
+
+        public void DrawFastBackground(Graphics g)
+        {
+            Color back = BackColor.A == 0 && Parent != null ? Parent.BackColor : BackColor;
+            using (SolidBrush brush = new SolidBrush(back))
+            {
+                g.FillRectangle(brush, ClientRectangle);
+            }
+            if (BackgroundImage != null)
+            {
+                g.DrawImage(BackgroundImage, ClientRectangle);
+            }
+        }
+
+        /// <summary>
         /// Paints the control; the base fills the background.
         /// </summary>
         public virtual void Draw(Graphics g)

@@ -299,6 +299,29 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
+        /// Puts the value text of the primary state variable on the clipboard.
+        /// </summary>
+        public void CopyStateVariable()
+        {
+            if (GetPrimarySV() != null)
+            {
+                Clipboard.SetData("SVUnitString", ValueText);
+            }
+        }
+
+        /// <summary>
+        /// Sets the primary state variable from a value text on the clipboard.
+        /// </summary>
+        public void PasteStateVariable()
+        {
+            string text = Clipboard.GetData("SVUnitString") as string;
+            if (text != null)
+            {
+                SetValueText(text);
+            }
+        }
+
+        /// <summary>
         /// Sets the primary state variable from text the user typed, in its unit.
         /// </summary>
         protected void SetValueText(string text)

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
+
+namespace CyriTix
+{
+    public delegate void CrownProgIconHandler(CrownProgIcon progIcon);
+
+    /// <summary>
+    /// Alignment of a scale's ticks and labels (MibeRio) and of the panels' labels.
+    /// </summary>
+    public enum allignment
+    {
+        Left,
+        Right,
+        Center,
+        Vertical,
+        Horizontal,
+        BottomRight,
+        // The spellings the panels use.
+        left = Left,
+        right = Right,
+        center = Center,
+        vertical = Vertical,
+        tickOnLeft = Left,
+        tickOnRight = Right,
+        OnRight = Right,
+        LoweVertical = Vertical,
+        alligned = Center
+    }
+
+    /// <summary>
+    /// A program icon (also called AlberoProgIcon): the picture of one processing block of a Crown
+    /// device. It shows the ON background and image while its state variable is on (non-zero),
+    /// else the OFF ones, and the LOCKED background (with the lock image) while its variable is
+    /// locked to the user; a double click opens the block's panel (the form's handler). With copy
+    /// and paste allowed, its menu copies the block's objects (those its state variables are in) or
+    /// pastes onto them.
+    /// </summary>
+    public class CrownProgIcon : TeltaNexSVControl
+    {
+        public enum LockType
+        {
+            None,
+            Disable,
+            DisableWithOverlay,
+            CustomImage,
+            Logical,
+            // The spellings the panels use.
+            NotLocked = None, NoLock = None, NoLocks = None, LockNone = None, Unlocked = None, NONE = None, none = None,
+            lt = None, Both = DisableWithOverlay, SimpleBox = DisableWithOverlay, HardCoded = CustomImage,
+            Module = Logical, PasswordAndGUIOnly = Logical, AllowMouseOutside = Disable, NoDraggingPlease = Disable
+        }
+
+        private readonly ContextMenu menu = new ContextMenu();
+
+        public CrownProgIcon()
+        {
+            MenuItem copy = new MenuItem("Copy", (s, e) => { if (CopySelected != null) CopySelected(this); });
+            MenuItem paste = new MenuItem("Paste", (s, e) => { if (PasteSelected != null) PasteSelected(this); });
+            menu.MenuItems.Add(copy);
+            menu.MenuItems.Add(paste);
+            menu.Popup += (s, e) => copy.Enabled = paste.Enabled = AllowCopyPaste;
+            ContextMenu = menu;
+            AllowCopyPaste = true;
+        }
+
+        public event CrownProgIconHandler CopySelected;
+        public event CrownProgIconHandler PasteSelected;
+
+        public Image BackgroundImageON { get; set; }
+        public Image BackgroundImageOFF { get; set; }
+        public Image BackgroundImageLOCKED { get; set; }
+        public Image Image { get; set; }
+        public Image OnImage { get; set; }
+        public Image LockImage { get; set; }
+        public LockType LockStyle { get; set; }
+        public string TextDisplay { get; set; }
+        public bool AllowCopyPaste { get; set; }
+
+        /// <summary>
+        /// The device whose objects the icon copies and pastes.
+        /// </summary>
+        public Node Node { get; set; }
+
+        /// <summary>
+        /// The objects of Node that the icon's state variables are in.
+        /// </summary>
+        public Object[] CopyPasteObjects
+        {
+            get
+            {
+                if (Node == null)
+                {
+                    return null;
+                }
+                return StateVariableItems.Where(i => i != null && i.iAddr != null)
+                    .Select(i => Node.FindObjectByAddressLegacy(i.iAddr)).Where(o => o != null).Distinct().ToArray();
+            }
+        }
+
+        public Object CopyPasteObject
+        {
+            get
+            {
+                Object[] objects = CopyPasteObjects;
+                return objects == null || objects.Length == 0 ? null : objects[0];
+            }
+        }
+
+        public ushort CopyPasteClassID
+        {
+            get
+            {
+                Object o = CopyPasteObject;
+                return o == null ? (ushort)0 : o.ClassID;
+            }
+        }
+
+        private bool IsOn
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv != null && sv.Value != null && !(sv.Value is string) && !(sv.Value is byte[]) && Convert.ToDouble(sv.Value) != 0;
+            }
+        }
+
+        private bool IsLocked
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return LockStyle != LockType.None && sv != null && (!sv.AccessControlIsWriteable || sv.IsDeveloperOnly);
+            }
+        }
+
+        public override void Draw(Graphics g)
+        {
+            bool on = IsOn;
+            Image back = IsLocked && BackgroundImageLOCKED != null ? BackgroundImageLOCKED : on ? BackgroundImageON ?? BackgroundImage : BackgroundImageOFF ?? BackgroundImage;
+            if (back != null)
+            {
+                g.DrawImage(back, ClientRectangle);
+            }
+            Image picture = on && OnImage != null ? OnImage : Image;
+            if (picture != null)
+            {
+                g.DrawImage(picture, (Width - picture.Width) / 2, (Height - picture.Height) / 2, picture.Width, picture.Height);
+            }
+            if (!string.IsNullOrEmpty(TextDisplay))
+            {
+                TextRenderer.DrawText(g, TextDisplay, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.Bottom);
+            }
+            if (IsLocked && LockImage != null)
+            {
+                g.DrawImage(LockImage, 0, 0, LockImage.Width, LockImage.Height);
+            }
+        }
+    }
+}
