@@ -101,7 +101,7 @@ namespace CyriTix {
 
         void InitializeDialog() {
             // Style for use in AMP
-            string exePath = Assembly.GetEntryAssembly().GetName().CodeBase;
+            string exePath = (Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).GetName().CodeBase;
             // The entry assembly's path picks the dark style used when running inside
             // BandManager.exe.
             if (exePath.Contains("BandManager.exe")) {

@@ -234,16 +234,19 @@ namespace TELTANEX.VALRIBEX.Storage
             }
         }
 
+        /// <summary>
+        /// The lower limit in the data type; for a string or block, the length it holds as given.
+        /// </summary>
         public virtual object Min
         {
             get { return _min; }
-            set { _min = Convert(value); }
+            set { _min = IsNumeric ? Convert(value) : value; }
         }
 
         public virtual object Max
         {
             get { return _max; }
-            set { _max = Convert(value); }
+            set { _max = IsNumeric ? Convert(value) : value; }
         }
 
         /// <summary>

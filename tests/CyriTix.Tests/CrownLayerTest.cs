@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CyriTix;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace CyriTix.Tests
+{
+    [TestFixture]
+    public class CrownNodeTest
+    {
+        private TestCrownNode _node;
+
+        [SetUp]
+        public void SetUp()
+        {
+            TestVenue.Create();
+            _node = TestVenue.AddNode("Amp 1");
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        /// <summary>
+        /// Offline, a stored preset keeps the values and its name, a recall sets them back and
+        /// makes it current, and a delete leaves the default name and an empty blob.
+        /// </summary>
+        [Test]
+        public void PresetStoreRecallDelete()
+        {
+            _node.Gain.SetValue(null, -6f);
+            _node.Mute.SetValue(null, (byte)1);
+            _node.StorePreset(2, "Loud");
+            _node.Gain.SetValue(null, 0f);
+            _node.Mute.SetValue(null, (byte)0);
+
+            _node.RecallPreset(2);
+
+            Assert.AreEqual(-6f, _node.Gain.Value);
+            Assert.AreEqual((byte)1, _node.Mute.Value);
+            Assert.AreEqual(2, _node.CurrentPresetNumber);
+            Assert.AreEqual("Loud", _node.GetPresetNames()[1]);
+
+            _node.DeletePreset(2);
+            Assert.AreEqual("Preset 2", _node.GetPresetNames()[1]);
+            // The presets are on the node manager, whose deleted blob carries class 0.
+            CollectionAssert.AreEqual(new byte[2], (byte[])_node.PresetObj.StateVariables[21].Value);
+        }
+
+        /// <summary>
+        /// A preset written to a file and read into another slot recalls the same values.
+        /// </summary>
+        [Test]
+        public void PresetFileRoundTrip()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "crown-preset-" + Guid.NewGuid() + ".pre");
+            try
+            {
+                _node.Gain.SetValue(null, 4.5f);
+                _node.StorePreset(1, "Stage");
+                _node.PresetToFile(file, 1);
+                _node.Gain.SetValue(null, 0f);
+
+                _node.PresetFromFile(file, 3);
+                _node.RecallPreset(3);
+
+                Assert.AreEqual(4.5f, _node.Gain.Value);
+                Assert.AreEqual("Stage", _node.GetPresetNames()[2]);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// The store/restore database keeps the mutes over a store and gives them back once.
+        /// </summary>
+        [Test]
+        public void StoreAndRecallState()
+        {
+            _node.Mute.SetValue(null, (byte)1);
+            _node.Execute("StoreState");
+            _node.Mute.SetValue(null, (byte)0);
+
+            _node.Execute("RecallState");
+            Assert.AreEqual((byte)1, _node.Mute.Value);
+
+            _node.Mute.SetValue(null, (byte)0);
+            _node.Execute("RecallState");
+            Assert.AreEqual((byte)0, _node.Mute.Value);
+        }
+    }
+
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class CrownPanelsTest
+    {
+        private TestCrownNode _amp1, _amp2;
+
+        [SetUp]
+        public void SetUp()
+        {
+            TestVenue.Create();
+            _amp1 = TestVenue.AddNode("Amp 1");
+            _amp2 = TestVenue.AddNode("Amp 2");
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        /// <summary>
+        /// The store dialog, as a preset store button opens it, stores into the chosen slot under
+        /// the typed name.
+        /// </summary>
+        [Test]
+        public void PresetDialogStoresTheChosenPreset()
+        {
+            _amp1.Gain.SetValue(null, -3f);
+            TestVenue.WhenShown<PresetStoreRecallDialog>(dlg =>
+            {
+                dlg.SelectedIndex = 2;
+                dlg.Controls.Find("tbNewName", true)[0].Text = "Speech";
+                ((Button)dlg.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+            ushort current = 1;
+            AlberoUtilsPresets.PresetStoreClickAction(null, _amp1, ref current, new Label());
+
+            Assert.AreEqual("Speech", _amp1.GetPresetNames()[2]);
+            _amp1.Gain.SetValue(null, 0f);
+            _amp1.RecallPreset(3);
+            Assert.AreEqual(-3f, _amp1.Gain.Value);
+        }
+
+        /// <summary>
+        /// Apply to others copies the device's changed value to the like device it lists.
+        /// </summary>
+        [Test]
+        public void ApplyToOthersCopiesToALikeNode()
+        {
+            _amp1.Gain.SetValue(null, -12f);
+            TestVenue.WhenShown<ApplyToOthers>(dlg => ((Button)dlg.Controls.Find("OK", true)[0]).PerformClick());
+
+            _amp1.SendSettingsToOtherLikeDevices();
+
+            Assert.AreEqual(-12f, _amp2.Gain.Value);
+        }
+
+        private class CountingLabel : TeltaNexLabel
+        {
+            public int Changes;
+
+            public override void StateVariableValueChanged()
+            {
+                Changes++;
+                base.StateVariableValueChanged();
+            }
+        }
+
+        private class GainMaster : CrownMasterControlForm
+        {
+            public readonly CountingLabel lblGain = new CountingLabel();
+
+            public GainMaster(List<PanelNodeChannel> nodes)
+                : base(nodes)
+            {
+                Controls.Add(lblGain);
+            }
+
+            protected override void OnLoad(EventArgs e)
+            {
+                base.OnLoad(e);
+                AttachToAllNodes(lblGain, ChannelNodeList, new[] { new StateVariableItem { svID = TestCrownNode.GainSVID }, new StateVariableItem { svID = TestCrownNode.GainSVID } });
+                lblGain.Attach();
+            }
+        }
+
+        /// <summary>
+        /// A master panel over two devices binds its control to the state variable of each and
+        /// follows a change of either.
+        /// </summary>
+        [Test]
+        public void MasterPanelFollowsEachNode()
+        {
+            Channel output = new Channel("Output 1", 1, eChannelType.Output);
+            var nodes = new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, new[] { output }), new PanelNodeChannel(_amp2, new[] { output }) };
+            using (GainMaster panel = new GainMaster(nodes))
+            {
+                panel.Show();
+                Application.DoEvents();
+                CollectionAssert.AreEqual(new[] { _amp1.Gain, _amp2.Gain }, panel.lblGain.StateVariableItems.Select(i => i.SV).ToArray());
+
+                int before = panel.lblGain.Changes;
+                _amp2.Gain.SetValue(null, -20f);
+                Assert.Greater(panel.lblGain.Changes, before);
+                before = panel.lblGain.Changes;
+                _amp1.Gain.SetValue(null, -10f);
+                Assert.Greater(panel.lblGain.Changes, before);
+                Assert.AreEqual("-10", panel.lblGain.ValueText.Split(' ')[0].Replace("dB", ""));
+                panel.Close();
+            }
+        }
+    }
+
+    [TestFixture]
+    public class CrownStringParserTest
+    {
+        /// <summary>
+        /// A placeholder of an unknown type is no capture group: the values after it are still
+        /// read from their own groups.
+        /// </summary>
+        [Test]
+        public void ParseSkipsUnknownPlaceholders()
+        {
+            object[] values = new CrownStringParser().Parse("{Level} 12 of 40", "{Level} {Int32} of {Int32}");
+            CollectionAssert.AreEqual(new object[] { 12, 40 }, values);
+        }
+
+        /// <summary>
+        /// The last placeholder's group is read only when the match has it.
+        /// </summary>
+        [Test]
+        public void ParseReadsTheLastGroup()
+        {
+            object[] values = new CrownStringParser().Parse("{Level} 7", "{Level} {Int32}");
+            CollectionAssert.AreEqual(new object[] { 7 }, values);
+        }
+
+        /// <summary>
+        /// Placeholders out of order fill the targets their numbers name.
+        /// </summary>
+        [Test]
+        public void TryParseFillsTargetsByNumber()
+        {
+            object[] targets = { 0, false, "" };
+            Assert.IsTrue(new CrownStringParser().TryParse("amp 10 True", "{2} {0} {1}", targets));
+            CollectionAssert.AreEqual(new object[] { 10, true, "amp" }, targets);
+        }
+    }
+}
