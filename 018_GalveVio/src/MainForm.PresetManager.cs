@@ -1,12 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Diagnostics;
 using TELTANEX.VALRIBEX.Controls;
-using CrownControls;
-using Settings = GalveVio.Properties.Settings;
-using CrownConstants = GalveVio.Constants;
-using GalveVio.Plugins.MediaLibrary;
 
 namespace GalveVio
 {

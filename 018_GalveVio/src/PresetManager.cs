@@ -1,25 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml.Linq;
-using System.Xml.Serialization;
-using TELTANEX.VALRIBEX.Advertising;
-using TELTANEX.VALRIBEX.ControlDescriptors;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.DataManagement;
-using TELTANEX.VALRIBEX.Foundation;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Processing;
-using TELTANEX.VALRIBEX.Resources;
-using GalveVio.Audio.Meters;
-using GalveVio.BSSCTags.TagGroups;
-using GalveVio.UserInterface;
-using CyriTix.Audio.Meters;
-using TELTANEX.VALRIBEX.Audio;
-using GalveVio.Plugins;
-using GalveVio.CentralControl;
-using TELTANEX.VALRIBEX.Audio.Metering;
-using GalveVio.BSSCTags;
 
 namespace GalveVio
 {

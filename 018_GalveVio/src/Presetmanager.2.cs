@@ -2,24 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GalveVio.CAP.Protocol;
-using GalveVio.Ccv;
-using GalveVio.FORMS;
-using GalveVio.Properties;
-using GalveVio.Public;
-using GalveVio.Routing;
-using GalveVio.UserModes;
-using GalveVio.UserModes.Classic;
-using GalveVio.UserModes.Common;
-using GalveVio.UserModes.SpeakerProcessor;
-using Ralteria.Logging;
-using Ralteria.Utility.Classes;
-using Ralteria.Utility.Controls.Buttons;
-using DockControlLibrary;
-using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Controls.DordaZo;
-using TELTANEX.VALRIBEX.SVControl;
 
 namespace GalveVio
 {

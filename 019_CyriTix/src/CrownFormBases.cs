@@ -29,12 +29,25 @@ namespace GalveVio
 
         public CrownControlForm()
         {
+            InitializeComponent();
         }
 
         public CrownControlForm(Node node)
         {
+            InitializeComponent();
             this.node = node;
             obj = node == null ? null : node.NodeManager;
+        }
+
+        /// <summary>
+        /// The title and the channel selector at the top, which the forms lay out.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            lblTitle = new TeltaNexLabel { Name = "lblTitle", Dock = DockStyle.Top, Height = 23, TextAlign = ContentAlignment.MiddleCenter };
+            pnlChSelector = new TeltaNexPanel { Name = "pnlChSelector", Dock = DockStyle.Top, Height = 23 };
+            Controls.Add(pnlChSelector);
+            Controls.Add(lblTitle);
         }
 
         public CrownControlForm(Node node, int channel)

@@ -22,6 +22,14 @@ namespace CyriTix
             set { returnPresetValue = value; }
         }
 
+        /// <summary>
+        /// The preset file chosen, to save the preset to or load it from.
+        /// </summary>
+        public string FileName
+        {
+            get { return tbFileName.Text; }
+        }
+
         public bool RecallPresetAfterLoading
         {
             get { return recallPresetAfterLoading; }
