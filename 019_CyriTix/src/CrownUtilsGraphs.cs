@@ -1,0 +1,88 @@
+using System.Drawing;
+using System.Linq;
+using TELTANEX.VALRIBEX.Graphs;
+
+namespace CyriTix
+{
+    /// <summary>
+    /// The colours of the Crown panels: per channel a strong and a light colour (index 0 for the
+    /// whole device), and the colours of a graph's curves.
+    /// </summary>
+    public static class CrownColors
+    {
+        public static readonly Color[][] ChannelColors =
+        {
+            new[] { Color.FromArgb(0, 54, 77), Color.FromArgb(128, 170, 190) },
+            new[] { Color.FromArgb(68, 102, 163), Color.FromArgb(150, 175, 220) },
+            new[] { Color.FromArgb(243, 156, 53), Color.FromArgb(250, 205, 150) },
+            new[] { Color.FromArgb(60, 160, 80), Color.FromArgb(160, 215, 170) },
+            new[] { Color.FromArgb(190, 60, 60), Color.FromArgb(230, 160, 160) },
+            new[] { Color.FromArgb(130, 80, 170), Color.FromArgb(200, 170, 225) },
+            new[] { Color.FromArgb(200, 170, 40), Color.FromArgb(235, 220, 150) },
+            new[] { Color.FromArgb(40, 170, 170), Color.FromArgb(150, 220, 220) },
+            new[] { Color.FromArgb(150, 150, 150), Color.FromArgb(210, 210, 210) }
+        };
+
+        /// <summary>
+        /// The colour of curve (or channel) index, starting at 0, repeating after the eight channels.
+        /// </summary>
+        public static Color GetCurveColor(int index)
+        {
+            return ChannelColors[1 + index % (ChannelColors.Length - 1)][0];
+        }
+
+        public static Color GetTitleColor(int channel)
+        {
+            return ChannelColors[channel % ChannelColors.Length][0];
+        }
+    }
+
+    /// <summary>
+    /// Set-up of the Crown panels' EQ and filter graphs.
+    /// </summary>
+    public static class CrownUtilsGraphs
+    {
+        /// <summary>
+        /// 20 Hz to 20 kHz, -24 to +24 dB, with the nubs, blocks and fonts of the Crown panels.
+        /// </summary>
+        public static void InitializeGraphDefaults(TeltaNexEQGraph graph)
+        {
+            graph.MinFreq = 20;
+            graph.MaxFreq = 20000;
+            graph.MinGain = -24;
+            graph.MaxGain = 24;
+            graph.NubDiameter = 10;
+            graph.PeqFillStyle = CurveFillStyle.Outline;
+            graph.PeqLabelCurves = true;
+            graph.BpLabelCurves = false;
+            graph.ShowBlocks = true;
+            graph.CurveFont = new Font("Arial", 8);
+            graph.Font = new Font("Times New Roman", 7);
+            graph.BlockFont = new Font("Arial", 7);
+        }
+
+        /// <summary>
+        /// Gives the graph channels channels, each with peqCount parametric curves followed by
+        /// crossoverCount crossover curves, in the channels' colours.
+        /// </summary>
+        public static void SetupTeltaNexFilterGraph(TeltaNexEQGraph graph, byte channels, byte peqCount, byte crossoverCount)
+        {
+            graph.Channels = Enumerable.Range(0, channels).Select(ch => new EQChannel
+            {
+                ChannelNumber = ch + 1,
+                ChannelColor = CrownColors.GetCurveColor(ch),
+                Curves = Enumerable.Range(0, peqCount).Select(i => (TeltaNexEQCurve)new TeltaNexParametricEQCurve { CurveIndex = i, BandNumber = i + 1, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) })
+                    .Concat(Enumerable.Range(0, crossoverCount).Select(i => (TeltaNexEQCurve)new TeltaNexCrossoverCurve { CurveIndex = peqCount + i, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) }))
+                    .ToArray()
+            }).ToArray();
+        }
+
+        /// <summary>
+        /// Selects the curve index of the graph, the one its controls show first.
+        /// </summary>
+        public static void SelectDefaultFilter(TeltaNexEQGraph graph, int index)
+        {
+            graph.SelectedCurveIndex = index;
+        }
+    }
+}
