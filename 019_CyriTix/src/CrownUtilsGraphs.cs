@@ -43,7 +43,7 @@ namespace CyriTix
     public static class CrownUtilsGraphs
     {
         /// <summary>
-        /// 20 Hz to 20 kHz, -24 to +24 dB, with the nubs, blocks and fonts of the Crown panels.
+        /// The Crown panels' EQ range: 20 Hz to 20 kHz, -24 to +24 dB, with the filter blocks.
         /// </summary>
         public static void InitializeGraphDefaults(TeltaNexEQGraph graph)
         {
@@ -51,14 +51,7 @@ namespace CyriTix
             graph.MaxFreq = 20000;
             graph.MinGain = -24;
             graph.MaxGain = 24;
-            graph.NubDiameter = 10;
-            graph.PeqFillStyle = CurveFillStyle.Outline;
-            graph.PeqLabelCurves = true;
-            graph.BpLabelCurves = false;
             graph.ShowBlocks = true;
-            graph.CurveFont = new Font("Arial", 8);
-            graph.Font = new Font("Times New Roman", 7);
-            graph.BlockFont = new Font("Arial", 7);
         }
 
         /// <summary>
