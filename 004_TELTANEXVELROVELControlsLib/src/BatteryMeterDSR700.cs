@@ -612,7 +612,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			this.LabelString = "MUTE";
 			this.MidThValue = "2";
 			this.Name = "BatteryMeterDSR700";
-			this.StateVariableItems = new SDIG.Controls.StateVariableItem[0];
+			this.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 			this.ResumeLayout(false);
 			

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 
 using TELTANEX.VELROVEL.Utils;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
 namespace TELTANEX.VELROVEL.ControlsLib
 {
 	/// <summary>

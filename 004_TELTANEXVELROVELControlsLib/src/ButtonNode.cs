@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Mangement;
 using TELTANEX.VELROVEL.Storage;
 using TELTANEX.VELROVEL.Utils;
 using Foundation;

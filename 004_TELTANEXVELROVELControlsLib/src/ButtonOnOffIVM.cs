@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using TELTANEX.VELROVEL.Storage;
 using TELTANEX.VELROVEL.Utils;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Mangement;
 using TELTANEX.VALRIBEX.Storage;
 using Foundation;
 

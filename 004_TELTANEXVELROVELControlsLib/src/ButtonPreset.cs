@@ -245,7 +245,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
             }
         }
 
-        private void ContextMenuItem_Click(Object sender, EventArgs e)
+        private void ContextMenuItem_Click(object sender, EventArgs e)
         {
             // Get the menu item text.
             string itemText = ((ToolStripMenuItem)sender).Text;

@@ -2,7 +2,6 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VELROVEL.Storage;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Storage.Types;
 using TELTANEX.VELROVEL.Utils;
 using System;
 using Utilities;

@@ -59,7 +59,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 				// The device is reached as variable, then its parent object, then that object's
 				// parent virtual device. Any other layout leaves m_device null and the label
 				// unchanged.
-				SDIG.Storage.Object parentObject = StateVariableItems[0].SV.Parent as SDIG.Storage.Object;
+				TELTANEX.VALRIBEX.Storage.Object parentObject = StateVariableItems[0].SV.Parent as TELTANEX.VALRIBEX.Storage.Object;
 				if (parentObject != null)
 				{
 					VELROVELVirtualDevice parentDeviceStarter = parentObject.Parent as VELROVELVirtualDevice;
@@ -167,7 +167,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 		/// <summary>
 		/// Intentionally empty, since the text follows device events only.
 		/// </summary>
-		public override void StateVariableValueChanged(SDIG.Storage.Object obj, ushort svid)
+		public override void StateVariableValueChanged(TELTANEX.VALRIBEX.Storage.Object obj, ushort svid)
 		{
 		}
 		#endregion
@@ -192,7 +192,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			this.HasSV = false;
 			this.Name = "LabelDeviceState";
 			this.Size = new System.Drawing.Size(100, 21);
-			this.StateVariableItems = new SDIG.Controls.StateVariableItem[0];
+			this.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
 			this.Text = "State: ";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 			this.ResumeLayout(false);

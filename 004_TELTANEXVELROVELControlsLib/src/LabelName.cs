@@ -80,7 +80,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 		/// </summary>
 		/// <param name="svid"></param>
 		/// <param name="obj"></param>
-		public override void StateVariableValueChanged(SDIG.Storage.Object obj, ushort svid)
+		public override void StateVariableValueChanged(TELTANEX.VALRIBEX.Storage.Object obj, ushort svid)
 		{
 			base.StateVariableValueChanged (obj, svid);
 			// Without a bound item there is nothing to show, and index 0 below would fail.

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
-using VELROVEL.Utilities;
 using System.Drawing.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing.Drawing2D;
 using System.Xml;
 using TELTANEX.VELROVEL.Utils;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Tools;
 
 namespace TELTANEX.VELROVEL.ControlsLib
 {

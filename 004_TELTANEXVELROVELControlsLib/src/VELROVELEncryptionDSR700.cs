@@ -455,7 +455,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "VELROVELEncryptionDSR700";
             this.Size = new System.Drawing.Size(13, 6);
-            this.StateVariableItems = new SDIG.Controls.StateVariableItem[0];
+            this.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.contextMenu_Encryption.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);

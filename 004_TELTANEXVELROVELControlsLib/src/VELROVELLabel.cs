@@ -252,6 +252,14 @@ namespace TELTANEX.VELROVEL.ControlsLib
             }
         }
 
+        /// <summary>
+        /// A number written with a dot before the decimals, in the current culture's form.
+        /// </summary>
+        protected string FormatInCurrentLocale(string number)
+        {
+            return Converter.FormatInCurrentLocale(number);
+        }
+
         public override void FromXml(XmlTextReader r)
         {
             // The attribute name must match the one ToXml writes. The current value is passed

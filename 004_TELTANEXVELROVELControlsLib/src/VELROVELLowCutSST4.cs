@@ -69,7 +69,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
         HodgeSV byPass;
 
-        private void byPass_SvChanged(Object Sender, StateVariable sv, Foundation.eSvChangeType type)
+        private void byPass_SvChanged(object Sender, StateVariable sv, Foundation.eSvChangeType type)
         {
             // Reacts only to unit-value changes of an audio-bypass parameter. Any other change
             // type or variable leaves the styling as it is.

@@ -8,7 +8,23 @@ namespace TELTANEX.VELROVEL.Storage
 		NotSupported,
 		PartlySupported,
 		PartlySupportedBecauseOfHubFirmware,
-		FullySupported
+		FullySupported,
+		// The names the device models and controls use: aliases where one of the above is meant,
+		// else the states they tell apart.
+		Supported = FullySupported,
+		Not = NotSupported,
+		NotDefined,
+		Unknown = NotDefined,
+		FW_Unknown = NotDefined,
+		FW_Missing,
+		FW_Recommended,
+		Defect,
+		IncompatibleUseEmulation,
+		Ivm4Velrovel,
+		AsDeviceMatchState,
+		AsUpdateDeviceFirmware,
+		NeedToUpdateDiffcultlyToChange,
+		Ver3_6
 	};
 
 	/// <summary>
@@ -36,7 +52,9 @@ namespace TELTANEX.VELROVEL.Storage
 	{
 		Name,
 		Frequency,
-		Preset
+		Preset,
+		AudioFrequency = Frequency,
+		AudioPreset = Preset
 	}
 
 	public enum enumWarningState
@@ -55,6 +73,29 @@ namespace TELTANEX.VELROVEL.Storage
 		NoLowBattery,
 		TxMute,
 		NoTxMute,
-		Unknown
+		Unknown,
+		// The names each device family gives the set and cleared states, in the order above.
+		AudioClipOn = Clip,
+		AudioClipOff = NoClip,
+		RFLowOn = RFLow,
+		RFLowOff = NoRFLow,
+		DiversityErrorOn = DiversityError,
+		DiversityErrorOff = NoDiversityError,
+		LowBatteryOn = LowBattery,
+		LowBatteryOff = NoLowBattery,
+		TxMuteOn = TxMute,
+		TxMuteOff = NoTxMute,
+		on = Clip,
+		off = NoClip,
+		notActivatedOn = RFLow,
+		notactivated = NoRFLow,
+		notActivatedOn2 = DiversityError,
+		notActivatedOff = NoDiversityError,
+		notActivatedOn3 = LowBattery,
+		notactivatedOff = NoLowBattery,
+		notActivatedOn4 = TxMute,
+		notActivatedOff4 = NoTxMute,
+		ACTIVE = Clip,
+		INACTIVE = NoClip
 	}
 }

@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Controls;
 
 using TELTANEX.VELROVEL.Storage;
 using TELTANEX.VELROVEL.Utils;
+using TELTANEX.VELROVEL.MCFS.mcfs;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Events;
@@ -2850,7 +2851,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
             try
             {
                 // 7.4.2 Modifikation wegen Projektspezifischer Devs
-                if ((int)device.DeviceType != (int)(enumDeviceType.LOOP))
+                if ((int)device.DeviceType != (int)(VELROVELDevice.enumDeviceType.LOOP))
                 {
                     // LOOP devices are left out by the outer check. Type value 224 and devices
                     // without a preset are left out here.

@@ -11,19 +11,4 @@ namespace Foundation
         SVTsmi,
         SVTsmiBypass
     }
-
-    public enum enumWarningState
-    {
-        Clip,
-        NoClip,
-        RFLow,
-        NoRFLow,
-        DiversityError,
-        NoDiversityError,
-        LowBattery,
-        NoLowBattery,
-        TxMute,
-        NoTxMute,
-        Unknown
-    }
 }

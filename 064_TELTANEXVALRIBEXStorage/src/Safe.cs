@@ -160,5 +160,50 @@ namespace Utilities
                 return fallback;
             }
         }
+
+        /// <summary>
+        /// The colour text stands for (as FromColor writes it: a name or #AARRGGBB; also #RRGGBB
+        /// or ARGB in decimal); fallback for none.
+        /// </summary>
+        public static System.Drawing.Color ToColor(string text, System.Drawing.Color fallback)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return fallback;
+            }
+            int argb;
+            if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out argb))
+            {
+                return System.Drawing.Color.FromArgb(argb);
+            }
+            if (text.Length == 9 && text[0] == '#' && int.TryParse(text.Substring(1), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out argb))
+            {
+                return System.Drawing.Color.FromArgb(argb);
+            }
+            try
+            {
+                return System.Drawing.ColorTranslator.FromHtml(text);
+            }
+            catch (Exception)
+            {
+                return fallback;
+            }
+        }
+
+        public static bool ToBool(string text, bool fallback)
+        {
+            bool b;
+            return bool.TryParse(text, out b) ? b : fallback;
+        }
+
+        public static int ToInt(string text, int fallback)
+        {
+            return string.IsNullOrEmpty(text) ? fallback : (int)ToInt64(text);
+        }
+
+        public static double ToDouble(string text, double fallback)
+        {
+            return string.IsNullOrEmpty(text) ? fallback : ToDouble(text);
+        }
     }
 }

@@ -804,6 +804,43 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// Where the value stands between Min and Max, from 0 to 1; setting it sets the value there,
+        /// without notification. 0 for a variable with no numeric range.
+        /// </summary>
+        public double UnitPosition
+        {
+            get
+            {
+                double min, max;
+                if (!NumericRange(out min, out max))
+                {
+                    return 0;
+                }
+                return Math.Max(0, Math.Min(1, (UnitValue - min) / (max - min)));
+            }
+            set
+            {
+                double min, max;
+                if (NumericRange(out min, out max))
+                {
+                    Value = min + Math.Max(0, Math.Min(1, value)) * (max - min);
+                }
+            }
+        }
+
+        private bool NumericRange(out double min, out double max)
+        {
+            min = max = 0;
+            if (!IsNumeric || _min == null || _max == null)
+            {
+                return false;
+            }
+            min = System.Convert.ToDouble(_min, CultureInfo.InvariantCulture);
+            max = System.Convert.ToDouble(_max, CultureInfo.InvariantCulture);
+            return max > min;
+        }
+
+        /// <summary>
         /// The value as a number in the variable's unit; 0 for a value that is no number.
         /// </summary>
         public double ValueToUnitValue(object value)
@@ -1026,6 +1063,23 @@ namespace TELTANEX.VALRIBEX.Storage
         {
             IFormattable f = value as IFormattable;
             return f != null ? f.ToString(value is float || value is double ? "R" : null, CultureInfo.InvariantCulture) : value.ToString();
+        }
+
+        /// <summary>
+        /// Reads the base64 content of the element the reader stands on (as WriteData writes it),
+        /// however long, and leaves the reader on its end tag; count is the number of bytes read.
+        /// </summary>
+        public static void ReadBase64Large(XmlTextReader r, out int count, out byte[] data)
+        {
+            var bytes = new List<byte>();
+            byte[] buffer = new byte[4096];
+            int n;
+            while ((n = r.ReadBase64(buffer, 0, buffer.Length)) > 0)
+            {
+                bytes.AddRange(buffer.Take(n));
+            }
+            data = bytes.ToArray();
+            count = data.Length;
         }
 
         /// <summary>

@@ -218,7 +218,7 @@ namespace TELTANEX.VELROVEL.DSR700
         /// <param name="Sender">The sender.</param>
         /// <param name="sv">The sv.</param>
         /// <param name="type">The type.</param>
-        private void SV_FBlock_SvChanged(object Sender, SDIG.Storage.StateVariable sv, Foundation.eSvChangeType type)
+        private void SV_FBlock_SvChanged(object Sender, TELTANEX.VALRIBEX.Storage.StateVariable sv, Foundation.eSvChangeType type)
         {
         }
 
@@ -231,7 +231,7 @@ namespace TELTANEX.VELROVEL.DSR700
         {
             // Re-sends each HodgeSV of the channel 1 audio block with an Init notification. Values
             // stay as they are, and other StateVariable types are skipped.
-            foreach (SDIG.Storage.StateVariable sv in Vd_DSR700.Obj_DSR_FX_CH1.StateVariables.Collection)
+            foreach (TELTANEX.VALRIBEX.Storage.StateVariable sv in Vd_DSR700.Obj_DSR_FX_CH1.StateVariables.Collection)
             {
                 HodgeSV hodgeSV = sv as HodgeSV;
                 if (hodgeSV != null)

@@ -231,7 +231,7 @@ namespace TELTANEX.VELROVEL.DSR700
         {
             // Every HodgeSV of the channel 2 audio block is re-sent with an Init notification.
             // Values are not changed, and entries of other StateVariable types are skipped.
-            foreach (SDIG.Storage.StateVariable sv in Vd_DSR700.Obj_DSR_FX_CH2.StateVariables.Collection)
+            foreach (TELTANEX.VALRIBEX.Storage.StateVariable sv in Vd_DSR700.Obj_DSR_FX_CH2.StateVariables.Collection)
             {
                 HodgeSV hodgeSV = sv as HodgeSV;
                 if (hodgeSV != null)

@@ -21,7 +21,9 @@ namespace Foundation.Events
         Explorer,
         ControlPanel,
         Screen,
-        VELROVEL
+        VELROVEL,
+        TableView,
+        FrequencyGraph
     }
 
     public enum SystemAction

@@ -182,6 +182,10 @@ namespace TELTANEX.VALRIBEX.Controls
         /// A control with its own compatibility rules (a device-specific display).
         /// </summary>
         Custom = 16,
+        /// <summary>
+        /// The squelch arrow beside a receiver's RF meter.
+        /// </summary>
+        SquelchArrow = 32,
     }
 
     /// <summary>

@@ -168,6 +168,20 @@ namespace TELTANEX.VALRIBEX.Controls
             HelpPage = pageName;
         }
 
+        private ToolTip _toolTip;
+
+        /// <summary>
+        /// Shows text as the tool tip of control.
+        /// </summary>
+        public void SetToolTipText(Control control, string text)
+        {
+            if (_toolTip == null)
+            {
+                _toolTip = new ToolTip();
+            }
+            _toolTip.SetToolTip(control, text);
+        }
+
         public virtual FormProxy GetChildFormProxy(FormId formId)
         {
             return null;

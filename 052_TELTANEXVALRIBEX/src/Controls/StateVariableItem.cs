@@ -325,6 +325,12 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
+        /// <summary>
+        /// The last value a meter showed of the state variable (its place, 0 to 1).
+        /// </summary>
+        [NonSerialized]
+        public float stateCache;
+
         public override string ToString()
         {
             return _sv != null ? _sv.Name : string.Format("{0} [{1}]", ObjectAddrStr, svID);

@@ -113,7 +113,7 @@ namespace TELTANEX.VALRIBEX.Controls
         /// <summary>
         /// The tool tip shown over the control.
         /// </summary>
-        public string ToolTipText
+        public virtual string ToolTipText
         {
             get { return _toolTipText; }
             set
@@ -448,6 +448,75 @@ namespace TELTANEX.VALRIBEX.Controls
 
         public virtual void WriteComplexProperties(XmlTextWriter w)
         {
+        }
+
+        #endregion
+
+        #region Drawing of the device panels' controls
+
+        private bool _mouseHovering;
+
+        /// <summary>
+        /// What the control is compatible with when the panel designer swaps a control for another
+        /// (morphing), and the control types it can be swapped for.
+        /// </summary>
+        protected eControlCompatibility _controlType = eControlCompatibility.None;
+        protected Type[] _SupportedMorphTypes = new Type[0];
+
+        /// <summary>
+        /// The marks drawn on a control whose state variable another control or a recall changed:
+        /// blue while attached to a changed value, red for a conflict (blank placeholders).
+        /// </summary>
+        protected static readonly Image AlertIcon = new Bitmap(8, 8);
+        protected static readonly Image AlertIconRed = new Bitmap(8, 8);
+
+        /// <summary>
+        /// True while the mouse is over the control.
+        /// </summary>
+        [Browsable(false)]
+        public bool MouseHovering
+        {
+            get { return _mouseHovering; }
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            _mouseHovering = true;
+            Invalidate();
+            base.OnMouseEnter(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            _mouseHovering = false;
+            Invalidate();
+            base.OnMouseLeave(e);
+        }
+
+        /// <summary>
+        /// Draws the highlight the panel designer asks for (DrawControlHalo) over the control's
+        /// picture b (whose graphics is g) within r.
+        /// </summary>
+        protected void DrawHighlightImage(Graphics g, Bitmap b, Rectangle r)
+        {
+            if (DrawControlHalo)
+            {
+                using (Pen halo = new Pen(Color.FromArgb(160, Color.Yellow), 2))
+                {
+                    g.DrawRectangle(halo, r.X + 1, r.Y + 1, r.Width - 2, r.Height - 2);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lightens the control by the given part (0 to 1), as hovering shows.
+        /// </summary>
+        protected void DrawFastBackgroundHighlighted(Graphics g, float amount)
+        {
+            using (Brush light = new SolidBrush(Color.FromArgb((int)(Math.Max(0, Math.Min(1, amount)) * 255), Color.White)))
+            {
+                g.FillRectangle(light, ClientRectangle);
+            }
         }
 
         #endregion

@@ -305,5 +305,123 @@ namespace TELTANEX.VALRIBEX.Controls
                 }
             }
         }
+
+        #region The place the device meters drive
+
+        /// <summary>
+        /// The device meters set the place of the value themselves (0 to 1, m_MeterPosition); the
+        /// place shown (m_MeterPosDisplayed) follows it, rising at once and falling over
+        /// m_MeterDecayRate milliseconds. m_valueChanged marks a new place to draw. The place comes
+        /// from the primary state variable's place between m_MinPosition and m_MaxPosition unless
+        /// the meter sets it. Segments above the place are drawn in OffColor.
+        /// </summary>
+        protected float m_MeterPosition;
+        protected float m_MeterPosDisplayed;
+        protected bool m_valueChanged;
+        protected double m_MinPosition = 0;
+        protected double m_MaxPosition = 1;
+        protected float m_MeterDecayRate;
+        protected float m_PeakHoldTime;
+        protected float m_PeakDecayRate;
+        private DateTime _lastDraw = DateTime.Now;
+
+        public Color OffColor { get; set; } = Color.Black;
+
+        /// <summary>
+        /// How fast the held peak falls (units per second).
+        /// </summary>
+        public float PeakDecayRate { get; set; }
+
+        /// <summary>
+        /// A state variable of the meter changed: the place follows the primary one's.
+        /// </summary>
+        public override void StateVariableValueChanged(Storage.Object obj, ushort svid)
+        {
+            Storage.StateVariable sv = GetPrimarySV();
+            if (sv != null && sv.ID == svid && sv.Parent == obj)
+            {
+                double span = m_MaxPosition - m_MinPosition;
+                float place = (float)Math.Max(0, Math.Min(1, span > 0 ? (sv.UnitPosition - m_MinPosition) / span : sv.UnitPosition));
+                if (place != m_MeterPosition)
+                {
+                    m_MeterPosition = place;
+                    m_valueChanged = true;
+                }
+            }
+            base.StateVariableValueChanged(obj, svid);
+            InvalidateEx();
+        }
+
+        /// <summary>
+        /// Draws the segments up to the place shown, the rest in OffColor.
+        /// </summary>
+        public override void DrawFast(Graphics g)
+        {
+            DateTime now = DateTime.Now;
+            if (m_MeterPosition >= m_MeterPosDisplayed || m_MeterDecayRate <= 0)
+            {
+                m_MeterPosDisplayed = m_MeterPosition;
+            }
+            else
+            {
+                float fall = (float)((now - _lastDraw).TotalMilliseconds / m_MeterDecayRate);
+                m_MeterPosDisplayed = Math.Max(m_MeterPosition, m_MeterPosDisplayed - fall);
+                if (m_MeterPosDisplayed > m_MeterPosition)
+                {
+                    InvalidateEx();
+                }
+            }
+            _lastDraw = now;
+            m_valueChanged = false;
+
+            bool vertical = Orientation == MeterOrientation.Bottom_to_Top || Orientation == MeterOrientation.Top_to_Bottom;
+            int len = vertical ? Height : Width;
+            int segment = 4 + Math.Max(0, TeltaNexBorder);
+            int count = Math.Max(1, len / segment);
+            int lit = (int)Math.Round(m_MeterPosDisplayed * count);
+            for (int i = 0; i < count; i++)
+            {
+                double place = (i + 0.5) / count;
+                Color c = i >= lit ? OffColor : place > 0.9 ? HighColor : place > 0.7 ? MidColor : LowColor;
+                int at = i * segment;
+                Rectangle r = vertical ? new Rectangle(0, Height - at - 4, Width, 4) : new Rectangle(at, 0, 4, Height);
+                using (Brush b = new SolidBrush(c))
+                {
+                    g.FillRectangle(b, r);
+                }
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// The segmented meter under its first name; a device meter can be swapped for it.
+    /// </summary>
+    public class TeltaNexSegMeter : TeltaNexSegMeter2
+    {
+    }
+
+    /// <summary>
+    /// A meter drawn as a dial: an arc of segments from the lower left to the lower right, lit up
+    /// to the value.
+    /// </summary>
+    public class TeltaNexSegDial : TeltaNexGradMeter
+    {
+        public override void Draw(Graphics g)
+        {
+            g.Clear(BackColor);
+            double fraction = MaxValue > MinValue ? Math.Max(0, Math.Min(1, (Value - MinValue) / (MaxValue - MinValue))) : 0;
+            Rectangle r = new Rectangle(2, 2, Math.Max(1, Width - 5), Math.Max(1, Height - 5));
+            const int segments = 20;
+            for (int i = 0; i < segments; i++)
+            {
+                Color c = (i + 0.5) / segments > fraction ? Color.FromArgb(60, 60, 60) : (i + 0.5) / segments > 0.9 ? HighColor : (i + 0.5) / segments > 0.7 ? MidColor : LowColor;
+                using (Pen p = new Pen(c, 4))
+                {
+                    g.DrawArc(p, r, 135 + i * 270f / segments, 270f / segments - 2);
+                }
+            }
+        }
     }
 }

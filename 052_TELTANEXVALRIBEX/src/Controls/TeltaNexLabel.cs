@@ -54,7 +54,57 @@ namespace TELTANEX.VALRIBEX.Controls
         /// </summary>
         protected virtual string DisplayText
         {
-            get { return GetPrimarySV() != null ? ValueText : Text; }
+            get { return SluggedText ?? (GetPrimarySV() != null ? ValueText : Text); }
+        }
+
+        /// <summary>
+        /// Whether the label can show that its state variables hold different values.
+        /// </summary>
+        [Browsable(false)]
+        public virtual bool MixedState
+        {
+            get { return true; }
+        }
+
+        /// <summary>
+        /// A text a device control shows in place of the value (null: the value).
+        /// </summary>
+        [Browsable(false)]
+        public string SluggedText
+        {
+            get { return _sluggedText; }
+            set
+            {
+                _sluggedText = value;
+                InvalidateEx();
+            }
+        }
+
+        private string _sluggedText;
+
+        /// <summary>
+        /// The primary state variable's value as text: a string as it is, a block as its characters
+        /// up to the first NUL (empty when unattached).
+        /// </summary>
+        [Browsable(false)]
+        public string SVString
+        {
+            get
+            {
+                Storage.StateVariable sv = GetPrimarySV();
+                if (sv == null || sv.Value == null)
+                {
+                    return string.Empty;
+                }
+                byte[] block = sv.Value as byte[];
+                if (block == null)
+                {
+                    return System.Convert.ToString(sv.Value, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                string text = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(block);
+                int nul = text.IndexOf('\0');
+                return nul < 0 ? text : text.Substring(0, nul);
+            }
         }
 
         public override void Draw(Graphics g)

@@ -433,6 +433,65 @@ namespace TELTANEX.VALRIBEX.Controls
             }
             base.Dispose(disposing);
         }
+
+        #region Members of the device panels' controls
+
+        /// <summary>
+        /// The text a user picks to set the state variable back (to its lowest value, a blank
+        /// name, ...).
+        /// </summary>
+        protected string m_resetParamString;
+
+        public virtual string ResetParamString
+        {
+            get { return m_resetParamString; }
+            set { m_resetParamString = value; }
+        }
+
+        /// <summary>
+        /// The items, for the control's own walk over them.
+        /// </summary>
+        protected StateVariableItem[] _StateVariableItems
+        {
+            get { return _stateVariableItems; }
+        }
+
+        /// <summary>
+        /// The state variables of the attached items (null when none is attached).
+        /// </summary>
+        [Browsable(false)]
+        public StateVariable[] StateVariables
+        {
+            get
+            {
+                StateVariable[] svs = _stateVariableItems.Where(i => i != null && i.isAttached).Select(i => i.SV).ToArray();
+                return svs.Length == 0 ? null : svs;
+            }
+        }
+
+        /// <summary>
+        /// True when the primary state variable may be read (attached and not for developers only).
+        /// </summary>
+        [Browsable(false)]
+        public bool IsReadable
+        {
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv != null && (!sv.IsDeveloperOnly || sv.DeveloperIsReadable);
+            }
+        }
+
+        /// <summary>
+        /// Follows the given state variables instead of the current ones.
+        /// </summary>
+        public void Attach(params StateVariableItem[] items)
+        {
+            StateVariableItems = items;
+            Attach();
+        }
+
+        #endregion
     }
 
     /// <summary>

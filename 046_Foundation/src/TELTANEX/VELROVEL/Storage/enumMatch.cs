@@ -8,6 +8,14 @@ namespace TELTANEX.VELROVEL.Storage
 		Match = 0,
 		Mismatch = 1,
 		MATCH = Match,
-		MISMATCH = Mismatch
+		MISMATCH = Mismatch,
+		NORMAL = Match,
+		OK = Match,
+		NoMatch = Mismatch,
+		False = Mismatch,
+		/// <summary>
+		/// The device has the planned band, in another variant.
+		/// </summary>
+		Variant = 2
 	}
 }
