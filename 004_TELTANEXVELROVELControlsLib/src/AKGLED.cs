@@ -18,8 +18,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
         public AKGLED()
         {
-            OnColor = Color.FromArgb(255, 40, 40);
-            OffColor = Color.FromArgb(60, 60, 60);
+            ColorOnCenter = Color.FromArgb(255, 40, 40);
+            ColorOnSurround = Color.FromArgb(60, 57, 55);
+            ColorBackgroundCenter = Color.Gray;
+            ColorBackgroundSurround = Color.Black;
             Size = new Size(12, 12);
         }
 
@@ -35,18 +37,42 @@ namespace TELTANEX.VELROVEL.ControlsLib
             }
         }
 
-        public Color OnColor { get; set; }
-        public Color OffColor { get; set; }
+        /// <summary>
+        /// The light's colours in its centre and at its rim, lit and dark.
+        /// </summary>
+        public Color ColorOnCenter { get; set; }
+        public Color ColorOnSurround { get; set; }
+        public Color ColorBackgroundCenter { get; set; }
+        public Color ColorBackgroundSurround { get; set; }
+
+        /// <summary>
+        /// The values of the state variable that light the LED and put it out, for an LED that
+        /// follows one value.
+        /// </summary>
+        public double ValueOn { get; set; }
+        public double ValueOff { get; set; }
+
+        /// <summary>
+        /// Whether the LED is taken over when its panel is converted to a custom panel.
+        /// </summary>
+        public bool ConvertToCustom { get; set; }
 
         public override void Draw(Graphics g)
         {
             base.Draw(g);
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            Color c = !Enabled ? Color.Gray : m_isOn ? OnColor : OffColor;
-            int d = System.Math.Max(1, System.Math.Min(Width, Height) - 2);
-            using (Brush b = new SolidBrush(c))
+            int d = System.Math.Max(2, System.Math.Min(Width, Height) - 2);
+            Rectangle r = new Rectangle((Width - d) / 2, (Height - d) / 2, d, d);
+            using (GraphicsPath path = new GraphicsPath())
             {
-                g.FillEllipse(b, (Width - d) / 2, (Height - d) / 2, d, d);
+                path.AddEllipse(r);
+                using (PathGradientBrush b = new PathGradientBrush(path))
+                {
+                    bool lit = m_isOn && Enabled;
+                    b.CenterColor = lit ? ColorOnCenter : ColorBackgroundCenter;
+                    b.SurroundColors = new[] { lit ? ColorOnSurround : ColorBackgroundSurround };
+                    g.FillPath(b, path);
+                }
             }
         }
     }

@@ -20,6 +20,12 @@ namespace TELTANEX.VELROVEL.ControlsLib
         private enumDisplay m_display = enumDisplay.Name;
         private readonly Label m_lblMatch = new Label();
 
+        /// <summary>
+        /// The device's state (online, offline, updating...) at the stripe's foot; the families
+        /// place it and attach it to a variable of the device's virtual device.
+        /// </summary>
+        protected LabelDeviceState lblDeviceState = new LabelDeviceState();
+
         public VELROVELStripe(VELROVELDevice device)
             : base(device)
         {
@@ -29,6 +35,9 @@ namespace TELTANEX.VELROVEL.ControlsLib
             m_lblMatch.BackColor = Color.Transparent;
             m_lblMatch.ForeColor = Color.White;
             Controls.Add(m_lblMatch);
+            lblDeviceState.Name = "lblDeviceState";
+            lblDeviceState.Size = new Size(90, 16);
+            Controls.Add(lblDeviceState);
             if (device != null)
             {
                 device.Stripes[this] = this;

@@ -804,6 +804,40 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The value as text: a string as it is, a block as its characters (ISO-8859-1) up to the
+        /// first NUL. Setting it stores the text in the variable's type, without notification.
+        /// </summary>
+        public string StringValue
+        {
+            get
+            {
+                byte[] block = _value as byte[];
+                if (block != null)
+                {
+                    string s = Encoding.GetEncoding("ISO-8859-1").GetString(block);
+                    int nul = s.IndexOf('\0');
+                    return nul < 0 ? s : s.Substring(0, nul);
+                }
+                return _value == null ? string.Empty : ValueToString(_value);
+            }
+            set { Value = TextToValue(value); }
+        }
+
+        /// <summary>
+        /// Sets the value to the text as the user does (with notification), a block taking its
+        /// characters.
+        /// </summary>
+        public void SetStringValue(object sender, string text)
+        {
+            SetValue(sender, TextToValue(text));
+        }
+
+        private object TextToValue(string text)
+        {
+            return SystemType == typeof(byte[]) ? (object)Encoding.GetEncoding("ISO-8859-1").GetBytes(text ?? string.Empty) : text;
+        }
+
+        /// <summary>
         /// Where the value stands between Min and Max, from 0 to 1; setting it sets the value there,
         /// without notification. 0 for a variable with no numeric range.
         /// </summary>

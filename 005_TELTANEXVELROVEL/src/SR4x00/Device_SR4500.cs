@@ -4,7 +4,6 @@ using System.Xml;
 using TELTANEX.VELROVEL.Storage;
 
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Foundation.Logging;
 
 namespace TELTANEX.VELROVEL.SR4x00
 {

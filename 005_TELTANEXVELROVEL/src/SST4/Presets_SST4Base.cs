@@ -7,7 +7,6 @@ using TELTANEX;
 using TELTANEX.VELROVEL;
 using TELTANEX.VELROVEL.Utils;
 using TELTANEX.VELROVEL.Storage;
-using TELTANEX.VELROVEL.ACP32.FieldCommElement;
 
 namespace TELTANEX.VELROVEL.SST4
 {

@@ -1197,7 +1197,7 @@ namespace TELTANEX.VELROVEL.UDD
                     // The loop ends only because SetDataBlock advances _datastream by ref. A
                     // replacement for that call must keep moving the position, or this loop never
                     // stops.
-                    while (flashmirror.MaxAdr > flashmirror._datastream.Position)
+                    while (flashmirror.MaxAdr >= flashmirror._datastream.Position)
                     {
                         payloadsize = (int)(flashmirror.MaxAdr - flashmirror._datastream.Position) + 1;
                         // Each block carries at most ACPLayer2Size - 6 payload bytes.

@@ -9,7 +9,6 @@ using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VELROVEL.ACP32;
-using TELTANEX.VELROVEL.ACP32.Converter;
 
 using TELTANEX.VELROVEL.Storage;
 

@@ -1,6 +1,5 @@
 using System;
 using TELTANEX.VELROVEL.Storage;
-using TELTANEX.VELROVEL.StorageMcfs;
 
 namespace TELTANEX.VELROVEL.FCalc
 {

@@ -1,7 +1,5 @@
 using TELTANEX.VELROVEL.FCalc;
-using TELTANEX.VELROVEL.McfsMap;
 using TELTANEX.VELROVEL.Storage;
-using TELTANEX.VELROVEL.StorageMcfs;
 using System.Collections.Generic;
 using TELTANEX.VELROVEL.MCFS.mcfs;
 

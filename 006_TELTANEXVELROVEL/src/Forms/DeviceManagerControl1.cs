@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Utils;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VELROVEL.Forms.Properties;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utils;
-using TELTANEX.VALRIBEX.ChangeNotification;
 using TELTANEX.VELROVEL.Storage;
 using TELTANEX.VELROVEL.Utils;
 

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 using TELTANEX.VELROVEL.Storage;
 
-using TELTANEX.VELROVEL.Devices;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.LanguageResources;
 using TELTANEX.VALRIBEX.Storage;
 
 namespace TELTANEX.VELROVEL.Forms

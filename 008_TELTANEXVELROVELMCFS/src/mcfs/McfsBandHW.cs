@@ -5,7 +5,12 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
     /// </summary>
     public class McfsBandHW
     {
+        public string Name;
         public McfsFrequencyRange FPass;
+        /// <summary>
+        /// The ranges of the pass band the receivers may be tuned to.
+        /// </summary>
+        public McfsFrequencyRanges PermittedRanges = new McfsFrequencyRanges();
 
         public McfsBandHW()
         { }
@@ -27,7 +32,11 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
 
         public virtual void DeepCopyTo(McfsBandHW target)
         {
+            target.Name = Name;
             target.FPass = FPass == null ? null : new McfsFrequencyRange(FPass.Start, FPass.End);
+            target.PermittedRanges = new McfsFrequencyRanges();
+            foreach (McfsFrequencyRange r in PermittedRanges)
+                target.PermittedRanges.Append(new McfsFrequencyRange(r.Start, r.End));
         }
 
         public virtual McfsBandHW DeepClone()

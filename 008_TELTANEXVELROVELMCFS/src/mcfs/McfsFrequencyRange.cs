@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace TELTANEX.VELROVEL.MCFS.mcfs
 {
     public class McfsFrequencyRange
@@ -17,6 +19,17 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
         public bool Contains(double f)
         {
             return f >= Start && f <= End;
+        }
+    }
+
+    /// <summary>
+    /// Frequency ranges in the order they were appended.
+    /// </summary>
+    public class McfsFrequencyRanges : List<McfsFrequencyRange>
+    {
+        public void Append(McfsFrequencyRange range)
+        {
+            Add(range);
         }
     }
 }

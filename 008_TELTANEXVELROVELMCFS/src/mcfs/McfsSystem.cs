@@ -16,6 +16,10 @@ namespace TELTANEX.VELROVEL.MCFS.mcfs
         public string Name;
         public SearchMethod Method;
         public double Mindist;
+        /// <summary>
+        /// The step of the carriers' grid.
+        /// </summary>
+        public double Fincr;
         public double Delta1;
         public double Delta2;
         public double Delta3;

@@ -14,7 +14,8 @@ namespace TELTANEX.VELROVEL.Storage
         {
             None,
             Digital,
-            MCFSFFilter
+            MCFSFFilter,
+            RawFilter
         }
 
         public enum enumAnalogDigital
@@ -28,6 +29,7 @@ namespace TELTANEX.VELROVEL.Storage
         {
             PLLorDigital,
             IsPLL,
+            HasPLL = IsPLL,
             FixFreq
         }
 
@@ -65,8 +67,26 @@ namespace TELTANEX.VELROVEL.Storage
 
         public abstract void ToSV(VELROVELDevice device, bool onlyRFPowerSV);
         public abstract string FromSV(VELROVELDevice device);
-        public abstract void SetIndexFromValue(byte rfpower);
-        public abstract void SetMaxIndexFromValue(byte rfpower);
+        /// <summary>
+        /// Makes the setting of the given power (mW) the active one (or the highest allowed).
+        /// </summary>
+        public virtual void SetIndexFromValue(byte rfpower)
+        {
+            int index = m_powerTableEntries.IndexOf(rfpower + "mW");
+            if (index >= 0)
+            {
+                ActiveIndex = index;
+            }
+        }
+
+        public virtual void SetMaxIndexFromValue(byte rfpower)
+        {
+            int index = m_powerTableEntries.IndexOf(rfpower + "mW");
+            if (index >= 0)
+            {
+                MaxIndex = index;
+            }
+        }
 
         /// <summary>
         /// The active setting's name.

@@ -28,29 +28,6 @@ namespace TELTANEX.VELROVEL.Storage
             get { return Parent as HodgeObject; }
         }
 
-        /// <summary>
-        /// The value as text: a string as it is, a block as its characters up to the first NUL.
-        /// Setting it stores the text in the variable's type without notification.
-        /// </summary>
-        public string StringValue
-        {
-            get
-            {
-                byte[] block = Value as byte[];
-                if (block != null)
-                {
-                    string s = Encoding.GetEncoding("ISO-8859-1").GetString(block);
-                    int nul = s.IndexOf('\0');
-                    return nul < 0 ? s : s.Substring(0, nul);
-                }
-                return Value == null ? string.Empty : Convert.ToString(Value, System.Globalization.CultureInfo.InvariantCulture);
-            }
-            set
-            {
-                Value = DataType == eSvValueTypes.Block ? (object)Encoding.GetEncoding("ISO-8859-1").GetBytes(value ?? string.Empty) : value;
-            }
-        }
-
         public override void SetValue(object sender, object value)
         {
             if (ValuesEqual(value))

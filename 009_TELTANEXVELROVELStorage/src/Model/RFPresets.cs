@@ -207,7 +207,14 @@ namespace TELTANEX.VELROVEL.Storage
         /// </summary>
         protected string cCode = string.Empty;
 
-        public abstract VELROVELDevice.enumDeviceFamilyType DeviceFamily { get; }
+        /// <summary>
+        /// The device family the presets belong to; the families' preset classes say which (the
+        /// in-ear transmitter's layout, which the others extend, by default).
+        /// </summary>
+        public virtual VELROVELDevice.enumDeviceFamilyType DeviceFamily
+        {
+            get { return VELROVELDevice.enumDeviceFamilyType.Device_SST4Family; }
+        }
 
         Foundation.Interfaces.enumDeviceFamilyType IAKGRFPresets.DeviceFamily
         {
@@ -225,23 +232,47 @@ namespace TELTANEX.VELROVEL.Storage
             }
         }
 
+        /// <summary>
+        /// The band of the presets; it carries the presets' band variant.
+        /// </summary>
         public VELROVELBand Band
         {
             get { return m_band; }
-            set { m_band = value; }
+            set
+            {
+                m_band = value;
+                if (m_band != null && m_bandVariant != null)
+                {
+                    m_band.BandVariant = m_bandVariant;
+                }
+            }
         }
 
         IAKGFrequencyBand IAKGRFPresets.Band
         {
             get { return m_band; }
-            set { m_band = (VELROVELBand)value; }
+            set { Band = (VELROVELBand)value; }
         }
 
         /// <summary>
         /// The band variant (band letter and variant, "A.01") and the version of the frequency-set
         /// master the presets come from.
         /// </summary>
-        public string BandVariant { get; set; }
+        public string BandVariant
+        {
+            get { return m_bandVariant; }
+            set
+            {
+                m_bandVariant = value;
+                if (m_band != null)
+                {
+                    m_band.BandVariant = value;
+                }
+            }
+        }
+
+        private string m_bandVariant;
+
         public string MasterVersion { get; set; }
 
         /// <summary>

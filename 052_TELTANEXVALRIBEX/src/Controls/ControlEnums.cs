@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 namespace TELTANEX.VALRIBEX.Controls
 {
     /// <summary>
@@ -161,11 +163,51 @@ namespace TELTANEX.VALRIBEX.Controls
     }
 
     /// <summary>
-    /// Who owns a new group of controls.
-    /// The designers spell the values many ways; each spelling is an alias of the value it means.
+    /// Groups controls: the panel designer then moves and selects them as one.
     /// </summary>
-    public enum GroupOwner
+    public static class GroupOwner
     {
-        MakeNewGroup = 0,
+        /// <summary>
+        /// Makes the items a new group (each leaves the group it was in).
+        /// </summary>
+        public static IGroupable MakeNewGroup(IGroupable[] items)
+        {
+            return new ControlGroup(items);
+        }
+
+        private class ControlGroup : IGroupable
+        {
+            private readonly List<IGroupable> _members;
+
+            public ControlGroup(IEnumerable<IGroupable> members)
+            {
+                _members = members.Where(m => m != null).ToList();
+                foreach (IGroupable m in _members)
+                {
+                    m.GroupParent = this;
+                }
+            }
+
+            public IGroupable GroupParent { get; set; }
+
+            public IGroupable GetTopLevelGroup()
+            {
+                return GroupParent == null ? this : GroupParent.GetTopLevelGroup();
+            }
+
+            public List<IGroupable> Ungroup()
+            {
+                foreach (IGroupable m in _members)
+                {
+                    m.GroupParent = null;
+                }
+                return new List<IGroupable>(_members);
+            }
+
+            public IEnumerable<IGroupable> GetDiscreteItems()
+            {
+                return _members.SelectMany(m => m.GetDiscreteItems());
+            }
+        }
     }
 }

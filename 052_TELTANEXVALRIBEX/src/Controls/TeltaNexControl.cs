@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -14,7 +15,7 @@ namespace TELTANEX.VALRIBEX.Controls
     /// (conversion to custom panels, attach mode, name).
     /// </summary>
     [ToolboxItem(false)]
-    public class TeltaNexControl : UserControl, IControlInfo, IXMLSerializableControl, IDrawControl, ISupportInitialize
+    public class TeltaNexControl : UserControl, IControlInfo, IXMLSerializableControl, IDrawControl, ISupportInitialize, IGroupable
     {
         private string _ctrlName;
         protected ControlAttachMode _controlAttachMode = ControlAttachMode.Normal;
@@ -517,6 +518,32 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 g.FillRectangle(light, ClientRectangle);
             }
+        }
+
+        #endregion
+
+        #region IGroupable: the group the control is in
+
+        [Browsable(false)]
+        public IGroupable GroupParent { get; set; }
+
+        public IGroupable GetTopLevelGroup()
+        {
+            return GroupParent == null ? this : GroupParent.GetTopLevelGroup();
+        }
+
+        /// <summary>
+        /// Takes the control out of its group.
+        /// </summary>
+        public List<IGroupable> Ungroup()
+        {
+            GroupParent = null;
+            return new List<IGroupable> { this };
+        }
+
+        public IEnumerable<IGroupable> GetDiscreteItems()
+        {
+            yield return this;
         }
 
         #endregion

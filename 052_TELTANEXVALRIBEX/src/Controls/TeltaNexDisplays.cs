@@ -120,12 +120,20 @@ namespace TELTANEX.VALRIBEX.Controls
         public Foundation.VEQSelect VEQSelection { get; set; }
         public bool DrawPeak { get; set; }
 
+        private double _value;
+
         /// <summary>
-        /// The value shown.
+        /// The value shown: the attached state variables' (combined), or, with none attached, the
+        /// value set here.
         /// </summary>
         public double Value
         {
-            get { return Combine(this, VEQSelection); }
+            get { return StateVariableItems.Any(i => i.isAttached) ? Combine(this, VEQSelection) : _value; }
+            set
+            {
+                _value = value;
+                Invalidate();
+            }
         }
 
         /// <summary>

@@ -140,10 +140,33 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
+        /// <summary>
+        /// The state variable's value as text (the box's text when unattached); setting it sets the
+        /// value as the user does: a number in the state variable's unit, else the text itself.
+        /// </summary>
         public string SVString
         {
-            get { return _box.Text; }
-            set { _box.Text = value; }
+            get
+            {
+                StateVariable sv = GetPrimarySV();
+                return sv == null ? _box.Text : IsNumber(sv) ? ValueText : sv.StringValue;
+            }
+            set
+            {
+                StateVariable sv = GetPrimarySV();
+                if (sv == null || !sv.IsWriteable)
+                {
+                    _box.Text = value;
+                }
+                else if (IsNumber(sv))
+                {
+                    SetValueText(value);
+                }
+                else
+                {
+                    sv.SetStringValue(this, value);
+                }
+            }
         }
 
         /// <summary>

@@ -44,6 +44,11 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
+        /// <summary>
+        /// Whether the label shows a focus frame while it has the focus.
+        /// </summary>
+        public bool SeeFocus { get; set; }
+
         public Color LeftColor { get; set; }
         public Color RightColor { get; set; }
         public fPaintStyle PaintStyle { get; set; }
@@ -111,6 +116,10 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             PaintBackground(g, new Rectangle(Point.Empty, Size), BackColor, PaintStyle, LeftColor, RightColor, GradientMode);
             TextRenderer.DrawText(g, DisplayText, Font, new Rectangle(Point.Empty, Size), Enabled ? ForeColor : SystemColors.GrayText, TextFlags(_textAlign));
+            if (SeeFocus && Focused)
+            {
+                ControlPaint.DrawFocusRectangle(g, new Rectangle(Point.Empty, Size));
+            }
         }
 
         /// <summary>

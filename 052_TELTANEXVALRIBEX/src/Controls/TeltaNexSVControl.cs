@@ -200,10 +200,15 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// Called once the items hold their state variables: shows the current values.
+        /// Called once the items hold their state variables: shows the current values, each
+        /// state variable's as if it had just changed.
         /// </summary>
         public virtual void Attached()
         {
+            foreach (StateVariableItem svi in _stateVariableItems.Where(i => i != null && i.isAttached).ToList())
+            {
+                StateVariableValueChanged(svi.SV.Parent as Storage.Object, svi.SV.ID);
+            }
             StateVariableValueChanged();
         }
 
