@@ -15,6 +15,11 @@ namespace TELTANEX.VELROVEL.Utils
         {
         }
 
+        /// <summary>
+        /// Raised with each exception HandleException reports (tests see there what was caught).
+        /// </summary>
+        public static event Action<Exception> Handled;
+
         public static void HandleException(Exception ex)
         {
             if (ex == null)
@@ -23,6 +28,7 @@ namespace TELTANEX.VELROVEL.Utils
             }
             Console.Error.WriteLine("VELROVEL: " + ex.Message);
             TeltaNexLog.Log(ex);
+            Handled?.Invoke(ex);
         }
     }
 }
