@@ -2044,6 +2044,19 @@ namespace TELTANEX.VELROVEL.DSR700
             m_deviceType = enumDeviceType.Device_UHF_Offline;
         }
 
+        /// <summary>
+        /// A planned receiver is in the country its state variable names (the first by default),
+        /// whose frequency limits its band takes, as an online one's when it reports its country.
+        /// </summary>
+        public override void PresetsCreatedOffline()
+        {
+            base.PresetsCreatedOffline();
+            if (RFPreset != null)
+            {
+                RFPreset.SetActiveCountryViaSV(Convert.ToInt32(Vd_DSR700.Obj_DSR_General.SV_Country.UnitValue));
+            }
+        }
+
         public override string TrimDeviceName(string DeviceName, VELROVELDevice.e_CharacterConversion convert)
         {
             string s = base.TrimDeviceName(DeviceName, convert);

@@ -31,6 +31,9 @@ namespace TELTANEX.VELROVEL.DSR700
             meterAF.SetBounds(10, 85, 20, 150);
             meterBattery.SetBounds(40, 85, 70, 24);
             encryption.SetBounds(40, 115, 40, 24);
+            lblDeviceState.SetBounds(5, 275, 108, 16);
+            tbName.BackColor = device.Color;
+            tbName.ForeColor = device.ColorString;
             meterBattery.MaxValue = 7;
             meterBattery.MidThValue = "2";
             meterBattery.HighThValue = "4";
@@ -64,6 +67,7 @@ namespace TELTANEX.VELROVEL.DSR700
             HodgeSV encryptionError = ch1 ? vd.Obj_DSR_RF_CH1.SV_EncryptionError_CH1 : vd.Obj_DSR_RF_CH2.SV_EncryptionError_CH2;
 
             tbName.Attach(new StateVariableItem(dev.SV_Name.ParentObject, dev.SV_Name.ID));
+            lblDeviceState.Attach(new StateVariableItem(dev.SV_Name.ParentObject, dev.SV_Name.ID));
             lblFrequency.Attach(new StateVariableItem(rf, dev.SV_RF_Freq.ID));
             lblPreset.Attach(new StateVariableItem(rf, presetSV.ID));
             meterAF.Attach(new StateVariableItem(vd.Obj_DSR_Levels, dev.SV_AF_Level.ID),
@@ -76,6 +80,7 @@ namespace TELTANEX.VELROVEL.DSR700
         {
             base.DetachControls();
             tbName.Detach();
+            lblDeviceState.Detach();
             lblFrequency.Detach();
             lblPreset.Detach();
             meterAF.Detach();

@@ -184,9 +184,38 @@ namespace TELTANEX.VELROVEL.SR4x00
     /// <summary>
     /// Returns the rf Thrershold level of the squelch table.
     /// </summary>
+    /// <summary>
+    /// The level of the active squelch entry; 0 (none) until the device has sent its squelch
+    /// table.
+    /// </summary>
     public override double Threshold
     {
-      get { return RFSquelchTable.ActiveLevel; }
+      get { return RFSquelchTable == null ? 0 : RFSquelchTable.ActiveLevel; }
+    }
+
+    /// <summary>
+    /// A planned device is named as its name state variable holds, and has the squelch table of
+    /// its family, which an online one sends.
+    /// </summary>
+    public override void DeviceCreatedOffline(string bandInfo)
+    {
+      base.DeviceCreatedOffline(bandInfo);
+      FromSV_DeviceName();
+      RFSquelchTable = new SquelchTable_SR4x00();
+    }
+
+    /// <summary>
+    /// The planned presets are looked up in the preset database, as an online device's are when
+    /// it tells its band: the band's edges and frequency-limit blocks come from there.
+    /// </summary>
+    public override void PresetsCreatedOffline()
+    {
+      base.PresetsCreatedOffline();
+      if (RFPreset != null && RFPreset.Band != null)
+      {
+        m_hasRFPresetQueryFirstTime = true;
+        FindCorrectPresetDatabaseEntry(RFPreset);
+      }
     }
 
     #endregion

@@ -97,6 +97,9 @@ namespace TELTANEX.VELROVEL.SR4x00
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            // The base attaches the controls to the device and shows its screen.
+            base.OnLoad(e);
+
             // The form is null until the stripe sits on a TeltaNexFormBase. Until then the clear
             // button check and the meter grouping are skipped, but the controls are still reset.
             TELTANEX.VALRIBEX.Controls.TeltaNexFormBase form = this.ParentForm as TELTANEX.VALRIBEX.Controls.TeltaNexFormBase;

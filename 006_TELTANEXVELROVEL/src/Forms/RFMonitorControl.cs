@@ -43,12 +43,61 @@ namespace TELTANEX.VELROVEL.Forms
             m_btnStop.Click += (s, e) => { if (m_graph != null) m_graph.Stop(); };
             foreach (VELROVELNode node in m_nodeList)
             {
+                node.evVDReady += Node_evVDReady;
+            }
+            UpdateDevices();
+        }
+
+        /// <summary>
+        /// Lists the receivers of the hubs' slots (those with RF and presets), keeping the one
+        /// chosen; the first is chosen when none was.
+        /// </summary>
+        public void UpdateDevices()
+        {
+            object chosen = m_lbDevices.SelectedItem;
+            m_lbDevices.Items.Clear();
+            foreach (VELROVELNode node in m_nodeList)
+            {
                 m_lbDevices.Items.AddRange(node.VDs.SelectMany(vd => vd.Devices).Where(d => d.RF != null && d.RFPreset != null).ToArray());
             }
-            if (m_lbDevices.Items.Count > 0)
+            if (chosen != null && m_lbDevices.Items.Contains(chosen))
+            {
+                m_lbDevices.SelectedItem = chosen;
+            }
+            else if (m_lbDevices.Items.Count > 0)
             {
                 m_lbDevices.SelectedIndex = 0;
             }
+        }
+
+        /// <summary>
+        /// The devices listed (the receivers of the hubs' slots).
+        /// </summary>
+        public IEnumerable<VELROVELDevice> Devices
+        {
+            get { return m_lbDevices.Items.Cast<VELROVELDevice>(); }
+        }
+
+        private void Node_evVDReady(VELROVELNode node, VELROVELVirtualDevice vd)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(UpdateDevices));
+                return;
+            }
+            UpdateDevices();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (VELROVELNode node in m_nodeList)
+                {
+                    node.evVDReady -= Node_evVDReady;
+                }
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>

@@ -64,6 +64,14 @@ namespace TELTANEX.VELROVEL.Forms
 
 
         /// <summary>
+        /// The frequencies found for the band (after GetFrequenciesForThisBand).
+        /// </summary>
+        public IEnumerable<McfsSearchResultFrequency> FrequenciesFound
+        {
+            get { return m_freqFound ?? new List<McfsSearchResultFrequency>(); }
+        }
+
+        /// <summary>
         /// Default constructor of this class.
         /// </summary>
         private SearchItem()

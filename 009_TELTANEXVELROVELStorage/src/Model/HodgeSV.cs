@@ -156,11 +156,11 @@ namespace TELTANEX.VELROVEL.Storage
         }
 
         /// <summary>
-        /// Adds a text state variable (a block of length bytes).
+        /// Adds a text state variable (the device code reads and writes it as a string).
         /// </summary>
         protected HodgeSV Text(ushort id, string name, string value)
         {
-            HodgeSV sv = new HodgeSV(id, name, eSvValueTypes.Block, this);
+            HodgeSV sv = new HodgeSV(id, name, eSvValueTypes.String, this);
             sv.StringValue = value;
             sv.DefaultValue = sv.Value;
             StateVariables.Add(sv);

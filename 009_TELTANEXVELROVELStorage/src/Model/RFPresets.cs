@@ -101,7 +101,30 @@ namespace TELTANEX.VELROVEL.Storage
             public int ID { get; private set; }
             public List<Group> Groups { get; private set; }
             public Group ActiveGroup { get; set; }
-            public List<VELROVELBand.FreqLimitBlock> FLimits { get; set; }
+            private List<VELROVELBand.FreqLimitBlock> m_fLimits;
+
+            /// <summary>
+            /// The country's frequency-limit blocks (DSR700, SST4): those of the active country
+            /// are the band's.
+            /// </summary>
+            public List<VELROVELBand.FreqLimitBlock> FLimits
+            {
+                get { return m_fLimits; }
+                set
+                {
+                    m_fLimits = value ?? new List<VELROVELBand.FreqLimitBlock>();
+                    if (Owner != null && Owner.ActiveCountry == this)
+                    {
+                        Owner.TakeFLimits(this);
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The presets the country belongs to.
+            /// </summary>
+            internal RFPresets Owner { get; set; }
+
             public byte UserPresetsEnabled { get; set; }
             public byte MaxNumOfFreq { get; set; }
 
@@ -303,7 +326,29 @@ namespace TELTANEX.VELROVEL.Storage
             get { return m_Countries.Cast<IAKGPresetCountry>().ToList(); }
         }
 
-        public Country ActiveCountry { get; set; }
+        private Country m_activeCountry;
+
+        /// <summary>
+        /// The country in use. One with frequency-limit blocks of its own gives them to the band
+        /// (the SR4x00's countries have none: its band keeps the blocks the database gives).
+        /// </summary>
+        public Country ActiveCountry
+        {
+            get { return m_activeCountry; }
+            set
+            {
+                m_activeCountry = value;
+                TakeFLimits(value);
+            }
+        }
+
+        internal void TakeFLimits(Country country)
+        {
+            if (country != null && country.FLimits.Count > 0 && m_band != null)
+            {
+                m_band.FreqLimitBlocks = country.FLimits;
+            }
+        }
 
         IAKGPresetCountry IAKGRFPresets.ActiveCountry
         {
@@ -335,7 +380,7 @@ namespace TELTANEX.VELROVEL.Storage
             Country country = m_Countries.FirstOrDefault(c => c.ID == countryID);
             if (country == null)
             {
-                country = new Country(countryID.ToString("D2"), m_Countries.Count, countryID);
+                country = new Country(countryID.ToString("D2"), m_Countries.Count, countryID) { Owner = this };
                 m_Countries.Add(country);
             }
             country.Groups.Add(new Group(groupName, groupCounter, countryID, FreqSetOf(groupCounter)));
@@ -351,7 +396,7 @@ namespace TELTANEX.VELROVEL.Storage
             Country country = m_Countries.FirstOrDefault(c => c.Name == countryName);
             if (country == null)
             {
-                country = new Country(countryName, m_Countries.Count, countryIndex);
+                country = new Country(countryName, m_Countries.Count, countryIndex) { Owner = this };
                 m_Countries.Add(country);
             }
             FreqSet set = FreqSetOf(groupIndex);

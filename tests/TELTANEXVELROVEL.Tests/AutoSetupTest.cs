@@ -1,0 +1,40 @@
+using System.Linq;
+using NUnit.Framework;
+using TELTANEX.VELROVEL.Forms;
+using TELTANEX.VELROVEL.Storage;
+
+namespace TELTANEXVELROVEL.Tests
+{
+    /// <summary>
+    /// The auto setup searches a frequency for each planned receiver, band by band.
+    /// </summary>
+    [TestFixture]
+    public class AutoSetupTest
+    {
+        [Test]
+        public void TheAutoSetupFindsAFrequencyForEachReceiverInItsBand()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                hub.Add(2, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                hub.Add(3, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+
+                wizard.RunSearch();
+
+                CollectionAssert.AreEquivalent(new[] { OfflineHub.DSR700Band, OfflineHub.SR4500Band }, wizard.SearchItems.Select(i => i.Band.BandVariant));
+                foreach (SearchItem item in wizard.SearchItems)
+                {
+                    Assert.AreEqual(2, item.NrOfFreqToSearch, item.Band.BandVariant);
+                    Assert.AreEqual(2, item.NrOfFreqFound, item.Band.BandVariant);
+                    foreach (var found in item.FrequenciesFound)
+                    {
+                        Assert.That(found.Frequency, Is.InRange(item.Band.MinFreq, item.Band.MaxFreq), item.Band.BandVariant);
+                    }
+                }
+                Assert.IsEmpty(hub.Handled);
+            }
+        }
+    }
+}

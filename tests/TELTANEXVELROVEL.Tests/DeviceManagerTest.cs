@@ -1,0 +1,104 @@
+using System.Linq;
+using System.Windows.Forms;
+using Foundation;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VELROVEL.DSR700;
+using TELTANEX.VELROVEL.Forms;
+using TELTANEX.VELROVEL.Hub4000Q;
+using TELTANEX.VELROVEL.SR4x00;
+using TELTANEX.VELROVEL.Storage;
+using Utilities.Products;
+
+namespace TELTANEXVELROVEL.Tests
+{
+    /// <summary>
+    /// The hub's device manager, its main panel: offline receivers are planned in its slots from
+    /// its Add Offline Devices page and show as stripes in its device grid; the RF monitor lists
+    /// them.
+    /// </summary>
+    [TestFixture]
+    public class DeviceManagerTest
+    {
+        private static T Find<T>(Control root, System.Func<T, bool> match = null) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                T found = c as T;
+                if (found != null && (match == null || match(found)))
+                {
+                    return found;
+                }
+                found = Find(c, match);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        private static void Choose(ComboBox box, string item)
+        {
+            box.SelectedItem = item;
+            Assert.AreEqual(item, box.SelectedItem, "offered: " + string.Join(", ", box.Items.Cast<object>()));
+        }
+
+        [Test]
+        public void TheHubIsAProductTheLoaderRegisters()
+        {
+            ProductInfo product = DllLoader.GetProductInfo(typeof(Node_Hub4000Q)).Single();
+
+            Assert.AreEqual("HUB4000Q", product.ProductName);
+            Assert.AreEqual(VD_HUB4000Q.CLASS_ID, product.NodeClassID);
+            Assert.IsNotNull(product.ToolBoxImage);
+        }
+
+        [Test]
+        public void TheDeviceManagerAddsOfflineReceiversAndShowsTheirStripes()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                FormProxy proxy = hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 0), FormTypes.Master);
+                DeviceManagerForm form = (DeviceManagerForm)proxy.Form;
+                form.Show();
+                Application.DoEvents();
+                try
+                {
+                    form.DeviceManagerCtrl.ShowControl(enumControl.AddOfflineDevices);
+                    Container_AddOfflineDevices page = Find<Container_AddOfflineDevices>(form);
+                    ListBox slots = Find<ListBox>(page);
+                    ComboBox product = Find<ComboBox>(page, c => c.Items.Contains("DSR700"));
+                    Button add = Find<Button>(page, b => b.Text == "Add");
+
+                    slots.SelectedIndex = 0;
+                    Choose(product, "DSR700");
+                    add.PerformClick();
+                    slots.SelectedIndex = 1;
+                    Choose(product, "SR4500");
+                    add.PerformClick();
+
+                    Assert.AreEqual(new[] { "Slot 1: DSR700 (B.U0)", "Slot 2: SR4x00 (A)", "Slot 3: empty", "Slot 4: empty" }, slots.Items.Cast<string>().ToArray());
+                    Assert.AreEqual(new[] { 2, 1, 0, 0 }, hub.Node.GetDeviceChannelNumbers());
+
+                    form.DeviceManagerCtrl.ShowControl(enumControl.DeviceGrid);
+                    Container_DeviceGrid grid = Find<Container_DeviceGrid>(form);
+                    CollectionAssert.AreEqual(new[] { typeof(Stripe_DSR700), typeof(Stripe_DSR700), typeof(Stripe_SR4x00) }, grid.Stripes.Select(s => s.GetType()).ToArray());
+                    Assert.IsTrue(grid.Stripes.All(s => s.Device.IsOn));
+
+                    RFMonitor monitor = (RFMonitor)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 13), FormTypes.Master).Form;
+                    RFMonitorControl rf = Find<RFMonitorControl>(monitor);
+                    CollectionAssert.AreEqual(hub.Node.VDs.SelectMany(vd => vd.Devices).ToArray(), rf.Devices.ToArray());
+                    CollectionAssert.AreEqual(new[] { "DSR700 CH1", "DSR700 CH2", "SR4x00" }, rf.Devices.Select(d => d.Name).ToArray());
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.Linq;
+using NUnit.Framework;
+using TELTANEX.VELROVEL.SR4x00;
+using TELTANEX.VELROVEL.Storage;
+
+namespace TELTANEXVELROVEL.Tests
+{
+    /// <summary>
+    /// The presets of an SR4500: the groups its preset image holds, and the band limits a
+    /// planned receiver takes from the preset database.
+    /// </summary>
+    [TestFixture]
+    public class PresetTest
+    {
+        private static byte[] Image()
+        {
+            RFPresetReader reader = new RFPresetReader();
+            return reader.GetFromHexFile(VD_SR4500.CLASS_ID, OfflineHub.SR4500Band, reader.GetVersions(VD_SR4500.CLASS_ID, OfflineHub.SR4500Band).First());
+        }
+
+        [Test]
+        public void TheDatabaseImageGivesTheGroupsOfItsUsedBlocks()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                Presets_SR4500 presets = new Presets_SR4500(Image(), Presets_SR4x00.enumPayloadSource.SR4500_Database);
+                Assert.AreEqual(4, presets.Countries.Sum(c => c.Groups.Count));
+                Assert.IsEmpty(hub.Handled);
+            }
+        }
+
+        [Test]
+        public void APlannedSR4500TakesItsBandLimitsFromThePresetDatabase()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                VD_SR4500 vd = (VD_SR4500)hub.Add(1, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                Device_SR4500 device = (Device_SR4500)vd.Devices.Single();
+                VELROVELBand band = device.RFPreset.Band;
+
+                Assert.AreEqual(OfflineHub.SR4500Band, device.RFPreset.BandVariant);
+                Assert.AreEqual(OfflineHub.SR4500Band, band.BandVariant);
+                Assert.AreEqual(530.025, band.MinFreq, 1e-9);
+                Assert.AreEqual(559.000, band.MaxFreq, 1e-9);
+                VELROVELBand.FreqLimitBlock block = band.FreqLimitBlocks[0];
+                Assert.IsTrue(block.IsEnabled);
+                Assert.AreEqual(530.025, block.MinFreq, 1e-9);
+                Assert.AreEqual(559.000, block.MaxFreq, 1e-9);
+                Assert.AreEqual(0.025, block.StepSize, 1e-9);
+                Assert.IsFalse(band.FreqLimitBlocks.Skip(1).Any(b => b.IsEnabled));
+
+                // a planned receiver has its family's squelch table (the RF monitor draws its level)
+                Assert.IsNotNull(device.RFSquelchTable);
+                Assert.AreEqual(0, device.Threshold);
+                Assert.IsEmpty(hub.Handled);
+            }
+        }
+
+        [Test]
+        public void AnSR4500WithoutItsSquelchTableYetHasNoThreshold()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                // online, the table comes from the device after it is made; the RF monitor reads
+                // the threshold before
+                Device_SR4500 device = new Device_SR4500(new VD_SR4500(3, hub.Node));
+
+                Assert.IsNull(device.RFSquelchTable);
+                Assert.AreEqual(0, device.Threshold);
+            }
+        }
+    }
+}
