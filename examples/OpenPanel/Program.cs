@@ -22,6 +22,7 @@ namespace OpenPanel
         private readonly ProductInfoCollection _products = new ProductInfoCollection();
         private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
         private int _openForms;
+        private static uint[] _nodeForms = new uint[0];
 
         [STAThread]
         public static int Main(string[] args)
@@ -32,9 +33,16 @@ namespace OpenPanel
                 TeltaNexApplication.ControlFormDisplayMode = (FormTypes)Enum.Parse(typeof(FormTypes), args[1]);
                 args = args.Skip(2).ToArray();
             }
+            if (args.Length >= 2 && args[0] == "--forms")
+            {
+                // Forms of the node opened beside its main panel by their ids, as from the
+                // Shell's node menu.
+                _nodeForms = args[1].Split(',').Select(uint.Parse).ToArray();
+                args = args.Skip(2).ToArray();
+            }
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: OpenPanel.exe [--control-mode <FormTypes>] <product>[:<object>,...] [<product> ...]");
+                Console.Error.WriteLine("usage: OpenPanel.exe [--control-mode <FormTypes>] [--forms <id>,...] <product>[:<object>,...] [<product> ...]");
                 return 2;
             }
             Application.EnableVisualStyles();
@@ -53,6 +61,10 @@ namespace OpenPanel
         /// </summary>
         public FormProxy Open(IEnumerable<string> productNames)
         {
+            // The Shell's bootstrapper serves one event aggregator, which panels publish to.
+            var events = new Caliburn.Micro.EventAggregator();
+            Func<Type, string, object> services = Caliburn.Micro.IoC.GetInstance;
+            Caliburn.Micro.IoC.GetInstance = (type, key) => type == typeof(Caliburn.Micro.IEventAggregator) ? events : services(type, key);
             NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
             new DllLoader(this, this, this).Start();
             TeltaNexApplication.IDisplayPanel = this;
@@ -96,6 +108,10 @@ namespace OpenPanel
                 return null;
             }
             DisplayPanel(panel);
+            foreach (uint formId in _nodeForms)
+            {
+                DisplayPanel(nodes[0].FormFactory(new FormId(nodes[0].Address, 0, formId), TeltaNexApplication.DeviceFormDisplayMode));
+            }
             return panel;
         }
 
