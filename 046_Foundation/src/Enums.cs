@@ -51,7 +51,9 @@ namespace Foundation
     public enum PanelGenus
     {
         CONTROL,
-        MONITOR
+        MONITOR,
+        // The other version's name, which the Crown room panels use.
+        Controls = CONTROL
     }     
 
     /// <summary>

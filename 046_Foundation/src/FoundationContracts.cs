@@ -227,7 +227,7 @@ namespace Foundation
         // Handlers test for a value change under these names; the state variables report it as Value.
         ValueChange = Value,
         ValueChanged = Value,
-        ValueMask = 50,
+        ValueMask = Value,
         WriteAccessComplete = 51,
         dataSet = 52,
         eAfterStateCreatedAndUpdated = 53,

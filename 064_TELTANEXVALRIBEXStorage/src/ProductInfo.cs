@@ -53,6 +53,20 @@ namespace TELTANEX.VALRIBEX.Storage
         public string[] TreeViewImages { get; private set; }
         public string[] VenueImages { get; private set; }
     }
+
+    /// <summary>
+    /// Names the licensed feature (by its GUID) that a product belongs to.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ProductFeatureAttribute : Attribute
+    {
+        public ProductFeatureAttribute(string featureGuid)
+        {
+            FeatureGuid = featureGuid;
+        }
+
+        public string FeatureGuid { get; private set; }
+    }
 }
 
 namespace Utilities

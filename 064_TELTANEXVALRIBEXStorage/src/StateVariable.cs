@@ -705,6 +705,15 @@ namespace TELTANEX.VALRIBEX.Storage
             {
                 return value is byte[] ? System.Convert.ToBase64String((byte[])value) : value.ToString();
             }
+            if (UnitStrings != null)
+            {
+                // A variable with unit strings names each of its values, from its minimum up.
+                int index = (int)(System.Convert.ToDouble(value, CultureInfo.InvariantCulture) - System.Convert.ToDouble(_min ?? 0, CultureInfo.InvariantCulture));
+                if (index >= 0 && index < UnitStrings.Length)
+                {
+                    return UnitStrings[index];
+                }
+            }
             double d = UnitConvert(System.Convert.ToDouble(value, CultureInfo.InvariantCulture), UnitType, unit);
             string prefix = string.Empty;
             if (TakesPrefix(unit))
