@@ -212,17 +212,142 @@ namespace CyriTix
 {
     /// <summary>
     /// Base of the room panels of Crown devices (monitor, meter, level and mute, EQ): a master
-    /// panel over the room's devices, of a kind.
+    /// panel over the room's devices, of a kind. Each device shows as a strip of its objects:
+    /// the level and mute panel gives each output level (a state variable named "... Level") a
+    /// fader and each mute a button, the meter panel each meter (a sensor named "... Meter") a
+    /// meter, the monitor panel all three. The EQ panel draws each EQ object of the devices (an
+    /// object named "...EQ...") as a channel of one graph, a curve for each of its bands: the five
+    /// state variables from "Band n Enable" on (enable, frequency, Q, gain, type).
     /// </summary>
     public class CrownMonitorPanelBase : CrownMasterControlForm
     {
+        private readonly FlowLayoutPanel pnlDevices = new FlowLayoutPanel { Name = "pnlDevices", Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.FromArgb(48, 48, 48) };
+
         public CrownMonitorPanelBase(List<PanelNode> nodes, RoomPanelType panelType)
             : base(nodes)
         {
             PanelType = panelType;
+            ClientSize = new Size(520, 300);
+            Controls.Add(pnlDevices);
         }
 
         public RoomPanelType PanelType { get; private set; }
+
+        /// <summary>
+        /// The strips are built once the master panel has attached its own controls, so each
+        /// control keeps the state variable of its own device.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            List<MibeDor> nodes = _NodeList.Select(pn => pn.GetNode()).OfType<MibeDor>().ToList();
+            if (PanelType == RoomPanelType.EQ)
+            {
+                pnlDevices.Controls.Add(EQGraph(nodes));
+                return;
+            }
+            foreach (MibeDor node in nodes)
+            {
+                pnlDevices.Controls.Add(DeviceStrip(node));
+            }
+        }
+
+        private static Object[] PanelObjects(MibeDor node)
+        {
+            return node.NodeManager.Objects.Collection.Where(o => o != node.GetPresetObject()).ToArray();
+        }
+
+        private Control DeviceStrip(MibeDor node)
+        {
+            bool levels = PanelType != RoomPanelType.Meter, meters = PanelType != RoomPanelType.LevelMute;
+            var strip = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
+            strip.Controls.Add(new TeltaNexLabel { Text = node.Name, ForeColor = Color.White, Size = new Size(160, 18) });
+            var columns = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
+            foreach (Object o in PanelObjects(node))
+            {
+                var column = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
+                foreach (StateVariable sv in o.StateVariables.IDOrderedCollection.Where(sv => !sv.IsDeveloperOnly))
+                {
+                    TeltaNexSVControl ctrl = null;
+                    if (levels && !sv.IsSensor && sv.Name.Contains("Level"))
+                    {
+                        ctrl = new TeltaNexSliderV { Size = new Size(30, 120) };
+                    }
+                    else if (levels && !sv.IsSensor && sv.Name.Contains("Mute"))
+                    {
+                        ctrl = new TeltaNexOnOffButton { Size = new Size(50, 22), Text = "MUTE" };
+                    }
+                    else if (meters && sv.IsSensor && sv.Name.Contains("Meter"))
+                    {
+                        ctrl = new TeltaNexGradMeter { Size = new Size(14, 120), MinValue = Convert.ToDouble(sv.Min), MaxValue = Convert.ToDouble(sv.Max) };
+                    }
+                    if (ctrl != null)
+                    {
+                        ctrl.Name = node.Name + "." + o.Name + "." + sv.Name;
+                        ctrl.StateVariableItems = new[] { new StateVariableItem(sv) };
+                        ctrl.Attach();
+                        column.Controls.Add(ctrl);
+                    }
+                }
+                if (column.Controls.Count > 0)
+                {
+                    column.Controls.Add(new TeltaNexLabel { Text = o.Name, ForeColor = Color.White, Size = new Size(70, 18) });
+                    columns.Controls.Add(column);
+                }
+            }
+            strip.Controls.Add(columns);
+            return strip;
+        }
+
+        private TeltaNexEQGraph EQGraph(List<MibeDor> nodes)
+        {
+            var graph = new TeltaNexEQGraph { Name = "eqGraph", Size = new Size(500, 280) };
+            CrownUtilsGraphs.InitializeGraphDefaults(graph);
+            var channels = new List<EQChannel>();
+            foreach (MibeDor node in nodes)
+            {
+                foreach (Object o in PanelObjects(node).Where(o => o.Name.Contains("EQ")))
+                {
+                    int number = channels.Count + 1;
+                    Color color = CrownColors.GetCurveColor(number - 1);
+                    channels.Add(new EQChannel
+                    {
+                        ChannelNumber = number,
+                        ChannelLabel = node.Name + " " + o.Name,
+                        ChannelColor = color,
+                        Curves = o.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith("Band") && sv.Name.EndsWith(" Enable")).Select((sv, i) =>
+                            (TeltaNexEQCurve)new TeltaNexParametricEQCurve
+                            {
+                                CurveIndex = i,
+                                BandNumber = i + 1,
+                                ChannelNumber = number,
+                                Color = color,
+                                Parameters = new[]
+                                {
+                                    new PEQ_Params
+                                    {
+                                        _ActiveSVI = new StateVariableItem(o, sv.ID, 1),
+                                        _FrequencySVI = new StateVariableItem(o, (ushort)(sv.ID + 1), 2),
+                                        _QSVI = new StateVariableItem(o, (ushort)(sv.ID + 2), 4),
+                                        _GainSVI = new StateVariableItem(o, (ushort)(sv.ID + 3), 3),
+                                        _FilterTypeSVI = new StateVariableItem(o, (ushort)(sv.ID + 4), 6)
+                                    }
+                                }
+                            }).ToArray()
+                    });
+                }
+            }
+            graph.Channels = channels.ToArray();
+            foreach (TeltaNexEQCurve curve in channels.SelectMany(c => c.Curves))
+            {
+                curve.StateVariableValueChanged();
+            }
+            return graph;
+        }
     }
 }
 
@@ -230,27 +355,77 @@ namespace GarveFen
 {
     /// <summary>
     /// Base of the factory master panels of the XTi, CDi, DSi and CNi amplifiers: a Crown master
-    /// product panel whose model name label names the product.
+    /// product panel whose model name label names the product. It shows the master preset of its
+    /// devices, and each output's level fader and mute of the first device (its level, state
+    /// variable 0, and mute, 2), as the XTi 2 product panels do; the help line opens the device
+    /// list.
     /// </summary>
     public class CEquelMasterProductBase : DraraRa
     {
+        protected TeltaNexPanel pnlBackground;
         protected TeltaNexLabel lblModelName;
+        protected TeltaNexLabel lblPresetSelect;
+        protected TeltaNexLabel lblHelp;
+        protected TeltaNexSliderV[] slOutputLevel = new TeltaNexSliderV[2];
+        protected TeltaNexOnOffButton[] btnMute = new TeltaNexOnOffButton[2];
+        protected GarveFenBase cNode;
 
         public CEquelMasterProductBase()
         {
-            AddModelName();
+            InitializeComponent();
         }
 
         public CEquelMasterProductBase(List<PanelNode> nodes)
             : base(nodes)
         {
-            AddModelName();
+            InitializeComponent();
         }
 
-        private void AddModelName()
+        private void InitializeComponent()
         {
-            lblModelName = new TeltaNexLabel { Name = "lblModelName", Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleCenter };
-            Controls.Add(lblModelName);
+            pnlBackground = new TeltaNexPanel { Name = "pnlBackground", Location = new Point(0, 0), Size = new Size(240, 260), BackColor = Color.FromArgb(48, 48, 48) };
+            lblModelName = new TeltaNexLabel { Name = "lblModelName", Location = new Point(0, 4), Size = new Size(240, 20), TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White };
+            lblPresetSelect = new TeltaNexLabel { Name = "lblPresetSelect", Location = new Point(0, 26), Size = new Size(240, 20), TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White };
+            lblHelp = new TeltaNexLabel { Name = "lblHelp", Location = new Point(0, 236), Size = new Size(240, 20), TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.Silver, Text = "DOUBLE-CLICK TO SEE DEVICE LIST" };
+            pnlBackground.Controls.AddRange(new Control[] { lblModelName, lblPresetSelect, lblHelp });
+            for (int i = 0; i < 2; i++)
+            {
+                int left = 40 + i * 110;
+                slOutputLevel[i] = new TeltaNexSliderV { Name = "slOutputLevel" + (i + 1), Location = new Point(left + 10, 74), Size = new Size(30, 120) };
+                btnMute[i] = new TeltaNexOnOffButton { Name = "btnMute" + (i + 1), Location = new Point(left, 200), Size = new Size(50, 22), Text = "MUTE" };
+                pnlBackground.Controls.Add(new TeltaNexLabel { Location = new Point(left - 10, 52), Size = new Size(70, 18), TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White, Text = "OUTPUT " + (i + 1) });
+                pnlBackground.Controls.Add(slOutputLevel[i]);
+                pnlBackground.Controls.Add(btnMute[i]);
+            }
+            Controls.Add(pnlBackground);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!DesignMode)
+            {
+                InitSVIDs();
+            }
+        }
+
+        protected override void InitSVIDs()
+        {
+            cNode = CrownUtils.GetFirstValidNode(_NodeList) as GarveFenBase;
+            for (int i = 0; i < 2; i++)
+            {
+                CrownBaseObj output = cNode == null ? null : cNode.objAmpOutput[i];
+                if (output == null)
+                {
+                    InitializeControl(slOutputLevel[i], false, 0);
+                    InitializeControl(btnMute[i], false, 2);
+                    continue;
+                }
+                InitializeControl(slOutputLevel[i], output, 0);
+                InitializeControl(btnMute[i], output, 2);
+                slOutputLevel[i].Attach();
+                btnMute[i].Attach();
+            }
         }
     }
 }

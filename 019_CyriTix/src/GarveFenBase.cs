@@ -67,6 +67,57 @@ namespace GarveFen
         }
 
         /// <summary>
+        /// The presets are the preset object's state variables of the names its definition gives
+        /// them: "Last Preset", "Preset Valid", and "Preset Name n" and "Preset Data n" for each
+        /// preset n, numbered from 1 in the order of their IDs. A missing one has ID 0.
+        /// </summary>
+        public override ushort GetLastPresetSVID()
+        {
+            return PresetSVIDs("Last Preset").FirstOrDefault();
+        }
+
+        public override ushort GetPresetValidSVID()
+        {
+            return PresetSVIDs("Preset Valid").FirstOrDefault();
+        }
+
+        public override ushort[] GetPresetNameIDs()
+        {
+            return PresetSVIDs("Preset Name ");
+        }
+
+        public override ushort[] GetPresetDataIDs()
+        {
+            return PresetSVIDs("Preset Data ");
+        }
+
+        public override ushort PresetNameID(ushort presetNr)
+        {
+            return GetPresetNameIDs().ElementAtOrDefault(presetNr - 1);
+        }
+
+        public override ushort PresetDataID(ushort presetNr)
+        {
+            return GetPresetDataIDs().ElementAtOrDefault(presetNr - 1);
+        }
+
+        public override ushort PresetNameIDToPresetNr(ushort anID)
+        {
+            return (ushort)(Array.IndexOf(GetPresetNameIDs(), anID) + 1);
+        }
+
+        public override string[] GetPresetNames()
+        {
+            return GetPresetNameIDs().Select(id => (string)PresetObj.StateVariables[id].Value).ToArray();
+        }
+
+        private ushort[] PresetSVIDs(string namePrefix)
+        {
+            return PresetObj == null ? new ushort[0]
+                : PresetObj.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith(namePrefix)).Select(sv => sv.ID).ToArray();
+        }
+
+        /// <summary>
         /// Whether the stereo/mono mode (state variable 1 of the StereoMono object) is a bridge mode.
         /// </summary>
         public bool IsBridged
@@ -77,5 +128,29 @@ namespace GarveFen
                 return mode != null && mode.GetUnitString().IndexOf("Bridge", StringComparison.OrdinalIgnoreCase) >= 0;
             }
         }
+    }
+
+    /// <summary>
+    /// The panels of the XTi, CDi, DSi and CNi amplifiers: the panel part of an object's address
+    /// (bits 16-23), which picks its help page.
+    /// </summary>
+    public enum CQPanels : byte
+    {
+        CEQUEL = 0,
+        INPUT_2CH = 1,
+        EQ_XTi = 2,
+        XOVER = 3,
+        DELAY = 4,
+        LIMIT_OUT = 5,
+        EQ_OUT = 6,
+        PRESET = 7
+    }
+
+    /// <summary>
+    /// The objects of the amplifiers' general panel: the object part of an address (bits 8-15).
+    /// </summary>
+    public enum CQObjects : byte
+    {
+        INPUT_2CH = 1
     }
 }

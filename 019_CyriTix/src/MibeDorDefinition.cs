@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using Foundation;
@@ -38,6 +39,15 @@ namespace CyriTix
             MibeDorManager nm = new MibeDorManager(classId, this);
             ReadDefinition(nm, XElement.Load(xmlStream));
             xmlStream = null;
+            if (presetXMLStream != null)
+            {
+                // The presets definition is the preset object's own Object element: it joins the
+                // device's objects and holds the presets.
+                XElement presets = XElement.Load(presetXMLStream);
+                ReadDefinition(nm, new XElement("Device", presets));
+                PresetObj = nm.Objects.Collection.FirstOrDefault(o => o.Name == (string)presets.Attribute("Name"));
+                presetXMLStream = null;
+            }
             return nm;
         }
 
@@ -47,7 +57,9 @@ namespace CyriTix
         /// StateVariable element gives ID, Name, ClassID and DataType (an eSvValueTypes name); Min,
         /// Max, Default and Units are read as the device gives them (dB values of a Crown dB
         /// variable in dB); Enum lists the value names, split by '|'; every other attribute sets
-        /// the Crown state variable's property of that name (IncludeInPreset, IsSensor, ...).
+        /// the Crown state variable's property of that name (IncludeInPreset, IsSensor, ...). A
+        /// Channel element (Name, Number, Type: an eChannelType name) is one of the device's
+        /// channels.
         /// </summary>
         protected void ReadDefinition(Object parent, XElement element)
         {
@@ -63,6 +75,11 @@ namespace CyriTix
                     o.Name = (string)e.Attribute("Name");
                     parent.Objects.Add(o);
                     ReadDefinition(o, e);
+                }
+                else if (e.Name == "Channel" && parent is NodeManager)
+                {
+                    ((NodeManager)parent).ChannelTable.Add(new Channel((string)e.Attribute("Name"), (int)e.Attribute("Number"),
+                        (eChannelType)Enum.Parse(typeof(eChannelType), (string)e.Attribute("Type"))));
                 }
             }
         }
