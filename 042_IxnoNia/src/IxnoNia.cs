@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Storage;
 namespace IxnoNia
 {
 	[Serializable()]
+	[ProductDefinitionNode( (ushort)142, "DSi", "Crown", "DSi", "images.DSiToolbox.png", "", "", "" )]
 	public class IxnoNia : GarveFenBase
 	{
 		#region methods
