@@ -99,9 +99,10 @@ namespace OpenPanel
                 return editor;
             }
 
-            FormProxy panel = nodes.Count == 1
+            // A device whose node opens no panel of its own shows through the master panel of its class.
+            FormProxy panel = (nodes.Count == 1
                 ? nodes[0].FormFactory(new FormId(nodes[0].Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode)
-                : MasterPanel(nodes);
+                : null) ?? MasterPanel(nodes);
             if (panel == null)
             {
                 Console.Error.WriteLine("no panel for " + string.Join(", ", nodes.Select(n => n.ProductName)));
@@ -116,11 +117,12 @@ namespace OpenPanel
         }
 
         /// <summary>
-        /// The master panel whose supported nodes hold the class of every node.
+        /// The master panel whose supported nodes hold the class of every node: of several, the
+        /// one made for the fewest classes.
         /// </summary>
         private FormProxy MasterPanel(List<Node> nodes)
         {
-            IMasterControlPanelType type = _masterPanels.FirstOrDefault(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID)));
+            IMasterControlPanelType type = _masterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count).FirstOrDefault();
             if (type == null)
             {
                 return null;
