@@ -221,13 +221,13 @@ namespace CyriTix
     /// </summary>
     public class CrownMonitorPanelBase : CrownMasterControlForm
     {
-        private readonly FlowLayoutPanel pnlDevices = new FlowLayoutPanel { Name = "pnlDevices", Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.FromArgb(48, 48, 48) };
+        private readonly FlowLayoutPanel pnlDevices = new FlowLayoutPanel { Name = "pnlDevices", Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true, BackColor = Color.FromArgb(48, 48, 48) };
 
         public CrownMonitorPanelBase(List<PanelNode> nodes, RoomPanelType panelType)
             : base(nodes)
         {
             PanelType = panelType;
-            ClientSize = new Size(520, 300);
+            ClientSize = new Size(520, 400);
             Controls.Add(pnlDevices);
         }
 
@@ -261,45 +261,49 @@ namespace CyriTix
             return node.NodeManager.Objects.Collection.Where(o => o != node.GetPresetObject()).ToArray();
         }
 
+        /// <summary>
+        /// The device's name over a column for each of its objects that has a control here: its
+        /// name, its fader and meter side by side, its mute below.
+        /// </summary>
         private Control DeviceStrip(MibeDor node)
         {
             bool levels = PanelType != RoomPanelType.Meter, meters = PanelType != RoomPanelType.LevelMute;
-            var strip = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
-            strip.Controls.Add(new TeltaNexLabel { Text = node.Name, ForeColor = Color.White, Size = new Size(160, 18) });
-            var columns = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
+            var strip = new TeltaNexPanel { Height = 188, BackColor = pnlDevices.BackColor };
+            strip.Controls.Add(new TeltaNexLabel { Text = node.Name, ForeColor = Color.White, Location = new Point(4, 0), Size = new Size(200, 18) });
+            int left = 4;
             foreach (Object o in PanelObjects(node))
             {
-                var column = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
+                int count = strip.Controls.Count;
                 foreach (StateVariable sv in o.StateVariables.IDOrderedCollection.Where(sv => !sv.IsDeveloperOnly))
                 {
                     TeltaNexSVControl ctrl = null;
                     if (levels && !sv.IsSensor && sv.Name.Contains("Level"))
                     {
-                        ctrl = new TeltaNexSliderV { Size = new Size(30, 120) };
+                        ctrl = new TeltaNexSliderV { Bounds = new Rectangle(left + 6, 40, 30, 120) };
                     }
                     else if (levels && !sv.IsSensor && sv.Name.Contains("Mute"))
                     {
-                        ctrl = new TeltaNexOnOffButton { Size = new Size(50, 22), Text = "MUTE" };
+                        ctrl = new TeltaNexOnOffButton { Bounds = new Rectangle(left + 6, 164, 50, 20), Text = "MUTE" };
                     }
                     else if (meters && sv.IsSensor && sv.Name.Contains("Meter"))
                     {
-                        ctrl = new TeltaNexGradMeter { Size = new Size(14, 120), MinValue = Convert.ToDouble(sv.Min), MaxValue = Convert.ToDouble(sv.Max) };
+                        ctrl = new TeltaNexGradMeter { Bounds = new Rectangle(left + (levels ? 42 : 6), 40, 12, 120), BackColor1 = Color.Black, BackColor2 = Color.Black, MinValue = Convert.ToDouble(sv.Min), MaxValue = Convert.ToDouble(sv.Max) };
                     }
                     if (ctrl != null)
                     {
                         ctrl.Name = node.Name + "." + o.Name + "." + sv.Name;
                         ctrl.StateVariableItems = new[] { new StateVariableItem(sv) };
                         ctrl.Attach();
-                        column.Controls.Add(ctrl);
+                        strip.Controls.Add(ctrl);
                     }
                 }
-                if (column.Controls.Count > 0)
+                if (strip.Controls.Count > count)
                 {
-                    column.Controls.Add(new TeltaNexLabel { Text = o.Name, ForeColor = Color.White, Size = new Size(70, 18) });
-                    columns.Controls.Add(column);
+                    strip.Controls.Add(new TeltaNexLabel { Text = o.Name, ForeColor = Color.White, Location = new Point(left, 20), Size = new Size(76, 16) });
+                    left += 80;
                 }
             }
-            strip.Controls.Add(columns);
+            strip.Width = Math.Max(left, 200);
             return strip;
         }
 
