@@ -13,9 +13,8 @@ using ACP = TELTANEX.VELROVEL.ACP32.ACP;
 namespace TELTANEXVELROVELACP32UPDATE.Tests
 {
     /// <summary>
-    /// The firmware update of a receiver through the update layer, over loopback to the receiver
-    /// stand-in. The UDD device model that drives these steps in the program is not in the build yet
-    /// (parts 005 and 006); the steps and the block cutting follow its UpdateDeviceInfos.
+    /// The update layer's error path, over loopback to the receiver stand-in: a lost block. The whole
+    /// update, as the UDD device model drives it, is tested with that model (TELTANEXVELROVEL.Tests).
     /// </summary>
     [TestFixture]
     public class FirmwareUpdateTest
@@ -97,26 +96,6 @@ namespace TELTANEXVELROVELACP32UPDATE.Tests
                 blocks.Add(kernel.SetDataBlock(ref stream, (left + payload - 1) / payload, Math.Min(left, payload)));
             }
             return blocks;
-        }
-
-        [Test]
-        public void TheReceiverTakesTheFirmwareBlockByBlockAndRunsItAfterTheReset()
-        {
-            byte[] image = Enumerable.Range(0, 300 * 58 + 17).Select(i => (byte)(i * 7)).ToArray();
-
-            List<LAYER2> blocks = StartUpdate(image);
-            foreach (LAYER2 block in blocks)
-                Send(block);
-            Assert.AreEqual(19200, receiver.Baudrate);
-            Send(kernel.GetChkSumInfo());
-            Send(kernel.StartForceReset());
-
-            CollectionAssert.AreEqual(new[] { "firmware 1.04", "bootloader", "kernel 1.0.4", "baudrate", "bootloader 2.05", "sync", "checksum 1", "reset" }, events);
-            Assert.AreEqual(301, blocks.Count);
-            Assert.AreEqual(301, blocksDone);
-            CollectionAssert.AreEqual(image, receiver.Firmware);
-            Assert.IsFalse(receiver.InBootloader);
-            Assert.AreEqual(4800, receiver.Baudrate);
         }
 
         [Test]
