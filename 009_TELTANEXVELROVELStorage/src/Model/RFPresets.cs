@@ -362,13 +362,7 @@ namespace TELTANEX.VELROVEL.Storage
         /// </summary>
         protected void AddNewChannelToFreqSet(byte freqSet, int channelIndex, uint frequency)
         {
-            FreqSet set;
-            if (!m_freqSets.TryGetValue(freqSet, out set))
-            {
-                set = new FreqSet(freqSet, freqSet.ToString("D2"));
-                m_freqSets[freqSet] = set;
-            }
-            set.Channels.Add(new Channel(channelIndex, (channelIndex + 1).ToString(), frequency / 1000000.0));
+            FreqSetOf(freqSet).Channels.Add(new Channel(channelIndex, (channelIndex + 1).ToString(), frequency / 1000000.0));
         }
 
         /// <summary>
