@@ -93,7 +93,7 @@ namespace TELTANEX.VELROVEL.Storage
         /// </summary>
         public override string ToString()
         {
-            return ActiveIndex >= 0 && ActiveIndex < m_powerTableEntries.Count ? m_powerTableEntries[ActiveIndex] : "--";
+            return ToString(ActiveIndex);
         }
 
         /// <summary>
