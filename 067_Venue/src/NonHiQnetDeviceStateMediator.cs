@@ -38,7 +38,6 @@ namespace Venue
         private readonly IEventAggregator _events;
         private readonly IStateMachine _stateMachine;
         private DeviceStateMediatorRow _state;
-        private DeviceStateEnabledType _deviceStateEnabled;
         private bool _isShowingMatchedLEDs;
         private bool _isShowingUnmatchedLEDs;
 
@@ -91,7 +90,7 @@ namespace Venue
 
         public DeviceStateEnabledType DeviceStateEnabled
         {
-            get { return _deviceStateEnabled; }
+            get { return _state.DeviceStateEnabled; }
         }
 
         public bool IsDeviceStateVisible
@@ -104,13 +103,11 @@ namespace Venue
             get { return _state.DeviceStateColor; }
         }
 
+        /// <summary>
+        /// No row of the table flashes, so there is nothing to clear.
+        /// </summary>
         public void ClearFlashingState()
         {
-            if (_deviceStateEnabled == DeviceStateEnabledType.GreyFlashingRed)
-            {
-                _deviceStateEnabled = DeviceStateEnabledType.Grey;
-                NotifyOfPropertyChange(() => DeviceStateEnabled);
-            }
         }
 
         public void Handle(IModeEnteredMessage message)
@@ -155,7 +152,6 @@ namespace Venue
             }
 
             _state = state;
-            _deviceStateEnabled = state.DeviceStateEnabled;
             NotifyOfPropertyChange(string.Empty);
         }
 
