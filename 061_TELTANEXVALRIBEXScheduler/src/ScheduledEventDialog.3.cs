@@ -456,26 +456,19 @@ namespace TELTANEX.VALRIBEX.Scheduler
         private void HookDialogControlEvents(bool hook)
         {
             EventHandler changed = RecurrenceControl_Changed;
-            IEnumerable<Control> controls = new Control[]
+            foreach (UltraOptionSet options in new[] { optPatternFrequency, optPatternDaysOfWeek_Daily, optPatternType_Monthly, optPatternType_Yearly, optRangeLimit })
             {
-                optPatternFrequency, optPatternDaysOfWeek_Daily, optPatternType_Monthly, optPatternType_Yearly, optRangeLimit,
+                options.ValueChanged -= changed;
+                if (hook) options.ValueChanged += changed;
+            }
+            foreach (UltraComboEditor combo in new[]
+            {
                 cboDayOfWeekMonthly, cboDayOfWeekYearly, cboOccurrenceOfDayInMonthMonthly, cboOccurrenceOfDayInMonthYearly,
                 cboMonthOfYearExplicitYearly, cboMonthOfYearCalculatedYearly
-            };
-            foreach (Control control in controls)
+            })
             {
-                UltraOptionSet options = control as UltraOptionSet;
-                UltraComboEditor combo = control as UltraComboEditor;
-                if (options != null)
-                {
-                    options.ValueChanged -= changed;
-                    if (hook) options.ValueChanged += changed;
-                }
-                else
-                {
-                    combo.ValueChanged -= changed;
-                    if (hook) combo.ValueChanged += changed;
-                }
+                combo.ValueChanged -= changed;
+                if (hook) combo.ValueChanged += changed;
             }
             foreach (Control control in new Control[]
             {
