@@ -179,12 +179,19 @@ namespace PresetConfiguration.ViewModels
             var xml = new XElement("PresetColumn", new XAttribute("Title", Title), new XAttribute("ColumnNumber", ColumnNumber), Key.ToXml());
             foreach (ParameterPresetFieldViewModel field in IncludedParameters)
             {
-                var where = new SVXmlInfoAdapter(field.Parameter);
-                xml.Add(new XElement("Field", new XAttribute("NodeAddress", where.NodeAddress), new XAttribute("VDAddress", where.VDAddress),
-                                              new XAttribute("ObjectAddress", where.ObjectAddress), new XAttribute("SVIndex", where.SVIndex),
-                                              new XAttribute("Value", field.PresetParameterValue ?? string.Empty)));
+                xml.Add(new XElement("Field", AddressOf(field), new XAttribute("Value", field.PresetParameterValue ?? string.Empty)));
             }
             return xml;
+        }
+
+        /// <summary>
+        /// The attributes that place a field's parameter: node, virtual device, object and state variable.
+        /// </summary>
+        private static XAttribute[] AddressOf(ParameterPresetFieldViewModel field)
+        {
+            var where = new SVXmlInfoAdapter(field.Parameter);
+            return new[] { new XAttribute("NodeAddress", where.NodeAddress), new XAttribute("VDAddress", where.VDAddress),
+                           new XAttribute("ObjectAddress", where.ObjectAddress), new XAttribute("SVIndex", where.SVIndex) };
         }
 
         /// <summary>
@@ -195,12 +202,7 @@ namespace PresetConfiguration.ViewModels
             ChangePresetTitleWithoutCreatingUndo(xElement.Attribute("Title").Value);
             foreach (XElement saved in xElement.Elements("Field"))
             {
-                ParameterPresetFieldViewModel field = IncludedParameters.FirstOrDefault(f =>
-                {
-                    var where = new SVXmlInfoAdapter(f.Parameter);
-                    return saved.Attribute("NodeAddress").Value == where.NodeAddress.ToString() && saved.Attribute("VDAddress").Value == where.VDAddress.ToString()
-                        && saved.Attribute("ObjectAddress").Value == where.ObjectAddress.ToString() && saved.Attribute("SVIndex").Value == where.SVIndex.ToString();
-                });
+                ParameterPresetFieldViewModel field = IncludedParameters.FirstOrDefault(f => AddressOf(f).All(a => saved.Attribute(a.Name).Value == a.Value));
                 field?.SetPresetValueWithoutCreatingUndoAction(saved.Attribute("Value").Value);
             }
         }
