@@ -94,11 +94,6 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// Text that, typed in, sets the state variable back to its default value.
-        /// </summary>
-        public string ResetParamString { get; set; }
-
-        /// <summary>
         /// How fast text that does not fit scrolls by (None: it stands still).
         /// </summary>
         public ScrollSpeed BannerScrollSpeed
@@ -262,7 +257,6 @@ namespace TELTANEX.VALRIBEX.Controls
         /// The background of the highlighted item in the list.
         /// </summary>
         public Color SelectedItemColor { get; set; }
-        public string ResetParamString { get; set; }
 
         public override Font Font
         {

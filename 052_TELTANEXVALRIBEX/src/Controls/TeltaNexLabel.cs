@@ -44,11 +44,6 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
-        /// <summary>
-        /// Whether the label shows a focus frame while it has the focus.
-        /// </summary>
-        public bool SeeFocus { get; set; }
-
         public Color LeftColor { get; set; }
         public Color RightColor { get; set; }
         public fPaintStyle PaintStyle { get; set; }

@@ -120,7 +120,6 @@ namespace TELTANEX.VALRIBEX.Controls
         /// </summary>
         public FaderHotSpot ExtendedSensitivity { get; set; }
         public bool DisplayPopupValue { get; set; }
-        public bool SeeFocus { get; set; }
         public Point FaderCapBias { get; set; }
 
         /// <summary>
