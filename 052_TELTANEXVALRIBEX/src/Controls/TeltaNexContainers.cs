@@ -13,21 +13,13 @@ namespace TELTANEX.VALRIBEX.Controls
     [ToolboxName("Panel")]
     [TeltaNexContainer]
     [Designer(typeof(TeltaNexBaseDesigner))]
-    public class TeltaNexPanel : TeltaNexControl, ISupportInitialize
+    public class TeltaNexPanel : TeltaNexControl
     {
         public TeltaNexPanel()
         {
             GradientColorStart = Color.Empty;
             GradientColorEnd = Color.Empty;
             GradientMode = LinearGradientMode.Vertical;
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
 
         public bool BorderDraw { get; set; }

@@ -29,11 +29,11 @@ namespace TELTANEX.VALRIBEX.Controls
         /// <summary>
         /// The designers bracket a control's settings with these; a control has nothing to defer.
         /// </summary>
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
 

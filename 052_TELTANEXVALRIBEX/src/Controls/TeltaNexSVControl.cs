@@ -12,7 +12,7 @@ namespace TELTANEX.VALRIBEX.Controls
     /// state variable's value calls StateVariableValueChanged and redraws the control; the
     /// control's own changes go to the primary state variable through SetSVValue.
     /// </summary>
-    public class TeltaNexSVControl : TeltaNexControl, IHProParamsValuesControl, IHProSVControl, ISupportInitialize
+    public class TeltaNexSVControl : TeltaNexControl, IHProParamsValuesControl, IHProSVControl
     {
         private StateVariableItem[] _stateVariableItems = new StateVariableItem[0];
         private StateIndicationItem[] _stateIndicationItems = new StateIndicationItem[0];
@@ -138,14 +138,6 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             StateVariableItems = _stateVariableItems.Concat(items).ToArray();
             Attach();
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
 
         /// <summary>

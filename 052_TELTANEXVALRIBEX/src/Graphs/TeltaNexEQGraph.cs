@@ -46,7 +46,7 @@ namespace TELTANEX.VALRIBEX.Graphs
     /// One filter drawn on an EQ graph: its response in dB at a frequency. Its state variable
     /// items are the filter's parameters; a change redraws the graph.
     /// </summary>
-    public class TeltaNexEQCurve : TeltaNexSVControl, ISupportInitialize
+    public class TeltaNexEQCurve : TeltaNexSVControl
     {
         public TeltaNexEQCurve()
         {
@@ -130,14 +130,6 @@ namespace TELTANEX.VALRIBEX.Graphs
                 ParentGraph.InvalidateEx();
             }
         }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
 
     /// <summary>
@@ -217,7 +209,7 @@ namespace TELTANEX.VALRIBEX.Graphs
     /// <summary>
     /// One channel of an EQ graph: its curves and the sum curve drawn over them.
     /// </summary>
-    public class EQChannel : TeltaNexSVControl, ISupportInitialize, IEnumerable
+    public class EQChannel : TeltaNexSVControl, IEnumerable
     {
         private TeltaNexEQCurve[] _curves = new TeltaNexEQCurve[0];
 
@@ -255,14 +247,6 @@ namespace TELTANEX.VALRIBEX.Graphs
         public IEnumerator GetEnumerator()
         {
             return _curves.GetEnumerator();
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 
