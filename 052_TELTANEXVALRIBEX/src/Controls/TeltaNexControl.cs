@@ -224,13 +224,7 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 ControlPaint.DrawBorder(g, r, _borderColor, ButtonBorderStyle.Solid);
             }
-            if (_drawControlHalo)
-            {
-                using (Pen halo = new Pen(Color.FromArgb(160, Color.Yellow), 2))
-                {
-                    g.DrawRectangle(halo, 1, 1, Width - 2, Height - 2);
-                }
-            }
+            DrawHighlightImage(g, null, r);
             if (_greyed)
             {
                 using (Brush grey = new SolidBrush(Color.FromArgb(128, Color.Gray)))
