@@ -256,16 +256,11 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 return;
             }
-            StateVariable sv = null;
-            if (_obj != null)
-            {
-                sv = _obj.StateVariables[svID];
-            }
-            else if (ControlLinkManager.Instance != null)
+            if (_obj == null && ControlLinkManager.Instance != null)
             {
                 _obj = ControlLinkManager.Instance.Object(_iAddr);
-                sv = ControlLinkManager.Instance.StateVariable(_iAddr, svID);
             }
+            StateVariable sv = _obj == null ? null : _obj.StateVariables[svID];
             if (sv == null && ControlLinkManager.Instance != null)
             {
                 ControlLinkManager.Instance.Yearn(this);
