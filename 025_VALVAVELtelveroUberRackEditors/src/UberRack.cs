@@ -130,6 +130,11 @@ namespace VALVAVEL.telvero.UberRack
         };
 
         /// <summary>
+        /// The ISO third-octave frequencies of the graphic EQ's 31 bands.
+        /// </summary>
+        internal static readonly double[] Iso = { 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000 };
+
+        /// <summary>
         /// A new, offline rack: the node manager and the AudioIO virtual device with the objects
         /// of the product definition, at their default values.
         /// </summary>
@@ -200,14 +205,13 @@ namespace VALVAVEL.telvero.UberRack
         /// </summary>
         private void AddBands(UberRackObject o)
         {
-            double[] iso = { 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000 };
             double[] centres = { 100, 250, 630, 1600, 4000, 10000 };
             switch (o.DeviceType)
             {
                 case DEVICE_TYPES.dtGEQ:
                     for (int i = 0; i < 31; i++)
                     {
-                        Add(o, (ushort)(3 + i), iso[i].ToString(CultureInfo.InvariantCulture) + " Hz", -12, 12, 0, "dB", false);
+                        Add(o, (ushort)(3 + i), Iso[i].ToString(CultureInfo.InvariantCulture) + " Hz", -12, 12, 0, "dB", false);
                     }
                     break;
                 case DEVICE_TYPES.dtNOTCH:

@@ -195,8 +195,6 @@ namespace VALVAVEL.telvero.UberRack.Editors
     /// </summary>
     public class telveroGEQCurve : telveroFrequencyCurve
     {
-        private static readonly double[] Iso = { 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000 };
-
         public telveroGEQCurve(TELTANEX.VALRIBEX.Storage.Object o, ushort[] bandIds, ushort onId)
             : base(o, Color.White, new[] { onId }.Concat(bandIds).ToArray())
         {
@@ -205,9 +203,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
         public override double ComputeGainDB(double frequency)
         {
             double sum = 0;
-            for (int i = 1; On && i < StateVariableItems.Length && i <= Iso.Length; i++)
+            for (int i = 1; On && i < StateVariableItems.Length && i <= UberRackNode.Iso.Length; i++)
             {
-                sum += CurveMath.Peak(frequency, Iso[i - 1], P(i), 4.32);
+                sum += CurveMath.Peak(frequency, UberRackNode.Iso[i - 1], P(i), 4.32);
             }
             return sum;
         }
