@@ -170,19 +170,15 @@ namespace CyriTix
         }
 
         /// <summary>
-        /// Whether an object of class classID copied from another device can be pasted on node.
+        /// Whether the objects on the clipboard, copied under the class ID they carry, can be
+        /// pasted on node into an object of class classID.
         /// </summary>
         public static bool AllowPaste(Node node, uint classID)
         {
             MibeDor crownNode = node as MibeDor;
-            Object source = CopiedObject;
-            return crownNode != null && source != null && crownNode.CanPasteBetween(source.ClassID, classID);
+            string copied = Clipboard.GetData(Object.ClipboardFormat) as string;
+            return crownNode != null && copied != null && crownNode.CanPasteBetween((uint)System.Xml.Linq.XElement.Parse(copied).Attribute("ClassID"), classID);
         }
-
-        /// <summary>
-        /// The object last copied from a Crown panel's program icon.
-        /// </summary>
-        public static Object CopiedObject { get; set; }
         #endregion
 
         #region Controls and forms

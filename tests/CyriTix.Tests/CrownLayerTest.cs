@@ -156,6 +156,22 @@ namespace CyriTix.Tests
             Assert.AreEqual(-12f, _amp2.Gain.Value);
         }
 
+        /// <summary>
+        /// A device's object copied, as a panel's copy button does, pastes onto the like object of
+        /// another device; an object of another class refuses it.
+        /// </summary>
+        [Test]
+        public void CopiedObjectPastesOntoALikeObject()
+        {
+            _amp1.Gain.SetValue(null, -9f);
+            _amp1.NodeManager.CopyToClipboard(_amp1.NodeManager.ClassID);
+
+            Assert.IsFalse(CrownUtils.AllowPaste(_amp2, (uint)_amp2.NodeManager.ClassID + 1));
+            Assert.IsTrue(CrownUtils.AllowPaste(_amp2, _amp2.NodeManager.ClassID));
+            _amp2.NodeManager.PasteFromClipboard();
+            Assert.AreEqual(-9f, _amp2.Gain.Value);
+        }
+
         private class CountingLabel : TeltaNexLabel
         {
             public int Changes;
