@@ -14,7 +14,7 @@ using TELTANEX.VALRIBEX.Storage;
 namespace CyriTix.Tests
 {
     /// <summary>
-    /// A small Crown product for the tests (no plug-in is in the build yet): built from its
+    /// A small Crown product for the tests: built from its
     /// product definition, with a gain and a mute in an input object, four presets (name and data
     /// state variables) and the last recalled preset on its node manager. Its presets are blobs of
     /// the legacy layout, packed and unpacked by the Crown node's own blob code.
