@@ -32,14 +32,6 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// The number of columns, empty ones included.
         /// </summary>
-        protected int Columns
-        {
-            get { return _columns.Count; }
-        }
-
-        /// <summary>
-        /// The number of columns, empty ones included.
-        /// </summary>
         public ushort ColumnCount
         {
             get { return (ushort)_columns.Count; }

@@ -24,7 +24,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         protected override Point FreePosition(IVenueItem item, Point hint)
         {
-            return new Point(Columns, 0);
+            return new Point(ColumnCount, 0);
         }
     }
 }
