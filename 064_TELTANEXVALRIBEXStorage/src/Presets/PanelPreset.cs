@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
+using Foundation.Interfaces;
 using Utilities;
 
 namespace TELTANEX.VALRIBEX.Storage
@@ -90,7 +91,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         public void AddItem(IQNetAddress objectAddress, ushort classId, StateVariable sv, object value)
         {
-            _items.Add(new Item { ObjectAddress = new IQNetAddress(objectAddress), SvId = sv.ID, Value = value });
+            _items.Add(new Item { Address = new StateVariableAddress(new IQNetAddress(objectAddress), sv.ID), Value = value });
         }
 
         /// <summary>
@@ -98,13 +99,13 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         public void Recall()
         {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
             foreach (Item item in _items)
             {
-                Node node = NodeCollectionManager.Instance == null ? null : NodeCollectionManager.Instance.GetNodeByAddress(item.ObjectAddress.node);
-                Object obj = node == null ? null : node.FindObjectByAddressLegacy(item.ObjectAddress);
-                if (obj != null && obj.StateVariables.Contains(item.SvId))
+                StateVariable sv = ncm == null ? null : ncm.FindSV(item.Address);
+                if (sv != null)
                 {
-                    obj.StateVariables[item.SvId].SetValue(this, item.Value);
+                    sv.SetValue(this, item.Value);
                 }
             }
         }
@@ -133,8 +134,7 @@ namespace TELTANEX.VALRIBEX.Storage
 
         private class Item
         {
-            public IQNetAddress ObjectAddress;
-            public ushort SvId;
+            public StateVariableAddress Address;
             public object Value;
         }
     }
