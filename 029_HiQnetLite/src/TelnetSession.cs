@@ -79,7 +79,7 @@ namespace HiQnetLite
                 case "nodes":
                     foreach (Node node in NodeCollectionManager.Instance.NodesAddressOrderedCollection)
                     {
-                        Respond(Parser.FormatReply(node.Address.ToString(), node.Name, node.Online ? "online" : "offline"));
+                        Reply(node.Address.ToString(), node.Name, node.Online ? "online" : "offline");
                     }
                     return true;
                 case "get":

@@ -92,7 +92,7 @@ namespace HiQnetServerMediaManager
 		/// </summary>
 		internal void Reply(params string[] parameters)
 		{
-			_connection.WriteLine(_connection.Parser.FormatReply(parameters));
+			_connection.Reply(parameters);
 		}
 
 		/// <summary>

@@ -76,6 +76,14 @@ namespace HiQnetServerMonitor
         }
 
         /// <summary>
+        /// Sends the arguments as one line, formatted by the session's parser.
+        /// </summary>
+        public void Reply(params string[] args)
+        {
+            WriteLine(_parser.FormatReply(args));
+        }
+
+        /// <summary>
         /// Sends text as it is to the peer. A closed connection ends the session.
         /// </summary>
         public void Write(string text)

@@ -61,7 +61,7 @@ namespace HiQnetServerMonitor
                         break;
                     }
                     // The server's answer comes back through the monitor, which writes the cursor after it.
-                    server.WriteLine(_parser.FormatReply(parameters.ToArray()));
+                    server.Reply(parameters.ToArray());
                     return true;
             }
             Write(">");

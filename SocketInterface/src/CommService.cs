@@ -18,14 +18,6 @@ namespace SocketInterface
         }
 
         /// <summary>
-        /// Sends the arguments as one line, formatted by the session's parser.
-        /// </summary>
-        public void Reply(params string[] args)
-        {
-            WriteLine(_parser.FormatReply(args));
-        }
-
-        /// <summary>
         /// The session's kind and its peer, e.g. "TelnetSession 127.0.0.1:50112".
         /// </summary>
         public override string ToString()
