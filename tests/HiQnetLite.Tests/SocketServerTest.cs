@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using Foundation;
 using Foundation.Interfaces;
@@ -15,6 +12,7 @@ using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 using Preferences = HiQnetLite.Preferences;
 
@@ -42,72 +40,6 @@ namespace HiQnetLite.Tests
         }
     }
 
-    /// <summary>
-    /// A peer of the socket server on loopback that reads what the server sends.
-    /// </summary>
-    public class LineClient : IDisposable
-    {
-        private readonly TcpClient _client;
-        private readonly StreamReader _reader;
-        private readonly StreamWriter _writer;
-
-        /// <summary>
-        /// Connects, trying again for up to 5 s while the server's listeners start (unless retry is false).
-        /// </summary>
-        public LineClient(int port, bool retry = true)
-        {
-            var watch = Stopwatch.StartNew();
-            while (_client == null)
-            {
-                try
-                {
-                    _client = new TcpClient();
-                    _client.Connect(IPAddress.Loopback, port);
-                }
-                catch (SocketException)
-                {
-                    _client = null;
-                    if (!retry || watch.ElapsedMilliseconds > 5000)
-                    {
-                        throw;
-                    }
-                    Thread.Sleep(50);
-                }
-            }
-            _client.ReceiveTimeout = 5000;
-            _reader = new StreamReader(_client.GetStream(), Encoding.ASCII);
-            _writer = new StreamWriter(_client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
-        }
-
-        public void Send(string line)
-        {
-            _writer.WriteLine(line);
-        }
-
-        /// <summary>
-        /// Everything received up to and including the end text.
-        /// </summary>
-        public string ReadUntil(string end)
-        {
-            var text = new StringBuilder();
-            while (!text.ToString().EndsWith(end))
-            {
-                int c = _reader.Read();
-                if (c < 0)
-                {
-                    break;
-                }
-                text.Append((char)c);
-            }
-            return text.ToString();
-        }
-
-        public void Dispose()
-        {
-            _client.Close();
-        }
-    }
-
     [TestFixture]
     public class SocketServerTest
     {
@@ -115,25 +47,16 @@ namespace HiQnetLite.Tests
         private TestAmpNode _amp;
         private Mock<IPreferences> _prefs;
 
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         [SetUp]
         public void SetUp()
         {
             NodeCollectionManager.CreateInstance(new NodeAggregatorArgs());
             _amp = new TestAmpNode(1001) { Name = "Amp 1" };
             NodeCollectionManager.Instance.AddNode(_amp);
-            Preferences.MediaPort = FreePort();
-            Preferences.ServerPort = FreePort();
-            Preferences.BasicPort = FreePort();
-            Preferences.TelnetPort = FreePort();
+            Preferences.MediaPort = LineClient.FreePort();
+            Preferences.ServerPort = LineClient.FreePort();
+            Preferences.BasicPort = LineClient.FreePort();
+            Preferences.TelnetPort = LineClient.FreePort();
             _prefs = new Mock<IPreferences>();
             _prefs.SetupGet(p => p.AllowTelnet).Returns(true);
             ApplicationState.IsServer = false;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Foundation;
@@ -12,6 +11,7 @@ using HiQnetServerMediaManager.Properties;
 using Moq;
 using NAudio.Wave;
 using NUnit.Framework;
+using Tests.Common;
 
 namespace HiQnetServerMediaManager.Tests
 {
@@ -49,10 +49,7 @@ namespace HiQnetServerMediaManager.Tests
 		{
 			_folder = Path.Combine(Path.GetTempPath(), "mediamanager-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(_folder);
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			HiQnetLite.Preferences.MediaPort = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
+			HiQnetLite.Preferences.MediaPort = LineClient.FreePort();
 			Settings.Default["MediaPort"] = HiQnetLite.Preferences.MediaPort;
 			Settings.Default["OutputFile"] = Path.Combine(_folder, "output.wav");
 			_socketServer = new SocketServer(new Mock<IPreferences>().Object);

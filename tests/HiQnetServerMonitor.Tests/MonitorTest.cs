@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using HiQnetServerMonitor;
 using NUnit.Framework;
+using Tests.Common;
 using Monitor = HiQnetServerMonitor.Monitor;
 
 namespace HiQnetServerMonitor.Tests
@@ -17,18 +17,9 @@ namespace HiQnetServerMonitor.Tests
         private Monitor _monitor;
         private TcpListener _server;
 
-        private static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         private Monitor StartMonitor(int serverPort, out int telnetPort)
         {
-            telnetPort = FreePort();
+            telnetPort = LineClient.FreePort();
             _monitor = new Monitor(new MonitorSettings { TelnetPort = telnetPort, ServerPort = serverPort });
             _monitor.RunStateMachine(); // Start: event log, telnet service
             return _monitor;
@@ -59,36 +50,6 @@ namespace HiQnetServerMonitor.Tests
             return ((IPEndPoint)_server.LocalEndpoint).Port;
         }
 
-        /// <summary>
-        /// Connects to the monitor's telnet service, whose listener starts on its own thread.
-        /// </summary>
-        private static TcpClient ConnectTelnet(int port)
-        {
-            for (int attempt = 0; ; attempt++)
-            {
-                try
-                {
-                    return new TcpClient("127.0.0.1", port);
-                }
-                catch (SocketException)
-                {
-                    if (attempt == 50)
-                        throw;
-                    Thread.Sleep(100);
-                }
-            }
-        }
-
-        private static string ReadUntil(NetworkStream s, string end)
-        {
-            StringBuilder text = new StringBuilder();
-            byte[] buffer = new byte[256];
-            s.ReadTimeout = 5000;
-            while (!text.ToString().EndsWith(end))
-                text.Append(Encoding.ASCII.GetString(buffer, 0, s.Read(buffer, 0, buffer.Length)));
-            return text.ToString();
-        }
-
         [TearDown]
         public void TearDown()
         {
@@ -104,13 +65,12 @@ namespace HiQnetServerMonitor.Tests
         public void TelnetSessionGetsPromptAndAnswer()
         {
             int telnetPort;
-            StartMonitor(FreePort(), out telnetPort);
-            using (TcpClient client = ConnectTelnet(telnetPort))
+            StartMonitor(LineClient.FreePort(), out telnetPort);
+            using (LineClient telnet = new LineClient(telnetPort))
             {
-                NetworkStream s = client.GetStream();
-                Assert.AreEqual("HiQnet Server Monitor\r\n>", ReadUntil(s, ">"));
-                s.Write(Encoding.ASCII.GetBytes("status\r\n"), 0, 8);
-                Assert.AreEqual("Server state: Connecting\r\n>", ReadUntil(s, ">"));
+                Assert.AreEqual("HiQnet Server Monitor\r\n>", telnet.ReadUntil(">"));
+                telnet.Send("status");
+                Assert.AreEqual("Server state: Connecting\r\n>", telnet.ReadUntil(">"));
             }
         }
 
@@ -118,7 +78,7 @@ namespace HiQnetServerMonitor.Tests
         public void ServerNotRespondingWhenNothingListens()
         {
             int telnetPort;
-            StartMonitor(FreePort(), out telnetPort).RunStateMachine();
+            StartMonitor(LineClient.FreePort(), out telnetPort).RunStateMachine();
             Assert.AreEqual(ServerState.NotResponding, _monitor.State);
         }
 
@@ -141,14 +101,13 @@ namespace HiQnetServerMonitor.Tests
         {
             int telnetPort;
             StartMonitor(StartServer(), out telnetPort).RunStateMachine();
-            using (TcpClient client = ConnectTelnet(telnetPort))
+            using (LineClient telnet = new LineClient(telnetPort))
             {
-                NetworkStream s = client.GetStream();
-                ReadUntil(s, ">");
+                telnet.ReadUntil(">");
                 _monitor.RunStateMachine(); // hands the session the server connection
-                s.Write(Encoding.ASCII.GetBytes("get \"a b\"\r\n"), 0, 11);
+                telnet.Send("get \"a b\"");
                 // The server got the quoted argument whole; its answer line is joined again by ServerConnection.
-                Assert.AreEqual("echo get a b\r\n>", ReadUntil(s, ">"));
+                Assert.AreEqual("echo get a b\r\n>", telnet.ReadUntil(">"));
             }
         }
     }
