@@ -5,8 +5,40 @@ namespace Foundation
     public enum OnOff { Off, On }
     public enum KeepAliveMode { SIP, Register }
 
-    public enum Offline { DefineVenue, AddDevices, RouteAudio, ConfigurationMonitor, AssociateAmplifiers }
-    public enum Online { MatchDevices, SyncVenue, RunVenue, RouteAudio }
+    public enum Offline
+    {
+        DefineVenue, AddDevices, RouteAudio, ConfigurationMonitor, AssociateAmplifiers,
+
+        /// <summary>
+        /// The offline level as a whole (its node in the mode tree) and a view of the venue.
+        /// </summary>
+        Offline, View,
+
+        /// <summary>
+        /// Other names of the steps above, which callers use.
+        /// </summary>
+        DefiningVenue = DefineVenue, AddNodes = AddDevices, Monitoring = ConfigurationMonitor
+    }
+
+    public enum Online
+    {
+        MatchDevices, SyncVenue, RunVenue, RouteAudio,
+
+        /// <summary>
+        /// The online level as a whole (its node in the mode tree) and the managed monitoring.
+        /// </summary>
+        Online, ManagedMonitoring,
+
+        /// <summary>
+        /// Other names of the steps above, which callers use.
+        /// </summary>
+        IsMonitoring = MatchDevices, Sync = SyncVenue, Running = RunVenue
+    }
+
+    /// <summary>
+    /// The route-audio level (its node in the mode tree, under Offline.RouteAudio).
+    /// </summary>
+    public enum RouteAudio { RouteAudio }
 
     /// <summary>
     /// Top-level workflow; each value has its own step list above.
@@ -28,7 +60,9 @@ namespace Foundation
         WallControllerConfig = Offline,
         LivePlay = Online,
         Setup = Offline,
-        Live = Online
+        Live = Online,
+        MainWorkflow = Main,
+        Physical = Offline
     }
 
     /// <summary>

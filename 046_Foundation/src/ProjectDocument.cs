@@ -119,6 +119,11 @@ namespace Foundation
         RunVenueMode,
 
         EventFiltering,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        AccessControl,
     }
 
     public enum AssignmentType
@@ -222,6 +227,13 @@ namespace Foundation
         PresetConfiguration,
 
         AccessControl,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        AuxiliaryDisplay,
+        Interact,
+        ConfigureDevice = DeviceModes,
     }
 
     public enum BLU10ButtonDisplayType
@@ -506,6 +518,11 @@ namespace Foundation
         MatrixRouter,
 
         MediaEngine,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        ConfigureAudio,
     }
 
     public enum ConnectionType
@@ -596,6 +613,11 @@ namespace Foundation
     public enum CrownModes
     {
         ConfigureControlPorts,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        BiampControl,
     }
 
     public enum CrownOutputControlPortModes
@@ -819,6 +841,12 @@ namespace Foundation
         ClosedWireViewMode,
 
         Loading,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        ConfigureDevice = SoundwebLondon,
+        AmplifierControl = Crown,
     }
 
     public enum DockedControlPanel
@@ -826,6 +854,11 @@ namespace Foundation
         LaunchedCustomPanel,
 
         DevicePanel,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        DockedControlPanel,
     }
 
     public enum DummySubItem
@@ -1055,6 +1088,14 @@ namespace Foundation
         Kiosk,
 
         ContrioServer,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        FunctionalityModes,
+        FunctionalityTabFullOnly,
+        FullScreen = FullScreenOnly,
+        Ribbon = FullyFunctional,
     }
 
     #endregion // Enums

@@ -39,7 +39,7 @@ namespace Foundation.Interfaces
         /// </summary>
         /// <param name="showDialog"></param>
         /// <returns></returns>
-        bool ReportOngoingFailedCompileStates(bool showDialog);
+        bool ReportOngoingFailedCompileStates(bool showDialog = true);
 
         /// <summary>
         /// Compile states that are still running yet have already failed.
