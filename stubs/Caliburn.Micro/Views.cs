@@ -64,6 +64,13 @@ namespace Caliburn.Micro
         /// Binds each named element of the view that has a convention (its own type's or a base
         /// type's) to the view model member of the same name.
         /// </summary>
+        /// <summary>
+        /// Called for each element whose event was made to call a view model method (the model, the
+        /// element and the method's name); the application may set it to show whether the method
+        /// can run now.
+        /// </summary>
+        public static Action<object, FrameworkElement, string> ApplyAvailabilityEffect;
+
         internal static void Apply(object viewModel, FrameworkElement view)
         {
             var modelType = viewModel.GetType();
@@ -88,6 +95,7 @@ namespace Caliburn.Micro
                 if (method != null && eventInfo != null)
                 {
                     Attach(viewModel, method, element, convention.ParameterProperty, eventInfo);
+                    ApplyAvailabilityEffect?.Invoke(viewModel, element, method.Name);
                 }
             }
         }
@@ -150,6 +158,25 @@ namespace Caliburn.Micro
         /// </summary>
         internal static readonly List<Assembly> Assemblies = new List<Assembly>();
 
+        /// <summary>
+        /// The view type of a view model type, or null; the application may replace it.
+        /// </summary>
+        public static Func<Type, DependencyObject, object, Type> LocateTypeForModelType = (modelType, displayLocation, context) =>
+        {
+            var viewTypeName = modelType.FullName.Split('`')[0].Replace("ViewModel", "View");
+            return new[] { modelType.Assembly }.Concat(Assemblies).Distinct()
+                .Select(assembly => assembly.GetType(viewTypeName))
+                .FirstOrDefault(type => type != null && typeof(UIElement).IsAssignableFrom(type));
+        };
+
+        /// <summary>
+        /// The assemblies searched for views, as the bootstrapper selected them.
+        /// </summary>
+        public static IEnumerable<Assembly> SelectedAssemblies
+        {
+            get { return Assemblies; }
+        }
+
         public static UIElement LocateForModel(object model, DependencyObject displayLocation, object context)
         {
             // A window that was shown once cannot be shown again, so only other views are reused.
@@ -160,13 +187,10 @@ namespace Caliburn.Micro
             }
 
             var modelType = model.GetType();
-            var viewTypeName = modelType.FullName.Split('`')[0].Replace("ViewModel", "View");
-            var viewType = new[] { modelType.Assembly }.Concat(Assemblies).Distinct()
-                .Select(assembly => assembly.GetType(viewTypeName))
-                .FirstOrDefault(type => type != null && typeof(UIElement).IsAssignableFrom(type));
+            var viewType = LocateTypeForModelType(modelType, displayLocation, context);
             if (viewType == null)
             {
-                LogManager.GetLog(typeof(ViewLocator)).Warn("No view {0} found for {1}.", viewTypeName, modelType);
+                LogManager.GetLog(typeof(ViewLocator)).Warn("No view found for {0}.", modelType);
                 return new TextBlock { Text = "Cannot find view for " + modelType + "." };
             }
 
