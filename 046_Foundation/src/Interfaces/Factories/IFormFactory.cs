@@ -12,7 +12,12 @@ namespace Foundation.Interfaces.Factories
         Scheduler,
         VenueRecall,
         LogicRules,
-        FirmwareUpdate
+        FirmwareUpdate,
+
+        /// <summary>
+        /// Another name of the rule editor, which callers use.
+        /// </summary>
+        LogicEditor = LogicRules
     }
 
     /// <summary>
