@@ -29,6 +29,8 @@ namespace Shell
             // always start as FormTypes.Panel regardless of preferences.
             TeltaNexApplication.DeviceFormDisplayMode = TeltaNexApplication.Preferences.DevicePanel_DefaultMode;
             TeltaNexApplication.ControlFormDisplayMode = FormTypes.Panel;
+            // Device plug-ins show their panels through this host (WindowManagementModule).
+            TeltaNexApplication.IDisplayPanel = Caliburn.Micro.IoC.Get<IDisplayPanel>();
         }
     }
 }

@@ -155,7 +155,7 @@ namespace Shell
                 stateMachineBuilder.AppendToTree( MainWorkflow.MainWorkflow, RootMainWorkflow.RootMainWorkflow );
                 stateMachineBuilder.AppendToTree( Foundation.Offline.Offline, MainWorkflow.MainWorkflow );
 
-                stateMachineBuilder.AppendToTree( Foundation.Online.Online, Foundation.MainWorkflow.Offline );
+                stateMachineBuilder.AppendToTree( Foundation.Online.Online, Foundation.MainWorkflow.Online );
                 stateMachineBuilder.AppendToTree( Foundation.RouteAudio.RouteAudio, Foundation.Offline.RouteAudio );
                 
                 stateMachineBuilder.StartNewTree( RootFunctionalityModes.FunctionalityModes, true );

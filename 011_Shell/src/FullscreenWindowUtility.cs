@@ -46,6 +46,21 @@ namespace Shell
     }
 
     /// <summary>
+    /// The Win32 WINDOWPLACEMENT (its field order and names); length must hold its size.
+    /// </summary>
+    [Serializable]
+    [StructLayout(LayoutKind.Sequential)]
+    public struct WINDOWPLACEMENT
+    {
+        public int length;
+        public int flags;
+        public int showCmd;
+        public POINT minPosition;
+        public POINT maxPosition;
+        public RECT normalPosition;
+    }
+
+    /// <summary>
     /// Saves a window's Win32 placement as an XML string and restores it from one, using UTF-8 both
     /// ways.
     /// </summary>
@@ -111,6 +126,7 @@ namespace Shell
         public static string GetPlacement(IntPtr windowHandle)
         {
             WINDOWPLACEMENT placement = new WINDOWPLACEMENT();
+            placement.length = Marshal.SizeOf(typeof(WINDOWPLACEMENT));
             GetWindowPlacement(windowHandle, out placement);
 
             using (MemoryStream memoryStream = new MemoryStream())

@@ -1,0 +1,44 @@
+using Caliburn.Micro;
+using Foundation.Interfaces;
+using Foundation.Interfaces.Application;
+using Ninject.Modules;
+using Shell.Interfaces;
+
+namespace Shell
+{
+    /// <summary>
+    /// Binds the application itself: the shell, the messaging and cleanup services, the startup and
+    /// cleanup dependencies, the options, the file menu and venue files, and the Shell's general
+    /// factories.
+    /// </summary>
+    public class ApplicationModule : NinjectModule
+    {
+        public override void Load()
+        {
+            Bind<IShell>().To<ShellViewModel>().InSingletonScope();
+            Bind<IEventAggregator>().To<EventAggregator>().InSingletonScope();
+            Bind<IGrimReaper>().To<GrimReaper>().InSingletonScope();
+
+            Bind<IApplicationDependency>().To<StartupDependencies>().InSingletonScope();
+            Bind<IHaveDefaultState>().To<CleanupDependencies>().InSingletonScope();
+            Bind<IInitializeTeltanexApp>().To<InitializeTeltaNexApp>().InSingletonScope();
+            Bind<ISupportOptions>().To<PreferencesContainer>().InSingletonScope();
+
+            Bind<IApplicationMenuViewModel>().To<ApplicationMenuViewModel>().InSingletonScope();
+            Bind<IActiveDocumentTracker>().To<ActiveDocumentTracker>().InSingletonScope();
+            Bind<IFileLoadNotifier>().To<FileLoadNotifier>().InSingletonScope();
+            Bind<IVenueFileIO>().To<VenueFileIO>().InSingletonScope();
+            Bind<IVenueFileReader>().To<VenueFileReader>().InTransientScope();
+            Bind<IVenueFileWriter>().To<VenueFileWriter>().InTransientScope();
+
+            Bind<IUniversalSerializationFactory>().To<Factories.UniversalSerializationFactory>().InSingletonScope();
+            Bind<IFileFactory>().To<FileFactory>().InSingletonScope();
+            Bind<IGenericViewModelFactory>().To<GenericViewModelFactory>().InSingletonScope();
+            Bind<IParameterlessScreenFactory>().To<Factories.ParameterlessScreenFactory>().InSingletonScope();
+            Bind<IPropertiesSnapShotFactory>().To<Factories.PropertiesSnapShotFactory>().InSingletonScope();
+            Bind<IPreferencesSettingsFactory>().To<PreferencesSettingsFactory>().InSingletonScope();
+            Bind<ISystemOptionsPageFactory>().To<SystemOptionsPageFactory>().InSingletonScope();
+            Bind<ICombinableGroupExplorerItemFactory>().To<CombinableGroupExplorerItemFactory>().InSingletonScope();
+        }
+    }
+}

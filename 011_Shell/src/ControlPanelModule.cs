@@ -1,0 +1,21 @@
+using Foundation.Interfaces;
+using Foundation.Interfaces.Factories;
+using Ninject.Modules;
+
+namespace Shell
+{
+    /// <summary>
+    /// Binds the factories of the panels: device and tool forms, the panel designer, container and
+    /// room panels.
+    /// </summary>
+    public class ControlPanelModule : NinjectModule
+    {
+        public override void Load()
+        {
+            Bind<IFormFactory>().To<FormFactory>().InSingletonScope();
+            Bind<IPanelDesignerFactory>().To<PanelDesignerFactory>().InSingletonScope();
+            Bind<IContainerPanelFactory>().To<ContainerPanelFactory>().InSingletonScope();
+            Bind<IRoomPanelFactory>().To<RoomPanelFactory>().InSingletonScope();
+        }
+    }
+}

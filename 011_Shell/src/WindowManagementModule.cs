@@ -1,0 +1,16 @@
+using Utilities;
+using Ninject.Modules;
+
+namespace Shell
+{
+    /// <summary>
+    /// Binds the showing of windows: a device plug-in's panel shown in its window (IDisplayPanel).
+    /// </summary>
+    public class WindowManagementModule : NinjectModule
+    {
+        public override void Load()
+        {
+            Bind<IDisplayPanel>().To<PanelDisplay>().InSingletonScope();
+        }
+    }
+}
