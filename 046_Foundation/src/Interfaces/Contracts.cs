@@ -98,10 +98,15 @@ namespace Foundation.Interfaces
 
     public interface IBuildingMultiKey
     {
+        /// <summary>
+        /// The building whose canvas the key names.
+        /// </summary>
+        IVenueElementKey BuildingKey { get; }
     }
 
     public interface IBuildingViewModel
     {
+        IVenueElementKey Key { get; }
     }
 
     public interface ICobranetInBundle
@@ -682,6 +687,12 @@ namespace Foundation.Interfaces
 
     public interface IQSurfacePartitionButtonViewModel
     {
+        /// <summary>
+        /// The venue key of the button on the surface.
+        /// </summary>
+        IVenueElementKey Key { get; }
+
+        bool IsHighlighted { get; set; }
     }
 
     /// <summary>
@@ -721,6 +732,17 @@ namespace Foundation.Interfaces
 
     public interface IRoomViewModel
     {
+        IVenueElementKey Key { get; }
+
+        /// <summary>
+        /// Selected on the venue surface.
+        /// </summary>
+        bool IsSelected { get; set; }
+
+        /// <summary>
+        /// Drawn highlighted (room combining).
+        /// </summary>
+        bool IsHighlighted { get; set; }
     }
 
     public interface ISearch
