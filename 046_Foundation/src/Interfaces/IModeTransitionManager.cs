@@ -1,0 +1,10 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// Puts the restrictions on mode changes in force once the main window is up.
+    /// </summary>
+    public interface IModeTransitionManager
+    {
+        void Initialize();
+    }
+}
