@@ -297,7 +297,13 @@ namespace Foundation.Interfaces
         None,
         Fail,
         Success,
-        Cancelled
+        Cancelled,
+
+        /// <summary>
+        /// Other names of the results above, which callers use.
+        /// </summary>
+        Succeeded = Success,
+        Aborted = Fail
     }
 
     /// <summary>
