@@ -27,6 +27,7 @@ namespace Shell
             Bind<IApplicationMenuViewModel>().To<ApplicationMenuViewModel>().InSingletonScope();
             Bind<IActiveDocumentTracker>().To<ActiveDocumentTracker>().InSingletonScope();
             Bind<IFileLoadNotifier>().To<FileLoadNotifier>().InSingletonScope();
+            Bind<IVenueFile>().To<VenueFile>().InSingletonScope();
             Bind<IVenueFileIO>().To<VenueFileIO>().InSingletonScope();
             Bind<IVenueFileReader>().To<VenueFileReader>().InTransientScope();
             Bind<IVenueFileWriter>().To<VenueFileWriter>().InTransientScope();

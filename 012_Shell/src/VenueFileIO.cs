@@ -234,7 +234,7 @@ namespace Shell
             get { return _fileLoadNotifier.IsFileLoading; }
         }
 
-        public FileOperationResult Read(string fileName)
+        public FileOperationResult Read(string fileName, bool loadingTemplate)
         {
             FileOperationResult result = FileOperationResult.None;
 
@@ -269,7 +269,7 @@ namespace Shell
             return result;
         }
 
-        public FileOperationResult Write(string fileName)
+        public FileOperationResult Write(string fileName, bool logExceptionsAsErrors = true)
         {
             FileOperationResult result = FileOperationResult.None;
             using (new WaitCursor())
