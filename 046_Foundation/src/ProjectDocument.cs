@@ -953,6 +953,27 @@ namespace Foundation
         RoomCombine,
 
         NonHiQNetAVBManager,
+
+        /// <summary>
+        /// Other names of the sections above, which the venue file reader and writer use.
+        /// </summary>
+        Node = Device,
+        Collection = DeviceGroup,
+        Scenes = VenueRecalls,
+        VenuePresetRecall = VenueRecalls,
+        LogicStatement = LogicStatements,
+        ControlPanel = CustomControlPanel,
+        CustomPanel = CustomControlPanel,
+        MasterPanel = MasterControlPanel,
+        OpenWindows = WindowSets,
+        VenueStorage = VenueDataStorage,
+        VenueInfoStore = VenueDataStorage,
+        CompositeTree = CompositeGroupings,
+        RackTemplateRecord = RackTemplates,
+        Link = Links,
+        Preferences = VenuePreferences,
+        PresetConfiguration = Presets,
+        FileVersion = VenuePreferences,
     }
 
     public enum EventLogPurgingPeriod
