@@ -218,7 +218,7 @@ namespace Shell
             foreach (NodeCollection nc in nodeCollections)
             {
                 LegacyXmlHelpers.ToXml(nc, writer);
-                FileHelper.CreateVenueFileEntry(EntryType.Node, memoryStream, true,
+                FileHelper.CreateVenueFileEntry(EntryType.Collection, memoryStream, true,
                     _venueFile, _tableOfContents);
             }
         }
@@ -587,6 +587,8 @@ namespace Shell
             // The attribute goes before the child settings, because attributes can only precede
             // child content. bool.ToString writes True or False.
             writer.WriteAttributeString("IsLogicSimulating", logicSimulation.IsActive.ToString());
+            // The version of the program that wrote the file, which the reader checks (ReadFileVersion).
+            writer.WriteAttributeString("FileVersion", System.Windows.Forms.Application.ProductVersion);
 
             timeZoneInfo.ToXml(writer);
             fileVersionInfo.ToXml(writer);
