@@ -1201,6 +1201,61 @@ namespace Shell
             crownFsvStore.ResetFromXml(elements.ElementAt(0));
         }
 
+        /// <summary>
+        /// Puts back the AVB talker streams' listener maps onto the streams of the nodes read
+        /// before; a node or stream the venue no longer has is passed over.
+        /// </summary>
+        public void ReadAVBStreams()
+        {
+            XElement streams = ReadSection(EntryType.AVBStreams);
+            if (streams == null)
+            {
+                return;
+            }
+
+            foreach (XElement nodeElement in streams.Elements("Node"))
+            {
+                Node node = NodeCollectionManager.Instance.GetNodeByAddress((ushort)(int)nodeElement.Attribute("Address"));
+                if (node == null || node.EthernetAVB == null)
+                {
+                    continue;
+                }
+
+                List<IAvbTalkerStream> talkerStreams = node.EthernetAVB.TalkerStreams;
+                foreach (XElement streamElement in nodeElement.Elements("Stream"))
+                {
+                    int index = (int)streamElement.Attribute("Index");
+                    if (index < talkerStreams.Count)
+                    {
+                        talkerStreams[index].FromXml(streamElement.Element("TalkerStream"));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the room combining back: the combinable groups, the room configurations and the
+        /// processing objects of the groups.
+        /// </summary>
+        public void ReadRoomCombine()
+        {
+            XElement roomCombine = ReadSection(EntryType.RoomCombine);
+            if (roomCombine == null)
+            {
+                return;
+            }
+
+            IoC.Get<ICombinableRoomManager>().FromXml(roomCombine.Element("Groups").Elements().First());
+            IoC.Get<IRoomConfigManager>().FromXml(roomCombine.Element("Configs").Elements().First());
+            IoC.Get<IRoomGroupsToPOMappingStore>().FromXml(roomCombine.Element("Mappings").Elements().First());
+        }
+
+        private XElement ReadSection(EntryType type)
+        {
+            Stream stream = FileHelper.GetStreamFromEntry(type, _venueFile, _tableOfContents);
+            return stream == null ? null : XElement.Load(new XmlTextReader(stream) { XmlResolver = null });
+        }
+
         internal Version ReadFileVersion()
         {
             Stream stream = FileHelper.GetStreamFromEntry(EntryType.FileVersion, _venueFile, _tableOfContents);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -610,6 +611,46 @@ namespace Shell
             writer.Flush();
             FileHelper.CreateVenueFileEntry(EntryType.BLULinkBus, memoryStream, true,
                 _venueFile, _tableOfContents);
+        }
+
+        // ---------------------------------------------------------------------------
+        /// <summary>
+        /// The AVB talker streams' listener maps (which listeners' objects each stream feeds), by
+        /// node address and stream index; the streams' own settings are state variables, saved with
+        /// their nodes.
+        /// </summary>
+        public void WriteAVBStreams()
+        {
+            var streams = new XElement("AVBStreams",
+                NodeCollectionManager.Instance.NodesAddressOrderedCollection
+                    .Where(node => node.EthernetAVB != null)
+                    .Select(node => new XElement("Node", new XAttribute("Address", node.Address),
+                        node.EthernetAVB.TalkerStreams.Select((stream, index) =>
+                            new XElement("Stream", new XAttribute("Index", index), stream.ToXml())))));
+            WriteSection(EntryType.AVBStreams, streams);
+        }
+
+        // ---------------------------------------------------------------------------
+        /// <summary>
+        /// The room combining: the combinable groups, the room configurations and which processing
+        /// objects serve which groups.
+        /// </summary>
+        public void WriteRoomCombine()
+        {
+            var roomCombine = new XElement("RoomCombine",
+                new XElement("Groups", Caliburn.Micro.IoC.Get<ICombinableRoomManager>().ToXml()),
+                new XElement("Configs", Caliburn.Micro.IoC.Get<IRoomConfigManager>().ToXml()),
+                new XElement("Mappings", Caliburn.Micro.IoC.Get<IRoomGroupsToPOMappingStore>().ToXml()));
+            WriteSection(EntryType.RoomCombine, roomCombine);
+        }
+
+        private void WriteSection(EntryType type, XElement section)
+        {
+            MemoryStream memoryStream = new MemoryStream();
+            XmlTextWriter writer = FileHelper.CreateXMLWriter(memoryStream);
+            section.WriteTo(writer);
+            writer.Flush();
+            FileHelper.CreateVenueFileEntry(type, memoryStream, true, _venueFile, _tableOfContents);
         }
 
         // ---------------------------------------------------------------------------
