@@ -1202,8 +1202,8 @@ namespace Shell
         }
 
         /// <summary>
-        /// Puts back the AVB talker streams' listener maps onto the streams of the nodes read
-        /// before; a node or stream the venue no longer has is passed over.
+        /// Puts back the AVB talker streams' listener maps onto the configured streams of the nodes
+        /// read before; a node or stream the venue no longer has is passed over.
         /// </summary>
         public void ReadAVBStreams()
         {
@@ -1221,13 +1221,13 @@ namespace Shell
                     continue;
                 }
 
-                List<IAvbTalkerStream> talkerStreams = node.EthernetAVB.TalkerStreams;
                 foreach (XElement streamElement in nodeElement.Elements("Stream"))
                 {
-                    int index = (int)streamElement.Attribute("Index");
-                    if (index < talkerStreams.Count)
+                    IAvbTalkerStream stream = node.EthernetAVB.ConfiguredTalkerStreams
+                        .FirstOrDefault(s => s.StreamIDWithType == (string)streamElement.Attribute("Id"));
+                    if (stream != null)
                     {
-                        talkerStreams[index].FromXml(streamElement.Element("TalkerStream"));
+                        stream.FromXml(streamElement.Element("TalkerStream"));
                     }
                 }
             }

@@ -615,9 +615,9 @@ namespace Shell
 
         // ---------------------------------------------------------------------------
         /// <summary>
-        /// The AVB talker streams' listener maps (which listeners' objects each stream feeds), by
-        /// node address and stream index; the streams' own settings are state variables, saved with
-        /// their nodes.
+        /// The configured AVB talker streams' listener maps (which listeners' objects each stream
+        /// feeds), by node address and stream id; the streams' own settings are state variables,
+        /// saved with their nodes.
         /// </summary>
         public void WriteAVBStreams()
         {
@@ -625,8 +625,8 @@ namespace Shell
                 NodeCollectionManager.Instance.NodesAddressOrderedCollection
                     .Where(node => node.EthernetAVB != null)
                     .Select(node => new XElement("Node", new XAttribute("Address", node.Address),
-                        node.EthernetAVB.TalkerStreams.Select((stream, index) =>
-                            new XElement("Stream", new XAttribute("Index", index), stream.ToXml())))));
+                        node.EthernetAVB.ConfiguredTalkerStreams.Select(stream =>
+                            new XElement("Stream", new XAttribute("Id", stream.StreamIDWithType), stream.ToXml())))));
             WriteSection(EntryType.AVBStreams, streams);
         }
 
