@@ -20,6 +20,26 @@ namespace Foundation.Interfaces
 
     public interface IApplicationMenuViewModel
     {
+        /// <summary>
+        /// The main window's view model, which the menu's dialogs are shown over.
+        /// </summary>
+        Caliburn.Micro.Screen ShellInstance { get; set; }
+
+        bool CanNew { get; }
+
+        void New();
+
+        void Load();
+
+        bool Save();
+
+        bool SaveAs();
+
+        void LoadFromDevNetwork();
+
+        void SaveToDevNetwork();
+
+        void RemoveFromDeviceNetwork();
     }
 
 
