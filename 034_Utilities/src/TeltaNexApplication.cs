@@ -9,6 +9,24 @@ namespace Utilities
     public static class TeltaNexApplication
     {
         /// <summary>
+        /// The application's name; set by the shell when it starts.
+        /// </summary>
+        public static string AppName { get; set; }
+
+        /// <summary>
+        /// The name of the application's preferences file (in the common application data folder).
+        /// </summary>
+        public static string GetAppPreferencesFileName
+        {
+            get { return (AppName ?? "Application") + " Preferences.xml"; }
+        }
+
+        /// <summary>
+        /// The application's system functions (user switching, logout, the tray icon); set by the shell.
+        /// </summary>
+        public static ISystemFunctions SystemFunctions { get; set; }
+
+        /// <summary>
         /// The grid that shows the properties of the selected objects; set by the shell.
         /// </summary>
         public static IPropertiesGrid PropertyGrid { get; set; }
