@@ -2,7 +2,7 @@ using Caliburn.Micro;
 using Foundation.Interfaces;
 using Foundation.Interfaces.Application;
 using Ninject.Modules;
-using Shell.Interfaces;
+using Shell.ViewModels;
 
 namespace Shell
 {

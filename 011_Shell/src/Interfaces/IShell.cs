@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Shell.Interfaces
+namespace Shell
 {
     /// <summary>
     /// The root view model the bootstrapper shows as the main window (ShellViewModel).
@@ -9,7 +9,10 @@ namespace Shell.Interfaces
     public interface IShell
     {
     }
+}
 
+namespace Shell.Interfaces
+{
     /// <summary>
     /// The container the bootstrapper resolves through (CompositionRootContainer).
     /// </summary>
