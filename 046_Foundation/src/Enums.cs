@@ -87,7 +87,12 @@ namespace Foundation
         CONTROL,
         MONITOR,
         // The other version's name, which the Crown room panels use.
-        Controls = CONTROL
+        Controls = CONTROL,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        SimpleMonitorSource = MONITOR + 1
     }     
 
     /// <summary>

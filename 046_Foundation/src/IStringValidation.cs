@@ -7,7 +7,13 @@ namespace Foundation
     {
         Valid,                  //String is valid and not a duplicate.
         NameAlreadyExists,      //String is a duplicate.
-        MaximumLength,          //String exceeds the maximum allowable characters for NCOM.
+        MaximumLength,          //String exceeds the maximum allowable characters for NCOM.,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        InvalidInputValue,
+        OK = Valid
     }
 
     public interface IStringValidation

@@ -13,7 +13,14 @@ namespace Foundation
 		/// <summary>
 		/// The older name of Last, which callers still use.
 		/// </summary>
-		LAST = Last
+		LAST = Last,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        FirstPlaylist = First,
+        LastPlaylist = Last,
+        MultiplePlaylist = Stack
     }
 
 }

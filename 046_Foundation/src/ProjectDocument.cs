@@ -822,6 +822,12 @@ namespace Foundation
         Amplifier,
 
         Passive,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Area,
+        Wire
     }
 
     public enum DeviceModes

@@ -29,6 +29,11 @@ namespace Foundation.Enumerations
         ExactMatch = Exact,
         SoftMatch = Soft,
         RadioLinked = Radio,
-        RadioLinkedOff = RadioOff
+        RadioLinkedOff = RadioOff,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        RadioAudio = Radio
     }
 }

@@ -39,6 +39,18 @@ namespace Foundation.Events
         /// The older names of DisableWindow and EnableWindow, which callers still use.
         /// </summary>
         LockOut = DisableWindow,
-        Enable = EnableWindow
+        Enable = EnableWindow,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        ReInitializeInterfaces = HideWindow + 1,
+        NewSelectedUnselect,
+        CloseDockPanels,
+        EnableMainWindow = EnableWindow,
+        DisableMainWindow = DisableWindow,
+        Exit = CloseApplication,
+        Minimize = HideWindow,
+        Restore = ShowWindow
     }
 }

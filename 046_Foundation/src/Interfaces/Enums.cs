@@ -96,7 +96,12 @@ namespace Foundation.Interfaces
         Venue,
         Discovered,
         Matched,
-        Synchronized
+        Synchronized,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        IdentificationInProgress
     }
 
     public enum DeviceStateEnabledType
@@ -337,7 +342,14 @@ namespace Foundation.Interfaces
         NotMatched,
         DeviceFWUPDTNeedsFlashing,
         DeviceFWUPDTNeedsRebooting,
-        DeviceFWUPDTFlashingInterrupted
+        DeviceFWUPDTFlashingInterrupted,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        NeedsUpdate = DeviceFWUPDTNeedsFlashing,
+        NeedsReboot = DeviceFWUPDTNeedsRebooting,
+        NeedsFUPrestart = DeviceFWUPDTFlashingInterrupted
     }
 
     public enum HiQnetThingType

@@ -15,6 +15,11 @@ namespace Foundation.Interfaces
         Synchronized,
         Uninitialized,
         Missing,
-        NotInitialized = Uninitialized
+        NotInitialized = Uninitialized,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        AllSynchronized = Synchronized
     }
 }

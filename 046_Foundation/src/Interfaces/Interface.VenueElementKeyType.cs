@@ -13,6 +13,11 @@ namespace Foundation.Interfaces
         WiringObjectKey,
         ObjectKey,
         StateVariableKey,
-        Virtual_Device
+        Virtual_Device,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        RoomTypeGroup
     }
 }

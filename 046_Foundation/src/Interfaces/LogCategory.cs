@@ -24,6 +24,11 @@ namespace Foundation.Interfaces
         /// <summary>
         /// for server messages sent in
         /// </summary>
-        Server
+        Server,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        SystemOperation = Application
     }
 }

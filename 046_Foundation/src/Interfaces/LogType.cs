@@ -22,6 +22,11 @@ namespace Foundation.Interfaces
         /// <summary>
         /// For SignalSmith ArchiveMaker created entries, not required to be sent from a server to a log endpoint.
         /// </summary>
-        ArchiveMaker = 255
+        ArchiveMaker = 255,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Technical = Error
     }
 }

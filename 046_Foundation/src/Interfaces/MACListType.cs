@@ -7,5 +7,10 @@ namespace Foundation.Interfaces
         // The names NetworkSwitch uses.
         Current = CurrentMACAddress,
         Old = OldMACAddress,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Switches
     }
 }

@@ -4,6 +4,12 @@ namespace Foundation.Interfaces
     {
         MatrixMixer,
         MatrixRouter,
-        MediaEngine
+        MediaEngine,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Mixer = MatrixMixer,
+        Router = MatrixRouter
     }
 }
