@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace Foundation
 {
     /// <summary>
-    /// Keeps the program's undo history: the commands done, newest last.
+    /// Keeps the program's undo history (the commands done, newest last) and whether the project
+    /// has changed since it was saved; tells its listeners of each change.
     /// </summary>
     public class Caretaker
     {
@@ -17,6 +18,90 @@ namespace Foundation
         public static Caretaker Instance
         {
             get { return _instance; }
+        }
+
+        /// <summary>
+        /// Raised after each change of the history or of the dirty flag.
+        /// </summary>
+        public event CaretakerChangedHandler CaretakerChanged;
+
+        public bool CanUndo
+        {
+            get { return _undoStack.Count > 0; }
+        }
+
+        public bool CanRedo
+        {
+            get { return _redoStack.Count > 0; }
+        }
+
+        /// <summary>
+        /// Records the command as the newest undo step and then does it (as MultiTierAddThenExecute).
+        /// </summary>
+        public bool AddExecute(ICommand command)
+        {
+            return MultiTierAddThenExecute(command);
+        }
+
+        /// <summary>
+        /// The command that Undo (forUndo) or Redo would take next, or null.
+        /// </summary>
+        public ICommand Peek(bool forUndo)
+        {
+            List<ICommand> stack = forUndo ? _undoStack : _redoStack;
+            return stack.Count == 0 ? null : stack[stack.Count - 1];
+        }
+
+        /// <summary>
+        /// The undo (or redo) steps as text, the next one first.
+        /// </summary>
+        public IEnumerable<string> GetStackContents(bool undoStack)
+        {
+            List<ICommand> stack = undoStack ? _undoStack : _redoStack;
+            var contents = new List<string>();
+            for (int i = stack.Count - 1; i >= 0; i--)
+            {
+                contents.Add(stack[i].ToString());
+            }
+            return contents;
+        }
+
+        /// <summary>
+        /// Forgets what could be redone.
+        /// </summary>
+        public void ClearRedo()
+        {
+            _redoStack.Clear();
+            Notify(CaretakerChanges.Clear);
+        }
+
+        /// <summary>
+        /// Forgets the whole history; the project counts as unchanged.
+        /// </summary>
+        public void Clear()
+        {
+            _undoStack.Clear();
+            _redoStack.Clear();
+            _compositeStep = null;
+            Notify(CaretakerChanges.Clear);
+            SetDirty(false);
+        }
+
+        /// <summary>
+        /// Back to the state of a new project: no history, unchanged, not compositing.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            _isAutoCompositing = false;
+            Clear();
+        }
+
+        /// <summary>
+        /// The project was saved: it counts as unchanged until the next change.
+        /// </summary>
+        public void Save()
+        {
+            SetDirty(false);
         }
 
         /// <summary>
@@ -73,7 +158,7 @@ namespace Foundation
         /// </summary>
         public void SetIsDirtyManually(ManualSetDirtyReason reason)
         {
-            IsDirty = true;
+            SetDirty(true);
         }
 
         /// <summary>
@@ -90,14 +175,32 @@ namespace Foundation
             if (!_isAutoCompositing)
             {
                 _undoStack.Add(command);
-                return;
             }
-            if (_compositeStep == null)
+            else
             {
-                _compositeStep = new CompositeStep();
-                _undoStack.Add(_compositeStep);
+                if (_compositeStep == null)
+                {
+                    _compositeStep = new CompositeStep();
+                    _undoStack.Add(_compositeStep);
+                }
+                _compositeStep.Commands.Add(command);
             }
-            _compositeStep.Commands.Add(command);
+            Notify(CaretakerChanges.Add);
+            SetDirty(true);
+        }
+
+        private void SetDirty(bool dirty)
+        {
+            if (IsDirty != dirty)
+            {
+                IsDirty = dirty;
+                Notify(CaretakerChanges.IsDirty);
+            }
+        }
+
+        private void Notify(CaretakerChanges whatChanged)
+        {
+            CaretakerChanged?.Invoke(whatChanged);
         }
 
         /// <summary>
@@ -105,7 +208,14 @@ namespace Foundation
         /// </summary>
         public bool Undo()
         {
-            return Move(_undoStack, _redoStack, c => c.Unexecute());
+            if (!CanUndo)
+            {
+                return false;
+            }
+            bool done = Move(_undoStack, _redoStack, c => c.Unexecute());
+            Notify(CaretakerChanges.Undo);
+            SetDirty(true);
+            return done;
         }
 
         /// <summary>
@@ -113,7 +223,14 @@ namespace Foundation
         /// </summary>
         public bool Redo()
         {
-            return Move(_redoStack, _undoStack, c => c.Execute());
+            if (!CanRedo)
+            {
+                return false;
+            }
+            bool done = Move(_redoStack, _undoStack, c => c.Execute());
+            Notify(CaretakerChanges.Redo);
+            SetDirty(true);
+            return done;
         }
 
         private static bool Move(List<ICommand> from, List<ICommand> to, System.Func<ICommand, bool> run)

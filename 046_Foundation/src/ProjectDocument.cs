@@ -17,10 +17,9 @@ namespace Foundation
     #region Delegates
 
     /// <summary>
-    /// Handler type for notifications that carry a CaretakerChangedEventArgs; the CaretakerChanges
-    /// enum lists the kinds of undo-history change.
+    /// Handler of the Caretaker's changes: what changed in the undo history or the dirty flag.
     /// </summary>
-    public delegate void CaretakerChangedHandler(object sender, CaretakerChangedEventArgs e);
+    public delegate void CaretakerChangedHandler(CaretakerChanges whatChanged);
 
     #endregion // Delegates
 
@@ -496,6 +495,17 @@ namespace Foundation
         Redo,
 
         IsDirty,
+
+        /// <summary>
+        /// A venue was loaded (the history starts anew).
+        /// </summary>
+        VenueLoaded,
+
+        /// <summary>
+        /// Other names of the dirty flag's change, which callers use.
+        /// </summary>
+        DirtyFlagChange = IsDirty,
+        DirtyChanged = IsDirty,
     }
 
     public enum CharacterConversion

@@ -31,6 +31,11 @@ namespace Foundation.Tests
                 _log.Add("undo " + _name);
                 return true;
             }
+
+            public override string ToString()
+            {
+                return _name;
+            }
         }
 
         [Test]
@@ -49,6 +54,41 @@ namespace Foundation.Tests
             Caretaker.Instance.Redo();
 
             CollectionAssert.AreEqual(new[] { "undo c", "undo b", "undo a", "do a", "do b" }, log);
+        }
+
+        /// <summary>
+        /// A recorded change makes the project dirty and tells the listeners (the main window's
+        /// title and the file menu's Save follow it); saving makes it clean; clearing forgets the
+        /// history.
+        /// </summary>
+        [Test]
+        public void AChangeMakesTheProjectDirtyUntilItIsSaved()
+        {
+            Caretaker.Instance.Clear();
+            var changes = new List<CaretakerChanges>();
+            CaretakerChangedHandler listener = changes.Add;
+            Caretaker.Instance.CaretakerChanged += listener;
+            try
+            {
+                Caretaker.Instance.AddExecute(new Step("a", new List<string>()));
+                Assert.IsTrue(Caretaker.Instance.IsDirty);
+                Assert.IsTrue(Caretaker.Instance.CanUndo);
+                CollectionAssert.AreEqual(new[] { "a" }, Caretaker.Instance.GetStackContents(true));
+                CollectionAssert.Contains(changes, CaretakerChanges.DirtyFlagChange);
+
+                changes.Clear();
+                Caretaker.Instance.Save();
+                Assert.IsFalse(Caretaker.Instance.IsDirty);
+                CollectionAssert.AreEqual(new[] { CaretakerChanges.DirtyChanged }, changes);
+
+                Caretaker.Instance.Clear();
+                Assert.IsFalse(Caretaker.Instance.CanUndo);
+                Assert.IsNull(Caretaker.Instance.Peek(true));
+            }
+            finally
+            {
+                Caretaker.Instance.CaretakerChanged -= listener;
+            }
         }
     }
 }
