@@ -8,8 +8,57 @@ using Utilities;
 // Data and message types named by the Foundation contracts.
 namespace Foundation.Interfaces
 {
+    /// <summary>
+    /// An open panel's window as a window set keeps it: which form of which node, in which layout,
+    /// where, whether floating, minimized or maximized, and whether it opens in the panel designer.
+    /// </summary>
     public class FormState
     {
+        public FormState(FormId formId, FormTypes formType)
+        {
+            FormId = formId;
+            FormType = formType;
+        }
+
+        public FormId FormId { get; private set; }
+
+        public FormTypes FormType { get; private set; }
+
+        public bool LoadInDesigner { get; set; }
+
+        public System.Windows.Forms.FormWindowState WindowState { get; set; }
+
+        public System.Drawing.Point Location { get; set; }
+
+        public bool IsFloating { get; set; }
+
+        public bool IsRecyclePoint { get; set; }
+
+        public XElement ToXml()
+        {
+            return new XElement("Form",
+                new XAttribute("FormId", FormId.ToString()),
+                new XAttribute("FormType", FormType),
+                new XAttribute("LoadInDesigner", LoadInDesigner),
+                new XAttribute("WindowState", WindowState),
+                new XAttribute("X", Location.X),
+                new XAttribute("Y", Location.Y),
+                new XAttribute("IsFloating", IsFloating),
+                new XAttribute("IsRecyclePoint", IsRecyclePoint));
+        }
+
+        public static FormState FromXml(XElement element)
+        {
+            return new FormState(FormId.FromString((string)element.Attribute("FormId")),
+                (FormTypes)Enum.Parse(typeof(FormTypes), (string)element.Attribute("FormType")))
+            {
+                LoadInDesigner = (bool)element.Attribute("LoadInDesigner"),
+                WindowState = (System.Windows.Forms.FormWindowState)Enum.Parse(typeof(System.Windows.Forms.FormWindowState), (string)element.Attribute("WindowState")),
+                Location = new System.Drawing.Point((int)element.Attribute("X"), (int)element.Attribute("Y")),
+                IsFloating = (bool)element.Attribute("IsFloating"),
+                IsRecyclePoint = (bool)element.Attribute("IsRecyclePoint")
+            };
+        }
     }
 
     public class GridSector
