@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 using Foundation;
 using NUnit.Framework;
@@ -76,6 +77,33 @@ namespace Utilities.Tests
                 Assert.AreEqual("on", XElement.Load(FileHelper.GetStreamFromEntry(EntryType.AccessControl, file, read)).Value);
                 Assert.IsNull(FileHelper.GetStreamFromEntry(EntryType.Scheduler, file, read));
             }
+        }
+
+        /// <summary>
+        /// The venue's window sets come back from their XML with each window's form, layout,
+        /// place and state.
+        /// </summary>
+        [Test]
+        public void WindowSetsAreReadBack()
+        {
+            var set = new FormStateCollection("Window Set 1");
+            set.Add(new Foundation.Interfaces.FormState(new FormId(3, 0, 2), FormTypes.Panel)
+            {
+                Location = new System.Drawing.Point(40, 60),
+                WindowState = System.Windows.Forms.FormWindowState.Minimized,
+                IsFloating = true
+            });
+
+            var read = WindowSets.FromXml(WindowSets.ToXml(new List<FormStateCollection> { set }));
+
+            Assert.AreEqual("Window Set 1", read.Single().Name);
+            var form = read.Single().Single();
+            Assert.AreEqual(new FormId(3, 0, 2), form.FormId);
+            Assert.AreEqual(FormTypes.Panel, form.FormType);
+            Assert.AreEqual(new System.Drawing.Point(40, 60), form.Location);
+            Assert.AreEqual(System.Windows.Forms.FormWindowState.Minimized, form.WindowState);
+            Assert.IsTrue(form.IsFloating);
+            Assert.IsFalse(form.LoadInDesigner);
         }
 
         /// <summary>
