@@ -461,6 +461,18 @@ namespace Foundation.Interfaces
         IVenueExplorerItem FindLinkByKey(IVenueElementKey key);
         IVenueExplorerItem FindVenueItemByKey(IVenueElementKey key);
         List<IDeviceExplorerItem> GetVenueDeviceExplorerItems();
+
+        /// <summary>
+        /// The kinds of items shown (the Shell sets it for its main explorer).
+        /// </summary>
+        ExplorerFilter Filter { get; set; }
+
+        /// <summary>
+        /// An item of any tree by its key; the discovered tree's items by key or by name and type.
+        /// </summary>
+        IVenueExplorerItem FindByKey(IVenueElementKey key);
+        IVenueExplorerItem FindDiscoveredByKey(IVenueElementKey key);
+        IVenueExplorerItem FindDiscoveredByName(string name, System.Type element);
     }
 
     public interface IExplorerItem<T>
