@@ -610,6 +610,10 @@ namespace Foundation.Interfaces
 
     public interface INavigationElement
     {
+        /// <summary>
+        /// Whether a rule of the rule engine is in force (shown on the navigation bar).
+        /// </summary>
+        bool RulesEventActive { get; set; }
     }
 
     public interface INode
