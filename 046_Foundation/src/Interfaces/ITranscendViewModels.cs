@@ -1,0 +1,31 @@
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// The Transcend device's own screen (010 RenmebexModule binds it).
+    /// </summary>
+    public interface ITranscendScreen : Caliburn.Micro.IScreen
+    {
+    }
+
+    /// <summary>
+    /// A Transcend device on the venue surface.
+    /// </summary>
+    public interface ITranscendDeviceViewModel : IDeviceViewModel
+    {
+    }
+
+    /// <summary>
+    /// The block of a Transcend BLU link processing object on a wiring surface.
+    /// </summary>
+    public interface ITranscendBluPoViewModel : IProcessingObjectViewModel
+    {
+    }
+
+    /// <summary>
+    /// The inputs and outputs of a Transcend measurement (auto-EQ) configuration, to choose from.
+    /// </summary>
+    public interface ITranscendMeasurementModeViewModel
+    {
+        ITranscendMeasurementModeConfiguration Configuration { get; set; }
+    }
+}
