@@ -29,3 +29,15 @@ namespace Foundation.Interfaces
         ITranscendMeasurementModeConfiguration Configuration { get; set; }
     }
 }
+
+namespace Foundation.Interfaces
+{
+    /// <summary>
+    /// The screen of a third-party controller device: its state-variable, preset and Soundweb preset
+    /// grids (SurfaceFactory resolves it with the device's key).
+    /// </summary>
+    public interface IThirdPartyScreen : IWindowViewModel
+    {
+        IVenueElementKey DeviceKey { get; }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Foundation.Interfaces;
+
+namespace ThirdPartyController
+{
+    /// <summary>
+    /// Writes a third-party controller's commands to a file the user picks, for the controller's
+    /// programmer: one line per command (row, state variable, command), then the Soundweb presets
+    /// by number.
+    /// </summary>
+    public class ThirdPartyControlExporter : IThirdPartyControlExporter
+    {
+        private readonly ICommandToText _text;
+
+        public ThirdPartyControlExporter(ICommandToText text)
+        {
+            _text = text;
+        }
+
+        /// <summary>
+        /// The file to write; null when the user cancels.
+        /// </summary>
+        public System.Func<string, string> AskForFile = filter =>
+        {
+            using (var dialog = new SaveFileDialog { Filter = filter })
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+        };
+
+        public void Export(ISVLineOrganizerWithCommands organizer, IThirdPartySoundwebPresetsGridModel presetGrid, ConversionSettings settings)
+        {
+            string path = AskForFile("Text files (*.txt)|*.txt");
+            if (path == null)
+                return;
+            var text = new StringBuilder();
+            var commands = new List<IThirdPartySVCommand>();
+            organizer.DoTraversalWithAction(line =>
+            {
+                var command = line.RepresentedObject as IThirdPartySVCommand;
+                if (command != null)
+                    commands.Add(command);
+            }, OrganizedLineRepresentingType.ThirdPartyCommand, true);
+            for (int row = 0; row < commands.Count; row++)
+                text.AppendLine(string.Join("\t", (row + 1).ToString(CultureInfo.InvariantCulture), commands[row].Name, _text.GetText(commands[row])));
+            if (presetGrid != null)
+                foreach (var entry in presetGrid.GridEntries)
+                    text.AppendLine(string.Join("\t", "Preset " + entry.Preset.ToString(CultureInfo.InvariantCulture),
+                        entry.Key == null ? string.Empty : entry.Key.ToXmlAttributeString()));
+            File.WriteAllText(path, text.ToString());
+        }
+
+        public void ExportDebugFileForWireshark(List<IDeviceStateVariable> svs, SerialType serialType)
+        {
+            string path = AskForFile("Text files (*.txt)|*.txt");
+            if (path == null)
+                return;
+            File.WriteAllLines(path, svs.Select(sv => serialType + "\t" + sv));
+        }
+    }
+}
