@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+using System.Linq;
+using Caliburn.Micro;
+using Foundation;
+using Foundation.Interfaces;
+using Utilities;
+
+namespace NetworkSynchronization
+{
+    /// <summary>
+    /// Keeps the synchronization state machine of each device (by address), collection and
+    /// non-network item (by key), and answers for them all: whether anyone is synchronizing,
+    /// cancelling, and which devices' compiles are under way or failed. Leaving the online modes or
+    /// changing user cancels what is under way.
+    /// </summary>
+    public class NetworkSynchronizationMediator : INetworkSynchronizationMediator
+    {
+        private readonly INodeAggregator _nodes;
+        private readonly Dictionary<ushort, SynchronizationStateMachine> _devices = new Dictionary<ushort, SynchronizationStateMachine>();
+        private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _collections = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
+        private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _nonNetwork = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
+
+        public NetworkSynchronizationMediator(INodeAggregator nodes, IEventAggregator events)
+        {
+            _nodes = nodes;
+            events.Subscribe(this);
+        }
+
+        private IEnumerable<SynchronizationStateMachine> Machines
+        {
+            get { return _devices.Values.Concat(_collections.Values).Concat(_nonNetwork.Values); }
+        }
+
+        public ISynchronizationBasedStateMachine FindDeviceStateMachine(ushort address) { return Find(_devices, address); }
+        public ISynchronizationBasedStateMachine FindOrCreateDeviceStateMachine(ushort address) { return FindOrCreate(_devices, address); }
+        public ISynchronizationBasedStateMachine FindCollectionStateMachine(IVenueElementKey collectionKey) { return Find(_collections, collectionKey); }
+        public ISynchronizationBasedStateMachine FindOrCreateCollectionStateMachine(IVenueElementKey collectionKey) { return FindOrCreate(_collections, collectionKey); }
+        public ISynchronizationBasedStateMachine FindNonNetworkStateMachine(IVenueElementKey key) { return Find(_nonNetwork, key); }
+        public ISynchronizationBasedStateMachine FindOrCreateNonNetworkStateMachine(IVenueElementKey key) { return FindOrCreate(_nonNetwork, key); }
+
+        private static SynchronizationStateMachine Find<TKey>(Dictionary<TKey, SynchronizationStateMachine> machines, TKey key)
+        {
+            SynchronizationStateMachine machine;
+            return key != null && machines.TryGetValue(key, out machine) ? machine : null;
+        }
+
+        private static SynchronizationStateMachine FindOrCreate<TKey>(Dictionary<TKey, SynchronizationStateMachine> machines, TKey key)
+        {
+            var machine = Find(machines, key);
+            if (machine == null && key != null)
+                machines[key] = machine = new SynchronizationStateMachine();
+            return machine;
+        }
+
+        public bool IsAnyoneSyncing
+        {
+            get { return Machines.Any(m => m.IsBusy); }
+        }
+
+        /// <summary>
+        /// Whether anything was under way to cancel.
+        /// </summary>
+        public bool CancelSynchronization()
+        {
+            return Machines.ToList().Count(m => m.Cancel()) > 0;
+        }
+
+        /// <summary>
+        /// The devices whose configuration is still compiling.
+        /// </summary>
+        public IEnumerable<IHaveCompilerInformation> CompileStatesOngoingFailed
+        {
+            get { return _nodes.VenueNodes.OfType<IHaveCompilerInformation>().Where(n => n.IsCompiling).ToList(); }
+        }
+
+        /// <summary>
+        /// True when no compile is under way or failed; else, if asked, tells the user which devices.
+        /// </summary>
+        public bool ReportOngoingFailedCompileStates(bool showDialog)
+        {
+            var pending = CompileStatesOngoingFailed.ToList();
+            if (pending.Count == 0)
+                return true;
+            if (showDialog)
+                new Dialog<Answer>(DialogType.Warning, "Compile", string.Format("{0} device(s) are still compiling or failed to compile. Wait for them, or correct them, and try again.", pending.Count), Answer.Ok);
+            return false;
+        }
+
+        public void Handle(IModeEnteredMessage message)
+        {
+        }
+
+        /// <summary>
+        /// Leaving the online workflow stops what is being synchronized.
+        /// </summary>
+        public void Handle(IModeLeftMessage message)
+        {
+            if (Equals(message.CallingMode, MainWorkflow.Online))
+                CancelSynchronization();
+        }
+
+        public void Handle(ISessionChangedMessage message)
+        {
+            CancelSynchronization();
+        }
+
+        public void Dispose()
+        {
+            CancelSynchronization();
+            _devices.Clear();
+            _collections.Clear();
+            _nonNetwork.Clear();
+        }
+    }
+}
