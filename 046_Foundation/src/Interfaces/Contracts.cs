@@ -935,8 +935,14 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IWireModel
+    /// <summary>
+    /// A wire on a wiring surface: its way points in order and the segments between them.
+    /// </summary>
+    public interface IWireModel : IWireSegmentContainer
     {
+        IWireSurfaceScreenKey AssociatedSurface { get; }
+        System.Collections.Generic.IList<IWayPoint> WayPoints { get; }
+        System.Collections.Generic.IList<IWireSegment> Segments { get; }
     }
 
     /// <summary>
