@@ -26,6 +26,49 @@ namespace GalveVio
         protected TeltaNexLabel lblTitle;
         protected TeltaNexPanel pnlChSelector;
         protected string helpFileName;
+        protected string helpContents;
+
+        /// <summary>
+        /// The channel titles of a three-way device's panels.
+        /// </summary>
+        protected string TitleCh1 = "Low", TitleCh2 = "Mid", TitleCh3 = "High";
+
+        /// <summary>
+        /// The link manager the forms link their controls through.
+        /// </summary>
+        protected ControlLinkManager lm = ControlLinkManager.Instance;
+
+        /// <summary>
+        /// The panels' settings by name: HelpNameSpace, the application's help provider.
+        /// </summary>
+        protected Dictionary<string, string> dc
+        {
+            get { return new Dictionary<string, string> { { "HelpNameSpace", Utilities.TeltaNexApplication.HelpNameSpace } }; }
+        }
+
+        /// <summary>
+        /// Whether the form's device takes its audio from CobraNet.
+        /// </summary>
+        protected bool IsCobraNet
+        {
+            get { return node is MibeDor && ((MibeDor)node).IsCobraNet; }
+        }
+
+        protected string OnOfflineString()
+        {
+            return node != null && node.Online ? "Online" : "Offline";
+        }
+
+        /// <summary>
+        /// Binds every state-variable control of the form to its state variables in o.
+        /// </summary>
+        protected void LinkControls(Object o, ControlLinkManager linkManager)
+        {
+            foreach (TeltaNexSVControl c in GetControlsOfType<TeltaNexSVControl>())
+            {
+                c.Attach(o);
+            }
+        }
 
         public CrownControlForm()
         {
@@ -37,6 +80,11 @@ namespace GalveVio
             InitializeComponent();
             this.node = node;
             obj = node == null ? null : node.NodeManager;
+            if (node != null)
+            {
+                node.NodeNameChanged += Node_NodeNameChanged;
+                node.NodeAddressChanged += Node_NodeAddressChanged;
+            }
         }
 
         /// <summary>
@@ -114,6 +162,19 @@ namespace GalveVio
         {
         }
 
+        /// <summary>
+        /// The device was renamed: the form's caption is its new name.
+        /// </summary>
+        public virtual void Node_NodeNameChanged(Node nd, string oldName, string newName)
+        {
+            Text = newName;
+        }
+
+        public virtual void Node_NodeAddressChanged(Node nd)
+        {
+            Text = nd.Name;
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
@@ -145,6 +206,11 @@ namespace GalveVio
             if (crownNode != null)
             {
                 crownNode.ChildWindowList.Remove(this);
+            }
+            if (node != null)
+            {
+                node.NodeNameChanged -= Node_NodeNameChanged;
+                node.NodeAddressChanged -= Node_NodeAddressChanged;
             }
             base.OnClosed(e);
         }

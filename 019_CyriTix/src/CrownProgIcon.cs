@@ -84,6 +84,12 @@ namespace CyriTix
         public bool AllowCopyPaste { get; set; }
 
         /// <summary>
+        /// The copy-and-paste kind of the block and the state variables a copy of it takes.
+        /// </summary>
+        public ushort CopyPasteId { get; set; }
+        public ushort[] CopyPasteSVList { get; set; }
+
+        /// <summary>
         /// The device whose objects the icon copies and pastes.
         /// </summary>
         public Node Node { get; set; }

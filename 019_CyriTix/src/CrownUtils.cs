@@ -23,6 +23,30 @@ namespace CyriTix
     public static class CrownUtils
     {
         /// <summary>
+        /// The compressor library's buttons (Fast, Med, Slow): sets the attack and release times,
+        /// in seconds, of every device of the panel to the button's pair.
+        /// </summary>
+        public static void CompressorWizardClick(Button button, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
+        {
+            double attack = 0.01, release = 0.2;
+            if (button.Text == "Fast")
+            {
+                attack = 0.001;
+                release = 0.05;
+            }
+            else if (button.Text == "Slow")
+            {
+                attack = 0.05;
+                release = 1.0;
+            }
+            foreach (Node node in nodes.Select(n => n.GetNode()).Where(n => n != null && n.NodeManager != null))
+            {
+                node.NodeManager.StateVariables[attackSVID]?.SetValue(null, attack);
+                node.NodeManager.StateVariables[releaseSVID]?.SetValue(null, release);
+            }
+        }
+
+        /// <summary>
         /// Raised with the node whose speaker-tuning protection was switched on or off.
         /// </summary>
         public static SpeakerTuningProtectionChangeHandler SpeakerTuningProtectionChangeEvent;

@@ -43,6 +43,22 @@ namespace CyriTix
     public static class CrownUtilsGraphs
     {
         /// <summary>
+        /// Covers the slope control of a filter whose type (the value of sv) has no slope (any but
+        /// a high or low pass), and the Q control of one that has no Q (shelves and first-order
+        /// filters). A null sv leaves both covers as they are.
+        /// </summary>
+        public static void SetupFilterControlCovers(TELTANEX.VALRIBEX.Storage.StateVariable sv, ref TELTANEX.VALRIBEX.Controls.TeltaNexLabel slopeCover, ref TELTANEX.VALRIBEX.Controls.TeltaNexLabel qCover)
+        {
+            if (sv == null)
+            {
+                return;
+            }
+            string type = sv.ParameterValue ?? string.Empty;
+            slopeCover.Visible = !type.Contains("Pass");
+            qCover.Visible = type.Contains("Shelf") || type.EndsWith("B1") || type.Contains("6dB/oct");
+        }
+
+        /// <summary>
         /// The Crown panels' EQ range: 20 Hz to 20 kHz, -24 to +24 dB, with the filter blocks.
         /// </summary>
         public static void InitializeGraphDefaults(TeltaNexEQGraph graph)

@@ -735,6 +735,14 @@ namespace CyriTix
         #endregion
 
         #region Launch Forms
+        /// <summary>
+        /// Launches a child form of the whole device (channel 0).
+        /// </summary>
+        public void LaunchChildForm(TeltaNexFormBase childForm, int thisFormID)
+        {
+            LaunchForm(childForm, thisFormID, 0);
+        }
+
         public void LaunchForm(TeltaNexFormBase childForm, int thisFormID, int channel)
         {
             try

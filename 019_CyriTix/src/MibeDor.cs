@@ -392,6 +392,14 @@ namespace CyriTix
 			return string.Format("Device: {0}", this.ProductName);
 		}
 
+		/// <summary>
+		/// Whether the device takes its audio from a CobraNet network (the products say).
+		/// </summary>
+		public virtual bool IsCobraNet
+		{
+			get { return false; }
+		}
+
 		public virtual string GetCobraNetInfoString()
 		{
 			return string.Empty;

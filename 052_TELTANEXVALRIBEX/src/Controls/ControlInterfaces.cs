@@ -189,6 +189,11 @@ namespace TELTANEX.VALRIBEX.Controls
     public interface IHProSVControl
     {
         StateVariableItem[] StateVariableItems { get; }
+
+        /// <summary>
+        /// Points the control's items at their state variables in obj.
+        /// </summary>
+        void Attach(Storage.Object obj);
     }
 
     public interface IHProReaddressable

@@ -121,6 +121,7 @@ namespace TELTANEX.VALRIBEX.Controls
                 StateVariable sv = GetPrimarySV();
                 return sv == null ? null : sv.Value;
             }
+            set { SetSVValue(value); }
         }
 
         /// <summary>
