@@ -3,8 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TeltaNex = CyriTix;
-using CrownDRADETIACommon;
 using TELTANEX.VALRIBEX.Storage;
+using CyriTix;
 
 namespace DrivePack
 {
@@ -86,7 +86,7 @@ namespace DrivePack
             LinkControls(obj, lm);
 
             //Get Help File Name
-            helpContents = (node as CrownNode).GetHelpFileName(90);
+            helpContents = (node as MibeDor).GetHelpFileName(90);
 
             SetHelp((string)dc["HelpNameSpace"], helpFileName, helpContents);
 		}

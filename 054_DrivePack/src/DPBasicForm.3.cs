@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CyriTix;
-using CrownDRADETIACommon;
-using TeltaNexControlLibrary;
-using CrownDRADETIACommon.Product.Entities;
 
 namespace DrivePack
 {

@@ -1,6 +1,5 @@
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using DRADETIAProducts.CommonControls;
 using ControlPanels;
 using System;
 using System.ComponentModel;

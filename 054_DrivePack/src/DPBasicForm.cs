@@ -7,7 +7,6 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
-using CrownDRADETIACommon;
 
 namespace DrivePack
 {
@@ -22,11 +21,11 @@ namespace DrivePack
         {
             if (node.NodeManager.StateVariables[SVID].IsWriteable)
             {
-                (node.NodeManager.StateVariables[SVID] as CrownSV).TheValue = 0;
-                (node.NodeManager.StateVariables[(ushort)(SVID + 1)] as CrownSV).TheValue = 1000;
-                (node.NodeManager.StateVariables[(ushort)(SVID + 2)] as CrownSV).TheValue = 4.0;
-                (node.NodeManager.StateVariables[(ushort)(SVID + 3)] as CrownSV).TheValue = 0.0;
-                (node.NodeManager.StateVariables[(ushort)(SVID + 4)] as CrownSV).TheValue = FilterTypes.bandpass;
+                (node.NodeManager.StateVariables[SVID] as CrownBaseSV).TheValue = 0;
+                (node.NodeManager.StateVariables[(ushort)(SVID + 1)] as CrownBaseSV).TheValue = 1000;
+                (node.NodeManager.StateVariables[(ushort)(SVID + 2)] as CrownBaseSV).TheValue = 4.0;
+                (node.NodeManager.StateVariables[(ushort)(SVID + 3)] as CrownBaseSV).TheValue = 0.0;
+                (node.NodeManager.StateVariables[(ushort)(SVID + 4)] as CrownBaseSV).TheValue = FilterTypes.bandpass;
             }
         }
 

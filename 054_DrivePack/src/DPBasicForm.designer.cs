@@ -7,14 +7,7 @@ using System.Drawing.Text;
 
 
 
-using CrownDRADETIACommon;
-using TELTANEX.VALRIBEX.Services;
-using TELTANEX.VALRIBEX.Comms;
-using TELTANEX.VALRIBEX.Emulation;
-using TELTANEX.VALRIBEX.Emulation.Emulators;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Properties;
-using TELTANEX.VALRIBEX.Graphics;
 using TELTANEX.VALRIBEX.Graphs;
 using System;
 using System.ComponentModel;

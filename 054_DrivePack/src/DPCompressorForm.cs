@@ -1,6 +1,5 @@
 namespace DrivePack
 {
-    using CrownDRADETIACommon;
     using TELTANEX.VALRIBEX.Controls;
     using TELTANEX.VALRIBEX.Storage;
     using System;

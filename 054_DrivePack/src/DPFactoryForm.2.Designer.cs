@@ -11,7 +11,7 @@ namespace DrivePack
     /// <summary>
     /// Summary description for DPFactoryForm.
     /// </summary>
-    public partial class DPFactoryForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPFactoryForm : GalveVio.CrownControlForm
     {
         private void InitializeComponentPart3()
         {

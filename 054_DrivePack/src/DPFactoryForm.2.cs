@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using TELTANEX;
-using NUBCommLib;
 using SystemManager;
-using ThermalDataCollector;
 using Storage;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using CrownDRADETIACommon;
 
 
 namespace DrivePack

@@ -7,13 +7,12 @@ namespace DrivePack
     using System.Windows.Forms;
     using CyriTix;
     using DrivePack;
-    using CrownDRADETIACommon;
  
     using TELTANEX.VALRIBEX.Controls;
     using System.Xml.Serialization;
 	using System.Resources;
     
-    public partial class DPFactoryForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPFactoryForm : GalveVio.CrownControlForm
     {
 
         private void InitializeComponentPart5()

@@ -1,14 +1,7 @@
 namespace DrivePack
 {
-    using CrownDRADETIACommon;
-    using CrownPackNameSpace;
     using TELTANEX.VALRIBEX;
-    using TELTANEX.VALRIBEX.ClientCommand;
     using TELTANEX.VALRIBEX.Controls;
-    using TELTANEX.VALRIBEX.Controls.Assist;
-    using TELTANEX.VALRIBEX.Controls.Shapes;
-    using TELTANEX.VALRIBEX.Serialization;
-    using TELTANEX.VALRIBEX.SVDataLink;
     using TeltaNexControlLibrary;
     using System;
     using System.Drawing;

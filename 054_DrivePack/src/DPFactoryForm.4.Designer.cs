@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 // Required Namespaces
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Common;
-using TELTANEX.StartupEngine;
 
 #endregion
 
@@ -17,7 +15,7 @@ namespace DrivePack
     /// <summary>
     /// Factory test and calibration form.
     /// </summary>
-    public partial class DPFactoryForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPFactoryForm : GalveVio.CrownControlForm
     {
 
 		/// <summary>

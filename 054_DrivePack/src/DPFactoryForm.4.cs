@@ -5,17 +5,10 @@ using System.Drawing;
 using System.Resources;
 using System.Timers;
 using System.Windows.Forms;
-using CommStack;
-using CommStack.AppLayer;
 using CyriTix;
-using CrownDRADETIACommon;
-using Decorator;
 using DrivePack;
-using DSP;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.SinecUtilities;
 using Raize.CodeSiteLogging;
-using Utility;
 using Utilities;
 using System.Drawing.Drawing2D;
 
@@ -23,7 +16,7 @@ using System.Drawing.Drawing2D;
 
 namespace DrivePack
 {
-    public partial class DPFactoryForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPFactoryForm : GalveVio.CrownControlForm
     {
         
         /// <summary>

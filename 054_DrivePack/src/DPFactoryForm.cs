@@ -6,7 +6,6 @@ using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
 using Foundation;
 using System.IO;
-using CrownDRADETIACommon;
 using System.Xml;
 
 namespace DrivePack
@@ -17,7 +16,7 @@ namespace DrivePack
 	/// <summary>
 	/// Factory setup form for the DrivePack.
 	/// </summary>
-	public partial class DPFactoryForm : CrownDRADETIACommon.CrownControlForm
+	public partial class DPFactoryForm : GalveVio.CrownControlForm
 	{
 		#region Member variable declarations
 
@@ -395,7 +394,7 @@ namespace DrivePack
 				w.WriteStartElement("FactorySettings");
 
 				// Iterate through all the SVs, saving all Amp Params to the file.
-                foreach (CrownSV sv in node.NodeManager.StateVariables.Collection)
+                foreach (CrownBaseSV sv in node.NodeManager.StateVariables.Collection)
                 {
 					// Only AmpParam variables go to the file. Manufacturing, EOL and other state
 					// is left out, so a load cannot touch it.
@@ -449,7 +448,7 @@ namespace DrivePack
                 // file is matched to variables by position, not by name. If the set or order of
                 // amp parameters differs from when the file was saved, values go to the wrong
                 // variables.
-                foreach (CrownSV sv in node.NodeManager.StateVariables.Collection)
+                foreach (CrownBaseSV sv in node.NodeManager.StateVariables.Collection)
                 {
 					if (sv.AmpParam)
 						ReadFromXML(sv.ID, r);
@@ -525,7 +524,7 @@ namespace DrivePack
         /// <summary>
         /// Create a text file with all the SVs and their values.
         /// </summary>
-        private void createSVValuesFile(object sender, System.EventArgs e)
+        internal void createSVValuesFile(object sender, System.EventArgs e)
         {
             string fileName = "";
 
@@ -551,7 +550,7 @@ namespace DrivePack
                 String strDefaultValue;
                 // The ID-ordered collection keeps rows sorted by SV ID, which makes files from
                 // different units comparable line by line.
-                foreach (CrownSV sv in node.NodeManager.StateVariables.IDOrderedCollection)
+                foreach (CrownBaseSV sv in node.NodeManager.StateVariables.IDOrderedCollection)
                 {
                     // A null value or default is written as the text "Null". The row keeps all
                     // sixteen columns, and no exception is thrown on ToString.

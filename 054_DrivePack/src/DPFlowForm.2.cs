@@ -5,9 +5,7 @@ using System.Resources;
 using System.Windows.Forms;
 
 using CyriTix;
-using CrownDRADETIACommon;
 using TELTANEX.VALRIBEX.Controls;
-using Raize.CodeSite;
 
 
 #endregion

@@ -4,7 +4,6 @@ using System.Drawing;
 using CyriTix;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using CrownDRADETIACommon;
 
 namespace DrivePack
 {
@@ -139,7 +138,7 @@ namespace DrivePack
 			InitializeProgramIcons();
 
 			//Set the help file and topic name.
-			helpFileName = (node as CrownDRADETIACommon.CrownNode).HelpChmName;
+			helpFileName = (node as MibeDor).HelpChmName;
 			helpContents = (node as DrivePackBase).GetHelpFileName(98);
 			SetHelp(dc["HelpNameSpace"], helpFileName, helpContents);
 			InitConvertToCustom();

@@ -3,8 +3,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
-using CrownDRADETIACommon;
 using TELTANEX.VALRIBEX.Controls;
+using CyriTix;
 
 namespace DrivePack
 {
@@ -69,7 +69,7 @@ namespace DrivePack
 			// InitializeControl call.
 			LinkControls(obj, lm);
 
-            helpContents = (node as CrownDRADETIACommon.CrownNode).GetHelpFileName(96);
+            helpContents = (node as MibeDor).GetHelpFileName(96);
             base.SetHelp((string)dc["HelpNameSpace"], helpFileName, helpContents);
 		}
 

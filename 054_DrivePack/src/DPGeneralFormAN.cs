@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using CrownDRADETIACommon;
 
 
 namespace DrivePack

@@ -2,11 +2,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
-using TeltaNexControlLibrary;
 
 namespace DrivePack
 {
-    public partial class DPGeneralFormCN : CrownDRADETIACommon.CrownControlForm
+    public partial class DPGeneralFormCN : GalveVio.CrownControlForm
     {
         private void InitializeComponentPart2()
         {

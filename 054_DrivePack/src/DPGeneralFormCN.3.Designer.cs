@@ -1,6 +1,6 @@
 namespace DrivePack
 {
-	public partial class DPGeneralFormCN : CrownDRADETIACommon.CrownControlForm
+	public partial class DPGeneralFormCN : GalveVio.CrownControlForm
 	{
 		private void InitializeComponentPart3()
 		{

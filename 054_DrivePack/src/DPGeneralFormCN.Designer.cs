@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using CyriTix;
-using AlberoDRADETIACommon;
 using TELTANEX.VALRIBEX.Controls;
 using System.Drawing;
 
@@ -10,7 +9,7 @@ namespace DrivePack
     /// <summary>
     /// Design class for <see cref="DPGeneralFormCN"/> form.
     /// </summary>
-    public partial class DPGeneralFormCN : AlberoDRADETIACommon.AlberoControlForm
+    public partial class DPGeneralFormCN : CrownControlForm
     {
         #region Windows Form Designer generated code
 

@@ -7,7 +7,7 @@ using TELTANEX.VALRIBEX.Controls;
 
 namespace DrivePack
 {
-	public partial class DPGeneralFormCN : CrownDRADETIACommon.CrownControlForm
+	public partial class DPGeneralFormCN : GalveVio.CrownControlForm
 	{
 		private TELTANEX.VALRIBEX.Storage.Object obj;
 		private ushort numChan;

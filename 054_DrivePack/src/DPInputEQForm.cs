@@ -5,7 +5,7 @@
 
 namespace DrivePack
 {
-	public partial class DPInputEQForm : CrownDRADETIACommon.CrownControlForm
+	public partial class DPInputEQForm : GalveVio.CrownControlForm
 	{
 		#region Enumerations
 

@@ -3,19 +3,15 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.Common;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlPanels;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 
 using CyriTix;
-using CrownDRADETIACommon;
 
 namespace DrivePack
 {
 	public class DPLoadForm : 
-		CrownDRADETIACommon.CrownControlForm
+		GalveVio.CrownControlForm
 	{
 		private System.ComponentModel.IContainer components;
 
@@ -74,7 +70,7 @@ namespace DrivePack
 			// linking.
 			LinkControls(obj, this.lm);
 
-            helpContents		= (node as CrownNode).GetHelpFileName(93);
+            helpContents		= (node as MibeDor).GetHelpFileName(93);
 			SetHelp((string)dc["HelpNameSpace"], helpFileName, helpContents);
 
 		}
@@ -457,7 +453,7 @@ namespace DrivePack
             this.btnSupervisorViaNetwork.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.btnSupervisorViaNetwork.TabIndex = 13;
             this.btnSupervisorViaNetwork.TextOffset = new System.Drawing.Point(-3, 1);
-            this.btnSupervisorViaNetwork.TimerInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerTypeEnum.NotSet;
+            this.btnSupervisorViaNetwork.TimerInterval = (TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum)TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerTypeEnum.NotSet;
             this.btnSupervisorViaNetwork.ToolTipText = null;
             // 
             // label21
@@ -603,7 +599,7 @@ namespace DrivePack
             this.btnSLSEnable.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.btnSLSEnable.TabIndex = 11;
             this.btnSLSEnable.TextOffset = new System.Drawing.Point(11, 3);
-            this.btnSLSEnable.TimerInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerTypeEnum.NotSet;
+            this.btnSLSEnable.TimerInterval = (TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum)TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerTypeEnum.NotSet;
             this.btnSLSEnable.ToolTipText = null;
             // 
             // lblContLoadMon

@@ -2,14 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrownMedia.ProductDriver;
 using CyriTix;
-using CrownProgram;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.FormsHost;
 using TELTANEX.VALRIBEX.Graphs;
-using CrownDRADETIACommon;
-using CrownBaseDriverNameSpace;
 using Foundation;
 
 

@@ -4,22 +4,13 @@ using System.Drawing;
 
 using CyriTix;
 
-using Raize.Common;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.DeviceCore;
-using TELTANEX.VALRIBEX.Utils;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.SupportApp;
 
 using Foundation;
-using Foundation.Core;
 
-using CrownIP;
-using CrownDRADETIACommon;
-using CrownDRADETIACommon.Compatibility;
 using TELTANEX.VALRIBEX.Controls;
-using Foundation.Test;
 
 namespace DrivePack
 {

@@ -1,23 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CyriTix;
-using CyriTix.Controls.Base;
-using CyriTix.Controls.ExtraControls;
-using CyriTix.Controls.Large;
-using CyriTix.HardwareControl;
-using CyriTix.ProductForms;
 using TELTANEX.VALRIBEX.Controls;
-using DRADETIAGalveVio;
-using DRADETIADevice;
-using DRADETIADevice.Controls;
-using DRADETIADevice.Controls.Common;
-using DRADETIADevice.XmlDocument;
-using DeviceConfigurationUtility.Base;
-using TELTANEX.VALRIBEX.Device;
 using Foundation;
-using TELTANEX.VALRIBEX.Controls.Base;
-using CyriTix.Controls.Small;
-using CyriTix.Controls.Base.Interfaces;
 
 namespace DrivePack
 {

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using GalveVio.DRADETIAProtocol;
 using CyriTix;
 using Foundation;
-using CrownDRADETIACommon;
-using StorageManager;
-using GalveVio.ServiceBenchProtocol.ToolLinkage;
 
 namespace DrivePack
 {

@@ -11,7 +11,6 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 
 using CyriTix;
-using CrownDRADETIACommon;
 
 namespace DrivePack
 {
@@ -401,14 +400,14 @@ namespace DrivePack
                     UInt16 startSVID = DRADETIAUtils.GetStartSVID(fFilterBank);
 
                     //Set the filters to default and update the numbers
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)startSVID);
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 5));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 10));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 15));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 20));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 25));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 30));
-                    (node as CrownNode).SetOneFilterToDefault((UInt16)(startSVID + 35));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)startSVID);
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 5));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 10));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 15));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 20));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 25));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 30));
+                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 35));
 
                     // Re-selecting the bank and then curve 0 moves the graph's selection back to
                     // the first filter after the reset.
@@ -434,11 +433,11 @@ namespace DrivePack
                     // list may still be reset.
                     if (node.NodeManager.StateVariables[SVID].IsWriteable)
                     {
-                        (node.NodeManager.StateVariables[SVID] as CrownSV).TheValue = 0;
-                        (node.NodeManager.StateVariables[(UInt16)(SVID + 1)] as CrownSV).TheValue = 1000;
-                        (node.NodeManager.StateVariables[(UInt16)(SVID + 2)] as CrownSV).TheValue = 4d;
-                        (node.NodeManager.StateVariables[(UInt16)(SVID + 3)] as CrownSV).TheValue = 0d;
-                        (node.NodeManager.StateVariables[(UInt16)(SVID + 4)] as CrownSV).TheValue = FilterTypes.PeakManual;
+                        (node.NodeManager.StateVariables[SVID] as CrownBaseSV).TheValue = 0;
+                        (node.NodeManager.StateVariables[(UInt16)(SVID + 1)] as CrownBaseSV).TheValue = 1000;
+                        (node.NodeManager.StateVariables[(UInt16)(SVID + 2)] as CrownBaseSV).TheValue = 4d;
+                        (node.NodeManager.StateVariables[(UInt16)(SVID + 3)] as CrownBaseSV).TheValue = 0d;
+                        (node.NodeManager.StateVariables[(UInt16)(SVID + 4)] as CrownBaseSV).TheValue = FilterTypes.PeakManual;
                     }
                 }
             }

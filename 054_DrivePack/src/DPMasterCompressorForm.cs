@@ -37,9 +37,9 @@ namespace DrivePack
             // Help is set only when a valid node was found in the constructor.
             if (node != null)
             {
-                // The node must be both a CrownNode and a DrivePackBase, or these casts yield null
+                // The node must be both a MibeDor and a DrivePackBase, or these casts yield null
                 // and the member access throws.
-                dradetiaHelpFileName = (node as CrownDRADETIACommon.CrownNode).HelpChmName;
+                dradetiaHelpFileName = (node as MibeDor).HelpChmName;
                 helpContents = (node as DrivePackBase).GetHelpFileName(69);
                 helpProvider = Utilities.TeltaNexApplication.HelpNameSpace;
                 SetHelp(helpProvider, dradetiaHelpFileName, helpContents);

@@ -2,18 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using QUARINIX.Utilities.Library;
-using QUARINIX.Utilities.UI;
-using QUARINIX.Networking.Library;
-using QUARINIX.Networking.Messages;
-using QUARINIX.Networking.Managers;
-using QUARINIX.Networking.Utilities;
-using QUARINIX.Networking.MP;
-using QUARINIX.DriverIO.Library;
-using QUARINIX.AudioEffects;
 
-using TELTANEX.VALRIBEX.Managers;
-using TELTANEX.VALRIBEX.PortComm;
 using TELTANEX.VALRIBEX.Controls;
 
 

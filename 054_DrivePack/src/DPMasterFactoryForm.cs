@@ -8,12 +8,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using System.Diagnostics;
-using TELTANEX.VALRIBEX.Libraries.Communication;
-using TELTANEX.VALRIBEX.ChannelMapping;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Foundation;
-using TELTANEX.VALRIBEX.Utilities;
 using Foundation;
 using CyriTix;
 
@@ -477,7 +473,7 @@ namespace DrivePack
             {
                 // The analog input selector is enabled only when the node reports CobraNet. It is
                 // bound only when a valid node exists.
-                InitializeControl(cbAnalog, (node as CrownDRADETIACommon.CrownNode).IsCobraNet, (ushort)2000);
+                InitializeControl(cbAnalog, (node as MibeDor).IsCobraNet, (ushort)2000);
             }
 			// Each meter uses two IDs, with the peak one below the level. For example, the input
 			// meter shows 2011 with its peak at 2010.
@@ -521,11 +517,11 @@ namespace DrivePack
 		
 		/// <summary>
 		/// The input mode panel is shown only for CobraNet nodes. The cast needs node to be a
-		/// CrownNode.
+		/// MibeDor.
 		/// </summary>
 		private void SetVisible()
 		{
-			pnlInputMode.Visible = (node as CrownDRADETIACommon.CrownNode).IsCobraNet;
+			pnlInputMode.Visible = (node as MibeDor).IsCobraNet;
 		}
 		
 		
@@ -573,7 +569,7 @@ namespace DrivePack
 
 				// Only variables flagged AmpParam are written, in collection order. That order is
 				// the file layout that menuLoad_Click relies on when it reads the file back.
-				foreach (CrownDRADETIACommon.CrownSV sv in node.NodeManager.StateVariables.Collection)
+				foreach (CrownBaseSV sv in node.NodeManager.StateVariables.Collection)
 				{
 					if (sv.AmpParam)
 					{
@@ -639,7 +635,7 @@ namespace DrivePack
 				// name. The file must hold the same AmpParam variables in the same order that
 				// menuSave_Click wrote them. Otherwise each FromXml call consumes the element
 				// meant for another variable.
-				foreach (CrownDRADETIACommon.CrownSV sv in node.NodeManager.StateVariables.Collection)
+				foreach (CrownBaseSV sv in node.NodeManager.StateVariables.Collection)
 				{
 					if (sv.AmpParam)
 					{

@@ -6,7 +6,6 @@ namespace DrivePack
     using System.Windows.Forms;
     using System.ComponentModel;
     using TELTANEX.VALRIBEX.Controls;
-    using DataIOLibrary;
 
     // NOTE: this file must be in the same namespace as the other DPMasterFactoryForm partial files
     public partial class DPMasterFactoryForm : CyriTix.CrownMasterControlForm

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
-using CTI.SDIG.LogicEngineInterface;
-using Crown.LogicEngine.LEPLEngineInterface;
 
 using DrivePack;
 
@@ -53,7 +51,7 @@ namespace DrivePack
 
             if (node != null)
             {
-                dradetiaHelpFileName = (node as CrownDRADETIACommon.CrownNode).HelpChmName;
+                dradetiaHelpFileName = (node as MibeDor).HelpChmName;
                 helpContents = (node as DrivePackBase).GetHelpFileName(96);
                 helpProvider = Utilities.TeltaNexApplication.HelpNameSpace;
                 SetHelp(helpProvider, dradetiaHelpFileName, helpContents);

@@ -1,5 +1,4 @@
 using CyriTix;
-using CrownDRADETIACommon;
 using Utilities;
 
 namespace DrivePack

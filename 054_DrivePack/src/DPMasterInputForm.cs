@@ -6,7 +6,7 @@ using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
 using Utilities;
 using Raize.CodeSiteLogging;
-using DRADETIAUtils = CrownDRADETIACommon.CrownUtils;
+using DRADETIAUtils = CyriTix.CrownUtils;
 
 namespace DrivePack
 {
@@ -126,7 +126,7 @@ namespace DrivePack
             // constructor leaves node null.
             if (node != null)
             {
-                dradetiaHelpFileName = (node as CrownDRADETIACommon.CrownNode).HelpChmName;
+                dradetiaHelpFileName = (node as MibeDor).HelpChmName;
                 helpContents = (node as DrivePackBase).GetHelpFileName(68u);
 
                 helpProvider = TeltaNexApplication.HelpNameSpace;
@@ -202,7 +202,7 @@ namespace DrivePack
             {
                 // These controls are bound only for CobraNet nodes. Otherwise they stay unbound,
                 // and InitConvertToCustom marks them instead.
-                if ((node as CrownDRADETIACommon.CrownNode).IsCobraNet)
+                if ((node as MibeDor).IsCobraNet)
                 {
                     InitializeControl(this.cbInputMode, true, (ushort)SvIds.DPN_ANALOG_OVERRIDE);
 

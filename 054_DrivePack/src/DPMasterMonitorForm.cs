@@ -85,7 +85,7 @@ namespace DrivePack
                 DRADETIAUtils.AssignDRADETIAIconToForm(this, node);
                 // Help Stuff
                 this.helpProvider = Utilities.TeltaNexApplication.HelpNameSpace;
-                this.helpFileName = (node as CrownDRADETIACommon.CrownNode).HelpChmName;
+                this.helpFileName = (node as MibeDor).HelpChmName;
                 this.helpContents = (node as DrivePackBase).GetHelpFileName(100);
                 this.SetHelp(this.helpProvider, this.helpFileName, this.helpContents);
             }

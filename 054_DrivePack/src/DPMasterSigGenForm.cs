@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
-using CrownDRADETIACommon;
 using Utilities;
 using System.Collections.Generic;
 
@@ -74,7 +73,7 @@ namespace DrivePack
 
 			if (node != null)
 			{
-				this.dradetiaHelpFileName = (node as CrownNode).HelpChmName;
+				this.dradetiaHelpFileName = (node as MibeDor).HelpChmName;
 				this.helpContents = (node as DrivePackBase).GetHelpFileName(124u);
 				this.helpProvider = TeltaNexApplication.HelpNameSpace;
 				this.SetHelp(helpProvider, dradetiaHelpFileName, helpContents);

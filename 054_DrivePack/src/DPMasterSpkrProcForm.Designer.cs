@@ -1,12 +1,8 @@
 namespace DrivePack
 {
     using TELTANEX.VALRIBEX;
-    using TELTANEX.VALRIBEX.Audio;
     using TELTANEX.VALRIBEX.Controls;
-    using TELTANEX.VALRIBEX.DataStreams;
     using TELTANEX.VALRIBEX.Graphs;
-    using TELTANEX.VALRIBEX.DataExchange;
-    using TELTANEX.VALRIBEX.Containers;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -16,12 +12,9 @@ namespace DrivePack
     using System.ComponentModel.Design;
 
     using CyriTix;
-    using CrownDRADETIACommon;
     using MyCP = ControlPanels;
     using MyUA = Utilities;
 
-    using HPA;
-    using HPA.Common;
 
     using TeltaNexTKP  = TELTANEX.VALRIBEX.Testing.ToolKitPlus;
     using SPro     = Storage.PersistentObjects;

@@ -6,7 +6,6 @@ using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace DrivePack

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX;
-using Crownstand.NodeDefines;
 
 
 namespace DrivePack

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using CyriTix;
-using AlberoDRADETIACommon;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Data;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 

@@ -4,15 +4,12 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using Crown;
 
 using CyriTix;
-using CrownDRADETIACommon;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Devices;
 using Foundation;
 
 using System.Xml.XPath;
@@ -130,7 +127,7 @@ namespace DrivePack
 			SetOneFilterSVToDefault((UInt16)(SVID), 0);		//Bypass
 			//Normally Q is not writable, doing it out of order causes problems.
 			StateVariable type = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
-			StateVariable slope = ((CrownNode)node).GetSlopeSVForFilterTypeSV(type);
+			StateVariable slope = ((MibeDor)node).GetSlopeSVForFilterTypeSV(type);
 			if (!(node.NodeManager.StateVariables[slope.ID].IsWriteable)) { //if NOT writable
 				SetOneFilterSVToDefault((UInt16)(SVID + 4), 7);	// First TYPE to UNDEFINED
 			}

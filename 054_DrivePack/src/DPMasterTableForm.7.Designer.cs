@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
-using CrownDRADETIARemote;
 #endregion
 
 namespace DrivePack

@@ -1,7 +1,4 @@
 using CyriTix;
-using TELTANEX.VALRIBEX.Debug;
-using TELTANEX.VALRIBEX.DSP;
-using TELTANEX.VALRIBEX.NUBS;
 using TELTANEX.VALRIBEX.Controls;
 using System;
 using System.ComponentModel;

@@ -7,12 +7,6 @@ using System.Windows.Forms;
 
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.C3SystemObject;
-using Crown.Drawing;
-using CrownDialogs;
-using CrownDRADETIACommon;
-using SDPSofAdapter;
-using HarmanProUtilities.QSys;
 
 
 #endregion //End of Using Directives

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 
-using CrownDRADETIACommon;
 using CyriTix;
-using Crown.DrivePack.Global;
 
 namespace DrivePack
 {
-    using Crown.DrivePack.Network;
 
     public partial class DPMasterTableForm : CrownMasterControlForm
     {

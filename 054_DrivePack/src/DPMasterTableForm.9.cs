@@ -4,21 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using CyriTix;
-using GalveVio.UserInterface;
 using TELTANEX.VALRIBEX.Controls;
-using GalveVio.Common;
-using GalveVio.Dradetia.Dsp;
-using DrivePack.Processor;
-using GalveVio.Xml.Templates;
-using CrownDRADETIACommon.Dradetia.Dsp.CommandData;
-using CyriTix.Settings;
-using GalveVio.Dradetia.EqTable;
-using GalveVio.Dradetia.Dsp.EQTable;
-using DrivePack.CommonUITables;
-using CrownDRADETIACommon.Xml;
-using CrownDRADETIACommon.Xml.Templates;
-using CrownDRADETIACommon.Dsp.Components;
-using GalveVio.Dradetia.Dsp.Components;
 
 namespace DrivePack
 {

@@ -4,14 +4,9 @@ namespace DrivePack
     using System.ComponentModel;
     using System.Windows.Forms;
     using System.Drawing;
-    using AlberoDRADETIACommon;
     using ControlPanels;
     using CyriTix;
-    using AlberoDRADETIACommon.UserHelp;
     using System.Runtime.InteropServices;
-    using ControlPanels.CustomControls;
-    using CyriTix.AudioEngines;
-    using CyriTix.FormsPro.Utility;
     
     public partial class DPMasterTableForm : CyriTix.CrownMasterControlForm
     {

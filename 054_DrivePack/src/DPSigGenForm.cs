@@ -1,16 +1,16 @@
 using TELTANEX.VALRIBEX.Controls;
+using CyriTix;
 
 namespace DrivePack
 {
     using TELTANEX.VALRIBEX.Storage;
     using System;
     using System.Windows.Forms;
-    using CrownDRADETIACommon;
 
     /// <summary>
     /// Control form for the signal generator.
     /// </summary>
-    public partial class DPSigGenForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPSigGenForm : GalveVio.CrownControlForm
     {
         public DPSigGenForm(Node node)
             : base(node)
@@ -41,7 +41,7 @@ namespace DrivePack
             InitializeControl(spNoiseFreq, true, 3002);
             InitializeControl(slNoiseLevel, true, 3003);
             LinkControls(sgConfig, lm);
-            helpContents = (node as CrownDRADETIACommon.CrownNode).GetHelpFileName(66);
+            helpContents = (node as MibeDor).GetHelpFileName(66);
             this.SetHelp((string)dc["HelpNameSpace"], helpFileName, helpContents);
         }
 

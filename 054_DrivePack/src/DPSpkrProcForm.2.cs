@@ -1,5 +1,4 @@
 using CyriTix;
-using CrownDRADETIACommon;
 using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
@@ -13,7 +12,7 @@ namespace DrivePack
 {
     public partial class DPSpkrProcForm : CrownControlForm
     {
-        public override void InitializeChangeHandlers()
+        protected override void InitializeChangeHandlers()
         {
             base.InitializeChangeHandlers();
             // The ranges here must match the ones removed in UnInitializeChangeHandlers, or
@@ -44,7 +43,7 @@ namespace DrivePack
             }
         }
 
-        public override void UnInitializeChangeHandlers()
+        protected override void UnInitializeChangeHandlers()
         {
             base.UnInitializeChangeHandlers();
             // Exceptions are swallowed so the form can still close when the node's SV table is
@@ -318,7 +317,7 @@ namespace DrivePack
         {
             SetOneFilterSVToDefault(SVID, 0.0);
             StateVariable fssv = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
-            StateVariable slopeSVForFilterTypeSV = (node as CrownNode).GetSlopeSVForFilterTypeSV(fssv);
+            StateVariable slopeSVForFilterTypeSV = (node as DrivePackBase).GetSlopeSVForFilterTypeSV(fssv);
             if (!node.NodeManager.StateVariables[slopeSVForFilterTypeSV.ID].IsWriteable)
             {
                 SetOneFilterSVToDefault((ushort)(SVID + 4), 7.0);

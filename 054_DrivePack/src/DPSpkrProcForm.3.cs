@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using CrownDRADETIACommon;
 using CyriTix;
 using System.Drawing.Drawing2D;
 using TELTANEX.VALRIBEX.Controls;

@@ -3,21 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.Common;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.CoreServices.Logging;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Grouping;
-using TELTANEX.VALRIBEX.Network;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Test;
-using TELTANEX.VALRIBEX.Utilities;
-using CrownDRADETIACommon;
 using CyriTix;
 
 namespace DrivePack
 {
-	public partial class DPSpkrProcForm : CrownDRADETIACommon.CrownControlForm
+	public partial class DPSpkrProcForm : GalveVio.CrownControlForm
 	{
 		private TeltaNexPanel pnlBackground;
 		private TeltaNexPanel pnlChannelControls;
@@ -215,7 +208,7 @@ namespace DrivePack
 			this.fUseHighForMids = ((DrivePack.DrivePackBase)node).UseHighForMids;
 			this.NumChan = ((DrivePack.DrivePackBase)node).NumOutputChannels;
 			//case 20797
-            helpContents = ((CrownNode)node).GetHelpFileName(72);
+            helpContents = ((MibeDor)node).GetHelpFileName(72);
 			base.SetHelp(dc["HelpNameSpace"].ToString(), this.helpFileName, this.helpContents);
 			// Restore starts disabled until All Filters Default has filled the restore bank.
 			this.btnRestore.Enabled = false;
@@ -353,7 +346,7 @@ namespace DrivePack
                         StateVariable sv_filter_type = node.NodeManager.StateVariables[(ushort)(sv_filter.ID + 4)];
                         // The slope SV is not at a fixed offset. It is found from the filter type
                         // SV, so it is looked up after sv_filter_type.
-                        StateVariable sv_slope_type = (node as CrownNode).GetSlopeSVForFilterTypeSV(sv_filter_type);
+                        StateVariable sv_slope_type = (node as DrivePackBase).GetSlopeSVForFilterTypeSV(sv_filter_type);
                         
 						PEQ_Params[] parametersArray = new PEQ_Params[] { new PEQ_Params() };
 						PEQ_Params param = parametersArray[0];
@@ -548,7 +541,7 @@ namespace DrivePack
 						// Use adjustedChannel so the write goes to the SVIDs the curve is bound
 						// to, which may be channel 3's when UseHighForMids is set.
 						ushort startSVID = (ushort)(GetStartSVID(adjustedChannel) + (teltaNexFiltersGraph.SelectedCurve.BandNumber * 5));
-						(this.node as CrownNode).SetOneFilterToDefault(startSVID);
+						(this.node as DrivePackBase).SetOneFilterToDefault(startSVID);
 					}
 				}
 				// The graph is rebound even when the user answers No.

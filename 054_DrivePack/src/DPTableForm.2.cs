@@ -1,6 +1,5 @@
 namespace DrivePack {
     using System.Windows.Forms;
-    using CrownDRADETIACommon;
     using TELTANEX.VALRIBEX.Controls;
 
     public partial class DPTableForm : CrownControlForm {

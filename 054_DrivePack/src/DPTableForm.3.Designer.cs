@@ -6,16 +6,13 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using TELTANEX.General;
-using TELTANEX.VALRIBEX.BaseControls;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
-using CrownDRADETIACommon; 
 using Utilities;
 
 namespace DrivePack
 {   
-    public partial class DPTableForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPTableForm : GalveVio.CrownControlForm
     {
         #region Windows Forms Designer Region
         private void InitializeComponentPart5()

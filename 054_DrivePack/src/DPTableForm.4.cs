@@ -3,17 +3,13 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using CrownDRADETIACommon;
-using TeltaNex.UOB.GalveVio;
 using TELTANEX.VALRIBEX.Controls;
 using System.Xml.Serialization;
 using System.Threading;  //*for sleep
-using Raize.CodeSite;
-using TELTANEX.UOB.Diagnostics;
 
 namespace DrivePack
 {
-	public partial class DPTableForm : CrownDRADETIACommon.CrownControlForm
+	public partial class DPTableForm : GalveVio.CrownControlForm
 	{
         /// <summary>
         /// Lays out HF limiter and MF excursion controls; keyboard focus reuses the mouse hover

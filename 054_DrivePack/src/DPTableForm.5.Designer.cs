@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.DAC.Controls;
-using TELTANEX.VALRIBEX.DAC.Controls.ControlPanels;
-using CrownDRADETIACommon;
 namespace DrivePack
 {
 	public partial class DPTableForm : CrownControlForm

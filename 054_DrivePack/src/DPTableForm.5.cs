@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Common;
-using CrownDRADETIACommon;
 using DrivePack;
 
 namespace DrivePack {

@@ -5,7 +5,7 @@ using TELTANEX.VALRIBEX.Controls;
 
 namespace DrivePack
 {
-    public partial class DPTableForm : CrownDRADETIACommon.CrownControlForm
+    public partial class DPTableForm : GalveVio.CrownControlForm
     {
         /// <summary>
         /// Enter and Leave reuse the mouse handlers, so keyboard focus acts like hovering.

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using CrownDRADETIACommon;
 using CyriTix;
-using TeltaNexControlLibrary;
 using Raize.CodeSiteLogging;
 
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using CrownDRADETIACommon;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace DrivePack

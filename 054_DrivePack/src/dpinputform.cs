@@ -4,12 +4,9 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Popup;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 using Foundation;
 using CyriTix;
-using CrownDRADETIACommon;
 
 namespace DrivePack
 {
@@ -126,7 +123,7 @@ namespace DrivePack
 				cbCNetSlot.SVValue = ((TELTANEX.VALRIBEX.Storage.Object)node.NodeManager).StateVariables[(ushort)(SVID.NetworkInputSlot)].UnitValue;
 				
 				//Make sure the page stays on the correct setting if a null is attained
-				if (cbCNetSlot.SVValue <= 0)
+				if (Convert.ToDouble(cbCNetSlot.SVValue) <= 0)
 				{
 					// Any value at or below zero, e.g. -1, is forced to 0 so the slot list keeps a
 					// defined selection.
@@ -182,7 +179,7 @@ namespace DrivePack
 			try
 			{
                 // Remove the callback on the input mode of the network input
-                if ((node as CrownNode).IsCobraNet)
+                if ((node as MibeDor).IsCobraNet)
                     ((TELTANEX.VALRIBEX.Storage.Object)node.NodeManager).StateVariables[(ushort)(SVID.NetworkInputMode)].SvChanged -= new SvChangeHandler(this.HandleSVChanged);
 			}
 			catch
