@@ -3,8 +3,7 @@ namespace RALRAREX.Common
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
-    using System.ComponentModel;
-    using System.Globalization;
+        using System.Globalization;
     using System.Linq;
     using System.Windows;
     using Foundation.Interfaces;
@@ -84,7 +83,7 @@ namespace RALRAREX.Common
             {
                 return Enum.GetValues(typeof(KnownProcessingObjectTypes)).Cast<KnownProcessingObjectTypes>()
                     .Where(t => (int)t >= 0).Distinct()
-                    .Select(t => (IProcessingObjectType)new ProcessingObjectType((uint)t, Describe(t))).ToList().AsReadOnly();
+                    .Select(t => (IProcessingObjectType)new ProcessingObjectType((uint)t, t.GetDescription())).ToList().AsReadOnly();
             }
         }
 
@@ -137,13 +136,6 @@ namespace RALRAREX.Common
             if (!_namesByDevice.TryGetValue(device ?? this, out names))
                 _namesByDevice[device ?? this] = names = new List<string>();
             return names;
-        }
-
-        private static string Describe(KnownProcessingObjectTypes type)
-        {
-            var field = typeof(KnownProcessingObjectTypes).GetField(type.ToString());
-            var description = field == null ? null : field.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
-            return description == null ? type.ToString() : description.Description;
         }
     }
 }

@@ -1,8 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using Foundation.Interfaces;
+using Utilities;
 
 namespace ThirdPartyController
 {
@@ -14,7 +14,7 @@ namespace ThirdPartyController
     {
         public string GetText(IThirdPartySVCommand command)
         {
-            string kind = Describe(command.CommandType);
+            string kind = command.CommandType.GetDescription();
             switch (command.CommandType)
             {
                 case SerialType.SetSV:
@@ -29,13 +29,6 @@ namespace ThirdPartyController
                 default:
                     return kind;
             }
-        }
-
-        private static string Describe(SerialType type)
-        {
-            var field = typeof(SerialType).GetField(type.ToString());
-            var description = field == null ? null : field.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
-            return description == null ? type.ToString() : description.Description;
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using Foundation.Interfaces;
 using Utilities;
@@ -25,7 +24,7 @@ namespace ThirdPartyController
             {
                 if (command > 0)
                     packets.Add(Packet("Header", hiQnetString.Take(command)));
-                packets.Add(Packet(Describe(stringType), new[] { hiQnetString[command] }));
+                packets.Add(Packet(stringType.GetDescription(), new[] { hiQnetString[command] }));
                 if (command + 1 < hiQnetString.Count)
                     packets.Add(Packet("Payload", hiQnetString.Skip(command + 1)));
             }
@@ -38,13 +37,6 @@ namespace ThirdPartyController
         {
             var list = bytes.ToList();
             return new TPCBytePacket { Label = label, Bytes = list, BytesAsString = BitConverter.ToString(list.ToArray()).Replace('-', ' ') };
-        }
-
-        private static string Describe(SerialType type)
-        {
-            var field = typeof(SerialType).GetField(type.ToString());
-            var description = field == null ? null : field.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
-            return description == null ? type.ToString() : description.Description;
         }
     }
 }
