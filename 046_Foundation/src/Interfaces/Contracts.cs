@@ -642,6 +642,10 @@ namespace Foundation.Interfaces
 
     public interface INavigationElement
     {
+        /// <summary>
+        /// Whether a rule of the rule engine is in force (shown on the navigation bar).
+        /// </summary>
+        bool RulesEventActive { get; set; }
     }
 
     public interface INode
@@ -963,8 +967,14 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IWireModel
+    /// <summary>
+    /// A wire on a wiring surface: its way points in order and the segments between them.
+    /// </summary>
+    public interface IWireModel : IWireSegmentContainer
     {
+        IWireSurfaceScreenKey AssociatedSurface { get; }
+        System.Collections.Generic.IList<IWayPoint> WayPoints { get; }
+        System.Collections.Generic.IList<IWireSegment> Segments { get; }
     }
 
     /// <summary>
