@@ -38,8 +38,6 @@ namespace Shell
             Bind<IParameterlessScreenFactory>().To<Factories.ParameterlessScreenFactory>().InSingletonScope();
             Bind<IPropertiesSnapShotFactory>().To<Factories.PropertiesSnapShotFactory>().InSingletonScope();
             Bind<IPreferencesSettingsFactory>().To<PreferencesSettingsFactory>().InSingletonScope();
-            Bind<ISystemOptionsPageFactory>().To<SystemOptionsPageFactory>().InSingletonScope();
-            Bind<ICombinableGroupExplorerItemFactory>().To<CombinableGroupExplorerItemFactory>().InSingletonScope();
         }
     }
 }

@@ -10,72 +10,26 @@ using Caliburn.Micro;
 using Controls.ViewModels;
 
 using Explorer.ViewModels;
-using Explorer.Models;
 
 using Foundation;
 using Foundation.Interfaces;
-using Foundation.Interfaces.Devices;
 using Foundation.Interfaces.Factories;
 using Foundation.Interfaces.Device;
-using Foundation.Interfaces.IO;
-using Foundation.Interfaces.Line;
-using Foundation.Interfaces.Navigation;
-using Foundation.Interfaces.Rooms;
-using Foundation.Interfaces.Wiring;
 
 using TELTANEX.VALRIBEX.Storage;
 
-using LogicRules;
 using LogicUI;
 
 using Ninject;
 using Ninject.Parameters;
 
-using NetworkUtils;
-
-using PresetConfiguration.Implementation;
-using PresetConfiguration.Interface;
-using PresetConfiguration.View;
-using PresetConfiguration.ViewModel;
-
-using RoomsExp;
-
-using Ribbon.Model;
-
-using Scheduler;
-using Scheduler.Models;
-
-using StateMachine;
-using StateMachine.Interfaces;
-using StateMachine.States;
-
-using Surface;
-using Surface.ViewModels;
-
-using SVOrganizerUtility;
-
 using System.Windows.Forms;
 
 using ThirdPartyController;
-using ThirdPartyController.ViewModel;
-using ThirdPartyController.View;
-using ThirdPartyController.CommManagers;
-
-using ThirdPartyControllerModel;
-using ThirdPartyControllerModel.Factories;
-using ThirdPartyControllerModel.VMs;
 
 using Utilities;
 
-using VenueExp.ViewModels;
-
-using VenueRecall;
-
-using VenueRecall.ViewModel;
-using VenueRecall.Views;
-
 using WiringUI;
-
 
 namespace Shell
 {
