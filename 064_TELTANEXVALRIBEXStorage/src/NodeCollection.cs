@@ -23,7 +23,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// A folder of the venue: devices and further folders (rooms, racks, arrays), with a path
     /// built from the names of the folders above it.
     /// </summary>
-    public class NodeCollection : PropertyChangedBase, IVenueItem, IEnumerable<IVenueDevice>, IDisposable
+    public partial class NodeCollection : PropertyChangedBase, IVenueItem, IEnumerable<IVenueDevice>, IDisposable
     {
         /// <summary>
         /// New active (HiQnet) devices get addresses counting up from here; passive devices get
@@ -63,8 +63,10 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return _name; }
             set
             {
+                string oldName = _name;
                 _name = value ?? string.Empty;
                 NotifyOfPropertyChange("Name");
+                DisplayNameChanged?.Invoke(this, oldName, _name);
             }
         }
 

@@ -142,7 +142,7 @@ namespace Venue.ViewModels
     /// A device that is not on the network (a loudspeaker, a third-party unit); its addresses
     /// are the ones the user writes down for it.
     /// </summary>
-    public class PassiveDeviceViewModel : DeviceViewModel
+    public class PassiveDeviceViewModel : DeviceViewModel, IPassiveDeviceViewModel
     {
         private string _tcpIPAddress = string.Empty;
         private string _hiQNetAddress = string.Empty;
@@ -192,7 +192,7 @@ namespace Venue.ViewModels
     /// <summary>
     /// An amplifier with control ports.
     /// </summary>
-    public class CalnoRoDeviceViewModel : DeviceViewModel
+    public class CalnoRoDeviceViewModel : DeviceViewModel, ICalnoRoDeviceViewModel
     {
         public CalnoRoDeviceViewModel(IVenueDevice model, ISurface parent, IVenueViewModelFactory viewModelFactory, ISurfaceFactory surfaceFactory,
             IEventAggregator events, IControlPanelFactory controlPanelFactory, IRouteAudioDeviceHelper routeAudioDeviceHelper,
