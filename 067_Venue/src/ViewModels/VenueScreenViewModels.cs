@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using System.Linq;
+using Caliburn.Micro;
+using Foundation;
+using Foundation.Interfaces;
+using Infragistics.Windows.DockManager;
+
+namespace Venue.ViewModels
+{
+    /// <summary>
+    /// The venue screen, whose layers show the venue's devices; it counts the venue's devices matched to the
+    /// devices on the network and tells the count's receivers each time a match changes.
+    /// </summary>
+    public class LayeredVenueViewModel : Screen, IVenueViewModel, INotifyOfMatchedDeviceCount
+    {
+        private readonly IVenueModel _venue;
+        private readonly List<IReceiveDeviceCountUpdates> _receivers = new List<IReceiveDeviceCountUpdates>();
+
+        public LayeredVenueViewModel(IVenueModel venue, INodeEvents nodeEvents)
+        {
+            _venue = venue;
+            DisplayName = "Venue";
+            nodeEvents.IsMatchedChanged += node => MatchedCountChanged();
+        }
+
+        public int MatchedDeviceCount
+        {
+            get { return _venue.MatchedDeviceCount; }
+        }
+
+        public void SubscribeForMatchedCount(IReceiveDeviceCountUpdates receiver)
+        {
+            _receivers.Add(receiver);
+        }
+
+        private void MatchedCountChanged()
+        {
+            NotifyOfPropertyChange(() => MatchedDeviceCount);
+            foreach (IReceiveDeviceCountUpdates receiver in _receivers.ToList())
+            {
+                receiver.DeviceCountChanged(DeviceState.Matched, MatchedDeviceCount);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The device modes: opening a device's panel puts the program into the mode of its kind of device.
+    /// </summary>
+    public class DeviceModeViewModel : PropertyChangedBase, IDeviceMode
+    {
+        private readonly IStateMachine _stateMachine;
+
+        public DeviceModeViewModel(IStateMachine stateMachine)
+        {
+            _stateMachine = stateMachine;
+        }
+
+        public void Start()
+        {
+        }
+
+        public void EnterDeviceMode(IVenueDevice device)
+        {
+            _stateMachine.ChangeMode(ModeOf(device));
+        }
+
+        /// <summary>
+        /// Soundweb London, a Crown amplifier with control ports, a third-party unit, or another device.
+        /// </summary>
+        public static DeviceModes ModeOf(IVenueDevice device)
+        {
+            if (device is ISoundwebLondonNode)
+            {
+                return DeviceModes.SoundwebLondon;
+            }
+            if (device is ICrownControlPorts)
+            {
+                return DeviceModes.Crown;
+            }
+            return device is IThirdPartyNode ? DeviceModes.ThirdPartyController : DeviceModes.VELROVEL;
+        }
+    }
+
+    /// <summary>
+    /// The pane that shows one device of the venue, named after it.
+    /// </summary>
+    public class DeviceViewerViewModel : Screen, IDeviceViewerViewModel
+    {
+        private IVenueDevice _device;
+
+        public IVenueDevice Device
+        {
+            get { return _device; }
+            set
+            {
+                _device = value;
+                DisplayName = value == null ? string.Empty : value.Name;
+                NotifyOfPropertyChange(() => Device);
+            }
+        }
+
+        public IWindowRemote Remote { get { return null; } }
+
+        public DockManagerSettings DefaultDisplaySettings
+        {
+            get { return new DockManagerSettings(initialLocation: PaneLocation.Document); }
+        }
+
+        public DocumentOrderOptions DockOrder { get { return DocumentOrderOptions.Auxiliary; } }
+        public bool ReplacesViewsOfSameOrder { get { return true; } }
+        public IVenueElementKey AssociatedElementKey { get { return _device == null ? null : _device.Key; } }
+    }
+}
