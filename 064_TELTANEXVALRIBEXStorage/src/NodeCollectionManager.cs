@@ -19,7 +19,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// The one venue of the program: the root folder with every device and folder in it, the
     /// products devices are made from, and the free node addresses.
     /// </summary>
-    public class NodeCollectionManager : INodeEvents
+    public partial class NodeCollectionManager : INodeEvents
     {
         private const ushort MaxNodeAddress = 65534;
         private static NodeCollectionManager _instance;
