@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using Foundation;
+using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace Storage.Models
+{
+    /// <summary>
+    /// A state variable of the venue's own node whose value picks one of its functions (the preset of a group
+    /// to recall): each value set runs the function at that index, unless the variable is only read or the
+    /// value is set without calling the functions.
+    /// </summary>
+    public class FunctionStateVariable : StateVariable, IFunctionStateVariable
+    {
+        private List<ISVFunction> _functions = new List<ISVFunction>();
+        private bool _callingSuppressed;
+
+        public FunctionStateVariable(ushort classID, ISVParent parent)
+            : base(classID, parent)
+        {
+        }
+
+        public FunctionSVMode Mode { get; set; }
+        public FSVPathLabelBehaviorType PathLabelBehavior { get; set; }
+        public SVFLAGS2 Flags2 { get; set; }
+
+        /// <summary>
+        /// The venue element the variable works for (a preset group); null when none.
+        /// </summary>
+        public IVenueElementKey FunctionOwner { get; set; }
+
+        public IList<ISVFunction> Functions
+        {
+            get { return _functions; }
+        }
+
+        public void ProvideNewFunctionList(List<ISVFunction> functions)
+        {
+            _functions = functions ?? new List<ISVFunction>();
+        }
+
+        public void ChangeID(ushort id)
+        {
+            ID = id;
+        }
+
+        public override void SetValue(object sender, object value)
+        {
+            base.SetValue(sender, value);
+            int index;
+            if (!_callingSuppressed && Mode != FunctionSVMode.Read && Value != null && int.TryParse(Value.ToString(), out index)
+                && index >= 0 && index < _functions.Count)
+            {
+                _functions[index].Execute();
+            }
+        }
+
+        public void SetValueWithoutCallingFunctions(object value)
+        {
+            _callingSuppressed = true;
+            try
+            {
+                SetValue(this, value);
+            }
+            finally
+            {
+                _callingSuppressed = false;
+            }
+        }
+    }
+}
