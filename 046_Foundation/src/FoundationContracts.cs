@@ -15,6 +15,11 @@ namespace Foundation
         }
 
         public T Item { get; private set; }
+
+        /// <summary>
+        /// The products the program knows; set once the storage is bound at start.
+        /// </summary>
+        public static Foundation.Interfaces.ProductInfoCollection TheProductInfoCollection { get; set; }
     }
 
     /// <summary>

@@ -11,12 +11,13 @@ namespace TELTANEX.VALRIBEX.Controls
     /// and state variables. One instance, made by CreateInstance over the node events of the
     /// venue's NodeCollectionManager.
     /// </summary>
-    public class ControlLinkManager
+    public class ControlLinkManager : IControlLinkManager
     {
         private static ControlLinkManager _instance;
         private readonly INodeEvents _nodeEvents;
         private bool _created;
         private readonly List<StateVariableItem> _yearning = new List<StateVariableItem>();
+        private readonly Dictionary<IQNetAddress, List<IHProControl>> _controls = new Dictionary<IQNetAddress, List<IHProControl>>();
 
         private ControlLinkManager(INodeEvents nodeEvents)
         {
@@ -104,6 +105,48 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 item.Attach(stateVariable);
                 _yearning.Remove(item);
+            }
+        }
+
+        IDeviceStateVariable IControlLinkManager.GetStateVariable(IQNetAddress iQNetAddress, ushort svId)
+        {
+            return StateVariable(iQNetAddress, svId);
+        }
+
+        /// <summary>
+        /// The waiting items of the object's state variable take it, if it is in the venue now.
+        /// </summary>
+        public void UpdateAttachmentOfControlsForSVID(IQNetAddress objectAddr, ushort svid)
+        {
+            StateVariable sv = StateVariable(objectAddr, svid);
+            if (sv != null)
+            {
+                AttachStateVariableToYearningControls(sv);
+            }
+        }
+
+        /// <summary>
+        /// The controls linked to the object at each address.
+        /// </summary>
+        public void AddControl(IQNetAddress iAddr, IHProControl ctrl)
+        {
+            List<IHProControl> controls;
+            if (!_controls.TryGetValue(iAddr, out controls))
+            {
+                _controls[iAddr] = controls = new List<IHProControl>();
+            }
+            if (!controls.Contains(ctrl))
+            {
+                controls.Add(ctrl);
+            }
+        }
+
+        public void RemoveControl(IQNetAddress iAddr, IHProControl ctrl)
+        {
+            List<IHProControl> controls;
+            if (_controls.TryGetValue(iAddr, out controls) && controls.Remove(ctrl) && controls.Count == 0)
+            {
+                _controls.Remove(iAddr);
             }
         }
 
