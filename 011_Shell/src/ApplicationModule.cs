@@ -1,6 +1,7 @@
 using Caliburn.Micro;
 using Foundation.Interfaces;
 using Foundation.Interfaces.Application;
+using Ninject;
 using Ninject.Modules;
 using Shell.ViewModels;
 
@@ -22,7 +23,9 @@ namespace Shell
             Bind<IApplicationDependency>().To<StartupDependencies>().InSingletonScope();
             Bind<IHaveDefaultState>().To<CleanupDependencies>().InSingletonScope();
             Bind<IInitializeTeltanexApp>().To<InitializeTeltaNexApp>().InSingletonScope();
-            Bind<ISupportOptions>().To<PreferencesContainer>().InSingletonScope();
+            // The preferences container networks unless another instance of the program runs
+            // (which it finds itself).
+            Bind<ISupportOptions>().ToMethod(x => new PreferencesContainer(x.Kernel.Get<IPreferences>(), true)).InSingletonScope();
 
             Bind<IApplicationMenuViewModel>().To<ApplicationMenuViewModel>().InSingletonScope();
             Bind<IActiveDocumentTracker>().To<ActiveDocumentTracker>().InSingletonScope();

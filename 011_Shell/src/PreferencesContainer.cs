@@ -35,7 +35,7 @@ namespace Shell
     {
         #region Member Data
 
-        readonly IPreferences _preferences;
+        protected readonly IPreferences _preferences;
         private ISortedPreferences _sortedPrefs;
         private INetworkPreferences _networkPrefs;
         bool _negotiateNodeAddress;
@@ -94,6 +94,15 @@ namespace Shell
             // The same object passed to the constructor is published, since loading copies into it
             // rather than replacing it.
             TeltaNexApplication.Preferences = Prefs;
+        }
+
+        /// <summary>
+        /// As above, for the newer containers that are also handed the system options and the
+        /// event aggregator (ContrioServerPreferencesContainer).
+        /// </summary>
+        public PreferencesContainer(IPreferences preferences, ISystemOptions systemOptions, Caliburn.Micro.IEventAggregator events, bool okToStartNetworking)
+            : this(preferences, okToStartNetworking)
+        {
         }
 
         public void Start()
@@ -162,7 +171,7 @@ namespace Shell
             set { _negotiateNodeAddress = value; }
         }
 
-        public bool LoadPreferences(bool initNetworkPrefDefaults)
+        public virtual bool LoadPreferences(bool initNetworkPrefDefaults)
         {
             FileStream fs = null;
             ushort savedAddress = 0;
@@ -315,6 +324,8 @@ namespace Shell
 
                 ts = new StreamWriter(prefFile);
                 ser.Serialize(ts, _preferences);
+                // The proxies are not part of the serialized preferences; they are kept beside them.
+                WriteProxiesToDisk();
                 return true;
             }
             catch (Exception ex)
@@ -386,6 +397,64 @@ namespace Shell
         public bool NetworkingCurrentlyDisabled
         {
             get { return NetworkDisabled; }
+        }
+
+        /// <summary>
+        /// Puts the preferences back to their defaults (the application's address and GUID are
+        /// kept) and saves them.
+        /// </summary>
+        public bool ResetPreferences()
+        {
+            ushort address = _preferences.AppIQNetAddrInfo;
+            Guid appGuid = _preferences.AppGuid;
+            _preferences.Copy(new Preferences());
+            _preferences.AppIQNetAddrInfo = address;
+            _preferences.AppGuid = appGuid;
+            InitNetworkPreferences(true);
+            return SavePreferences();
+        }
+
+        /// <summary>
+        /// The proxies saved beside the preferences (one "address:port" a line, an inactive one
+        /// after a '#'); empty when there is no such file.
+        /// </summary>
+        public System.Collections.Generic.List<IProxyInfo> ReadProxiesFromDisk()
+        {
+            var proxies = new System.Collections.Generic.List<IProxyInfo>();
+            string proxyFile = Path.Combine(Application.CommonAppDataPath, ProxyFileName);
+            if (File.Exists(proxyFile))
+            {
+                foreach (string line in File.ReadAllLines(proxyFile))
+                {
+                    string entry = line.Trim();
+                    if (entry.Length > 0)
+                    {
+                        bool active = !entry.StartsWith("#");
+                        proxies.Add(new ProxyInfo { IPAddressWithPort = entry.TrimStart('#').Trim(), IsActive = active });
+                    }
+                }
+            }
+            return proxies;
+        }
+
+        private const string ProxyFileName = "Proxies.txt";
+
+        private void WriteProxiesToDisk()
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            foreach (IProxyInfo proxy in _preferences.ProxyInfo ?? new System.Collections.Generic.List<IProxyInfo>())
+            {
+                lines.Add((proxy.IsActive ? string.Empty : "#") + proxy.IPAddressWithPort);
+            }
+            File.WriteAllLines(Path.Combine(Application.CommonAppDataPath, ProxyFileName), lines);
+        }
+
+        /// <summary>
+        /// Takes the proxies saved beside the preferences into the preferences in use.
+        /// </summary>
+        public void LoadProxiesFromDisk()
+        {
+            _preferences.ProxyInfo = ReadProxiesFromDisk();
         }
         #endregion
 

@@ -31,6 +31,22 @@ namespace TELTANEX.VALRIBEX.Storage
             StaticRoutes = new List<IStaticRouteItem>();
         }
 
+        /// <summary>
+        /// The quick access toolbar's tools when the preferences hold none (a new list each time).
+        /// </summary>
+        public static List<string> DefaultQATItems
+        {
+            get { return new List<string> { "Save", "Undo", "Redo" }; }
+        }
+
+        /// <summary>
+        /// The tour manager's quick access toolbar's tools when the preferences hold none.
+        /// </summary>
+        public static List<string> DefaultTourMgrQATItems
+        {
+            get { return new List<string> { "Save", "Undo", "Redo" }; }
+        }
+
         public string DefaultStartDirectory { get; set; } = string.Empty;
         public Size WindowSize { get; set; } = new Size(640, 480);
         public bool RibbonMinimized { get; set; }
