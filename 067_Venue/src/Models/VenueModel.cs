@@ -290,11 +290,23 @@ namespace Venue.Models
                 layout.WriteContentXml(layoutElement);
                 element.Add(layoutElement);
             }
-            foreach (ILinqXml model in simpleModels.OfType<ILinqXml>())
+            List<IResizableModel> models = simpleModels.ToList();
+            if (models.Count > 0)
+            {
+                WriteSimpleItems(element, models);
+            }
+            element.WriteTo(w);
+        }
+
+        /// <summary>
+        /// Apart, as the text models are WPF's and their types load only where it runs.
+        /// </summary>
+        private static void WriteSimpleItems(XElement element, IEnumerable<IResizableModel> models)
+        {
+            foreach (TextModel model in models.OfType<TextModel>())
             {
                 element.Add(new XElement("SimpleItem", new XAttribute("Type", model.GetType().Name), model.ToXml()));
             }
-            element.WriteTo(w);
         }
 
         /// <summary>
@@ -320,10 +332,19 @@ namespace Venue.Models
                     }
                 }
             }
-            foreach (XElement simple in element.Elements("SimpleItem"))
+            List<XElement> simpleItems = element.Elements("SimpleItem").ToList();
+            if (simpleItems.Count > 0)
+            {
+                ReadSimpleItems(simpleItems);
+            }
+        }
+
+        private void ReadSimpleItems(IEnumerable<XElement> simpleItems)
+        {
+            foreach (XElement simple in simpleItems)
             {
                 XElement content = simple.Elements().First();
-                IResizableModel model = (string)simple.Attribute("Type") == typeof(NoteModel).Name ? new NoteModel(content) : new TextModel(content);
+                IResizableModel model = (string)simple.Attribute("Type") == "NoteModel" ? new NoteModel(content) : new TextModel(content);
                 Add(model);
             }
         }
