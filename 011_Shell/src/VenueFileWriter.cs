@@ -6,10 +6,8 @@ using System.Xml;
 using System.Xml.Linq;
 
 using Foundation;
-using Controls = TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
-using Storage = TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using Foundation.Interfaces;
 
@@ -155,7 +153,7 @@ namespace Shell
             MemoryStream memoryStream = new MemoryStream();
             XmlTextWriter writer = FileHelper.CreateXMLWriter(memoryStream);
 
-            Storage.AccessControlManager.ToXml(writer);
+            AccessControlManager.ToXml(writer);
             writer.Flush();
             FileHelper.CreateVenueFileEntry(EntryType.AccessControl, memoryStream, true,
                 _venueFile, _tableOfContents);
@@ -277,7 +275,7 @@ namespace Shell
             }
 
             // Invoke on UI thread because saving images can cause deadlocks.
-            System.Windows.Application.Current.Dispatcher.Invoke(new Action(() =>
+            System.Windows.Application.Current.Dispatcher.Invoke(new System.Action(() =>
             {
                 // Dispatcher.Invoke is synchronous, so the save waits here until the UI thread has
                 // written the panels. Because panelIds is a List of FormId, this calls the FormId
@@ -294,14 +292,14 @@ namespace Shell
         {
             // The tag is advanced before any panel marks its images, so every mark below is made
             // under the new tag.
-            Controls.ImageLibrarian.Instance.SetNextGarbageCollectionTag();
+            TELTANEX.VALRIBEX.Controls.ImageLibrarian.Instance.SetNextGarbageCollectionTag();
 
             // Mark all the images.
             foreach (Utilities.FormId panelId in panelIds)
             {
                 // Every panel is marked in this first pass before the first panel is written. A
                 // panel with no match is skipped.
-                Controls.CustomControlPanel panel = ControlPanels.CustomPanelModel.Instance.GetCustomPanel(panelId);
+                TELTANEX.VALRIBEX.Controls.CustomControlPanel panel = ControlPanels.CustomPanelModel.Instance.GetCustomPanel(panelId);
                 if (panel != null)
                 {
                     panel.MarkImages();
@@ -314,7 +312,7 @@ namespace Shell
 
             foreach (Utilities.FormId panelId in panelIds)
             {
-                Controls.CustomControlPanel panel = ControlPanels.CustomPanelModel.Instance.GetCustomPanel(panelId);
+                TELTANEX.VALRIBEX.Controls.CustomControlPanel panel = ControlPanels.CustomPanelModel.Instance.GetCustomPanel(panelId);
                 // A panel that cannot be found is skipped here too. Each found panel becomes its
                 // own ControlPanel section.
                 if (panel != null)
@@ -350,7 +348,7 @@ namespace Shell
             }
 
             // Invoke on the UI thread because saving devices can cause deadlocks.
-            System.Windows.Application.Current.Dispatcher.Invoke(new Action(() =>
+            System.Windows.Application.Current.Dispatcher.Invoke(new System.Action(() =>
             {
                 // This call is synchronous. panelIds is a List of FormId, so it reaches the FormId
                 // overload rather than calling itself again.
@@ -403,7 +401,7 @@ namespace Shell
 
             // The whole library goes into a single section, wrapped in an ImageLibrarian element.
             writer.WriteStartElement("ImageLibrarian");
-            Controls.ImageLibrarian.Instance.ToXml(writer);
+            TELTANEX.VALRIBEX.Controls.ImageLibrarian.Instance.ToXml(writer);
             writer.WriteEndElement();
             writer.Flush();
             FileHelper.CreateVenueFileEntry(EntryType.ImageLibrarian, memoryStream, true,
@@ -502,7 +500,7 @@ namespace Shell
         }
 
         // ---------------------------------------------------------------------------
-        public void WriteLogicStatements(List<Controls.LogicStatement> logicStatements)
+        public void WriteLogicStatements(List<TELTANEX.VALRIBEX.Controls.LogicStatement> logicStatements)
         {
             MemoryStream memoryStream = new MemoryStream();
             XmlTextWriter writer = FileHelper.CreateXMLWriter(memoryStream);
@@ -515,7 +513,7 @@ namespace Shell
             if (logicStatements != null && logicStatements.Count > 0)
             {
                 writer.WriteAttributeString("StatementCount", logicStatements.Count.ToString());
-                foreach (Controls.LogicStatement statement in logicStatements)
+                foreach (TELTANEX.VALRIBEX.Controls.LogicStatement statement in logicStatements)
                 {
                     statement.ToXML(writer, true /* true = ToXML calls for venue save */);
                 }
@@ -559,7 +557,7 @@ namespace Shell
                 // The composite tree is written first, then the band mapping, both inside one
                 // CompositeStorage element.
                 Utilities.Composite.WriteCompositeTree(writer);
-                Controls.CompositeBandMapping.Instance.ToXml(writer);
+                TELTANEX.VALRIBEX.Controls.CompositeBandMapping.Instance.ToXml(writer);
                 writer.WriteEndElement();
                 writer.Flush();
                 FileHelper.CreateVenueFileEntry(EntryType.CompositeTree, memoryStream, true,

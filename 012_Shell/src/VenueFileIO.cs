@@ -7,18 +7,12 @@ using System.Text;
 using Caliburn.Micro;
 using Ninject;
 
-using Controls.SDIG.ComponentModel;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
 using TELTANEX.VALRIBEX.Storage.XML;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Interfaces;
-using TELTANEX.VALRIBEX.Controls.Interfaces.Wiring;
-using TELTANEX.VALRIBEX.TTP3Control;
-using TELTANEX.VALRIBEX.Schedulers;
-using TELTANEX.VALRIBEX.ControlPanels;
-using TELTANEX.VALRIBEX.Logic;
 
 using Foundation;
 using Foundation.Interfaces;
@@ -29,20 +23,11 @@ using Foundation.Interfaces.Panels;
 
 
 
-using Utilities.Composite;
-using Utilities.Timeouts;
-using Foundation.Components.PanelDesigner.Devices;
-using Foundation.Components.PanelDesigner;
-using LogicRules;
 using AccessControl;
-using VenueRecallUtilities;
-using TELTANEX.VALRIBEX.Controls.Panels;
-using TELTANEX.VALRIBEX.Controls.ImageLibrarian.Model;
 using RouteAudioComponents;
 
 
 using Foundation.Events;
-using StarFusion.Foundation.Devices.AVB;
 
 namespace Shell
 {
@@ -282,6 +267,14 @@ namespace Shell
             return result;
         }
        
+        /// <summary>
+        /// Stops an autosave being written and deletes its file (CancelWritingAndDeleteFile).
+        /// </summary>
+        public void CancelAutoSaveAndDeleteFile()
+        {
+            CancelWritingAndDeleteFile();
+        }
+
         public void CancelWritingAndDeleteFile()
         {
             // Close
@@ -452,9 +445,9 @@ namespace Shell
 
       
 
-        private void SaveWindowSet()
+        public void SaveWindowSet()
         {
-            System.Windows.Application.Current.Dispatcher.Invoke(new Action(() =>
+            System.Windows.Application.Current.Dispatcher.Invoke(new System.Action(() =>
             {
                 FormStateCollection openWindows = GetFormStateCollection();
                 // we must perserve the name being stored in the window set
