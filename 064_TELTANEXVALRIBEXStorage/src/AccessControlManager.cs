@@ -12,7 +12,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// roles, who is logged in, and the devices' front panels. Its state is the session CheckPoint
     /// holds.
     /// </summary>
-    public class AccessControlManager : IAccessControlManager
+    public partial class AccessControlManager : IAccessControlManager
     {
         private static AccessControlManager _instance;
 
