@@ -156,6 +156,11 @@ namespace Foundation
         FromIcon,
 
         FromAutoLogout,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        FullAccess
     }
 
     public enum AutoAnswerRingCount

@@ -22,7 +22,12 @@ namespace Foundation.Interfaces
     {
         SUCCESS,
         FAILED,
-        CANCELLED
+        CANCELLED,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Success = SUCCESS
     }
 
     /// <summary>
