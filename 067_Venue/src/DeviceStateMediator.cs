@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using Caliburn.Micro;
 using Foundation;
-using Foundation.Events;
 using Foundation.Interfaces;
 
 namespace Venue
@@ -14,7 +12,7 @@ namespace Venue
     /// the network, with the matched or unmatched LED while those are shown. The first row of the table whose
     /// conditions all hold gives the state.
     /// </summary>
-    public class DeviceStateMediator : PropertyChangedBase, IDeviceStateMediator
+    public class DeviceStateMediator : TableDeviceStateMediator
     {
         private static readonly List<DeviceStateMediatorRow> Rows = new List<DeviceStateMediatorRow>
         {
@@ -34,31 +32,22 @@ namespace Venue
                 DeviceStateLED = DeviceStateLEDType.None, DeviceStateEnabled = DeviceStateEnabledType.Grey, DeviceStateColor = Color.Gray }
         };
 
-        private readonly IEventAggregator _events;
-        private readonly IStateMachine _stateMachine;
         private readonly INodeAggregator _nodes;
         private readonly INodeEvents _nodeEvents;
-        private DeviceStateMediatorRow _state;
         private ushort _nodeAddress;
-        private bool _isShowingMatchedLEDs;
-        private bool _isShowingUnmatchedLEDs;
         private bool _flashingCleared;
 
         public DeviceStateMediator(IEventAggregator events, IStateMachine stateMachine, INodeAggregator nodes, INodeEvents nodeEvents)
+            : base(events, stateMachine, Rows)
         {
-            _events = events;
-            _stateMachine = stateMachine;
             _nodes = nodes;
             _nodeEvents = nodeEvents;
-            _events.Subscribe(this);
-            _stateMachine.Subscribe(this, MainWorkflow.Offline);
-            _stateMachine.Subscribe(this, MainWorkflow.Online);
             _nodeEvents.IsMatchedChanged += OnMatchedChanged;
             _nodeEvents.DeviceStateChanged += OnDeviceStateChanged;
             Update();
         }
 
-        public ushort NodeAddress
+        public override ushort NodeAddress
         {
             get { return _nodeAddress; }
             set
@@ -68,81 +57,27 @@ namespace Venue
             }
         }
 
-        public bool IsShowingMatchedLEDs
-        {
-            get { return _isShowingMatchedLEDs; }
-            set
-            {
-                _isShowingMatchedLEDs = value;
-                Update();
-            }
-        }
-
-        public bool IsShowingUnmatchedLEDs
-        {
-            get { return _isShowingUnmatchedLEDs; }
-            set
-            {
-                _isShowingUnmatchedLEDs = value;
-                Update();
-            }
-        }
-
-        public DeviceStateType DeviceState { get { return _state.DeviceState; } }
-        public string DeviceStateText { get { return _state.DeviceStateText; } }
-        public DeviceStateLEDType DeviceStateLED { get { return _state.DeviceStateLED; } }
-        public Color DeviceStateColor { get { return _state.DeviceStateColor; } }
-
         /// <summary>
         /// A conflict flashes until its flashing is cleared.
         /// </summary>
-        public DeviceStateEnabledType DeviceStateEnabled
+        public override DeviceStateEnabledType DeviceStateEnabled
         {
             get
             {
-                return _flashingCleared && _state.DeviceStateEnabled == DeviceStateEnabledType.GreyFlashingRed
-                    ? DeviceStateEnabledType.Grey : _state.DeviceStateEnabled;
+                return _flashingCleared && base.DeviceStateEnabled == DeviceStateEnabledType.GreyFlashingRed
+                    ? DeviceStateEnabledType.Grey : base.DeviceStateEnabled;
             }
         }
 
-        public bool IsDeviceStateVisible
-        {
-            get { return DeviceState != DeviceStateType.Off; }
-        }
-
-        public void ClearFlashingState()
+        public override void ClearFlashingState()
         {
             _flashingCleared = true;
             NotifyOfPropertyChange(() => DeviceStateEnabled);
         }
 
-        public void Handle(IModeEnteredMessage message)
+        public override void Dispose()
         {
-            Update();
-        }
-
-        public void Handle(IModeLeftMessage message)
-        {
-            Update();
-        }
-
-        public void Handle(IShowMatchedLEDsChangedMessage message)
-        {
-            _isShowingMatchedLEDs = message.IsShowingMatchedLEDs;
-            _isShowingUnmatchedLEDs = message.IsShowingUnmatchedLEDs;
-            Update();
-        }
-
-        public void Handle(RouteAudioChangedEvent message)
-        {
-            Update();
-        }
-
-        public void Dispose()
-        {
-            _events.Unsubscribe(this);
-            _stateMachine.Unsubscribe(this, MainWorkflow.Offline);
-            _stateMachine.Unsubscribe(this, MainWorkflow.Online);
+            base.Dispose();
             _nodeEvents.IsMatchedChanged -= OnMatchedChanged;
             _nodeEvents.DeviceStateChanged -= OnDeviceStateChanged;
         }
@@ -163,35 +98,20 @@ namespace Venue
             }
         }
 
-        private void Update()
+        protected override bool Holds(DeviceStateMediatorRow row)
         {
-            bool isOffline = _stateMachine.IsInMode(MainWorkflow.Offline);
-            var device = _nodes.GetByHiQnetAddress(_nodeAddress) as IAddressableDevice;
-            bool onNetwork = device != null && device.IsDiscovered;
-            bool matched = device != null && device.IsMatched;
-            bool conflict = device != null && device.IsConflict;
-            DeviceStateMediatorRow state = Rows.First(row =>
-                Holds(row.IsOfflineMode, isOffline) &&
-                Holds(row.IsConflict, conflict) &&
-                Holds(row.IsMatched, matched) &&
-                Holds(row.IsOnNetwork, onNetwork) &&
-                Holds(row.IsShowingMatchedLEDs, _isShowingMatchedLEDs) &&
-                Holds(row.IsShowingUnmatchedLEDs, _isShowingUnmatchedLEDs));
-            if (ReferenceEquals(state, _state))
-            {
-                return;
-            }
+            var device = _nodes == null ? null : _nodes.GetByHiQnetAddress(_nodeAddress) as IAddressableDevice;
+            return Holds(row.IsConflict, device != null && device.IsConflict) &&
+                Holds(row.IsMatched, device != null && device.IsMatched) &&
+                Holds(row.IsOnNetwork, device != null && device.IsDiscovered);
+        }
+
+        protected override void OnStateChanging(DeviceStateMediatorRow state)
+        {
             if (state.DeviceState != DeviceStateType.Conflict)
             {
                 _flashingCleared = false;
             }
-            _state = state;
-            NotifyOfPropertyChange(string.Empty);
-        }
-
-        private static bool Holds(bool? condition, bool value)
-        {
-            return !condition.HasValue || condition.Value == value;
         }
     }
 }

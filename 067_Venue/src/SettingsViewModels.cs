@@ -1,72 +1,74 @@
 namespace Venue
 {
+    using System;
     using Caliburn.Micro;
     using Foundation.Interfaces;
 
     /// <summary>
-    /// Edits a copy of the venue's time zone settings; OK puts the copy in force and tells the devices' side.
+    /// A dialog that edits a copy of some of the venue's settings; OK puts the copy in force, Cancel drops it.
     /// </summary>
-    public class TimeZoneSettingsViewModel : Screen, ITimeZoneSettingsViewModel
+    public abstract class SettingsDialogViewModel<T> : Screen where T : class, ICloneable
     {
-        private readonly ITimeZoneSettings _model;
+        protected readonly T _model;
 
-        public TimeZoneSettingsViewModel(ITimeZoneSettings model)
+        protected SettingsDialogViewModel(T model, string displayName)
         {
             _model = model;
-            DisplayName = "Time Zone";
+            DisplayName = displayName;
         }
 
-        public ITimeZoneSettings Settings { get; private set; }
+        public T Settings { get; private set; }
 
         protected override void OnActivate()
         {
-            Settings = (ITimeZoneSettings)_model.Clone();
+            Settings = (T)_model.Clone();
             NotifyOfPropertyChange(() => Settings);
         }
 
         public void Ok()
         {
-            _model.Copy(Settings);
-            _model.NotifyTimeZoneInfoChanged();
+            Apply(Settings);
             TryClose();
         }
 
         public void Cancel()
         {
             TryClose();
+        }
+
+        protected abstract void Apply(T settings);
+    }
+
+    /// <summary>
+    /// The venue's time zone; OK also tells the devices' side of the change.
+    /// </summary>
+    public class TimeZoneSettingsViewModel : SettingsDialogViewModel<ITimeZoneSettings>, ITimeZoneSettingsViewModel
+    {
+        public TimeZoneSettingsViewModel(ITimeZoneSettings model)
+            : base(model, "Time Zone")
+        {
+        }
+
+        protected override void Apply(ITimeZoneSettings settings)
+        {
+            _model.Copy(settings);
+            _model.NotifyTimeZoneInfoChanged();
         }
     }
 
     /// <summary>
-    /// Edits a copy of the venue's file version settings; OK puts the copy in force.
+    /// The venue's file versions.
     /// </summary>
-    public class FileVersionSettingsViewModel : Screen, IFileVersionSettingsViewModel
+    public class FileVersionSettingsViewModel : SettingsDialogViewModel<IFileVersionSettings>, IFileVersionSettingsViewModel
     {
-        private readonly IFileVersionSettings _model;
-
         public FileVersionSettingsViewModel(IFileVersionSettings model)
+            : base(model, "File Versions")
         {
-            _model = model;
-            DisplayName = "File Versions";
         }
 
-        public IFileVersionSettings Settings { get; private set; }
-
-        protected override void OnActivate()
+        protected override void Apply(IFileVersionSettings settings)
         {
-            Settings = (IFileVersionSettings)_model.Clone();
-            NotifyOfPropertyChange(() => Settings);
-        }
-
-        public void Ok()
-        {
-            _model.Declone(Settings);
-            TryClose();
-        }
-
-        public void Cancel()
-        {
-            TryClose();
+            _model.Declone(settings);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace FirmwareUpdate
         public IEnumerable<IBundleInfo> FindDevicesBundles(IDetectedNode ralrarexNode, ISoundwebLondonNode node, out string softwareVersion, out bool irreversible)
         {
             List<IBundleInfo> newer = FindDevicesBundles(ralrarexNode.ClassName)
-                .Where(b => CompareVersions(b.version, ralrarexNode.SoftwareVersion) > 0).ToList();
+                .Where(b => RALRAREX.Firmware.Firmware.Compare(b.version, ralrarexNode.SoftwareVersion) > 0).ToList();
             softwareVersion = FindNewestVersion(newer.Select(b => b.version).ToArray());
             IBundleInfo newest = FindVersionOfBundle(softwareVersion, newer);
             irreversible = newest != null && !(newest.downgradeList ?? string.Empty).Split(',').Select(v => v.Trim()).Contains(ralrarexNode.SoftwareVersion);
@@ -66,7 +66,7 @@ namespace FirmwareUpdate
 
         public string FindNewestVersion(string[] versions)
         {
-            return versions.OrderByDescending(v => v, Comparer<string>.Create(CompareVersions)).FirstOrDefault() ?? string.Empty;
+            return versions.OrderByDescending(v => v, Comparer<string>.Create(RALRAREX.Firmware.Firmware.Compare)).FirstOrDefault() ?? string.Empty;
         }
 
         public IBundleInfo FindVersionOfBundle(string version, IEnumerable<IBundleInfo> bundles)
@@ -92,14 +92,6 @@ namespace FirmwareUpdate
                 }
             }
             _bundles = bundles;
-        }
-
-        private static int CompareVersions(string a, string b)
-        {
-            Version va, vb;
-            bool hasA = Version.TryParse(a ?? string.Empty, out va);
-            bool hasB = Version.TryParse(b ?? string.Empty, out vb);
-            return hasA && hasB ? va.CompareTo(vb) : hasA.CompareTo(hasB);
         }
     }
 
