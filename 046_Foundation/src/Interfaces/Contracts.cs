@@ -98,10 +98,15 @@ namespace Foundation.Interfaces
 
     public interface IBuildingMultiKey
     {
+        /// <summary>
+        /// The building whose canvas the key names.
+        /// </summary>
+        IVenueElementKey BuildingKey { get; }
     }
 
     public interface IBuildingViewModel
     {
+        IVenueElementKey Key { get; }
     }
 
     public interface ICobranetInBundle
@@ -617,6 +622,10 @@ namespace Foundation.Interfaces
 
     public interface INavigationElement
     {
+        /// <summary>
+        /// Whether a rule of the rule engine is in force (shown on the navigation bar).
+        /// </summary>
+        bool RulesEventActive { get; set; }
     }
 
     public interface INode
@@ -694,6 +703,12 @@ namespace Foundation.Interfaces
 
     public interface IQSurfacePartitionButtonViewModel
     {
+        /// <summary>
+        /// The venue key of the button on the surface.
+        /// </summary>
+        IVenueElementKey Key { get; }
+
+        bool IsHighlighted { get; set; }
     }
 
     /// <summary>
@@ -733,6 +748,17 @@ namespace Foundation.Interfaces
 
     public interface IRoomViewModel
     {
+        IVenueElementKey Key { get; }
+
+        /// <summary>
+        /// Selected on the venue surface.
+        /// </summary>
+        bool IsSelected { get; set; }
+
+        /// <summary>
+        /// Drawn highlighted (room combining).
+        /// </summary>
+        bool IsHighlighted { get; set; }
     }
 
     public interface ISearch
@@ -921,8 +947,14 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IWireModel
+    /// <summary>
+    /// A wire on a wiring surface: its way points in order and the segments between them.
+    /// </summary>
+    public interface IWireModel : IWireSegmentContainer
     {
+        IWireSurfaceScreenKey AssociatedSurface { get; }
+        System.Collections.Generic.IList<IWayPoint> WayPoints { get; }
+        System.Collections.Generic.IList<IWireSegment> Segments { get; }
     }
 
     /// <summary>
