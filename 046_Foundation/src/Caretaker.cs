@@ -186,7 +186,10 @@ namespace Foundation
                 _compositeStep.Commands.Add(command);
             }
             Notify(CaretakerChanges.Add);
-            SetDirty(true);
+            if (!(command is IDontSetDirtyFlag))
+            {
+                SetDirty(true);
+            }
         }
 
         private void SetDirty(bool dirty)
@@ -212,9 +215,13 @@ namespace Foundation
             {
                 return false;
             }
+            bool changesVenue = !(Peek(true) is IDontSetDirtyFlag);
             bool done = Move(_undoStack, _redoStack, c => c.Unexecute());
             Notify(CaretakerChanges.Undo);
-            SetDirty(true);
+            if (changesVenue)
+            {
+                SetDirty(true);
+            }
             return done;
         }
 
@@ -227,9 +234,13 @@ namespace Foundation
             {
                 return false;
             }
+            bool changesVenue = !(Peek(false) is IDontSetDirtyFlag);
             bool done = Move(_redoStack, _undoStack, c => c.Execute());
             Notify(CaretakerChanges.Redo);
-            SetDirty(true);
+            if (changesVenue)
+            {
+                SetDirty(true);
+            }
             return done;
         }
 

@@ -137,6 +137,14 @@ namespace Foundation
     }
 
     /// <summary>
+    /// Marks an undo step that does not change the venue (a screen opened or closed, going online
+    /// or offline): recording, undoing or redoing it leaves the unsaved-changes flag as it is.
+    /// </summary>
+    public interface IDontSetDirtyFlag
+    {
+    }
+
+    /// <summary>
     /// Both methods return bool so a caller can tell whether the step took effect; Unexecute is
     /// meant to reverse Execute.
     /// </summary>

@@ -56,8 +56,27 @@ namespace Foundation.Tests
             CollectionAssert.AreEqual(new[] { "undo c", "undo b", "undo a", "do a", "do b" }, log);
         }
 
+        private class ScreenStep : ICommand, IDontSetDirtyFlag
+        {
+            public bool Execute()
+            {
+                return true;
+            }
+
+            public bool Unexecute()
+            {
+                return true;
+            }
+
+            public override string ToString()
+            {
+                return "screen";
+            }
+        }
+
         /// <summary>
-        /// A recorded change makes the project dirty and tells the listeners (the main window's
+        /// A step that changes nothing of the venue (a screen opened) leaves the project clean; a
+        /// recorded change makes the project dirty and tells the listeners (the main window's
         /// title and the file menu's Save follow it); saving makes it clean; clearing forgets the
         /// history.
         /// </summary>
@@ -70,10 +89,13 @@ namespace Foundation.Tests
             Caretaker.Instance.CaretakerChanged += listener;
             try
             {
+                Caretaker.Instance.AddExecute(new ScreenStep());
+                Assert.IsFalse(Caretaker.Instance.IsDirty);
+
                 Caretaker.Instance.AddExecute(new Step("a", new List<string>()));
                 Assert.IsTrue(Caretaker.Instance.IsDirty);
                 Assert.IsTrue(Caretaker.Instance.CanUndo);
-                CollectionAssert.AreEqual(new[] { "a" }, Caretaker.Instance.GetStackContents(true));
+                CollectionAssert.AreEqual(new[] { "a", "screen" }, Caretaker.Instance.GetStackContents(true));
                 CollectionAssert.Contains(changes, CaretakerChanges.DirtyFlagChange);
 
                 changes.Clear();
