@@ -1082,7 +1082,7 @@ namespace Shell.ViewModels
             // marked done so the reaper does not call back for it.
             if (e.NewItems != null)
             {
-                foreach (Object newItem in e.NewItems)
+                foreach (object newItem in e.NewItems)
                 {
                     _grimReaper.SubscribeForFuneralInvitation(newItem, RemoveDoomedSurface);
                 }
@@ -1090,7 +1090,7 @@ namespace Shell.ViewModels
 
             if (e.OldItems != null)
             {
-                foreach (Object oldItem in e.OldItems)
+                foreach (object oldItem in e.OldItems)
                 {
                     _grimReaper.MarkAsAlreadyDone(oldItem, RemoveDoomedSurface);
                 }
@@ -1381,7 +1381,7 @@ namespace Shell.ViewModels
                 // An empty delegate at Render priority makes the dispatcher finish pending
                 // rendering, so the disabled look shows before the caller's work holds the UI
                 // thread.
-                Dispatcher.CurrentDispatcher.Invoke(DispatcherPriority.Render, new Action(delegate() { }));
+                Dispatcher.CurrentDispatcher.Invoke(DispatcherPriority.Render, new System.Action(delegate() { }));
             }
             catch (Exception ex)
             {

@@ -106,7 +106,12 @@ namespace Foundation.Interfaces
         /// <summary>
         /// Names the Shell uses: other names of the members above, and the members it adds.
         /// </summary>
-        IdentificationInProgress
+        IdentificationInProgress,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Synced = Synchronized
     }
 
     public enum DeviceStateEnabledType
@@ -263,7 +268,14 @@ namespace Foundation.Interfaces
         /// All is int.MaxValue, meaning every bit but the sign bit, so it still covers flags added
         /// up to bit 30.
         /// </summary>
-        All = int.MaxValue
+        All = int.MaxValue,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        PresetTree = Presets,
+        HiQnetDeviceTree = Containers | Devices | Objects | StateVariables | Children | Rooms | VenueRoot,
+        ConfigurablesAndLinksTree = Links | LinkableStateVariables
     }
 
     public enum ExplorerItemType
@@ -354,7 +366,13 @@ namespace Foundation.Interfaces
         /// </summary>
         NeedsUpdate = DeviceFWUPDTNeedsFlashing,
         NeedsReboot = DeviceFWUPDTNeedsRebooting,
-        NeedsFUPrestart = DeviceFWUPDTFlashingInterrupted
+        NeedsFUPrestart = DeviceFWUPDTFlashingInterrupted,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        OutOfDate = OutOfDateCompatible,
+        InProgress = DeviceFWUPDTFlashingInterrupted + 1
     }
 
     public enum HiQnetThingType
