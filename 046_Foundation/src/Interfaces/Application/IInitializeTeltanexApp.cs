@@ -2,9 +2,9 @@ namespace Foundation.Interfaces.Application
 {
     /// <summary>
     /// Sets the application-wide settings (name, panel display modes) when the startup
-    /// dependencies start.
+    /// dependencies start, and is stopped with them.
     /// </summary>
-    public interface IInitializeTeltanexApp : IDependency
+    public interface IInitializeTeltanexApp : IApplicationDependency
     {
     }
 }
