@@ -211,18 +211,7 @@ namespace Foundation
         /// </summary>
         public bool Undo()
         {
-            if (!CanUndo)
-            {
-                return false;
-            }
-            bool changesVenue = !(Peek(true) is IDontSetDirtyFlag);
-            bool done = Move(_undoStack, _redoStack, c => c.Unexecute());
-            Notify(CaretakerChanges.Undo);
-            if (changesVenue)
-            {
-                SetDirty(true);
-            }
-            return done;
+            return Step(true);
         }
 
         /// <summary>
@@ -230,30 +219,30 @@ namespace Foundation
         /// </summary>
         public bool Redo()
         {
-            if (!CanRedo)
-            {
-                return false;
-            }
-            bool changesVenue = !(Peek(false) is IDontSetDirtyFlag);
-            bool done = Move(_redoStack, _undoStack, c => c.Execute());
-            Notify(CaretakerChanges.Redo);
-            if (changesVenue)
-            {
-                SetDirty(true);
-            }
-            return done;
+            return Step(false);
         }
 
-        private static bool Move(List<ICommand> from, List<ICommand> to, System.Func<ICommand, bool> run)
+        /// <summary>
+        /// Moves the newest command of one stack to the other and undoes or redoes it; the project
+        /// is changed by it unless it changes nothing of the venue.
+        /// </summary>
+        private bool Step(bool undo)
         {
+            List<ICommand> from = undo ? _undoStack : _redoStack;
             if (from.Count == 0)
             {
                 return false;
             }
             ICommand command = from[from.Count - 1];
             from.RemoveAt(from.Count - 1);
-            to.Add(command);
-            return run(command);
+            (undo ? _redoStack : _undoStack).Add(command);
+            bool done = undo ? command.Unexecute() : command.Execute();
+            Notify(undo ? CaretakerChanges.Undo : CaretakerChanges.Redo);
+            if (!(command is IDontSetDirtyFlag))
+            {
+                SetDirty(true);
+            }
+            return done;
         }
 
         private class CompositeStep : ICommand
