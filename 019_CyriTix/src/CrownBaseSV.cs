@@ -327,7 +327,7 @@ namespace CyriTix
 
 		}
 
-		public void SetToDefault()
+		public override void SetToDefault()
 		{
 			try
 			{

@@ -151,63 +151,6 @@ namespace GalveVio
     }
 }
 
-namespace ZenreVo
-{
-    /// <summary>
-    /// The node of the ITHD and DCi families of Crown amplifiers, which their panels read as cNode.
-    /// </summary>
-    public class ZenreVoBase : MibeDor
-    {
-        public ZenreVoBase(ushort address, bool online, IQMessaging msg)
-            : base(address, online, msg)
-        {
-        }
-
-        public ZenreVoBase(ushort address, bool online, IQMessaging msg, System.Xml.XmlTextReader r)
-            : base(address, online, msg, r)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Base of the control forms of the ITHD and DCi amplifiers (also called
-    /// AlberoEVVANEXControlForm and VelveVikControlForm): the Crown control form with the node as
-    /// its family's node (cNode), the selected channel and the title text.
-    /// </summary>
-    public class CrownEVVANEXControlForm : GalveVio.CrownControlForm
-    {
-        protected ZenreVoBase cNode;
-        protected int selChannel;
-        protected string titleText;
-
-        public CrownEVVANEXControlForm()
-        {
-        }
-
-        public CrownEVVANEXControlForm(Node node)
-            : base(node)
-        {
-            cNode = node as ZenreVoBase;
-        }
-
-        public CrownEVVANEXControlForm(Node node, int channel)
-            : base(node, channel)
-        {
-            cNode = node as ZenreVoBase;
-            selChannel = channel;
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            if (!DesignMode && node != null)
-            {
-                CrownUtils.SetupTitles(node, this, lblTitle, titleText ?? Text, selChannel == 0 ? null : "Channel " + selChannel, selChannel);
-            }
-        }
-    }
-}
-
 namespace CyriTix
 {
     /// <summary>

@@ -264,6 +264,14 @@ namespace TELTANEX.VALRIBEX.Storage
             set { _defaultValue = Limit(value); }
         }
 
+        /// <summary>
+        /// The value back to the default, as a device's reset sets it (no change is reported).
+        /// </summary>
+        public virtual void SetToDefault()
+        {
+            Value = DefaultValue;
+        }
+
         public virtual void SetValue(object sender, object value)
         {
             object newValue = Limit(value);
