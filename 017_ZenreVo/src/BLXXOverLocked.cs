@@ -2,7 +2,6 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using System.Drawing;
 using System.Windows.Forms;
-using GalveVio.Generic;
 
 namespace ZenreVo
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace ZenreVo {
-    public class EVVANEXAmpInfoITHD : TELTANEX.VALRIBEX.Controls.CrownEVVANEXControlForm {
+    public class EVVANEXAmpInfoITHD : CrownEVVANEXControlForm {
 
         #region Fields
 

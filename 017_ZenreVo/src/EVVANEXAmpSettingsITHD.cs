@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Commands;
 
 using Foundation;
 
@@ -163,7 +162,7 @@ namespace ZenreVo
          btnSleepEnable.Click += new EventHandler(btnSleepEnable_Click);
       }
 
-      public override void InitializeChangeHandlers()
+      protected override void InitializeChangeHandlers()
       {
          base.InitializeChangeHandlers();
 
@@ -180,7 +179,7 @@ namespace ZenreVo
          base.OnClosed(e);
       }
 
-      public override void UnInitializeChangeHandlers()
+      protected override void UnInitializeChangeHandlers()
       {
          //DEVIATION
          cNode.ObjAmpGlobal.StateVariables[(ushort)18].SvChanged -= new SvChangeHandler(SleepModeChanged);

@@ -12,7 +12,7 @@ using TELTANEX.VALRIBEX.Storage.StatusVariables;
 #endregion
 
 namespace ZenreVo {
-    public partial class EVVANEXSourceRoutingITHD : TELTANEX.VALRIBEX.Controls.CrownEVVANEXControlForm {
+    public partial class EVVANEXSourceRoutingITHD : CrownEVVANEXControlForm {
 
         #region CreatePanelPresets
 

@@ -53,3 +53,15 @@ namespace ZenreVo
         eCommonIIRFilterType2 = ITHDSVs.IirCrossoverFilters.LowpassType,
     }
 }
+
+namespace ZenreVo
+{
+    /// <summary>
+    /// The processing output's state variables the locked crossover panels bind: the band pass
+    /// gain of the output.
+    /// </summary>
+    public enum OutputSVIDs : ushort
+    {
+        GAIN = ITHDSVs.ProcessingOutput.BandGain,
+    }
+}

@@ -278,6 +278,20 @@ namespace TELTANEX.VALRIBEX.Controls
         public string SVMax { get; set; }
 
         /// <summary>
+        /// The top of the first item's state variable's range (0 without one), also before the
+        /// control attaches.
+        /// </summary>
+        [Browsable(false)]
+        public double SVMaxVal
+        {
+            get
+            {
+                StateVariable sv = _stateVariableItems.Where(i => i != null).Select(i => i.SV).FirstOrDefault(s => s != null);
+                return sv == null ? 0 : System.Convert.ToDouble(sv.Max, System.Globalization.CultureInfo.InvariantCulture);
+            }
+        }
+
+        /// <summary>
         /// The value text shown for the primary state variable (empty when unattached).
         /// </summary>
         public string ValueText
