@@ -152,3 +152,22 @@ namespace ZenreVo
 	}
 
 }
+
+namespace ZenreVo
+{
+	/// <summary>
+	/// A state variable a front-panel screen shows; a read-only widget only shows it, so the
+	/// screen's write right leaves it as it is.
+	/// </summary>
+	public class WidgetSV
+	{
+		public StateVariable SV;
+		public bool ReadOnly;
+
+		public WidgetSV(StateVariable sv, bool readOnly)
+		{
+			SV = sv;
+			ReadOnly = readOnly;
+		}
+	}
+}

@@ -1,6 +1,9 @@
 using System.Drawing;
 using System.Linq;
+using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
+using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace CyriTix
 {
@@ -76,6 +79,53 @@ namespace CyriTix
         public static void SelectDefaultFilter(TeltaNexEQGraph graph, int index)
         {
             graph.SelectedCurveIndex = index;
+        }
+
+        /// <summary>
+        /// Binds the curve to band filterIndex of an amplifier's EQ object, whose bands hold six
+        /// state variables each from 6 * filterIndex on: enable, frequency, Q, slope, gain and
+        /// type.
+        /// </summary>
+        public static void SetupTeltaNexParametricEQCurve_EVVANEX(Object obj, TeltaNexParametricEQCurve curve, int filterIndex, Color color)
+        {
+            SetupTeltaNexParametricEQCurve_EVVANEX(obj, curve, filterIndex, filterIndex + 1, color);
+        }
+
+        public static void SetupTeltaNexParametricEQCurve_EVVANEX(Object obj, TeltaNexParametricEQCurve curve, int filterIndex, int bandNumber, Color color)
+        {
+            ushort first = (ushort)(6 * filterIndex);
+            curve.CurveIndex = filterIndex;
+            curve.BandNumber = bandNumber;
+            curve.Color = color;
+            curve.Parameters = new[]
+            {
+                new PEQ_Params
+                {
+                    _ActiveSVI = new StateVariableItem(obj, first, 1),
+                    _FrequencySVI = new StateVariableItem(obj, (ushort)(first + 1), 2),
+                    _QSVI = new StateVariableItem(obj, (ushort)(first + 2), 4),
+                    _SlopeSVI = new StateVariableItem(obj, (ushort)(first + 3), 5),
+                    _GainSVI = new StateVariableItem(obj, (ushort)(first + 4), 3),
+                    _FilterTypeSVI = new StateVariableItem(obj, (ushort)(first + 5), 6)
+                }
+            };
+            curve.StateVariableValueChanged();
+        }
+
+        /// <summary>
+        /// Puts the six state variables of band filterIndex of an amplifier's EQ object back to
+        /// their defaults, as the user sets them.
+        /// </summary>
+        public static void SetEQFilterCurveToDefault(Object obj, int filterIndex)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                StateVariable sv = obj.StateVariables[(ushort)(6 * filterIndex + i)];
+                if (sv != null)
+                {
+                    sv.SetValue(null, sv.DefaultValue);
+                }
+            }
         }
     }
 }
