@@ -203,6 +203,10 @@ namespace ZenreVo
             {
                 FindITHDObjects();
             }
+            if (PresetObj == null)
+            {
+                PresetObj = GetObject(ITHDInstances.Presets);
+            }
             base.InitializeNodeManager(online);
             if (ObjFirFilter.Count == 0 || ObjFirFilter.Contains(null) || ObjProcessingOutput.Contains(null))
             {
@@ -247,12 +251,66 @@ namespace ZenreVo
 
         #endregion
 
+        #region Presets
+
+        // The preset object holds the current preset, the valid presets and fifty presets, each
+        // its data and then its name.
+        public override ushort GetLastPresetSVID()
+        {
+            return ITHDSVs.Presets.CurrentPreset;
+        }
+
+        public override ushort GetPresetValidSVID()
+        {
+            return ITHDSVs.Presets.PresetValid;
+        }
+
+        public override ushort PresetDataID(ushort presetNr)
+        {
+            return (ushort)(ITHDSVs.Presets.Preset1Blob + 2 * (presetNr - 1));
+        }
+
+        public override ushort PresetNameID(ushort presetNr)
+        {
+            return (ushort)(ITHDSVs.Presets.Preset1Name + 2 * (presetNr - 1));
+        }
+
+        public override ushort PresetNameIDToPresetNr(ushort anID)
+        {
+            return (ushort)((anID - ITHDSVs.Presets.Preset1Name) / 2 + 1);
+        }
+
+        public override ushort[] GetPresetNameIDs()
+        {
+            return Enumerable.Range(1, 50).Select(n => PresetNameID((ushort)n)).ToArray();
+        }
+
+        public override ushort[] GetPresetDataIDs()
+        {
+            return Enumerable.Range(1, 50).Select(n => PresetDataID((ushort)n)).ToArray();
+        }
+
+        public override string[] GetPresetNames()
+        {
+            return GetPresetNameIDs().Select(id => PresetObj.StateVariables.Contains(id) ? (string)PresetObj.StateVariables[id].Value : string.Empty).ToArray();
+        }
+
+        #endregion
+
         #region Properties of the product
 
         [Browsable(false)]
         public virtual byte OutputChannels
         {
             get { return 2; }
+        }
+
+        /// <summary>
+        /// The amplifier's channels; its channel table lists each one's input and output.
+        /// </summary>
+        public override int NumberOfChannels
+        {
+            get { return OutputChannels; }
         }
 
         [Browsable(false)]

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities.Products;
+
+namespace ZenreVo.Tests
+{
+    /// <summary>
+    /// A two-channel ITHD for the tests (the ITHD products themselves are NortaVia's): the ITHD
+    /// node built from a product definition of the ITHD's objects, ITHD.xml.
+    /// </summary>
+    [ProductDefinitionNode(910, "Test ITHD", "Crown", "Test ITHD", "images.TestITHDToolbox.png", "", "", "")]
+    public class TestITHD : ZenreVoBase
+    {
+        public TestITHD(ushort address, bool online, IQMessaging msg)
+            : base(address, online, msg)
+        {
+        }
+
+        public override VirtualDevice VirtualDeviceFactory(byte index)
+        {
+            classId = 910;
+            xmlStream = typeof(TestITHD).Assembly.GetManifestResourceStream("ZenreVo.Tests.ITHD.xml");
+            return base.VirtualDeviceFactory(index);
+        }
+    }
+
+    /// <summary>
+    /// The program's way to an offline ITHD: DllLoader registers the test product from the
+    /// assemblies beside the tests, the NodeCollectionManager makes the node, and a panel opens
+    /// on it as its opener makes it.
+    /// </summary>
+    public abstract class ITHDTestBase
+    {
+        protected TestITHD amp;
+        private Form _panel;
+
+        [SetUp]
+        public void SetUpNode()
+        {
+            var products = new ProductInfoCollection();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => products.Add(p));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
+            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            amp = (TestITHD)NodeCollectionManager.Instance.CreateProduct("Amp 1", "Test ITHD", 0, null);
+        }
+
+        [TearDown]
+        public void TearDownNode()
+        {
+            if (_panel != null)
+            {
+                _panel.Close();
+                _panel.Dispose();
+                _panel = null;
+            }
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        protected T Show<T>(T panel) where T : Form
+        {
+            _panel = panel;
+            panel.Show();
+            Application.DoEvents();
+            return panel;
+        }
+
+        protected static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// A user's click: the button changes state, then its Click handlers run.
+        /// </summary>
+        protected static void Click(TeltaNexOnOffButton button)
+        {
+            button.ToogleButtonState();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { System.EventArgs.Empty });
+        }
+    }
+}
