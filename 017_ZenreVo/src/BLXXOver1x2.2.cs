@@ -7,15 +7,95 @@ using System.Drawing;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using CyriTix.DordaZoExtended;
-
-using Crown;
 #endregion Using Directives
 
 namespace ZenreVo
 {
     public partial class BLXXOver1x2 : CrownEVVANEXControlForm
     {
+        #region Fields
+
+        private System.ComponentModel.IContainer components;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlBackground;
+        private TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph eqGraph;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexTabControl2 tabControl;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexTabPage2 tpUnique;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFreq2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFreq1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblMinAllowedTEXT2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnLink;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnPolarity2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblMinAllowedTEXT1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnMute2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblLink;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel10;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblPolarity1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel11;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel9;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spGain2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblBandPassGain2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnPolarity1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel6;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFamily1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFrequency2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnMute1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFilterType2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFilterType1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label8;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spGain1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label9;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label10;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spLowPassFrequency1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spHighPassFrequency2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblBandPassGain1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFilterType2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFamily1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFamily2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel5;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spLowPassFrequency2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFilterType1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFilterType2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFrequency1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFamily2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFilterType1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spHighPassFrequency1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel label3;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexTabPage2 tpDuplicate;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblMinAllowedD;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel3;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel20;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel4;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFamily;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel13;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbLowPassFilterType;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnPolarity;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spLowPassFrequency;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnMute;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFamily;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spGain;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox cbHighPassFilterType;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblBandPassGain;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel21;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spHighPassFrequency;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFrequency;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel19;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblFilterType;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblPhaseResponse;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel lblMagnitudeResponse;
+        private System.Windows.Forms.Button btnQuickSet1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexComboBox spFIRLatency;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnMagnitudeResponse;
+        private System.Windows.Forms.Button btnQuickSet2;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel1;
+        private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnPhaseResponse;
+        private System.Windows.Forms.Button btnQuickSet3;
+        private System.Windows.Forms.Button btnQuickSet4;
+
+        #endregion Fields
+
         /// <summary>
         /// Builds both tabs: Unique holds per-channel controls, Duplicate one shared set.
         /// </summary>

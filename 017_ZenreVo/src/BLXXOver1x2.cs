@@ -4,11 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using GalveVio;
 using TELTANEX.VALRIBEX.Controls;
-using TeeChart;
+using TELTANEX.VALRIBEX.Graphs;
+using CyriTix;
 using TELTANEX.VALRIBEX.Storage;
-using Foundation = TELTANEX.VALRIBEX.Foundation;
 using StorageObject = TELTANEX.VALRIBEX.Storage.Object;
-using TELTANEX.VALRIBEX.Utilities;
 
 namespace ZenreVo
 {
@@ -34,6 +33,51 @@ namespace ZenreVo
     /// System.</remarks>
     public partial class BLXXOver1x2 : CrownEVVANEXControlForm
     {
+        private void btnQuickSet1_Click(object sender, EventArgs e)
+        {
+            cNode.DelayCoefficients();
+
+            if (tabControl.SelectedIndex == 0)
+            {
+                // Output settings for both channels
+                cNode.SetSVValue(cNode.ObjProcessingOutput[0], (ushort)StateVariableTypes.eProcessingGainDb, (byte)1);
+                cNode.SetSVValue(cNode.ObjProcessingOutput[0], (ushort)StateVariableTypes.eProcessingOutputEnable, (byte)2);
+                cNode.SetSVValue(cNode.ObjProcessingOutput[1], (ushort)StateVariableTypes.eProcessingGainDb, (byte)2);
+                cNode.SetSVValue(cNode.ObjProcessingOutput[1], (ushort)StateVariableTypes.eProcessingOutputEnable, (byte)1);
+
+                // FIR filter type and frequency for both channels
+                cNode.SetSVValue(cNode.ObjFirFilter[0], (ushort)StateVariableTypes.eCommonFirFilterType, (byte)2);
+                cNode.SetSVValue(cNode.ObjFirFilter[1], (ushort)StateVariableTypes.eCommonFirFilterType, (byte)2);
+                cNode.SetMinimumLatencyForFrequency(FirTypes.eLinearPhase, 500f);
+                cNode.SetSVValue(cNode.ObjFirFilter[0], (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz, 500);
+                cNode.SetSVValue(cNode.ObjFirFilter[1], (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz, 500);
+
+                // IIR crossover filters
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[0], (ushort)StateVariableTypes.eCommonIIRFilterFrequency1, 120);
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[1], (ushort)StateVariableTypes.eCommonIIRFilterFrequency2, 1200);
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[0], (ushort)StateVariableTypes.eCommonIIRFilterType1, 15);
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[1], (ushort)StateVariableTypes.eCommonIIRFilterType2, 15);
+            }
+            else
+            {
+                // Output settings for the first channel
+                cNode.SetSVValue(cNode.ObjProcessingOutput[0], (ushort)StateVariableTypes.eProcessingGainDb, (byte)1);
+                cNode.SetSVValue(cNode.ObjProcessingOutput[0], (ushort)StateVariableTypes.eProcessingOutputEnable, (byte)2);
+
+                // FIR filter type and frequency for both channels
+                cNode.SetSVValue(cNode.ObjFirFilter[0], (ushort)StateVariableTypes.eCommonFirFilterType, (byte)2);
+                cNode.SetSVValue(cNode.ObjFirFilter[1], (ushort)StateVariableTypes.eCommonFirFilterType, (byte)2);
+                cNode.SetMinimumLatencyForFrequency(FirTypes.eLinearPhase, 120f);
+                cNode.SetSVValue(cNode.ObjFirFilter[0], (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz, 120);
+                cNode.SetSVValue(cNode.ObjFirFilter[1], (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz, 120);
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[0], (ushort)StateVariableTypes.eCommonIIRFilterFrequency1, 40);
+                cNode.SetSVValue(cNode.ObjIirCrossoverFilters[0], (ushort)StateVariableTypes.eCommonIIRFilterType1, 15);
+                SyncIIRFilters();
+            }
+            cNode.DelayCoefficientUpdate = false;
+            FilterFamilySvChanged(null, null, Foundation.eSvChangeType.eCommit);
+        }
+
         private void btnQuickStart2_Click(object sender, EventArgs e)
         {
             // Coefficient recalculation is held off while many state variables change, so the
@@ -274,6 +318,196 @@ namespace ZenreVo
             : base()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The crossover of both outputs of the node: the first tab shows each output's own
+        /// controls, the second one set that drives both.
+        /// </summary>
+        public BLXXOver1x2(Node node)
+            : base(node)
+        {
+            InitializeComponent();
+            titleText = "Crossover Filters (1x2)";
+            InitSVIDs();
+        }
+
+        private void InitSVIDs()
+        {
+            StorageObject po1 = cNode.ObjProcessingOutput[0], po2 = cNode.ObjProcessingOutput[1];
+            Bind(spGain1, ITHDSVs.ProcessingOutput.BandGain, po1);
+            Bind(btnMute1, ITHDSVs.ProcessingOutput.MuteEnable, po1);
+            Bind(btnPolarity1, ITHDSVs.ProcessingOutput.Invert, po1);
+            Bind(cbHighPassFamily1, (ushort)StateVariableTypes.eProcessingGainDb, po1);
+            Bind(cbLowPassFamily1, (ushort)StateVariableTypes.eProcessingOutputEnable, po1);
+            Bind(spGain2, ITHDSVs.ProcessingOutput.BandGain, po2);
+            Bind(btnMute2, ITHDSVs.ProcessingOutput.MuteEnable, po2);
+            Bind(btnPolarity2, ITHDSVs.ProcessingOutput.Invert, po2);
+            Bind(cbHighPassFamily2, (ushort)StateVariableTypes.eProcessingGainDb, po2);
+            Bind(cbLowPassFamily2, (ushort)StateVariableTypes.eProcessingOutputEnable, po2);
+            Bind(spGain, ITHDSVs.ProcessingOutput.BandGain, po1, po2);
+            Bind(btnMute, ITHDSVs.ProcessingOutput.MuteEnable, po1, po2);
+            Bind(btnPolarity, ITHDSVs.ProcessingOutput.Invert, po1, po2);
+            Bind(cbHighPassFamily, (ushort)StateVariableTypes.eProcessingGainDb, po1, po2);
+            Bind(cbLowPassFamily, (ushort)StateVariableTypes.eProcessingOutputEnable, po1, po2);
+            Bind(spFIRLatency, cNode.SampleRate == SampleRates.SAMPLE_RATE_48 ? cNode.FirFilterLatency48KHzSVID : cNode.FirFilterLatency96KHzSVID, cNode.ObjFirFilter[0]);
+            BindFilters();
+            SetupGraph();
+            UpdateMinimumFrequencies();
+        }
+
+        /// <summary>
+        /// The control follows (and sets) the state variable of each object; one that is shown
+        /// already is attached at once.
+        /// </summary>
+        private void Bind(TeltaNexSVControl ctrl, ushort svid, params StorageObject[] objs)
+        {
+            ctrl.Detach();
+            ctrl.StateVariableItems = objs.Select(o => new StateVariableItem(o, svid, 0)).ToArray();
+            if (Created)
+            {
+                ctrl.Attach();
+            }
+        }
+
+        /// <summary>
+        /// Each edge's type and frequency controls follow the filter its family makes it with:
+        /// the output's IIR crossover filter, or the FIR filter (channel 1's lowpass edge the
+        /// second FIR when channel 1 makes a FIR band pass); a bypassed edge's are hidden.
+        /// </summary>
+        private void BindFilters()
+        {
+            BindEdge(cbHighPassFilterType1, spHighPassFrequency1, PassBands.HighPassBand, 0);
+            BindEdge(cbLowPassFilterType1, spLowPassFrequency1, PassBands.LowPassBand, 0);
+            BindEdge(cbHighPassFilterType2, spHighPassFrequency2, PassBands.HighPassBand, 1);
+            BindEdge(cbLowPassFilterType2, spLowPassFrequency2, PassBands.LowPassBand, 1);
+            BindEdge(cbHighPassFilterType, spHighPassFrequency, PassBands.HighPassBand, 0, 1);
+            BindEdge(cbLowPassFilterType, spLowPassFrequency, PassBands.LowPassBand, 0, 1);
+        }
+
+        private void BindEdge(TeltaNexComboBox type, TeltaNexSpinner frequency, PassBands edge, params int[] channels)
+        {
+            FilterFamilies family = cNode.GetFilterFamily(channels[0], edge);
+            bool high = edge == PassBands.HighPassBand;
+            type.Visible = frequency.Visible = family != FilterFamilies.FILTER_FAMILY_BYPASS;
+            if (family == FilterFamilies.FILTER_FAMILY_FIR)
+            {
+                StorageObject[] firs = channels.Select(ch => (StorageObject)cNode.ObjFirFilter[ch == 0 && !high && cNode.FIRBandpass ? 1 : ch]).ToArray();
+                Bind(type, (ushort)StateVariableTypes.eCommonFirFilterType, firs);
+                Bind(frequency, (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz, firs);
+            }
+            else
+            {
+                StorageObject[] iirs = channels.Select(ch => (StorageObject)cNode.ObjIirCrossoverFilters[ch]).ToArray();
+                Bind(type, (ushort)(high ? StateVariableTypes.eCommonIIRFilterType1 : StateVariableTypes.eCommonIIRFilterType2), iirs);
+                Bind(frequency, (ushort)(high ? StateVariableTypes.eCommonIIRFilterFrequency1 : StateVariableTypes.eCommonIIRFilterFrequency2), iirs);
+            }
+        }
+
+        /// <summary>
+        /// The graph draws each output's band (one on the second tab, where both are alike): its
+        /// gain between its highpass and lowpass edges, from the filters the edges are made with.
+        /// </summary>
+        private void SetupGraph()
+        {
+            int outputs = tabControl.SelectedIndex == 0 ? 2 : 1;
+            CrownUtilsGraphs.InitializeGraphDefaults(eqGraph);
+            CrownUtilsGraphs.SetupTeltaNexFilterGraph(eqGraph, (byte)outputs, 0, 1);
+            for (int ch = 0; ch < outputs; ch++)
+            {
+                TeltaNexCrossoverCurve curve = (TeltaNexCrossoverCurve)eqGraph.Channels[ch].Curves[0];
+                curve.Active = true;
+                curve.StateVariableItems = new[]
+                {
+                    new StateVariableItem(cNode.ObjProcessingOutput[ch], ITHDSVs.ProcessingOutput.BandGain, 21),
+                    EdgeItem(ch, PassBands.HighPassBand, false, 22),
+                    EdgeItem(ch, PassBands.HighPassBand, true, 23),
+                    EdgeItem(ch, PassBands.LowPassBand, false, 25),
+                    EdgeItem(ch, PassBands.LowPassBand, true, 26)
+                };
+                curve.Attach();
+            }
+            eqGraph.Invalidate();
+        }
+
+        /// <summary>
+        /// The enable (or frequency) of the filter that makes the edge, for nub nub of a curve.
+        /// </summary>
+        private StateVariableItem EdgeItem(int ch, PassBands edge, bool frequency, ushort nub)
+        {
+            bool high = edge == PassBands.HighPassBand;
+            if (cNode.GetFilterFamily(ch, edge) == FilterFamilies.FILTER_FAMILY_FIR)
+            {
+                StorageObject fir = cNode.ObjFirFilter[ch == 0 && !high && cNode.FIRBandpass ? 1 : ch];
+                return new StateVariableItem(fir, frequency ? (ushort)StateVariableTypes.eCommonFirFilterFrequencyHz : ITHDSVs.FirFilter.Enable, nub);
+            }
+            StorageObject iir = cNode.ObjIirCrossoverFilters[ch];
+            ushort svid = frequency ? (ushort)(high ? StateVariableTypes.eCommonIIRFilterFrequency1 : StateVariableTypes.eCommonIIRFilterFrequency2)
+                : (high ? cNode.IirCrossoverFiltersHighpassEnableSVID : cNode.IirCrossoverFiltersLowpassEnableSVID);
+            return new StateVariableItem(iir, svid, nub);
+        }
+
+        /// <summary>
+        /// Each FIR filter's lowest frequency at its latency, and on the second tab the higher of
+        /// the two.
+        /// </summary>
+        private void UpdateMinimumFrequencies()
+        {
+            float fir1 = cNode.GetMinFIRFrequency(1), fir2 = cNode.GetMinFIRFrequency(2);
+            lblFreq1.Text = fir1.ToString();
+            lblFreq2.Text = fir2.ToString();
+            lblMinAllowedD.Text = Math.Max(fir1, fir2).ToString();
+        }
+
+        /// <summary>
+        /// A filter family changed, or a quick-set or tab change commits its values: the controls
+        /// follow the filters the edges are now made with. Waits while the node updates many
+        /// state variables at once.
+        /// </summary>
+        private void FilterFamilySvChanged(object sender, StateVariable sv, Foundation.eSvChangeType type)
+        {
+            if (cNode.inUpdateAll || cNode.DelayCoefficientUpdate || (type != Foundation.eSvChangeType.eCommit && type != Foundation.eSvChangeType.ValueChanged))
+            {
+                return;
+            }
+            BindFilters();
+            SetupGraph();
+            UpdateMinimumFrequencies();
+        }
+
+        /// <summary>
+        /// Output 2's IIR crossover frequencies and types become output 1's.
+        /// </summary>
+        private void SyncIIRFilters()
+        {
+            foreach (StateVariableTypes id in new[] { StateVariableTypes.eCommonIIRFilterFrequency1, StateVariableTypes.eCommonIIRFilterType1, StateVariableTypes.eCommonIIRFilterFrequency2, StateVariableTypes.eCommonIIRFilterType2 })
+            {
+                StateVariable from = cNode.ObjIirCrossoverFilters[0].StateVariables[(ushort)id], to = cNode.ObjIirCrossoverFilters[1].StateVariables[(ushort)id];
+                if (!to.ValuesEqual(from.Value))
+                {
+                    to.SetValue(null, from.Value);
+                }
+            }
+        }
+
+        protected override void InitializeChangeHandlers()
+        {
+            base.InitializeChangeHandlers();
+            foreach (CyriTix.CrownBaseObj po in cNode.ObjProcessingOutput)
+            {
+                po.StateVariables[(ushort)StateVariableTypes.eProcessingGainDb].SvChanged += FilterFamilySvChanged;
+                po.StateVariables[(ushort)StateVariableTypes.eProcessingOutputEnable].SvChanged += FilterFamilySvChanged;
+            }
+        }
+
+        protected override void UnInitializeChangeHandlers()
+        {
+            foreach (CyriTix.CrownBaseObj po in cNode.ObjProcessingOutput)
+            {
+                po.StateVariables[(ushort)StateVariableTypes.eProcessingGainDb].SvChanged -= FilterFamilySvChanged;
+                po.StateVariables[(ushort)StateVariableTypes.eProcessingOutputEnable].SvChanged -= FilterFamilySvChanged;
+            }
+            base.UnInitializeChangeHandlers();
         }
 
         /// <summary>

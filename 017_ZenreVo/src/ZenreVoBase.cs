@@ -86,7 +86,7 @@ namespace ZenreVo
         /// Set while all state variables are updated at once (a preset or a device's whole state);
         /// the handlers of single changes wait for it.
         /// </summary>
-        protected bool inUpdateAll;
+        public bool inUpdateAll;
         protected bool delayCoefficientUpdate;
         protected byte tempSampleRate;
         protected byte tempAmpGlobalMode;
@@ -917,7 +917,8 @@ namespace ZenreVo
 
         /// <summary>
         /// Each FIR filter is on while an edge of its output (output 1 for both, when it makes a
-        /// FIR band pass) is a FIR; each IIR edge filter while its edge is IIR.
+        /// FIR band pass) is a FIR, in the mode of that edge (1 highpass, 0 lowpass); each IIR
+        /// edge filter while its edge is IIR.
         /// </summary>
         protected virtual void UpdateFirEnableAndMode()
         {
@@ -926,7 +927,6 @@ namespace ZenreVo
             {
                 int owner = bandpass ? 0 : i;
                 bool fir = GetFilterFamily(owner, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_FIR || GetFilterFamily(owner, PassBands.LowPassBand) == FilterFamilies.FILTER_FAMILY_FIR;
-                ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Enable].SetValue(null, (byte)(fir ? 1 : 0));
                 if (bandpass)
                 {
                     // FIR 1 makes channel 1's highpass edge, FIR 2 its lowpass edge.
@@ -937,6 +937,8 @@ namespace ZenreVo
                     bool highpass = GetFilterFamily(i, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_FIR;
                     ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(highpass ? 1 : 0));
                 }
+                // On after its mode, so that a FIR turned on is sent the coefficients of its mode.
+                ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Enable].SetValue(null, (byte)(fir ? 1 : 0));
                 ObjIirCrossoverFilters[i].StateVariables[IirCrossoverFiltersHighpassEnableSVID].SetValue(null, (byte)(GetFilterFamily(i, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_IIR ? 1 : 0));
                 ObjIirCrossoverFilters[i].StateVariables[IirCrossoverFiltersLowpassEnableSVID].SetValue(null, (byte)(GetFilterFamily(i, PassBands.LowPassBand) == FilterFamilies.FILTER_FAMILY_IIR ? 1 : 0));
             }

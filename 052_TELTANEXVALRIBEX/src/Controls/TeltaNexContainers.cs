@@ -50,13 +50,33 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A tab page whose tab has its own colours, font and image.
     /// </summary>
-    public class TeltaNexTabPage2 : TabPage
+    public class TeltaNexTabPage2 : TabPage, System.ComponentModel.ISupportInitialize
     {
+        /// <summary>
+        /// The designers' batch initialization; a page has nothing to defer.
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public TeltaNexTabPage2()
         {
             TabBackColor = SystemColors.Control;
             TabForeColor = SystemColors.ControlText;
             TabImageIndex = -1;
+        }
+
+        /// <summary>
+        /// A page that its container disposes with the form (as the designers make it).
+        /// </summary>
+        public TeltaNexTabPage2(System.ComponentModel.IContainer container)
+            : this()
+        {
+            container.Add(this);
         }
 
         public Color TabBackColor { get; set; }

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace ZenreVo.Tests
+{
+    /// <summary>
+    /// The crossover panel of an offline ITHD: a quick-set writes the outputs' filter families,
+    /// the FIR and IIR filters and the FIR latency its frequency needs, with the FIR coefficients
+    /// held back until the whole preset is written.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class CrossoverTest : ITHDTestBase
+    {
+        [Test]
+        public void QuickSetWritesTheFiltersAndSendsTheCoefficientsOnce()
+        {
+            BLXXOver1x2 panel = Show(new BLXXOver1x2(amp));
+            var sent = new List<int>();
+            for (int i = 0; i < 2; i++)
+            {
+                int fir = i;
+                amp.ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Coeffs].SvChanged += (s, sv, t) => sent.Add(fir);
+            }
+
+            Find<Button>(panel, "btnQuickSet1").PerformClick();
+
+            // Output 1 is high-passed by FIR 1 at 500 Hz, output 2 low-passed by FIR 2, and the
+            // IIR edges are at 120 and 1200 Hz.
+            Assert.AreEqual((byte)1, amp.ObjProcessingOutput[0].StateVariables[ITHDSVs.ProcessingOutput.HighpassFamily].Value);
+            Assert.AreEqual((byte)2, amp.ObjProcessingOutput[0].StateVariables[ITHDSVs.ProcessingOutput.LowpassFamily].Value);
+            Assert.AreEqual((byte)1, amp.ObjProcessingOutput[1].StateVariables[ITHDSVs.ProcessingOutput.LowpassFamily].Value);
+            Assert.AreEqual(500f, (float)amp.ObjFirFilter[1].StateVariables[ITHDSVs.FirFilter.Frequency].Value);
+            Assert.AreEqual(120f, (float)amp.ObjIirCrossoverFilters[0].StateVariables[ITHDSVs.IirCrossoverFilters.HighpassFrequency].Value);
+            Assert.AreEqual(1200f, (float)amp.ObjIirCrossoverFilters[1].StateVariables[ITHDSVs.IirCrossoverFilters.LowpassFrequency].Value);
+
+            // The shortest latency whose filter reaches 500 Hz (4 ms, 384 taps at 48 kHz), both
+            // FIR filters on, each sent its coefficients once: the sample rate and 385 floats.
+            Assert.AreEqual((byte)2, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Latency48KHz].Value);
+            Assert.AreEqual((byte)1, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Enable].Value);
+            Assert.AreEqual((byte)1, amp.ObjFirFilter[1].StateVariables[ITHDSVs.FirFilter.Enable].Value);
+            CollectionAssert.AreEquivalent(new[] { 0, 1 }, sent);
+            Assert.AreEqual(4 + 385 * 4, ((byte[])amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Coeffs].Value).Length);
+
+            // Output 1's highpass controls now follow FIR 1.
+            StringAssert.StartsWith("500", Find<TeltaNexSpinner>(panel, "spHighPassFrequency1").ValueText);
+        }
+
+        /// <summary>
+        /// The second tab drives both outputs alike: switching to it copies output 1's filters to
+        /// output 2.
+        /// </summary>
+        [Test]
+        public void SecondTabCopiesOutputOneToOutputTwo()
+        {
+            BLXXOver1x2 panel = Show(new BLXXOver1x2(amp));
+            amp.ObjIirCrossoverFilters[0].StateVariables[ITHDSVs.IirCrossoverFilters.HighpassFrequency].SetValue(null, 80f);
+            amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Frequency].SetValue(null, 900f);
+
+            Find<TabControl>(panel, "tabControl").SelectedIndex = 1;
+
+            Assert.AreEqual(80f, (float)amp.ObjIirCrossoverFilters[1].StateVariables[ITHDSVs.IirCrossoverFilters.HighpassFrequency].Value);
+            Assert.AreEqual(900f, (float)amp.ObjFirFilter[1].StateVariables[ITHDSVs.FirFilter.Frequency].Value);
+        }
+    }
+}
