@@ -561,7 +561,7 @@ namespace ZenreVo
             btnDelete9to16.AllowWritableDragDrop = true;
             btnDelete9to16.BackColor = System.Drawing.Color.Transparent;
             btnDelete9to16.BlinkInterval = (TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum)1;
-            btnDelete9to16.Bumppercent = "5";
+            btnDelete9to16.Bumppercent = 5;
             btnDelete9to16.DrawControlHalo = false;
             btnDelete9to16.EnableFlashing = false;
             btnDelete9to16.FlashInPhase = true;

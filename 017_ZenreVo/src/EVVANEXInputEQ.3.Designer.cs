@@ -1,13 +1,10 @@
 #region Using Directives
 
 using System;
-using TELTANEX.VALRIBEX.BaseServices.DataModel;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using Support.Utility.Cabinet;
 using System.Windows.Forms;
 using System.Drawing;
-using TELTANEX.VALRIBEX.BaseServices;
 
 #endregion
 
@@ -619,7 +616,7 @@ namespace ZenreVo
             this.btnDeleteAll.AllowWritableDragDrop = true;
             this.btnDeleteAll.BackColor = System.Drawing.Color.Transparent;
             this.btnDeleteAll.BlinkInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum.Interval500ms;
-            this.btnDeleteAll.Bumppercent = "5";
+            this.btnDeleteAll.Bumppercent = 5;
             this.btnDeleteAll.DrawControlHalo = false;
             this.btnDeleteAll.EnableFlashing = false;
             this.btnDeleteAll.FlashInPhase = true;

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlsPro;
-using TELTANEX.ICP.HP.Controls;
 
-using Crownxls.CrownControls;
 using ZenreVo;
 
 namespace ZenreVo

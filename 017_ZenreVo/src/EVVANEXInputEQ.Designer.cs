@@ -461,7 +461,7 @@ namespace ZenreVo
 			this.btnDelete1to8.AllowWritableDragDrop = true;
 			this.btnDelete1to8.BackColor = System.Drawing.Color.Transparent;
 			this.btnDelete1to8.BlinkInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum.Interval_1000;
-			this.btnDelete1to8.Bumppercent = "5";
+			this.btnDelete1to8.Bumppercent = 5;
 			this.btnDelete1to8.DrawControlHalo = false;
 			this.btnDelete1to8.EnableFlashing = false;
 			this.btnDelete1to8.FlashInPhase = true;

@@ -121,7 +121,9 @@ namespace ZenreVo
         /// <summary>
         /// Raised when the amplifier's mode (bridging, links, crossover layout) changed.
         /// </summary>
-        public event SvChangeHandler AmpModeChangeEvent;
+        public event AmpModeChangeHandler AmpModeChangeEvent;
+
+        public delegate void AmpModeChangeHandler(object sender, StateVariable sv, eSvChangeType type);
 
         #endregion
 

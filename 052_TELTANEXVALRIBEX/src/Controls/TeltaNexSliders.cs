@@ -383,6 +383,10 @@ namespace TELTANEX.VALRIBEX.Controls
         public BumpLocationV BumpLocV { get; set; }
         public TickLocV TickLocationV { get; set; }
 
+        // Designer settings of the scale's tick colours, kept with the panel.
+        public Color MajorTickColor { get; set; }
+        public Color MinorTickColor { get; set; }
+
         protected override bool Vertical
         {
             get { return Orientation == SliderOrientation.Vertical; }
@@ -437,7 +441,6 @@ namespace TELTANEX.VALRIBEX.Controls
         public int DisplayWidth { get; set; }
         public MVSArrowDir ArrowDir { get; set; }
         public TickLocV TickLocation { get; set; }
-        public Color MajorTickColor { get; set; }
         public int BumpSeperation { get; set; }
 
         protected override void DrawKnob(Graphics g, Rectangle knob)
