@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CyriTix;
 using TELTANEX.VALRIBEX.Storage;
 
@@ -15,6 +16,11 @@ namespace ZenreVo
         protected int selChannel;
         protected string titleText;
 
+        /// <summary>
+        /// The presets the panel defines: each sets state variables of the node in one step.
+        /// </summary>
+        protected List<PanelPreset> PanelPresets = new List<PanelPreset>();
+
         public CrownEVVANEXControlForm()
         {
         }
@@ -30,6 +36,11 @@ namespace ZenreVo
         {
             cNode = node as ZenreVoBase;
             selChannel = channel;
+        }
+
+        protected void RecallPanelPreset(PanelPreset preset)
+        {
+            preset.Recall();
         }
 
         protected override void OnLoad(EventArgs e)
@@ -60,7 +71,5 @@ namespace ZenreVo
         {
             FormType = formType;
         }
-
-        public Foundation.FormTypes FormType { get; private set; }
     }
 }

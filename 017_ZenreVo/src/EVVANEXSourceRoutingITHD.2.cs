@@ -1,7 +1,39 @@
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+
 namespace ZenreVo
 {
 	public partial class EVVANEXSourceRoutingITHD : CrownEVVANEXControlForm
 	{
+		/// <summary>
+		/// The attack and release (seconds) every quick-set gives the inputs' detectors.
+		/// </summary>
+		private const float DefaultAttackRelease = 0.1f;
+
+		private PanelPreset analogOnly;
+
+		/// <summary>
+		/// Cleared while the expand button resizes the form.
+		/// </summary>
+		private bool allowUpdates = true;
+
+		/// <summary>
+		/// The source routing of the channel's input router: its quick-sets, and the lamps of
+		/// the priority input it plays.
+		/// </summary>
+		public EVVANEXSourceRoutingITHD(Node node, int channel)
+			: base(node, channel)
+		{
+			InitializeComponent();
+			titleText = "Source Routing";
+			SetupForm();
+			CreatePanelPreset_AnalogOnly();
+			foreach (TeltaNexImgList lamp in new[] { ilHighStatus, ilMediumStatus, ilLowStatus })
+			{
+				InitializeControl(lamp, cNode.ObjInputRouter[channel - 1], ITHDSVs.InputRouter.PriorityInputStatus);
+			}
+		}
+
 		/// <summary>
 		/// Make an enum that holds individual constants for all the different sources
 		/// </summary>

@@ -4,9 +4,9 @@ namespace TELTANEX.VALRIBEX.Storage.StatusVariables
     // those of ZenreVo.ITHDSVs.
 
     /// <summary>
-    /// The input router of a channel: the source it plays (the primary), the backup it falls to
-    /// and the mode of its output, and each input's detector attack and release (A and 1 for
-    /// channel 1's input, B and 2 for channel 2's).
+    /// The input router of a channel: its three priority inputs (the source it plays first, the
+    /// backup it falls to, and the lowest), and each input's detector attack and release (A and 1
+    /// for channel 1's input, B and 2 for channel 2's).
     /// </summary>
     public static class InputRouter
     {
@@ -14,9 +14,9 @@ namespace TELTANEX.VALRIBEX.Storage.StatusVariables
         {
             public static class ID
             {
-                public const ushort AudioOutputSelect = ZenreVo.ITHDSVs.InputRouter.Mode;
-                public const ushort AnalogInputSelect = ZenreVo.ITHDSVs.InputRouter.AnalogSource;
-                public const ushort DigitalInputPrimary = ZenreVo.ITHDSVs.InputRouter.DigitalSource;
+                public const ushort AudioOutputSelect = ZenreVo.ITHDSVs.InputRouter.LowPriorityInput;
+                public const ushort AnalogInputSelect = ZenreVo.ITHDSVs.InputRouter.HighPriorityInput;
+                public const ushort DigitalInputPrimary = ZenreVo.ITHDSVs.InputRouter.MediumPriorityInput;
                 public const ushort AnalogInputAttackA = ZenreVo.ITHDSVs.InputRouter.AnalogInput1Attack;
                 public const ushort AnalogInputAttackB = ZenreVo.ITHDSVs.InputRouter.AnalogInput2Attack;
                 public const ushort AesInputAttackA = ZenreVo.ITHDSVs.InputRouter.AESInput1Attack;

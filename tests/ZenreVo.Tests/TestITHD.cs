@@ -81,6 +81,14 @@ namespace ZenreVo.Tests
         }
 
         /// <summary>
+        /// A user's press of the control's left button.
+        /// </summary>
+        protected static void Press(Control control)
+        {
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+        }
+
+        /// <summary>
         /// A user's click: the button changes state, then its Click handlers run.
         /// </summary>
         protected static void Click(TeltaNexOnOffButton button)
