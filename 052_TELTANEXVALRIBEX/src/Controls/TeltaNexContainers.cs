@@ -71,12 +71,15 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// A page that its container disposes with the form (as the designers make it).
+        /// A page the designer adds to the form's components.
         /// </summary>
         public TeltaNexTabPage2(System.ComponentModel.IContainer container)
             : this()
         {
-            container.Add(this);
+            if (container != null)
+            {
+                container.Add(this);
+            }
         }
 
         public Color TabBackColor { get; set; }
