@@ -58,17 +58,26 @@ namespace ZenreVo.Tests
         [TearDown]
         public void TearDownNode()
         {
+            ClosePanel();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private void ClosePanel()
+        {
             if (_panel != null)
             {
                 _panel.Close();
                 _panel.Dispose();
                 _panel = null;
             }
-            NodeCollectionManager.DestroyInstance();
         }
 
+        /// <summary>
+        /// Shows the panel, in place of the one shown before.
+        /// </summary>
         protected T Show<T>(T panel) where T : Form
         {
+            ClosePanel();
             _panel = panel;
             panel.Show();
             Application.DoEvents();
