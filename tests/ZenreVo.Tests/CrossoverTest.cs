@@ -51,6 +51,28 @@ namespace ZenreVo.Tests
         }
 
         /// <summary>
+        /// A family the user picks for an edge makes the edge's type and frequency controls follow
+        /// the filter of that family: output 1's highpass goes from bypassed to FIR 1.
+        /// </summary>
+        [Test]
+        public void PickedFamilyRebindsTheEdgesControls()
+        {
+            BLXXOver1x2 panel = Show(new BLXXOver1x2(amp));
+            TeltaNexComboBox family = Find<TeltaNexComboBox>(panel, "cbHighPassFamily1");
+            TeltaNexSpinner frequency = Find<TeltaNexSpinner>(panel, "spHighPassFrequency1");
+            CollectionAssert.AreEqual(new[] { "IIR", "FIR", "Bypass" }, family.ValueArray.Select(i => i.ToString()).ToArray());
+            Assert.IsFalse(frequency.Visible);
+
+            family.SelectedIndex = 1;
+
+            Assert.AreEqual((byte)1, amp.ObjProcessingOutput[0].StateVariables[ITHDSVs.ProcessingOutput.HighpassFamily].Value);
+            Assert.IsTrue(frequency.Visible);
+            amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Frequency].SetValue(null, 2000f);
+            StringAssert.StartsWith("2000", frequency.ValueText);
+            Assert.AreEqual((byte)1, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Enable].Value);
+        }
+
+        /// <summary>
         /// The second tab drives both outputs alike: switching to it copies output 1's filters to
         /// output 2.
         /// </summary>

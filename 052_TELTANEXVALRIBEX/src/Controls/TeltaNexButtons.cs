@@ -510,6 +510,7 @@ namespace TELTANEX.VALRIBEX.Controls
     public class TeltaNexDiscreteControl : TeltaNexSVControl
     {
         private DiscreteItem[] _valueArray = new DiscreteItem[0];
+        private bool _valuesFromSV;
 
         public virtual DiscreteItem[] ValueArray
         {
@@ -517,8 +518,25 @@ namespace TELTANEX.VALRIBEX.Controls
             set
             {
                 _valueArray = value ?? new DiscreteItem[0];
+                _valuesFromSV = false;
                 Invalidate();
             }
+        }
+
+        /// <summary>
+        /// A control the designer gave no items offers the values its state variable names (its
+        /// unit strings, from its minimum up), those of each state variable it attaches to.
+        /// </summary>
+        public override void Attached()
+        {
+            StateVariable sv = GetPrimarySV();
+            if (sv != null && sv.UnitStrings != null && (_valueArray.Length == 0 || _valuesFromSV))
+            {
+                double min = Convert.ToDouble(sv.Min ?? 0, System.Globalization.CultureInfo.InvariantCulture);
+                ValueArray = sv.UnitStrings.Select((text, i) => new DiscreteItem(text, (min + i).ToString(System.Globalization.CultureInfo.InvariantCulture))).ToArray();
+                _valuesFromSV = true;
+            }
+            base.Attached();
         }
     }
 
