@@ -4,7 +4,6 @@ using System.Drawing;
 using ZenreVo;
 using TELTANEX.VALRIBEX.Controls;
 
-using Albero;
 namespace WelneTix
 {
 	public partial class AmpSettings : CrownEVVANEXControlForm

@@ -1,4 +1,5 @@
 using TELTANEX.VALRIBEX.Storage.Interfaces;
+using AvbDeviceViewModel = TELTANEX.VALRIBEX.Storage.AVB.AvbDeviceViewModelBase;
 
 namespace WelneTix
 {

@@ -5,6 +5,7 @@ using Foundation;
 using Utilities;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
+using IEthernetAVBSignal = TELTANEX.VALRIBEX.Storage.Interfaces.IEthernetAVBSignal;
 
 #endregion Using Directives
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Forms;
 
 namespace WelneTix
 {

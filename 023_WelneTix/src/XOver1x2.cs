@@ -3,7 +3,7 @@ using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
-using TELTANEX.VALRIBEX.TypeConverters;
+using Object = System.Object;
 using ZenreVo;
 using CyriTix;
 using System;

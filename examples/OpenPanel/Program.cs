@@ -122,13 +122,17 @@ namespace OpenPanel
         /// </summary>
         private FormProxy MasterPanel(List<Node> nodes)
         {
-            IMasterControlPanelType type = _masterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count).FirstOrDefault();
-            if (type == null)
+            // Channel masters are made over chosen channels (PanelNodeChannel), not whole nodes.
+            var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
+            Type panelClass = _masterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
+                .Select(t => System.Reflection.Assembly.LoadFrom(t.DllName).GetType(t.AssemblyClassName))
+                .FirstOrDefault(c => c.GetConstructor(new[] { panelNodes.GetType() }) != null);
+            if (panelClass == null)
             {
                 return null;
             }
-            var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
-            var panel = (MasterControlPanel)Activator.CreateInstance(System.Reflection.Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), panelNodes);
+            IMasterControlPanelType type = _masterPanels.First(t => t.AssemblyClassName == panelClass.FullName);
+            var panel = (MasterControlPanel)Activator.CreateInstance(panelClass, panelNodes);
             panel.Text = type.Name;
             return new FormProxy(panel, panel.FormId, panel.FormsAvailable, FormTypes.Master);
         }
