@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+using WelneTix;
+
+namespace WelneTix.Tests
+{
+    /// <summary>
+    /// The USP4 plug-in as the program joins it (examples/OpenPanel's path): DllLoader registers
+    /// the USP4 product and its master panels from the assembly beside the tests, the node
+    /// collection manager makes offline USP4 nodes, the master product panel of their class opens
+    /// over them, and its icons open the master source routing and crossover through the
+    /// application's panel display.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class WelneTixTest
+    {
+        private ProductInfoCollection _products;
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
+        private readonly List<Form> _forms = new List<Form>();
+        private WelneTixBase _amp1, _amp2;
+
+        [SetUp]
+        public void SetUp()
+        {
+            _products = new ProductInfoCollection();
+            _masters.Clear();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() =>
+            {
+                var type = new Mock<IMasterControlPanelType>();
+                type.SetupAllProperties();
+                return type.Object;
+            });
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
+            TeltaNexApplication.IDisplayPanel = display.Object;
+            _amp1 = (WelneTixBase)NodeCollectionManager.Instance.CreateProduct("Amp 1", "USP4CN", 0, null);
+            _amp2 = (WelneTixBase)NodeCollectionManager.Instance.CreateProduct("Amp 2", "USP4CN", 0, null);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            foreach (Form form in _forms.AsEnumerable().Reverse())
+            {
+                form.Close();
+                form.Dispose();
+            }
+            _forms.Clear();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private Form Show(Form form)
+        {
+            _forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// The registered master panel of the given name over both amplifiers, made as the
+        /// program makes it from its type.
+        /// </summary>
+        private MasterProductBase OpenMaster(string panelName)
+        {
+            IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
+            Assert.IsTrue(type.SupportedNodes.Contains(_amp1.ClassID));
+            var nodes = new List<PanelNode> { new PanelNode(_amp1), new PanelNode(_amp2) };
+            return (MasterProductBase)Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Double-clicks the panel's icon, as the user opens a sub-panel, and returns the form the
+        /// panel hands to the display.
+        /// </summary>
+        private T OpenFrom<T>(Control panel, string icon) where T : Form
+        {
+            int open = _forms.Count;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(panel, icon), new object[] { EventArgs.Empty });
+            Assert.AreEqual(open + 1, _forms.Count);
+            return (T)_forms.Last();
+        }
+
+        private static object Value(TELTANEX.VALRIBEX.Storage.Object obj, ushort svid)
+        {
+            return obj.StateVariables[svid].Value;
+        }
+
+        /// <summary>
+        /// The loader registers the USP4/CN product from its class and the USP4 masters; an
+        /// offline node is built from the product definition, its objects at their instances.
+        /// </summary>
+        [Test]
+        public void LoaderRegistersTheUsp4()
+        {
+            IProductInfo usp4 = _products.FindProductName("USP4CN");
+            Assert.AreEqual(typeof(WelneTixBase).FullName, usp4.AssemblyClassName);
+            Assert.AreEqual(135, usp4.NodeClassID);
+            CollectionAssert.IsSubsetOf(new[] { "CTs Series + PIP-USP4/CN Master", "CTs 3000 AVB Master", "CTs Series + PIP-USP4/CN Channel Master", "CTs 3000 AVB Channel Master" }, _masters.Select(t => t.Name).ToList());
+
+            Assert.AreEqual((uint)USP4CNInstances.Ch2FIRFilter, _amp1.ObjFirFilter[1].Address);
+            Assert.AreEqual("Preset 3", _amp1.GetPresetNames()[2]);
+        }
+
+        /// <summary>
+        /// The USP4 master over two amplifiers: the output faders follow the first amplifier's
+        /// processing output fader and set it, the mute likewise, and the preset line follows the
+        /// current preset of both.
+        /// </summary>
+        [Test]
+        public void MasterFollowsAndSetsTheOutputs()
+        {
+            MasterProductBase panel = OpenMaster("CTs Series + PIP-USP4/CN Master");
+            Assert.AreEqual("CTs Series + USP4/CN Master", Find<TeltaNexLabel>(panel, "lblModelName").Text);
+
+            TeltaNexSliderV fader = Find<TeltaNexSliderV>(panel, "slFader2");
+            StateVariable level = _amp1.ObjProcessingOutput[1].StateVariables[USP4AVBSVs.ProcessingOutput.Fader];
+            level.SetValue(null, -20f);
+            StringAssert.StartsWith("-20", fader.ValueText);
+            fader.Bump(1);
+            Assert.AreEqual(-19f, Convert.ToSingle(level.Value), 0.01f);
+
+            Find<TeltaNexOnOffButton>(panel, "btnMute1").ToogleButtonState();
+            Assert.AreEqual((byte)1, Value(_amp1.ObjProcessingOutput[0], USP4AVBSVs.ProcessingOutput.MuteEnable));
+
+            TeltaNexLabel preset = Find<TeltaNexLabel>(panel, "lblPresetSelect");
+            Assert.AreEqual("1: Preset 1", preset.Text);
+            _amp2.GetPresetObject().StateVariables[_amp2.GetLastPresetSVID()].SetValue(null, (byte)2);
+            Assert.AreEqual("<Multiple Presets>", preset.Text);
+        }
+
+        /// <summary>
+        /// The source icon of output 2 opens the master source routing of channel 2; its
+        /// presets route every amplifier's channel 2: analog over network puts analog input 2
+        /// first and network input 2 next with their detectors, AES with analog backup the AES
+        /// input 2 first.
+        /// </summary>
+        [Test]
+        public void SourceRoutingPresetsRouteEveryAmplifier()
+        {
+            MasterSourceRouting routing = OpenFrom<MasterSourceRouting>(OpenMaster("CTs Series + PIP-USP4/CN Master"), "piSource2");
+
+            var press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(routing, "btnANoverCN"), new object[] { press });
+            foreach (WelneTixBase amp in new[] { _amp1, _amp2 })
+            {
+                Assert.AreEqual((byte)2, Value(amp.ObjInputRouter[1], USP4AVBSVs.InputRouter.HighPriorityInput));
+                Assert.AreEqual((byte)8, Value(amp.ObjInputRouter[1], USP4AVBSVs.InputRouter.MediumPriorityInput));
+                Assert.AreEqual(-40f, Convert.ToSingle(Value(amp.ObjAnalogInputs, USP4AVBSVs.AnalogInputs.Input2DetectorThreshold)), 1e-4);
+                Assert.AreEqual(-60f, Convert.ToSingle(Value(amp.ObjAnalogInputs, USP4AVBSVs.AnalogInputs.Input1DetectorThreshold)), 1e-4);
+                Assert.AreEqual((byte)1, Value(amp.ObjInputRouter[0], USP4AVBSVs.InputRouter.HighPriorityInput));
+            }
+
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(routing, "btnAESwithANbackup"), new object[] { press });
+            Assert.AreEqual((byte)5, Value(_amp2.ObjInputRouter[1], USP4AVBSVs.InputRouter.HighPriorityInput));
+            Assert.AreEqual((byte)2, Value(_amp2.ObjInputRouter[1], USP4AVBSVs.InputRouter.MediumPriorityInput));
+        }
+
+        /// <summary>
+        /// The crossover icon opens the master crossover; its quick-set on the bandpass tab
+        /// writes every amplifier's filters: output 1 an IIR high pass at 120 Hz into a FIR low
+        /// pass at 500 Hz, output 2 a FIR high pass at 500 Hz into an IIR low pass at 1200 Hz, the
+        /// FIR latency long enough for 500 Hz; the controls then follow the new families.
+        /// </summary>
+        [Test]
+        public void CrossoverQuickSetWritesTheFilters()
+        {
+            Form xover = OpenFrom<Form>(OpenMaster("CTs Series + PIP-USP4/CN Master"), "piXOver");
+
+            Find<Button>(xover, "btnQuickSet1").PerformClick();
+            foreach (WelneTixBase amp in new[] { _amp1, _amp2 })
+            {
+                Assert.AreEqual(FilterFamilies.IIR, amp.GetFilterFamily(0, PassBands.HighPass));
+                Assert.AreEqual(FilterFamilies.FIR, amp.GetFilterFamily(0, PassBands.LowPass));
+                Assert.AreEqual(FilterFamilies.FIR, amp.GetFilterFamily(1, PassBands.HighPass));
+                Assert.AreEqual(FilterFamilies.IIR, amp.GetFilterFamily(1, PassBands.LowPass));
+                Assert.AreEqual(500f, Convert.ToSingle(Value(amp.ObjFirFilter[1], (ushort)FirFilterParameterID.LowFrequency)), 1e-3);
+                Assert.AreEqual(120f, Convert.ToSingle(Value(amp.ObjIirCrossoverFilters[0], (ushort)IIRCrossOverParameterID.HighFrequency)), 1e-3);
+                Assert.AreEqual(1200f, Convert.ToSingle(Value(amp.ObjIirCrossoverFilters[1], (ushort)IIRCrossOverParameterID.LowFrequency)), 1e-3);
+                Assert.AreEqual(FirTypes.FastAttackSlowDecay, amp.GetFIRFilterType(1));
+                Assert.LessOrEqual(amp.GetMinFIRFrequency(1), 500f);
+                Assert.IsFalse(amp.DelayCoefficientUpdate);
+            }
+            // Output 2's high pass is FIR now: its spinner shows FIR filter 2's frequency.
+            StringAssert.StartsWith("500", Find<TeltaNexSpinner>(xover, "spHighPassFrequency2").ValueText);
+        }
+    }
+}
