@@ -208,7 +208,8 @@ namespace Foundation
         Local = 29,
         LocalOverride = 30,
         LocalSet = 31,
-        LogChanged = 32,
+        // The USP4 crossover's handlers wait for a logged change: the state variables report it as Value.
+        LogChanged = Value,
         MonitorChanged = 33,
         Recalled = 34,
         SendToDevice = 35,

@@ -207,7 +207,11 @@ namespace WelneTix.Tests
                 Assert.IsFalse(amp.DelayCoefficientUpdate);
             }
             // Output 2's high pass is FIR now: its spinner shows FIR filter 2's frequency.
-            StringAssert.StartsWith("500", Find<TeltaNexSpinner>(xover, "spHighPassFrequency2").ValueText);
+            TeltaNexSpinner highPass2 = Find<TeltaNexSpinner>(xover, "spHighPassFrequency2");
+            StringAssert.StartsWith("500", highPass2.ValueText);
+            // Back to IIR, it follows output 2's IIR high pass again.
+            _amp1.ObjProcessingOutput[1].StateVariables[(ushort)eEnchancedXoverPOparameters.HighpassFilterFamily].SetValue(null, (byte)FilterFamilies.IIR);
+            StringAssert.StartsWith("20", highPass2.ValueText);
         }
     }
 }
