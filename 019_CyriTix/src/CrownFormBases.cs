@@ -146,6 +146,11 @@ namespace GalveVio
             }
         }
 
+        protected void InitializeControlMultipleSVs(TeltaNexSVControl ctrl, params ObjectSV[] objectSVs)
+        {
+            ctrl.StateVariableItems = objectSVs.Select(objectSV => new StateVariableItem(objectSV.Obj, objectSV.SVID, 0)).ToArray();
+        }
+
         protected void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
         {
             foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())

@@ -277,16 +277,6 @@ namespace CyriTix {
             InitializeControlMultipleSVs(ctrl, obj, svid);
         }
 
-        protected struct ObjectSV {
-            public Object Obj;
-            public ushort SVID;
-
-            public ObjectSV(Object obj, ushort svid) {
-                Obj = obj;
-                SVID = svid;
-            }
-        }
-
         protected void InitializeControlMultipleSVs(TeltaNexSVControl ctrl, params ObjectSV[] objectSVs) {
             ctrl.StateVariableItems = objectSVs.Select(objectSV => new StateVariableItem(objectSV.Obj, objectSV.SVID, 0)).ToArray();
         }
@@ -785,6 +775,19 @@ namespace CyriTix {
         #endregion
 
 
+    }
+
+    /// <summary>
+    /// A state variable of an object, by its ID: the Crown forms bind a control to several at once.
+    /// </summary>
+    public struct ObjectSV {
+        public Object Obj;
+        public ushort SVID;
+
+        public ObjectSV(Object obj, ushort svid) {
+            Obj = obj;
+            SVID = svid;
+        }
     }
 
     #endregion
