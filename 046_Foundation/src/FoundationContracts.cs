@@ -245,7 +245,8 @@ namespace Foundation
         ACCESS_RIGHTS = AccessRights,
         ACTION_NOTIFY = 64,
         COMMANDED = 65,
-        CONFIRM = 66,
+        // The USP4 crossover's handlers wait for the device's confirmation: the state variables report it as Value.
+        CONFIRM = Value,
         DEFAULT_VALUE = 67,
         DIRECT_CHANGE = 68,
         FLAGS = 69,
