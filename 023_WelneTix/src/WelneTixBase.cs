@@ -3,6 +3,8 @@ using System.Linq;
 using System.Reflection;
 using System.Xml;
 using CyriTix;
+using Foundation;
+using Utilities;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 
@@ -86,6 +88,22 @@ namespace WelneTix
         public override string GetHelpFileName(uint objAddr)
         {
             return "CommonUSP4/USP4.htm";
+        }
+
+        /// <summary>
+        /// The editor of an object: the crossover window for the IIR crossover and FIR filters.
+        /// The node's main panel (object 0) is the master of its class.
+        /// </summary>
+        public override FormProxy FormFactory(FormId formId, FormTypes formType)
+        {
+            switch ((USP4CNPanels)(formId.Obj >> 16))
+            {
+                case USP4CNPanels.IirCrossoverFilters:
+                case USP4CNPanels.FirFilter:
+                    XOver1x2 form = new XOver1x2(this);
+                    return new FormProxy(form, formId, form.FormsAvailable, formType);
+            }
+            return null;
         }
 
         #region Presets

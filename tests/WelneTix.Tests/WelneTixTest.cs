@@ -213,5 +213,39 @@ namespace WelneTix.Tests
             _amp1.ObjProcessingOutput[1].StateVariables[(ushort)eEnchancedXoverPOparameters.HighpassFilterFamily].SetValue(null, (byte)FilterFamilies.IIR);
             StringAssert.StartsWith("20", highPass2.ValueText);
         }
+
+        /// <summary>
+        /// The crossover window of an amplifier opens as the editor of its crossover object, as
+        /// the venue explorer opens it: a frequency control follows its filter and a user change
+        /// sets it; the second quick-set on the bandpass tab makes output 1 a FIR high pass at
+        /// 1200 Hz over an IIR at 500 Hz and output 2's low pass 16 kHz, and the output 1 high
+        /// pass control then follows the FIR filter, and the IIR filter again once picked back.
+        /// </summary>
+        [Test]
+        public void CrossoverWindowFollowsAndQuickSets()
+        {
+            FormProxy proxy = _amp1.FormFactory(new FormId(_amp1.Address, 0, _amp1.ObjIirCrossoverFilters[0].Address), FormTypes.Default);
+            Form xover = Show(proxy.Form);
+
+            TeltaNexSpinner highPass1 = Find<TeltaNexSpinner>(xover, "spHighPassFrequency1");
+            StateVariable iirHighPass = _amp1.ObjIirCrossoverFilters[0].StateVariables[USP4AVBSVs.IirCrossoverFilters.HighpassFrequency];
+            iirHighPass.SetValue(null, 80f);
+            StringAssert.StartsWith("80", highPass1.ValueText);
+            highPass1.Bump(1);
+            Assert.Greater(Convert.ToSingle(iirHighPass.Value), 80f);
+
+            Find<Button>(xover, "btnQuickSet2").PerformClick();
+            Assert.AreEqual(FilterFamilies.FIR, _amp1.GetFilterFamily(0, PassBands.HighPass));
+            Assert.AreEqual(FilterFamilies.bypass, _amp1.GetFilterFamily(1, PassBands.HighPass));
+            Assert.AreEqual(1200f, Convert.ToSingle(Value(_amp1.ObjFirFilter[0], USP4AVBSVs.FirFilter.Frequency)), 1e-3);
+            Assert.AreEqual(500f, Convert.ToSingle(iirHighPass.Value), 1e-3);
+            Assert.AreEqual(16000f, Convert.ToSingle(Value(_amp1.ObjIirCrossoverFilters[1], USP4AVBSVs.IirCrossoverFilters.LowpassFrequency)), 1e-3);
+            Assert.AreEqual(FirTypes.XOVER, _amp1.GetFIRFilterType(1));
+            StringAssert.StartsWith("1200", highPass1.ValueText);
+            Assert.IsFalse(Find<TeltaNexSpinner>(xover, "spHighPassFrequency2").Visible);
+            // Picked back to IIR, output 1's high pass follows its IIR filter again.
+            _amp1.ObjProcessingOutput[0].StateVariables[(ushort)eEnchancedXoverPOparameters.HighpassFilterFamily].SetValue(null, (byte)FilterFamilies.IIR);
+            StringAssert.StartsWith("500", highPass1.ValueText);
+        }
     }
 }
