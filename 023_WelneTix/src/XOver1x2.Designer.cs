@@ -7,6 +7,7 @@ using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
+using static WelneTix.FormLayout;
 
 namespace WelneTix
 {
@@ -142,19 +143,6 @@ namespace WelneTix
                 curve.StateVariableValueChanged();
                 return new EQChannel { ChannelNumber = ch + 1, ChannelLabel = "Output " + (ch + 1), ChannelColor = curve.Color, Curves = new TeltaNexEQCurve[] { curve } };
             }).ToArray();
-        }
-
-        private static T Add<T>(Control parent, T control, string name, int x, int y, int width, int height, string text = null) where T : Control
-        {
-            control.Name = name;
-            control.Bounds = new Rectangle(x, y, width, height);
-            if (text != null)
-            {
-                control.Text = text;
-                control.ForeColor = Color.White;
-            }
-            parent.Controls.Add(control);
-            return control;
         }
 
         /// <summary>
