@@ -7,6 +7,8 @@ namespace GalveVio
     public enum FirTypes : byte
     {
         PASS_BAND = 0,
+        // The USP4 master crossover's 43 dB type.
+        FastAttackSlowDecay = 1,
         XOVER = 2,
         eLinearPhase = XOVER,
         CUSTOM = 3,
@@ -19,6 +21,8 @@ namespace GalveVio
     {
         SAMPLE_RATE_48 = 0,
         SAMPLE_RATE_96 = 1,
+        SampleRate48 = SAMPLE_RATE_48,
+        SampleRate96 = SAMPLE_RATE_96,
     }
 
     /// <summary>
@@ -46,5 +50,8 @@ namespace GalveVio
         FIR = FILTER_FAMILY_FIR,
         linear_phase = FILTER_FAMILY_FIR,
         bypass = FILTER_FAMILY_BYPASS,
+        bessel = FILTER_FAMILY_IIR,
+        // The USP4 master crossover's Linkwitz-Riley family, in the IIR crossover filter too.
+        LinkwitzRiley = 3,
     }
 }

@@ -1,48 +1,11 @@
 namespace WelneTix
 {
     /// <summary>
-    /// The filter family of an output's pass band (ProcessingOutput HighpassFamily and
-    /// LowpassFamily). IIR families use the IIR crossover object, FIR the FIR filter object.
-    /// </summary>
-    public enum FilterFamilies : byte
-    {
-        IIR = 0,
-        bessel = IIR,
-        FIR = 1,
-        linear_phase = FIR,
-        bypass = 2,
-        LinkwitzRiley = 3,
-    }
-
-    public enum PassBands
-    {
-        HighPass,
-        LowPass,
-    }
-
-    /// <summary>
-    /// The type of a FIR filter (FirFilter Type).
-    /// </summary>
-    public enum FirTypes : byte
-    {
-        PASS_BAND = 0,
-        FastAttackSlowDecay = 1,
-        XOVER = 2,
-        CUSTOM = 3,
-    }
-
-    /// <summary>
     /// The slope of an IIR crossover filter (IirCrossoverFilters HighpassType and LowpassType).
     /// </summary>
     public enum IIRTypes : byte
     {
         TwelveDB = 1,
-    }
-
-    public enum SampleRates : byte
-    {
-        SampleRate48 = 0,
-        SampleRate96 = 1,
     }
 
     /// <summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CyriTix;
 using Foundation;
+using GalveVio;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;

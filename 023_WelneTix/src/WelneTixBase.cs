@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Xml;
 using CyriTix;
 using Foundation;
+using GalveVio;
 using Utilities;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
+using GalveVio;
 using Foundation.Interfaces;
 using Moq;
 using NUnit.Framework;
