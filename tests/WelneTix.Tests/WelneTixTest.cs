@@ -156,6 +156,28 @@ namespace WelneTix.Tests
         }
 
         /// <summary>
+        /// The USP4 channel master over output 2 of both amplifiers: its one fader is bound to that
+        /// channel of each and sets it, and the second strip and the crossover are hidden.
+        /// </summary>
+        [Test]
+        public void ChannelMasterDrivesTheChosenChannels()
+        {
+            IMasterControlPanelType type = _masters.Single(t => t.Name == "CTs Series + PIP-USP4/CN Channel Master");
+            var output2 = new[] { new Channel("Output2", 2, eChannelType.Output) };
+            var nodes = new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, output2), new PanelNodeChannel(_amp2, output2) };
+            var panel = (CHMasterProductBase)Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
+
+            Assert.AreEqual("CTs Series + USP4/CN Channel Master", Find<TeltaNexLabel>(panel, "lblModelName").Text);
+            Assert.IsFalse(Find<Control>(panel, "slFader2").Visible);
+            TeltaNexSliderV fader = Find<TeltaNexSliderV>(panel, "slFader1");
+            CollectionAssert.AreEqual(new[] { _amp1.ObjProcessingOutput[1].StateVariables[USP4AVBSVs.ProcessingOutput.Fader], _amp2.ObjProcessingOutput[1].StateVariables[USP4AVBSVs.ProcessingOutput.Fader] },
+                fader.StateVariableItems.Select(i => i.SV).ToArray());
+            fader.Bump(-2);
+            Assert.AreEqual(-2f, Convert.ToSingle(Value(_amp1.ObjProcessingOutput[1], USP4AVBSVs.ProcessingOutput.Fader)), 0.01f);
+            Assert.AreEqual(0f, Convert.ToSingle(Value(_amp1.ObjProcessingOutput[0], USP4AVBSVs.ProcessingOutput.Fader)), 0.01f);
+        }
+
+        /// <summary>
         /// The source icon of output 2 opens the master source routing of channel 2; its
         /// presets route every amplifier's channel 2: analog over network puts analog input 2
         /// first and network input 2 next with their detectors, AES with analog backup the AES
