@@ -32,10 +32,10 @@ namespace WelneTix
         public CrownBaseObj ObjAnalogInputs;
         public CrownBaseObj ObjAesInputs;
         public CrownBaseObj ObjCobraNetInputs;
-        public CrownBaseObj[] ObjInputRouter = new CrownBaseObj[2];
-        public CrownBaseObj[] ObjProcessingOutput = new CrownBaseObj[2];
-        public CrownBaseObj[] ObjIirCrossoverFilters = new CrownBaseObj[2];
-        public CrownBaseObj[] ObjFirFilter = new CrownBaseObj[2];
+        public CrownBaseObj[] ObjInputRouter;
+        public CrownBaseObj[] ObjProcessingOutput;
+        public CrownBaseObj[] ObjIirCrossoverFilters;
+        public CrownBaseObj[] ObjFirFilter;
 
         /// <summary>
         /// True while the whole device is being brought up to date, when the panels leave their
