@@ -420,8 +420,14 @@ namespace Foundation.Interfaces
         void DrawIncludingInvisibleControls(System.Drawing.Graphics g);
     }
 
+    /// <summary>
+    /// A document whose items can all be selected (the main window's Select All).
+    /// </summary>
     public interface IEdit
     {
+        bool CanSelectAll { get; }
+
+        void SelectAll();
     }
 
     public interface IEnviromScanData

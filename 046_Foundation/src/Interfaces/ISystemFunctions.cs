@@ -7,6 +7,11 @@ namespace Foundation.Interfaces
         void CloseApp(int ExitCode);
         void SaveAsFile();
         void LogoutMainForm();
+
+        /// <summary>
+        /// Logs the current user out and asks for another user's login (the file menu's Switch User).
+        /// </summary>
+        void SwitchUser();
         void AutoLogoutUser(AccessControlLogOutReason logOutReason);
         /// <summary>
         /// Returns the result of authenticating with the given mode and then changing the user.
