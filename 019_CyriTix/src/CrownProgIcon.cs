@@ -83,6 +83,22 @@ namespace CyriTix
         public string TextDisplay { get; set; }
         public bool AllowCopyPaste { get; set; }
 
+        // The objects and class a panel sets for the icon to copy and paste, in place of those of
+        // its state variables.
+        private Object[] copyPasteObjects;
+        private ushort? copyPasteClassID;
+
+        /// <summary>
+        /// Adds state variable svid of the object to those the icon follows.
+        /// </summary>
+        public void AddMonitorSV(Object o, ushort svid)
+        {
+            if (o != null && o.StateVariables[svid] != null)
+            {
+                StateVariableItems = (StateVariableItems ?? new StateVariableItem[0]).Concat(new[] { new StateVariableItem(o, svid, 0) }).ToArray();
+            }
+        }
+
         /// <summary>
         /// The copy-and-paste kind of the block and the state variables a copy of it takes.
         /// </summary>
@@ -99,8 +115,13 @@ namespace CyriTix
         /// </summary>
         public Object[] CopyPasteObjects
         {
+            set { copyPasteObjects = value; }
             get
             {
+                if (copyPasteObjects != null)
+                {
+                    return copyPasteObjects;
+                }
                 if (Node == null)
                 {
                     return null;
@@ -121,8 +142,13 @@ namespace CyriTix
 
         public ushort CopyPasteClassID
         {
+            set { copyPasteClassID = value; }
             get
             {
+                if (copyPasteClassID != null)
+                {
+                    return copyPasteClassID.Value;
+                }
                 Object o = CopyPasteObject;
                 return o == null ? (ushort)0 : o.ClassID;
             }

@@ -1,5 +1,8 @@
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 using TELTANEX.VALRIBEX.Graphs;
 
 namespace CyriTix
@@ -87,11 +90,79 @@ namespace CyriTix
         }
 
         /// <summary>
+        /// The selector buttons of the panel in the panels' white text.
+        /// </summary>
+        public static void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
+        {
+            foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())
+            {
+                butt.ForeColor = Color.White;
+            }
+        }
+
+        /// <summary>
+        /// Sets the state variables of the EQ object's filter (band) curveIndex, numbered from 0,
+        /// to their defaults: the band's variables are those named "Band n ...".
+        /// </summary>
+        public static void SetEQFilterCurveToDefault(Object obj, ushort curveIndex)
+        {
+            string band = "Band " + (curveIndex + 1) + " ";
+            foreach (StateVariable sv in obj.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith(band)))
+            {
+                sv.SetValue(null, sv.DefaultValue);
+            }
+        }
+
+        /// <summary>
+        /// Flattens the EQ object: keeps the gains of its bands (the variables named "... Gain"
+        /// from ID firstSV on) in the store and sets them to 0 dB. Restore puts them back.
+        /// </summary>
+        public static void DoFlat(Object obj, ushort firstSV, ref FilterStoreChannel store)
+        {
+            StateVariable[] gains = obj.StateVariables.IDOrderedCollection.Where(sv => sv.ID >= firstSV && sv.Name.EndsWith("Gain")).ToArray();
+            store.Values = gains.ToDictionary(sv => sv.ID, sv => sv.Value);
+            store.FilterStoreIsValid = true;
+            foreach (StateVariable sv in gains)
+            {
+                sv.SetValue(null, 0.0);
+            }
+        }
+
+        /// <summary>
+        /// Puts back the gains the last flat kept; the store is then empty.
+        /// </summary>
+        public static void DoRestore(Object obj, ushort firstSV, ref FilterStoreChannel store)
+        {
+            if (!store.FilterStoreIsValid)
+            {
+                return;
+            }
+            foreach (var value in store.Values)
+            {
+                StateVariable sv = obj.StateVariables[value.Key];
+                if (sv != null)
+                {
+                    sv.SetValue(null, value.Value);
+                }
+            }
+            store.FilterStoreIsValid = false;
+        }
+
+        /// <summary>
         /// Selects the curve index of the graph, the one its controls show first.
         /// </summary>
         public static void SelectDefaultFilter(TeltaNexEQGraph graph, int index)
         {
             graph.SelectedCurveIndex = index;
         }
+    }
+
+    /// <summary>
+    /// The gains of an EQ channel kept by a flat, by state-variable ID, until its restore.
+    /// </summary>
+    public struct FilterStoreChannel
+    {
+        public bool FilterStoreIsValid;
+        public System.Collections.Generic.Dictionary<ushort, object> Values;
     }
 }

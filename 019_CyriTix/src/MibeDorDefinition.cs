@@ -30,6 +30,15 @@ namespace CyriTix
             return new CrownBaseObj(classid, address, parent);
         }
 
+        /// <summary>
+        /// The object of the device at panel, object class and channel (the three low bytes of its
+        /// address); null when the device has none there.
+        /// </summary>
+        public Object GetObject(byte panel, byte objClass, byte channel)
+        {
+            return NodeManager == null ? null : NodeManager.Objects[CrownUtils.MakeObjectAddress(panel, objClass, channel)];
+        }
+
         public override VirtualDevice VirtualDeviceFactory(byte index)
         {
             if (index != 0 || xmlStream == null)
