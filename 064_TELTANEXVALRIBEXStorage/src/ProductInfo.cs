@@ -55,6 +55,22 @@ namespace TELTANEX.VALRIBEX.Storage
     }
 
     /// <summary>
+    /// The certification a node class's products carry: its level and revision (0, 0 for none).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class CertificationNode : Attribute
+    {
+        public CertificationNode(int level, int revision)
+        {
+            Level = level;
+            Revision = revision;
+        }
+
+        public int Level { get; private set; }
+        public int Revision { get; private set; }
+    }
+
+    /// <summary>
     /// Names the licensed feature (by its GUID) that a product belongs to.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]

@@ -39,6 +39,22 @@ namespace TELTANEX.VALRIBEX.Storage
     }
 
     /// <summary>
+    /// The icons of the objects in the explorers, by the kind of processing an object does.
+    /// </summary>
+    public enum eObjectIcons
+    {
+        eObject,
+        e43Mic,
+        eSignalRouter,
+        eCrownCompressor,
+        eCrownLimiter,
+        eCrownDelay,
+        eAmplifier,
+        eCrownEQ,
+        eCrownXOver
+    }
+
+    /// <summary>
     /// One entry of a state variable's value list: the value and its text.
     /// </summary>
     public class StringData

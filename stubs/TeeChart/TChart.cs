@@ -127,7 +127,7 @@ namespace Steema.TeeChart
         {
             Series = new SeriesCollection(this);
             Tools = new ToolsCollection(this);
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public Aspect Aspect { get; } = new Aspect();

@@ -115,6 +115,14 @@ namespace TELTANEX.VALRIBEX.Controls
         public bool IsFloating { get; set; }
 
         /// <summary>
+        /// Whether the Shell may dock the panel in its window; a panel that must float says no.
+        /// </summary>
+        protected virtual bool IsDockable
+        {
+            get { return true; }
+        }
+
+        /// <summary>
         /// The kind of panel (normal, tablet, simple) and the panels it can show instead.
         /// </summary>
         [Browsable(false)]

@@ -50,13 +50,30 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A tab page whose tab has its own colours, font and image.
     /// </summary>
-    public class TeltaNexTabPage2 : TabPage
+    public class TeltaNexTabPage2 : TabPage, System.ComponentModel.ISupportInitialize
     {
+        /// <summary>
+        /// The designers bracket a page's settings with these; a page has nothing to defer.
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public TeltaNexTabPage2()
         {
             TabBackColor = SystemColors.Control;
             TabForeColor = SystemColors.ControlText;
             TabImageIndex = -1;
+        }
+
+        public TeltaNexTabPage2(System.ComponentModel.IContainer container)
+            : this()
+        {
+            container.Add(this);
         }
 
         public Color TabBackColor { get; set; }
@@ -75,6 +92,8 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             DrawMode = TabDrawMode.OwnerDrawFixed;
         }
+
+        public Border3DStyle BorderStyle { get; set; }
 
         public TabSizeMode TabSizeMode
         {

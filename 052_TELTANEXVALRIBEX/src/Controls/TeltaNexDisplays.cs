@@ -92,6 +92,12 @@ namespace TELTANEX.VALRIBEX.Controls
     [ToolboxName("Meter")]
     public class TeltaNexGradMeter : TeltaNexMeterBase
     {
+        /// <summary>
+        /// Expressions of the values for the bar and the peak (kept for the panel file).
+        /// </summary>
+        public string ValueEquation { get; set; }
+        public string PeakEquation { get; set; }
+
         private double _peak = double.MinValue;
         private DateTime _peakTime = DateTime.MinValue;
 

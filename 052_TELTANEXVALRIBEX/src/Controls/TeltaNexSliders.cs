@@ -362,6 +362,10 @@ namespace TELTANEX.VALRIBEX.Controls
 
         public BumpLocationH BumpLocH { get; set; }
 
+        // Designer settings of the scale's labels, kept with the panel.
+        public bool LabelsInside { get; set; }
+        public float InsideMargin { get; set; }
+
         protected override bool BumpsAtLowEnd
         {
             get { return BumpLocH == BumpLocationH.Left; }
