@@ -5,6 +5,7 @@ using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Controls;
 using GalveVio;
+using CyriTix;
 using Foundation;
 
 
@@ -23,20 +24,20 @@ namespace DPDA
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (node != null && node is CrownNode) // This is the place to check what we got, If it's a crown node, then we're fine.
+            if (node != null && node is MibeDor) // This is the place to check what we got, If it's a crown node, then we're fine.
             {
-                SetChannelLabels((node as CrownNode));
+                SetChannelLabels((node as MibeDor));
             }
 
         }
 
-        public override void InitializeChangeHandlers()
+        protected override void InitializeChangeHandlers()
         {
-            if (node != null && node is CrownNode) // This is the place to check what we got, If it's a crown node, then we're fine.
+            if (node != null && node is MibeDor) // This is the place to check what we got, If it's a crown node, then we're fine.
             {
                 base.InitializeChangeHandlers();
                 // Object (1, 1) holds both channel label state variables; the cast assumes every
-                // CrownNode here is also a DPDABase.
+                // MibeDor here is also a DPDABase.
                 obj = (node as DPDABase).GetObject(1, 1);
                 obj.StateVariables[(ushort)CrownStandardSV.SV_CHANNEL1_LABEL].SvChanged += ChannelLabelChanged;
                 obj.StateVariables[(ushort)CrownStandardSV.SV_CHANNEL2_LABEL].SvChanged += ChannelLabelChanged;
@@ -44,10 +45,10 @@ namespace DPDA
             }
         }
 
-        public override void UnInitializeChangeHandlers()
+        protected override void UnInitializeChangeHandlers()
         {
            
-            if (node != null && node is CrownNode) // This is the place to check what we got, If it's a crown node, then we're fine.
+            if (node != null && node is MibeDor) // This is the place to check what we got, If it's a crown node, then we're fine.
             {
                 base.UnInitializeChangeHandlers();
                 // The object is looked up again rather than reusing obj, so the handlers are
@@ -64,7 +65,7 @@ namespace DPDA
         public virtual void ChannelLabelChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
             // Only value changes update the titles; other change types are ignored.
-            if (Node != null && (type == eSvChangeType.SVCHANGE_STATUS_VALUE) && (Node is CrownNode))
+            if (Node != null && (type == eSvChangeType.SVCHANGE_STATUS_VALUE) && (Node is MibeDor))
             {
                
                 if (sv.ID == (ushort)CrownStandardSV.SV_CHANNEL1_LABEL)
@@ -78,7 +79,7 @@ namespace DPDA
             }
         }
 
-        private void SetChannelLabels(CrownNode node)
+        private void SetChannelLabels(MibeDor node)
         {
             if (node != null)
             {
@@ -90,7 +91,7 @@ namespace DPDA
             }
         }
 
-        protected void SetupParametricEQCurve(TELTANEX.VALRIBEX.Storage.Object obj, TeltaNexParametricEQCurve curve, int curveIndex, Color theColor)
+        internal static void SetupParametricEQCurve(TELTANEX.VALRIBEX.Storage.Object obj, TeltaNexParametricEQCurve curve, int curveIndex, Color theColor)
         {
             #region Parameters
 

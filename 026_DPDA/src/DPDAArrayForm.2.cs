@@ -1,17 +1,11 @@
 namespace DPDA
 {
     using CyriTix;
-    using GalveVio.DRADETIAPro_Shared;
-    using GalveVio.Plugins;
-    using TELTANEX.SCR.CommObjects.PPDASCR;
-    using TELTANEX.SCR.Validation.PPDA;
     using GalveVio;
     using TELTANEX.VALRIBEX.Controls;
     using TELTANEX.VALRIBEX.Graphs;
-    using GalveVio.Shared;
     using System;
     using System.Windows.Forms;
-    using GalveVio.Plugins.PPDAHelper;
 
     /// <summary>
     /// Provides the array control functionality.

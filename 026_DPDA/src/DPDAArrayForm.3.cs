@@ -1,8 +1,6 @@
 namespace DPDA
 {
     using CyriTix;
-    using Diagnostics;
-    using HelpProvider;
     using System;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;

@@ -7,7 +7,6 @@ using System.Drawing;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Common;
 using Foundation;
 using CyriTix;
 

@@ -7,29 +7,19 @@ namespace DPDA {
     using System.Drawing;
 
 
-    using TELTANEX.VALRIBEX.CodeSite;
 
-    using TELTANEX.VALRIBEX.Comm;
 
     using TELTANEX.VALRIBEX.Controls;
 
-    using TELTANEX.VALRIBEX.Devices;
 
-    using TELTANEX.VALRIBEX.Event;
 
-    using TELTANEX.VALRIBEX.NetData;
 
-    using TELTANEX.VALRIBEX.Preference;
 
     using TELTANEX.VALRIBEX.Storage;
 
-    using TELTANEX.VALRIBEX.Utility;
 
-    using TELTANEX.VALRIBEX.Validation;
 
-    using TELTANEX.VALRIBEX.DigitalMeter;
 
-    using TELTANEX.VALRIBEX.Meter;
 
     internal partial class DPDAFactoryForm : ControlFormBase, IDisposable {
         /// <summary>

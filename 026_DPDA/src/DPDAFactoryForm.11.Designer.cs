@@ -46,7 +46,7 @@ namespace DPDA
 			this.ilTesting1.TabStop = false;
 			this.ilTesting1.ToolTipText = null;
 			this.ilTesting1.ValueEquation = "Or(P)";
-			this.ilTesting1.VEQSelection = TELTANEX.VALRIBEX.Controls.VEQSelect.Unsigned_or;
+			this.ilTesting1.VEQSelection = Foundation.VEQSelect.Or;
 			this.lblContLoadMon.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(54)))), ((int)(((byte)(77)))));
 			this.lblContLoadMon.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
 			this.lblContLoadMon.ForeColor = System.Drawing.Color.White;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using Microsoft.VisualBasic;
-using CrownLibraryBenelux;
 using GalveVio;
 using Storage;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Timers;
 using System.ComponentModel;
-using DPDA.Properties;
 
 
 

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Data;
 using System.Drawing;
-using TELTANEX.VALRIBEX.FactoryForms;
 using System.ComponentModel;
-using TELTANEX.VALRIBEX.Common;
-using TELTANEX.VALRIBEX.Data.Services;
-using TELTANEX.VALRIBEX.Interfaces;
 using System.Reflection;
 using Steema.TeeChart.Styles;
 using Steema.TeeChart;

@@ -1,4 +1,3 @@
-using TeltaNex.ControlLibrary;
 
 namespace DPDA
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using CrownFormsBase;
 using TELTANEX.VALRIBEX.Controls;
-using ShockMountingSystem;
 
 namespace DPDA
 {

@@ -7,13 +7,11 @@ using System.Resources;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Interface;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 
 using CyriTix;
 using GalveVio;
-using crownwidgetset;
 #endregion
 
 namespace DPDA

@@ -2,20 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using System.Drawing;
-using Ralteria;
-using Ralteria.StorageObjects;
-using Ralteria.Utilities;
-using Ralteria.Foundation;
-using Ralteria.Foundation.TCP;
-using Ralteria.Foundation.TCP.CP;
-using Ralteria.Storage.CP;
-using Ralteria.ControlLibrary;
-using Ralteria.CrownConsole;
-using Ralteria.Foundation.COM;
-using Ralteria.Networking.TCP;
-using Ralteria.CyriTix;
-using Ralteria.CyriTix.Protocol;
-using static Ralteria.CyriTix.Configuration;
 using TELTANEX.VALRIBEX.Controls;
 
 

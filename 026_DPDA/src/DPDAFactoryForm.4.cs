@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using Storage;
-using ConnectionManager;
 using TELTANEX.VALRIBEX.Controls;
-using TeltaNexControlLibrary;
-using Audio.Processors.Factory.DPDA;
 
 namespace DPDA
 {

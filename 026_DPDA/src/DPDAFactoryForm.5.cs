@@ -2,15 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrownStandard;
-using CrownStandard.Model;
-using CrownStandard.InputOutput;
-using CrownStandard.StateVariables;
-using CrownStandard.Utilities;
 using TELTANEX.VALRIBEX.Controls;
-using DPDACommandDataTypes;
-using DPDAStateDataTypes;
-using DPDAResources;
 
 namespace DPDA
 {

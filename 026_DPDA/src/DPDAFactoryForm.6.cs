@@ -1,8 +1,6 @@
 using System;
 
-using Ralteria.Comparator.GPIB;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Controls.Digital.Audio;
 
 
 namespace DPDA

@@ -3,20 +3,10 @@ namespace DPDA
     using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using Ralteria.Utilities;
-    using Ralteria.Utilities.LogicalInterpretations;
-    using Ralteria.Utilities.SharedMemory;
-    using Ralteria.Utilities.Shapes;
     using TELTANEX.VALRIBEX.Controls;
-    using TELTANEX.VALRIBEX.Controls.State_Variable_Control;
-    using TELTANEX.VALRIBEX.Controls.Settings;
-    using TELTANEX.VALRIBEX.FrameWork;
-    using TELTANEX.VALRIBEX.Persistence;
     using Foundation;
 
     using System.ComponentModel;
-    using TELTANEX.VALRIBEX.Controls.SVControl;
-    using Ralteria.Utilities.Parameters;
 
 
     partial class DPDAFactoryForm : ControlFormBase

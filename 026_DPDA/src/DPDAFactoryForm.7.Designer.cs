@@ -1,4 +1,3 @@
-using TELTANEX.Platform;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace DPDA {

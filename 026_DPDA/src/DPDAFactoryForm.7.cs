@@ -3,18 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlForms;
-using TELTANEX.VALRIBEX.Fault;
-using TELTANEX.VALRIBEX.BumpInterfaceData;
-using TELTANEX.VALRIBEX.Device;
-using TELTANEX.VALRIBEX.Device.Support;
-using TELTANEX.VALRIBEX.Device.Radio;
-using TELTANEX.VALRIBEX.PTControlForms;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Alarm;
-using TELTANEX.VALRIBEX.RadioControlForms;
-using TELTANEX.VALRIBEX.Utilities;
-using Printer;
 
 namespace DPDA
 {

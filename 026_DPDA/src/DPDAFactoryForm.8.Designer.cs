@@ -4,21 +4,9 @@ using System.IO.Ports;
 using System.Windows.Forms;
 
 using GalveVio;
-using GalveVio.CommonDialogs;
-using GalveVio.Serialization;
-using GalveVio.LoadFromSPP;
-using GalveVio.Metering;
-using GalveVio.AES;
-using GalveVio.Firmware;
-using GalveVio.Protection;
-using GalveVio.ClassExtentions;
-using GalveVio.UpdatingMessages;
-using GalveVio.Licensing;
-using GalveVio.Licensing.UI;
 
 using TELTANEX.VALRIBEX.Controls;
 
-using DPDA.Form.Dialog;
 
 namespace DPDA
 {

@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Crown.Networking;
-using TELTANEX.Networking;
 using TELTANEX.VALRIBEX.Controls;
-using Crown.GalveVio.Clases.GestionCrown.NSKernel;
-using FilterMath;
 using Foundation;
 
 namespace DPDA
@@ -658,7 +654,7 @@ namespace DPDA
             this.ilTesting3.TabStop = false;
             this.ilTesting3.ToolTipText = null;
             this.ilTesting3.ValueEquation = "Or(P)";
-            this.ilTesting3.VEQSelection = TELTANEX.VALRIBEX.Controls.VEQSelect.Or;
+            this.ilTesting3.VEQSelection = Foundation.VEQSelect.Or;
             // 
             // teltaNexLabel126
             // 

@@ -3,17 +3,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using Crownwood.Magic.Docking;
 
 using HPRT = TELTANEX.VALRIBEX;
 using HPO = TELTANEX.VALRIBEX.Controls;
-using LIC = TELTANEX.VALRIBEX.LogIC;
-using LK = TELTANEX.VALRIBEX.LogData.LogKeys;
-using REG = TELTANEX.VALRIBEX.Registry;
-using TELTANEX.VALRIBEX.Misc;
 
-using XMLLogControl;
-using CCDFControlLibrary;
 
 
 
@@ -641,7 +634,7 @@ namespace DPDA
 			this.ilTesting2.TabStop = false;
 			this.ilTesting2.ToolTipText = null;
 			this.ilTesting2.ValueEquation = "Or(P)";
-			this.ilTesting2.VEQSelection = TELTANEX.VALRIBEX.Controls.VEQSelect.Predicate;
+			this.ilTesting2.VEQSelection = Foundation.VEQSelect.VEQ;
 			teltaNexLabel88.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(54)), ((System.Byte)(77)));
 			teltaNexLabel88.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
 			teltaNexLabel88.ForeColor = System.Drawing.Color.White;

@@ -107,7 +107,7 @@ namespace DPDA
             this.ilStandby.TabStop = false;
             this.ilStandby.ToolTipText = null;
             this.ilStandby.ValueEquation = "Or(P)";
-            this.ilStandby.VEQSelection = TELTANEX.VALRIBEX.Controls.VEQSelect.Custom;
+            this.ilStandby.VEQSelection = Foundation.VEQSelect.vCustom;
             // 
             // teltaNexLabel64
             // 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX;
-using TELTANEX.VALRIBEX.StateVariable;
-using CI.SdigAboutBox;
 
 namespace DPDA
 {

@@ -376,7 +376,7 @@ namespace DPDA
             this.teltaNexTabPage24 = new TELTANEX.VALRIBEX.Controls.TeltaNexTabPage2(this.components);
             this.teltaNexPanel41 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.teltaNexPanel18 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
-            this.btnStandbyEnable = new TELTANEX.VALRIBEX.Controls.TeltaNexLatchingButton();
+            this.btnStandbyEnable = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.spStandbyDelay = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
             this.spStandbyThreshold = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
             this.ledStandbyStatys = new TELTANEX.VALRIBEX.Controls.TeltaNexImgList();

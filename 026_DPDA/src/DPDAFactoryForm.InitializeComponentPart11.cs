@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Common;
-using TELTANEX.VALRIBEX.Events;
-using TELTANEX.VALRIBEX.Process;
-using TELTANEX.SDIGDSP.Messages;
-using Send = TELTANEX.VALRIBEX.Process.Send;
 
 namespace DPDA
 {

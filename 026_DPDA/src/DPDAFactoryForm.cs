@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.CrownControls;
-using PARRS.PARRS600v3;
-using FenRisWrapper;
-using TeltaNexLib;
-using EQProLib;
 using TELTANEX;
-using TELTANEX.VALRIBEX.XferNet;
 using GalveVio;
+using CyriTix;
 using Foundation;
 
 namespace DPDA
@@ -32,7 +27,7 @@ namespace DPDA
             // Indexes 12, 13, 2, 1 and 11 on this object must match the indexes that
             // HighpassFamily, LowpassFamily, Mute, Invert and BandGain write on the (19, 16, 2)
             // object. Changing one side without the other copies a value into the wrong setting.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 1);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 1);
             //High pass
             obj.StateVariables[12].SvChanged += new SvChangeHandler(this.HighpassFamily_SvChanged);
             //Lowpass
@@ -46,7 +41,7 @@ namespace DPDA
 
             // The lowpass indexes are the highpass indexes plus 5: enable 0→5, frequency 1→6, type
             // 2→7. The handlers below rely on that same layout on the second instance.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 1);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 1);
             //High pass
             obj.StateVariables[0].SvChanged += new SvChangeHandler(this.HighpassEnable_SvChanged);
             obj.StateVariables[2].SvChanged += new SvChangeHandler(this.HighpassType_SvChanged);
@@ -60,7 +55,7 @@ namespace DPDA
             // Q +2, gain +4, type +5. Offset +3 is not subscribed. For example, band 3 starts at
             // 12, so enable is 12, frequency 13, Q 14, gain 16 and type 17. Band 8 starts at 42,
             // so its type is 47.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 1);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 1);
             //Band 1
             obj.StateVariables[0].SvChanged += new SvChangeHandler(this.Enable1_SvChanged);
             // Type is subscribed before frequency here, but each handler copies only its own
@@ -125,7 +120,7 @@ namespace DPDA
 		// obj is a form-level field shared by every handler, so it is fetched again on each call
 		// instead of being trusted from a previous one. Argument 2 selects the second instance,
 		// which is the copy target.
-		obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 2);
+		obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 2);
 	   	// The value is copied as is, without conversion, so both instances must accept the same
 	   	// value type and range at this index.
 	   	obj.StateVariables[12].Value = sv.Value;
@@ -154,7 +149,7 @@ namespace DPDA
         {
             // Lowpass family lives on the same (19, 16) object as the highpass family, at index 13
             // instead of 12.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 2);
             obj.StateVariables[13].Value = sv.Value;
             obj.StateVariables[13].FireChangeNotification(null, CopiedChangeType);
         }
@@ -175,7 +170,7 @@ namespace DPDA
 		{
 		// Mute is index 2 on both instances; the setup in setupChangeSVEventsEQ must use the same
 		// index.
-		obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 2);
+		obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 2);
 	   	obj.StateVariables[2].Value = sv.Value;
 		obj.StateVariables[2].FireChangeNotification(null, CopiedChangeType);
 		}
@@ -195,7 +190,7 @@ namespace DPDA
 		try
 		{
 		// Invert (polarity) is index 1 on both instances.
-		obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 2);
+		obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 2);
 		obj.StateVariables[1].Value = sv.Value;
 		obj.StateVariables[1].FireChangeNotification(null, CopiedChangeType);
 		}
@@ -216,7 +211,7 @@ namespace DPDA
 		{
 		// Gain is index 11 on the (19, 16) object. This is separate from the per-band equalizer
 		// gains on the (12, 28) object.
-		obj = ((CrownNode)(node as DPDABase)).GetObject(19, 16, 2);
+		obj = ((MibeDor)(node as DPDABase)).GetObject(19, 16, 2);
 		obj.StateVariables[11].Value = sv.Value;
 		obj.StateVariables[11].FireChangeNotification(null, CopiedChangeType);
 		}
@@ -237,7 +232,7 @@ namespace DPDA
         {
             // The filter object (10, 30) is fetched from the second instance. Enable is index 0,
             // and lowpass enable sits 5 higher, at 5.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[0].Value = sv.Value;
             obj.StateVariables[0].FireChangeNotification(null, CopiedChangeType);
         }
@@ -258,7 +253,7 @@ namespace DPDA
         {
             // Highpass type is index 2. This handler is attached before the frequency handler, but
             // the copy does not depend on that order.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[2].Value = sv.Value;
             obj.StateVariables[2].FireChangeNotification(null, CopiedChangeType);
         }
@@ -278,7 +273,7 @@ namespace DPDA
         try
         {
             // Highpass frequency is index 1 on both instances.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[1].Value = sv.Value;
             obj.StateVariables[1].FireChangeNotification(null, CopiedChangeType);
         }
@@ -298,7 +293,7 @@ namespace DPDA
         try
         {
             // Lowpass enable is index 5, which is highpass enable 0 plus the lowpass offset of 5.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[5].Value = sv.Value;
             obj.StateVariables[5].FireChangeNotification(null, CopiedChangeType);
         }
@@ -318,7 +313,7 @@ namespace DPDA
         try
         {
             // Lowpass type is index 7 (highpass type 2 + 5).
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[7].Value = sv.Value;
             obj.StateVariables[7].FireChangeNotification(null, CopiedChangeType);
         }
@@ -338,7 +333,7 @@ namespace DPDA
         try
         {
             // Lowpass frequency is index 6 (highpass frequency 1 + 5).
-            obj = ((CrownNode)(node as DPDABase)).GetObject(10, 30, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(10, 30, 2);
             obj.StateVariables[6].Value = sv.Value;
             obj.StateVariables[6].FireChangeNotification(null, CopiedChangeType);
         }
@@ -358,7 +353,7 @@ namespace DPDA
         try
         {
             // Band 1 starts at index 0 of the equalizer object (12, 28), and enable is offset +0.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[0].Value = sv.Value;
             obj.StateVariables[0].FireChangeNotification(null, CopiedChangeType);
         }
@@ -378,7 +373,7 @@ namespace DPDA
         try
         {
             // Band 1 type is offset +5 from the band start, so 0 + 5 = 5.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[5].Value = sv.Value;
             obj.StateVariables[5].FireChangeNotification(null, CopiedChangeType);
         }
@@ -398,7 +393,7 @@ namespace DPDA
         try
         {
             // Band 1 frequency is offset +1, so index 1.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[1].Value = sv.Value;
             obj.StateVariables[1].FireChangeNotification(null, CopiedChangeType);
         }
@@ -418,7 +413,7 @@ namespace DPDA
         try
         {
             // Band 1 gain is offset +4, so index 4.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[4].Value = sv.Value;
             obj.StateVariables[4].FireChangeNotification(null, CopiedChangeType);
         }
@@ -438,7 +433,7 @@ namespace DPDA
         try
         {
             // Band 1 Q is offset +2, so index 2.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[2].Value = sv.Value;
             obj.StateVariables[2].FireChangeNotification(null, CopiedChangeType);
         }
@@ -458,7 +453,7 @@ namespace DPDA
         try
         {
             // Band 2 starts at 6*(2-1) = 6, so enable is index 6.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[6].Value = sv.Value;
             obj.StateVariables[6].FireChangeNotification(null, CopiedChangeType);
         }
@@ -478,7 +473,7 @@ namespace DPDA
         try
         {
             // Band 2 type is 6 + 5 = 11.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[11].Value = sv.Value;
             obj.StateVariables[11].FireChangeNotification(null, CopiedChangeType);
         }
@@ -498,7 +493,7 @@ namespace DPDA
         try
         {
             // Band 2 frequency is 6 + 1 = 7.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[7].Value = sv.Value;
             obj.StateVariables[7].FireChangeNotification(null, CopiedChangeType);
         }
@@ -518,7 +513,7 @@ namespace DPDA
         try
         {
             // Band 2 gain is 6 + 4 = 10.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[10].Value = sv.Value;
             obj.StateVariables[10].FireChangeNotification(null, CopiedChangeType);
         }
@@ -538,7 +533,7 @@ namespace DPDA
         try
         {
             // Band 2 Q is 6 + 2 = 8.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[8].Value = sv.Value;
             obj.StateVariables[8].FireChangeNotification(null, CopiedChangeType);
         }
@@ -558,7 +553,7 @@ namespace DPDA
         try
         {
             // Band 3 starts at 12, so enable is index 12.
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[12].Value = sv.Value;
             obj.StateVariables[12].FireChangeNotification(null, CopiedChangeType);
         }
@@ -577,7 +572,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             // Band 3 type is 12 + 5 = 17.
             obj.StateVariables[17].Value = sv.Value;
             obj.StateVariables[17].FireChangeNotification(null, CopiedChangeType);
@@ -597,7 +592,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             // Band 3 frequency is 12 + 1 = 13.
             obj.StateVariables[13].Value = sv.Value;
             obj.StateVariables[13].FireChangeNotification(null, CopiedChangeType);
@@ -617,7 +612,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 // Band 3 gain is 12 + 4 = 16.
                 obj.StateVariables[16].Value = sv.Value;
                 obj.StateVariables[16].FireChangeNotification(null, CopiedChangeType);
@@ -637,7 +632,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 // Band 3 Q is 12 + 2 = 14.
                 obj.StateVariables[14].Value = sv.Value;
                 obj.StateVariables[14].FireChangeNotification(null, CopiedChangeType);
@@ -657,7 +652,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 // Band 4 starts at 18, so enable is index 18.
                 obj.StateVariables[18].Value = sv.Value;
                 obj.StateVariables[18].FireChangeNotification(null, CopiedChangeType);
@@ -675,7 +670,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[23].Value = sv.Value;
             obj.StateVariables[23].FireChangeNotification(null, CopiedChangeType);
         }
@@ -692,7 +687,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[19].Value = sv.Value;
                 obj.StateVariables[19].FireChangeNotification(null, CopiedChangeType);
             }
@@ -709,7 +704,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[22].Value = sv.Value;
                 obj.StateVariables[22].FireChangeNotification(null, CopiedChangeType);
             }
@@ -726,7 +721,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[20].Value = sv.Value;
                 obj.StateVariables[20].FireChangeNotification(null, CopiedChangeType);
             }
@@ -743,7 +738,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[24].Value = sv.Value;
                 obj.StateVariables[24].FireChangeNotification(null, CopiedChangeType);
             }
@@ -760,7 +755,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[29].Value = sv.Value;
             obj.StateVariables[29].FireChangeNotification(null, CopiedChangeType);
         }
@@ -777,7 +772,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[25].Value = sv.Value;
             obj.StateVariables[25].FireChangeNotification(null, CopiedChangeType);
         }
@@ -794,7 +789,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[28].Value = sv.Value;
             obj.StateVariables[28].FireChangeNotification(null, CopiedChangeType);
         }
@@ -811,7 +806,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[26].Value = sv.Value;
                 obj.StateVariables[26].FireChangeNotification(null, CopiedChangeType);
             }
@@ -828,7 +823,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[30].Value = sv.Value;
                 obj.StateVariables[30].FireChangeNotification(null, CopiedChangeType);
             }
@@ -845,7 +840,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[35].Value = sv.Value;
             obj.StateVariables[35].FireChangeNotification(null, CopiedChangeType);
         }
@@ -862,7 +857,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[31].Value = sv.Value;
             obj.StateVariables[31].FireChangeNotification(null, CopiedChangeType);
         }
@@ -879,7 +874,7 @@ namespace DPDA
     {
         try
         {
-            obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+            obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
             obj.StateVariables[34].Value = sv.Value;
             obj.StateVariables[34].FireChangeNotification(null, CopiedChangeType);
         }
@@ -896,7 +891,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[32].Value = sv.Value;
                 obj.StateVariables[32].FireChangeNotification(null, CopiedChangeType);
             }
@@ -913,7 +908,7 @@ namespace DPDA
     {
             try
             {
-                obj = ((CrownNode)(node as DPDABase)).GetObject(12, 28, 2);
+                obj = ((MibeDor)(node as DPDABase)).GetObject(12, 28, 2);
                 obj.StateVariables[36].Value = sv.Value;
                 obj.StateVariables[36].FireChangeNotification(null, CopiedChangeType);
             }

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CyriTix;
-using GalveVio.CrownAmpControl;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.CommLib;
-using ChSDIG;
 using GalveVio;
 
 namespace DPDA
@@ -13,15 +10,15 @@ namespace DPDA
     {
         /// <summary>
         /// Binds each processing block on the form to the stored objects it copies, pastes and
-        /// monitors. It casts node to CrownNode, so node must already be set and be a CrownNode, or
+        /// monitors. It casts node to MibeDor, so node must already be set and be a MibeDor, or
         /// each lookup throws.
         /// </summary>
         private void SetupCopyPasteIDs()
         {
             piSigGen.CopyPasteClassID = 7;
             piSigGen.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
-            TELTANEX.VALRIBEX.Storage.Object e = ((CrownNode)node).GetObject(23, 7, 0);
-            TELTANEX.VALRIBEX.Storage.Object r = ((CrownNode)node).GetObject(24, 26, 0);
+            TELTANEX.VALRIBEX.Storage.Object e = ((MibeDor)node).GetObject(23, 7, 0);
+            TELTANEX.VALRIBEX.Storage.Object r = ((MibeDor)node).GetObject(24, 26, 0);
             piSigGen.CopyPasteObjects[0] = e;
             piSigGen.CopyPasteObjects[1] = r;
             // The second AddMonitorSV argument differs per object here (0 and 24), so it is taken
@@ -31,8 +28,8 @@ namespace DPDA
 
             piInput1.CopyPasteClassID = 8;
             piInput1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
-            e = ((CrownNode)node).GetObject(4, 8, 0);
-            r = ((CrownNode)node).GetObject(2, 5, 0);
+            e = ((MibeDor)node).GetObject(4, 8, 0);
+            r = ((MibeDor)node).GetObject(2, 5, 0);
             piInput1.CopyPasteObjects[0] = e;
             piInput1.CopyPasteObjects[1] = r;
             piInput1.AddMonitorSV(e, 4);
@@ -40,22 +37,22 @@ namespace DPDA
 
             piComp1.CopyPasteClassID = 9;
             piComp1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[1];
-            e = ((CrownNode)node).GetObject(5, 9, 0);
+            e = ((MibeDor)node).GetObject(5, 9, 0);
             piComp1.CopyPasteObjects[0] = e;
             piComp1.AddMonitorSV(e, 0);
 
             piInDelay1.CopyPasteClassID = 15;
             piInDelay1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[1];
-            e = ((CrownNode)node).GetObject(6, 15, 0);
+            e = ((MibeDor)node).GetObject(6, 15, 0);
             piInDelay1.CopyPasteObjects[0] = e;
             piInDelay1.AddMonitorSV(e, 0);
 
             piInEQ1.CopyPasteClassID = 29;
             piInEQ1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
-            e = ((CrownNode)node).GetObject(7, 29, 0);
+            e = ((MibeDor)node).GetObject(7, 29, 0);
             // Both equalizer objects share class 29 and differ in the last GetObject argument (0
             // and 1); the pasted array keeps them in that order.
-            r = ((CrownNode)node).GetObject(8, 29, 1);
+            r = ((MibeDor)node).GetObject(8, 29, 1);
             piInEQ1.CopyPasteObjects[0] = e;
             piInEQ1.CopyPasteObjects[1] = r;
             piInEQ1.AddMonitorSV(e, 60);

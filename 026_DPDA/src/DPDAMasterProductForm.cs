@@ -2,10 +2,8 @@ namespace DPDA {
     using System;
     using GalveVio;
     using CyriTix;
-    using CrownCSDLL;
     using TELTANEX.VALRIBEX.Controls;
     using TELTANEX.VALRIBEX.Graphs;
-    using TELTANEX.VALRIBEX.Graphs.SweepFilterDataTypes;
     using System.Windows.Forms;
     
     public partial class DPDAMasterProductForm : CyriTix.DraraRa, IDisposable {

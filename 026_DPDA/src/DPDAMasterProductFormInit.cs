@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;//added for debug
 
-using GalveVio.Data;
 using TELTANEX.VALRIBEX.Controls;
 
 using CyriTix;

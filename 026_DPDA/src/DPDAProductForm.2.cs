@@ -3,20 +3,9 @@ namespace DPDA
 	using System;
 	using System.Windows.Forms;
 	
-	using Crestron.Support;
 	
-	using TeltaNex.TeeChartPro;
-	using TeltaNex.ControlLibrary;
-	using TeltaNex.mSP.GalveVio;
-	using TeltaNex.mSP.Foundation;
-	using TeltaNex.mSP.Communications;
-	using TeltaNex.mSP.Controls;
-	using TeltaNex.mSP.GalveVio.SerialProtocols.DPDADeviceDriver;
-	using TeltaNex.mSP;
-	using Array2     = TeltaNex.Math.Array2;
-	using SamplerNotifyEvent = TeltaNex.mSP.Foundation.SignalSamplerTable.SamplerNotifyEvent;
 	
-	public partial class DPDAProductForm : TeltaNex.mSP.Foundation.ProductFormBase
+	public partial class DPDAProductForm : ProductFormBase
 	{
         #region Disposal Methods
 

@@ -1,16 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Crownstone;
 using DPDA;
-using CrownInterface;
 using GalveVio;
 using CyriTix;
-using CrownStandardDialogs;
-using CrownDialogs;
 using TELTANEX.VALRIBEX.Storage;
-using InteractiveNetworkDiagram.Node;
-using CopyPaste;
-using ModalBigZoomImage;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace DPDA
@@ -65,7 +58,7 @@ namespace DPDA
 			piInEQ1.CopyPasteObjects = new Object[2];
 			o = (node as DPDABase).GetObject((byte)7, (byte)29, (byte)0);
 			// Both equaliser objects share class 29 and monitor the same value index, 60.
-			Object aecOut = (node as DPDABase).GetObject((byte)8, (byte)29, (byte)0);
+			Object aecOut = (node as DPDABase).GetObject((byte)8, (byte)29, (byte)DPDAInputChannel.GUEST);
 			piInEQ1.CopyPasteObjects[0] = o;
 			piInEQ1.CopyPasteObjects[1] = aecOut;
 			piInEQ1.AddMonitorSV(o, (UInt16)60);

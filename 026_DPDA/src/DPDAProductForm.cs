@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GalveVio.Enumerations;
-using GalveVio.UserInterface;
-using GalveVio.Audio;
-using GalveVio.Amplifier;
-using GalveVio.CrownControls;
-using GalveVio.Functionality;
+using CyriTix;
 
 
 namespace DPDA {
@@ -263,7 +258,7 @@ namespace DPDA {
         case "spAESLevel"               : toolTip = "Select the input level for the AES signal."; break;
         case "gmAESRMS"                 : toolTip = "AES RMS Level."; break;
         case "gmAESPeak"                : toolTip = "AES Peak Level."; break;
-        case "tabCompoessor"            : toolTip = "Click to open the Input Compressor tab."; break;
+        case "tabCompressor"            : toolTip = "Click to open the Input Compressor tab."; break;
         case "teltaNexDynProcessorGraph1"   : toolTip = "Graph depicting current Input Compressor threshold."; break;
         case "btnEnable"                : toolTip = "Click to enable the Input Compressor."; break;
         case "spThreshold"              : toolTip = "Select the Input Compressor threshold."; break;

@@ -6,7 +6,7 @@ using GalveVio;
 using Utilities;
 using Foundation;
 using CyriTix;
-using TELTANEX.VALRIBEX.Storage.Object;
+using TELTANEX.VALRIBEX.Storage;
 
 namespace DPDA
 {
@@ -60,7 +60,7 @@ namespace DPDA
             byte panel, objClass, channel;
             // The address packs panel, object class and channel; the panel picks the form, and the
             // class only matters for the General panel.
-            GalveVio.Utils.SplitObjectAddress(this.Address, out panel, out objClass, out channel);
+            CrownUtils.SplitObjectAddress(this.Address, out panel, out objClass, out channel);
 
             // The form is created once and reused; later Edit calls return the same window until
             // ControlForm_Closed clears the field.
@@ -95,33 +95,33 @@ namespace DPDA
             switch((DPDAPanels)panel)
             {
                 case DPDAPanels.InputRouter:
-                    controlForm = new SourceRouting(this.Node);
+                    controlForm = new DrivePack.DPInputForm(this.Node);
                     break;
                 case DPDAPanels.InputCompressor:
-                    controlForm = new Compressor(this.Node);
+                    controlForm = new DrivePack.DPCompressorForm(this.Node);
                     break;
                 case DPDAPanels.InputDelay:
                     controlForm = new InputDelay(this.Node);
                     break;
                 case DPDAPanels.SystemEqFilters:
-                    controlForm = new InputEQ(this.Node);
+                    controlForm = new DrivePack.DPInputEQForm(this.Node);
                     break;
                 case DPDAPanels.SignalGenerator:
-                    controlForm = new SingalGenerator(this.Node);   // Global SignalGenerator dialog window
+                    controlForm = new DrivePack.DPSigGenForm(this.Node);   // Global SignalGenerator dialog window
                     break;
                 case DPDAPanels.IirCrossoverFilters:
-                    controlForm = new InputXover(this.Node);
+                    controlForm = new DrivePack.DPSpkrProcForm(this.Node, channel);
                     break;
                 // The General panel holds several unrelated objects, so the object class decides
                 // which window opens.
                 case DPDAPanels.General:                            // General panel
-                    if(objClass == (byte)GalveVio.Utils.RiserClasses.OP_Preset)
+                    if(objClass == (byte)DPDAObjects.Presets)
                     {
                         this.controlForm = new GalveVio.PresetManager(this.Node);
                     }
                     else if(objClass == (byte)DPDAObjects.AmpStatus)
                     {
-                        controlForm = new AmpInfo(this.Node);
+                        controlForm = new DrivePack.DPAmpForm(this.Node, 1);
                     }
                     else if(objClass == (byte)DPDAObjects.FactoryMode)
                     {

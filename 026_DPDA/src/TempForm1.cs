@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using DRP;
-using GalveVio.Communications;
 using System.CodeDom;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using System.Xml;
-using DPDA.Properties;
 
 namespace DPDA {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using System.Xml;
-using DPDA.Properties;
 
 namespace DPDA {
     /// <summary>
@@ -10,7 +9,7 @@ namespace DPDA {
     /// images), so one class serves both.
     /// </summary>
     [Serializable]
-    [ProductDefinitionNodeAttribute(new ushort[] { 156, 163 }, new string[] { "VT4889ADP-DA", "BlankDPDA" }, "DRADETIA", new string[] { "VT4889ADP-DA", "BlankDPDA" }, new string[] { "images.VT4889Toolbox.png", "" }, new string[] { "images.VT4889Venue.png", "" }, new string[] { "", "" }, new string[] { "DPDA.images.DRADETIA VerTec DP Series.png", "DPDA.images.DRADETIA VerTec DP Series.png" })]
+    [ProductDefinitionNode(new ushort[] { 156, 163 }, new string[] { "VT4889ADP-DA", "BlankDPDA" }, "DRADETIA", new string[] { "VT4889ADP-DA", "BlankDPDA" }, new string[] { "images.VT4889Toolbox.png", "" }, new string[] { "images.VT4889Venue.png", "" }, new string[] { "", "" }, new string[] { "DPDA.images.DRADETIA VerTec DP Series.png", "DPDA.images.DRADETIA VerTec DP Series.png" })]
     [CertificationNode(0, 0)]
     [SupportsSVSetPercent]
     public class VT4889DPDA : DPDABase {

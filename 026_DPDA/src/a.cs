@@ -43,7 +43,10 @@ namespace DPDA {
 		EqFilters8 = 28,
 		EqFilters10 = 29,
 		IirCrossoverFilters = 30,
-		FirFilter = 31
+		FirFilter = 31,
+		// The names the object's windows are opened by.
+		AmpStatus = AmpInfo,
+		FactoryMode = MfgTest
 	}
 	
 	public enum DPDAOutputChannel:byte{
