@@ -342,8 +342,8 @@ namespace DPDA
 		{
 			InputEQGraph.SelectorPanelName = this.SystemSelectorPanel.Name;
 			InputEQGraph.WidgetPanelName = this.widgetPanel.Name;
-			((TELTANEX.VALRIBEX.Controls.TeltaNexControl) this.SystemSelectorPanel).GraphName = InputEQGraph.Name;
-			((TELTANEX.VALRIBEX.Controls.TeltaNexControl) this.widgetPanel).GraphName = InputEQGraph.Name;
+			this.SystemSelectorPanel.GraphName = InputEQGraph.Name;
+			this.widgetPanel.GraphName = InputEQGraph.Name;
 		}
 
         /// <summary>
@@ -570,7 +570,7 @@ namespace DPDA
             // Editors open only when at least one node in the list is valid.
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DPDAMasterSingalGenerator piSigGen = new DPDAMasterSingalGenerator( this._NodeList );
+                DrivePack.DPMasterSigGenForm piSigGen = new DrivePack.DPMasterSigGenForm( this._NodeList );
                 this.LaunchForm(piSigGen, 23, 0);
             }
          }
@@ -578,7 +578,7 @@ namespace DPDA
         {
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DPDAArrayAmpInfo ampInfo = new DPDAArrayAmpInfo( this._NodeList );
+                DrivePack.DPMasterAmpForm ampInfo = new DrivePack.DPMasterAmpForm( this._NodeList, 1 );
                 this.LaunchForm( ampInfo, (int) 1, 0);
             }
         }
@@ -586,7 +586,7 @@ namespace DPDA
 		{ 
 			if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
 			{
-				DPDAArrayEQ eq = new DPDAArrayEQ( this._NodeList );
+				DrivePack.DPMasterInputEQForm eq = new DrivePack.DPMasterInputEQForm( this._NodeList );
 				this.LaunchForm(eq, (int) 7, 0);
 			}
 		}
@@ -627,7 +627,7 @@ namespace DPDA
 			try
 			{
 				// The popup is modal, and any error while opening it is ignored.
-				SigGenPopup popup = new SigGenPopup(this._NodeList);
+				DrivePack.SigGenPopup popup = new DrivePack.SigGenPopup(this._NodeList);
 				popup.ShowDialog();
 			}
 			catch{}
