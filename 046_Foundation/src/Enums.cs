@@ -53,7 +53,9 @@ namespace Foundation
         CONTROL,
         MONITOR,
         // The other version's name, which the Crown room panels use.
-        Controls = CONTROL
+        Controls = CONTROL,
+        // The product (master) panels of a device class.
+        Product = 2
     }     
 
     /// <summary>

@@ -332,5 +332,13 @@ namespace Foundation
         Value = 13,
         vCustom = 14,
         veqOrA = 15,
+        // A stereo meter's left and right halves and its peak (the DrivePack meters), under the
+        // names the master panels use.
+        VEQ_L = 16,
+        VEQ_R = 17,
+        VEQ_NONE = VEQ,
+        GrNAvgLft = VEQ_L,
+        GrmAvgRt = VEQ_R,
+        GrmPeak = VEQ_NONE,
     }
 }
