@@ -168,6 +168,14 @@ namespace TELTANEX.VALRIBEX.Controls
             HelpPage = pageName;
         }
 
+        /// <summary>
+        /// Floats the panel in a window of its own, or docks it.
+        /// </summary>
+        public virtual void Float(bool floatMe)
+        {
+            IsFloating = floatMe;
+        }
+
         private ToolTip _toolTip;
 
         /// <summary>

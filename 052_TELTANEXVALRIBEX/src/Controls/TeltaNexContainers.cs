@@ -59,6 +59,12 @@ namespace TELTANEX.VALRIBEX.Controls
             TabImageIndex = -1;
         }
 
+        public TeltaNexTabPage2(System.ComponentModel.IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         public Color TabBackColor { get; set; }
         public Color TabForeColor { get; set; }
         public Font TabFont { get; set; }
@@ -75,6 +81,11 @@ namespace TELTANEX.VALRIBEX.Controls
         {
             DrawMode = TabDrawMode.OwnerDrawFixed;
         }
+
+        /// <summary>
+        /// The colour of a tab under the mouse.
+        /// </summary>
+        public Color HotTrackColor { get; set; }
 
         public TabSizeMode TabSizeMode
         {

@@ -274,6 +274,11 @@ namespace TELTANEX.VALRIBEX.Controls
             set { _combo.SelectedIndex = value; }
         }
 
+        /// <summary>
+        /// Raised when the user or the state variable chooses another item.
+        /// </summary>
+        public event EventHandler SelectedIndexChanged;
+
         private void Combo_DrawItem(object sender, DrawItemEventArgs e)
         {
             if (e.Index < 0)
@@ -290,6 +295,7 @@ namespace TELTANEX.VALRIBEX.Controls
 
         private void Combo_SelectedIndexChanged(object sender, EventArgs e)
         {
+            SelectedIndexChanged?.Invoke(this, e);
             if (_updating || _combo.SelectedIndex < 0)
             {
                 return;

@@ -252,6 +252,13 @@ namespace TELTANEX.VALRIBEX.Controls
             if (sv != null && sv.IsWriteable)
             {
                 sv.SetValue(this, value);
+                // A master panel's control follows the same state variable on each of its devices:
+                // the change goes to every one.
+                foreach (StateVariable other in _stateVariableItems.Skip(1).Where(i => i.isAttached && i.svID == _stateVariableItems[0].svID)
+                    .Select(i => i.SV).Where(o => o != sv && o.IsWriteable))
+                {
+                    other.SetValue(this, value);
+                }
             }
         }
 

@@ -434,6 +434,7 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
         public int InsideMargin { get; set; }
+        public float LabelMargin { get; set; }
         public int DisplayWidth { get; set; }
         public MVSArrowDir ArrowDir { get; set; }
         public TickLocV TickLocation { get; set; }

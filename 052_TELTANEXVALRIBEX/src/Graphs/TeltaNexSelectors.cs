@@ -86,6 +86,11 @@ namespace TELTANEX.VALRIBEX.Graphs
         public SelectorType SelectorType { get; set; }
         public string ButtonText { get; set; }
 
+        /// <summary>
+        /// The state variable of the filter the button selects.
+        /// </summary>
+        public ushort SVID { get; set; }
+
         public bool IsSelected
         {
             get { return _isSelected; }
