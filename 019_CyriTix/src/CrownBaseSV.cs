@@ -853,6 +853,38 @@ namespace CyriTix
 			}
 		}
 
+		/// <summary>
+		/// The factory panels save and load the amplifier parameters (the product definition marks
+		/// them, as it marks the others below).
+		/// </summary>
+		[Browsable(false)]
+		public bool AmpParam
+		{
+			get => (this.crownFlags & CrownFlags.AmpParam) != 0;
+			set => this.crownFlags = value ? this.crownFlags | CrownFlags.AmpParam : this.crownFlags & ~CrownFlags.AmpParam;
+		}
+
+		[Browsable(false)]
+		public bool SpkrParam
+		{
+			get => (this.crownFlags & CrownFlags.SpkrParam) != 0;
+			set => this.crownFlags = value ? this.crownFlags | CrownFlags.SpkrParam : this.crownFlags & ~CrownFlags.SpkrParam;
+		}
+
+		[Browsable(false)]
+		public bool MfgParam
+		{
+			get => (this.crownFlags & CrownFlags.MfgParam) != 0;
+			set => this.crownFlags = value ? this.crownFlags | CrownFlags.MfgParam : this.crownFlags & ~CrownFlags.MfgParam;
+		}
+
+		[Browsable(false)]
+		public bool EOLParam
+		{
+			get => (this.crownFlags & CrownFlags.EOLParam) != 0;
+			set => this.crownFlags = value ? this.crownFlags | CrownFlags.EOLParam : this.crownFlags & ~CrownFlags.EOLParam;
+		}
+
 		[Browsable(false)]
 		public uint DataLength
 		{

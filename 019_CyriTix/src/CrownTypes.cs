@@ -16,7 +16,12 @@ namespace CyriTix
         CrowndB = 0x10,
         FirmOnly = 0x20,
         DRADETIAParam = 0x40,
-        GarvalioParam = 0x80
+        GarvalioParam = 0x80,
+        // The factory panels' groups: amplifier, speaker, manufacturing and end-of-line parameters.
+        AmpParam = 0x100,
+        SpkrParam = 0x200,
+        MfgParam = 0x400,
+        EOLParam = 0x800
     }
 
     /// <summary>

@@ -28,13 +28,21 @@ namespace CyriTix
         /// </summary>
         public static void CompressorWizardClick(Button button, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
         {
+            CompressorWizardClick(button.Text, nodes, attackSVID, releaseSVID);
+        }
+
+        /// <summary>
+        /// The same for the library button of the given speed (its text).
+        /// </summary>
+        public static void CompressorWizardClick(string speed, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
+        {
             double attack = 0.01, release = 0.2;
-            if (button.Text == "Fast")
+            if (speed == "Fast")
             {
                 attack = 0.001;
                 release = 0.05;
             }
-            else if (button.Text == "Slow")
+            else if (speed == "Slow")
             {
                 attack = 0.05;
                 release = 1.0;
@@ -94,6 +102,11 @@ namespace CyriTix
             {
                 UpdateSVIDValue(node.NodeManager, svid, value);
             }
+        }
+
+        public static void UpdateSVIDValue(this Node node, int svid, object value)
+        {
+            UpdateSVIDValue(node, (ushort)svid, value);
         }
 
         /// <summary>

@@ -323,6 +323,11 @@ namespace CyriTix
         protected virtual void InitChangeHandlersForOneNode(MibeDor node)
         {
             Object pObj = node.GetPresetObject();
+            // A device without presets has no preset object (as its removal below allows).
+            if (pObj == null)
+            {
+                return;
+            }
             if (pObj.StateVariables.Contains(node.GetLastPresetSVID()))
             {
                 pObj.StateVariables[node.GetLastPresetSVID()].SvChanged += LastPresetSVChanged;

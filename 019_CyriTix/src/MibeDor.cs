@@ -400,6 +400,15 @@ namespace CyriTix
 			get { return false; }
 		}
 
+		/// <summary>
+		/// The state variable that switches the device's signal generator on (null: the product says
+		/// none).
+		/// </summary>
+		public virtual StateVariable SignalGeneratorEnableSV
+		{
+			get { return null; }
+		}
+
 		public virtual string GetCobraNetInfoString()
 		{
 			return string.Empty;
