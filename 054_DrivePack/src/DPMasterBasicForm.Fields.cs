@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
+using TELTANEX.VALRIBEX.Storage;
 
 namespace DrivePack
 {
@@ -143,5 +144,30 @@ namespace DrivePack
         private MibeRio tmLoSliderTicks;
         private MibeRio tmMidMeterTicks;
         private MibeRio tmMidSliderTicks;
+
+        // The form's state, which its code uses and no piece declares (as its master siblings hold it).
+        private Node node;
+        private ushort numChan;
+        private bool useHighForMids;
+        private bool likeTypeNodes;
+        private byte fFilterBank;
+        private int arrayPreset;
+        private bool fRestoreEnable;
+        private double[] arrayC1F1 = new double[6];
+        private double[] arrayC1F2 = new double[6];
+        private double[] arrayC1F3 = new double[6];
+        private double[] arrayC1F4 = new double[6];
+        private double[] arrayC1F5 = new double[6];
+        private double[] arrayC1F6 = new double[6];
+        private double[] arrayC1F7 = new double[6];
+        private double[] arrayC1F8 = new double[6];
+        private double[] arrayC2F1 = new double[6];
+        private double[] arrayC2F2 = new double[6];
+        private double[] arrayC2F3 = new double[6];
+        private double[] arrayC2F4 = new double[6];
+        private double[] arrayC2F5 = new double[6];
+        private double[] arrayC2F6 = new double[6];
+        private double[] arrayC2F7 = new double[6];
+        private double[] arrayC2F8 = new double[6];
     }
 }

@@ -22,7 +22,7 @@ namespace DrivePack
         /// a sender listed twice only ever shows the earlier text. A sender not listed leaves the
         /// help label empty.
         /// </summary>
-        private void MouseEnter(Object sender, EventArgs e)
+        private void MouseEnter(object sender, EventArgs e)
         {
             String helpString = "";
 
@@ -354,7 +354,7 @@ namespace DrivePack
         /// Puts back the panel's idle caption once the pointer leaves any control that uses the
         /// shared hover handler.
         /// </summary>
-        private void MouseLeave(Object sender, EventArgs e)
+        private void MouseLeave(object sender, EventArgs e)
         {
             lblHelp.Text = "DRADETIA DrivePack Operator Advanced";
         }
@@ -400,14 +400,14 @@ namespace DrivePack
                     UInt16 startSVID = DRADETIAUtils.GetStartSVID(fFilterBank);
 
                     //Set the filters to default and update the numbers
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)startSVID);
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 5));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 10));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 15));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 20));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 25));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 30));
-                    (node as MibeDor).SetOneFilterToDefault((UInt16)(startSVID + 35));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)startSVID);
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 5));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 10));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 15));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 20));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 25));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 30));
+                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 35));
 
                     // Re-selecting the bank and then curve 0 moves the graph's selection back to
                     // the first filter after the reset.

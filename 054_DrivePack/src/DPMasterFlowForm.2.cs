@@ -555,6 +555,11 @@ namespace DrivePack
             }
         }
 
+        private void openFactoryMasterPanelToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            btnFactory_Click(sender, e);
+        }
+
         /// <summary>
         /// Shows or hides the per-channel controls for the number of output channels. Channel 1 is
         /// not touched here.

@@ -7,6 +7,7 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using System.Drawing;
 using Foundation;
+using VEQSelect = Foundation.VEQSelect;
 
 namespace DrivePack
 {

@@ -111,7 +111,7 @@ namespace DrivePack
                     // bound to. It runs after InitSVIDs, so it sets the value shown after binding.
                     // Negative values are shown as 0.
                     cbCNetSlot.SVValue = node.NodeManager.StateVariables[(ushort)ParameterId.CobraNetInputSlot].UnitValue;
-                    if (cbCNetSlot.SVValue <= 0)
+                    if (Convert.ToDouble(cbCNetSlot.SVValue) <= 0)
                         cbCNetSlot.SVValue = 0;
                 }
             }

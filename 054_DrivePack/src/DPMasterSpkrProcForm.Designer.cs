@@ -15,11 +15,6 @@ namespace DrivePack
     using MyCP = ControlPanels;
     using MyUA = Utilities;
 
-
-    using TeltaNexTKP  = TELTANEX.VALRIBEX.Testing.ToolKitPlus;
-    using SPro     = Storage.PersistentObjects;
-    using SPc      = CrownDRADETIACommon.StatePersistanceClasses;
-
     public partial class DPMasterSpkrProcForm : CrownMasterControlForm
     {
         #region Form Methods

@@ -281,7 +281,7 @@ namespace DrivePack
 
             // Colour indices are zero-based. The channel must be at least 1, or the byte cast
             // wraps to 255.
-            Color curveColor = AlberoColors.GetCurveColor((byte)(channel - 1));
+            Color curveColor = CrownColors.GetCurveColor((byte)(channel - 1));
             ushort j = 0;
 
             // A channel the graph does not have gets no bindings, but the selection calls below
@@ -311,17 +311,17 @@ namespace DrivePack
                             // This is the last SVID of the same five-wide block. The node uses it
                             // to find the matching slope SV.
                             TELTANEX.VALRIBEX.Storage.StateVariable qSV = node.NodeManager.StateVariables[(ushort)(filterTypeSV.ID + 4)];
-                            TELTANEX.VALRIBEX.Storage.StateVariable slopeSV = ((node as AlberoNode).GetSlopeSVForFilterTypeSV(qSV));
+                            TELTANEX.VALRIBEX.Storage.StateVariable slopeSV = ((node as DrivePackBase).GetSlopeSVForFilterTypeSV(qSV));
 
                             // The bindings use offsets 0 to 4 from the block start. The last
                             // argument is the item index the graph expects for each parameter, so
                             // keep the pairs together.
-                            peqParams0._ActiveSVI = new StateVariableItem(node, filterTypeSV.ID, 1);
-                            peqParams0._FrequencySVI = new StateVariableItem(node, (ushort)(filterTypeSV.ID + 1), 2);
-                            peqParams0._QSVI = new StateVariableItem(node, (ushort)(filterTypeSV.ID + 2), 4);
-                            peqParams0._GainSVI = new StateVariableItem(node, (ushort)(filterTypeSV.ID + 3), 3);
-                            peqParams0._FilterTypeSVI = new StateVariableItem(node, (ushort)(filterTypeSV.ID + 4), 6);
-                            peqParams0._SlopeSVI = new StateVariableItem(node, slopeSV.ID, 5);
+                            peqParams0._ActiveSVI = new StateVariableItem(node.NodeManager, filterTypeSV.ID, 1);
+                            peqParams0._FrequencySVI = new StateVariableItem(node.NodeManager, (ushort)(filterTypeSV.ID + 1), 2);
+                            peqParams0._QSVI = new StateVariableItem(node.NodeManager, (ushort)(filterTypeSV.ID + 2), 4);
+                            peqParams0._GainSVI = new StateVariableItem(node.NodeManager, (ushort)(filterTypeSV.ID + 3), 3);
+                            peqParams0._FilterTypeSVI = new StateVariableItem(node.NodeManager, (ushort)(filterTypeSV.ID + 4), 6);
+                            peqParams0._SlopeSVI = new StateVariableItem(node.NodeManager, slopeSV.ID, 5);
 
                             ((curve as TeltaNexParametricEQCurve) as TELTANEX.VALRIBEX.Graphs.TeltaNexEQCurve).Parameters = peqParams;
                             curve.Color = curveColor;
@@ -352,13 +352,13 @@ namespace DrivePack
                             ushort bpHPEnableSVID = bpHPEnableSVIDS[channel - 1];
                             ushort bpLPEnableSVID = bpLPEnableSVIDS[channel - 1];
 
-                            bpParams0._HighpassEnabledSVI = new StateVariableItem(node, bpHPEnableSVID, 22);
-                            bpParams0._HighpassFrequencySVI = new StateVariableItem(node, bpHPFreqSVID, 23);
-                            bpParams0._HighpassSlopeTypeSVI = new StateVariableItem(node, bpHPTypeSVID, 24);
-                            bpParams0._LowpassEnabledSVI = new StateVariableItem(node, bpLPEnableSVID, 25);
-                            bpParams0._LowpassFrequencySVI = new StateVariableItem(node, bpLPFreqSVID, 26);
-                            bpParams0._LowpassSlopeTypeSVI = new StateVariableItem(node, bpLPTypeSVID, 27);
-                            bpParams0._BandpassGainSVI = new StateVariableItem(node, bpGainSVID, 21);
+                            bpParams0._HighpassEnabledSVI = new StateVariableItem(node.NodeManager, bpHPEnableSVID, 22);
+                            bpParams0._HighpassFrequencySVI = new StateVariableItem(node.NodeManager, bpHPFreqSVID, 23);
+                            bpParams0._HighpassSlopeTypeSVI = new StateVariableItem(node.NodeManager, bpHPTypeSVID, 24);
+                            bpParams0._LowpassEnabledSVI = new StateVariableItem(node.NodeManager, bpLPEnableSVID, 25);
+                            bpParams0._LowpassFrequencySVI = new StateVariableItem(node.NodeManager, bpLPFreqSVID, 26);
+                            bpParams0._LowpassSlopeTypeSVI = new StateVariableItem(node.NodeManager, bpLPTypeSVID, 27);
+                            bpParams0._BandpassGainSVI = new StateVariableItem(node.NodeManager, bpGainSVID, 21);
 
                             ((curve as TeltaNexCrossoverCurve) as TELTANEX.VALRIBEX.Graphs.TeltaNexEQCurve).Parameters = bpParams;
                             curve.Color = curveColor;

@@ -127,7 +127,7 @@ namespace DrivePack
 			SetOneFilterSVToDefault((UInt16)(SVID), 0);		//Bypass
 			//Normally Q is not writable, doing it out of order causes problems.
 			StateVariable type = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
-			StateVariable slope = ((MibeDor)node).GetSlopeSVForFilterTypeSV(type);
+			StateVariable slope = ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(type);
 			if (!(node.NodeManager.StateVariables[slope.ID].IsWriteable)) { //if NOT writable
 				SetOneFilterSVToDefault((UInt16)(SVID + 4), 7);	// First TYPE to UNDEFINED
 			}

@@ -68,5 +68,39 @@ namespace DrivePack
             imgList.StateVariableItems = new[] { new StateVariableItem { svID = JBLSVIDs.AmpOutputEnableStatus } };
             AttachThisNodeListSVsToControl(imgList, nodes);
         }
+    
+
+        /// <summary>
+        /// The values of count filters (five state variables each) from startSVID on every device
+        /// of the panel, to put back with RestoreFilters.
+        /// </summary>
+        public static Dictionary<StateVariable, double> StoreFilters(List<PanelNode> nodes, ushort startSVID, int count)
+        {
+            return nodes.Select(n => n.GetNode()).Where(n => n != null)
+                .SelectMany(n => Enumerable.Range(startSVID, count * 5).Select(id => n.NodeManager.StateVariables[(ushort)id]))
+                .Where(sv => sv != null).ToDictionary(sv => sv, sv => sv.UnitValue);
+        }
+
+        public static void RestoreFilters(Dictionary<StateVariable, double> stored)
+        {
+            foreach (KeyValuePair<StateVariable, double> v in stored)
+            {
+                v.Key.SetValue(null, v.Value);
+            }
+        }
+
+        /// <summary>
+        /// Sets count filters from startSVID to their "deleted" defaults on every device of the panel.
+        /// </summary>
+        public static void SetFiltersToDefault(List<PanelNode> nodes, ushort startSVID, int count)
+        {
+            foreach (DrivePackBase node in nodes.Select(n => n.GetNode()).OfType<DrivePackBase>())
+            {
+                for (int f = 0; f < count; f++)
+                {
+                    node.SetOneFilterToDefault((ushort)(startSVID + f * 5));
+                }
+            }
+        }
     }
 }

@@ -66,6 +66,11 @@ namespace DrivePack
             get { return ProductName != null && ProductName.EndsWith("CN"); }
         }
 
+        public override StateVariable SignalGeneratorEnableSV
+        {
+            get { return NodeManager.StateVariables[JBLSVIDs.SigGenEnable]; }
+        }
+
         /// <summary>
         /// Factory and developer users see the factory and table panels; the program's users
         /// are neither.
@@ -141,7 +146,7 @@ namespace DrivePack
         /// </summary>
         public void SetOneFilterToDefault(ushort SVID)
         {
-            if (NodeManager.StateVariables[SVID] != null && NodeManager.StateVariables[SVID].IsWriteable)
+            if (Enumerable.Range(SVID, 5).All(id => NodeManager.StateVariables[(ushort)id] is CrownBaseSV) && NodeManager.StateVariables[SVID].IsWriteable)
             {
                 (NodeManager.StateVariables[SVID] as CrownBaseSV).TheValue = 0;
                 (NodeManager.StateVariables[(ushort)(SVID + 1)] as CrownBaseSV).TheValue = 1000;

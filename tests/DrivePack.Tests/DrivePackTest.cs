@@ -26,6 +26,7 @@ namespace DrivePack.Tests
     {
         private ProductInfoCollection _products;
         private readonly List<Form> _shown = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
@@ -36,7 +37,9 @@ namespace DrivePack.Tests
             host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
             var types = new Mock<IMasterControlPanelTypeFactory>();
             types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(m => m.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(_masterPanels.Add);
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
             // The program's panel display shows each panel a panel opens.
             var display = new Mock<IDisplayPanel>();
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { _shown.Add(p.Form); p.Form.Show(); });
@@ -52,6 +55,7 @@ namespace DrivePack.Tests
                 f.Dispose();
             }
             _shown.Clear();
+            _masterPanels.Clear();
             NodeCollectionManager.DestroyInstance();
         }
 
@@ -81,6 +85,34 @@ namespace DrivePack.Tests
             Assert.AreEqual(1, Convert.ToInt32(enable.SVValue));
             enable.SVValue = 0;
             Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+        }
+    
+
+        /// <summary>
+        /// The master panel registered for the VT4888 opens over two offline VT4888s as the Shell
+        /// makes it (the registered class over the devices' panel nodes); its input mute follows
+        /// the module's state variable and sets it on both devices.
+        /// </summary>
+        [Test]
+        public void MasterPanelOverTwoDevicesFollowsAndSetsTheirStateVariable()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(34));
+            Assert.AreEqual(PanelGenus.Product, type.PanelGenus);
+            var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
+            Assert.IsInstanceOf<DPMasterBasicForm>(master);
+            _shown.Add(master);
+            master.Show();
+            Application.DoEvents();
+
+            var mute = (TeltaNexOnOffButton)master.Controls.Find("btnInMute", true).Single();
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputMuteEnable]).ToArray();
+            svs[0].SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(new[] { 0, 0 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+            mute.SVValue = 1;
+            Assert.AreEqual(new[] { 1, 1 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
         }
     }
 }
