@@ -95,6 +95,11 @@ namespace TELTANEX.VALRIBEX.Controls
 
         public Border3DStyle BorderStyle { get; set; }
 
+        /// <summary>
+        /// The colour of a tab under the mouse.
+        /// </summary>
+        public Color HotTrackColor { get; set; }
+
         public TabSizeMode TabSizeMode
         {
             get { return SizeMode; }
