@@ -627,7 +627,7 @@ namespace DPDA
 			try
 			{
 				// The popup is modal, and any error while opening it is ignored.
-				DrivePack.SigGenPopup popup = new DrivePack.SigGenPopup(this._NodeList);
+				SigGenPopup popup = new SigGenPopup(this._NodeList);
 				popup.ShowDialog();
 			}
 			catch{}
