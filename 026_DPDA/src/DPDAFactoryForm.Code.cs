@@ -35,6 +35,7 @@ namespace DPDA
             isSub = dNode.isSub;
             InitializeComponent();
             CrownUtils.SetupTitles(node, this, lblTitle, "Factory", 0);
+            initEQ();
             initDelay();
             initLimiter();
             if (isSub && channels > 1)
@@ -91,6 +92,51 @@ namespace DPDA
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+        #endregion
+
+        #region Output EQ and crossover
+        /// <summary>
+        /// Binds each output panel (LF, MF, HF) to its output's objects: the eight EQ bands (six
+        /// state variables a band), the crossover's high and low pass, and the processing output's
+        /// filter families, mute, polarity and band gain, at the indices the sub's copying handlers
+        /// use. The second panel shows the third output where the mid channel stands for the high.
+        /// </summary>
+        private void initEQ()
+        {
+            string[] way = { "LF", "MF", "HF" };
+            for (int panel = 1; panel <= Math.Min(channels, 3); panel++)
+            {
+                byte ch = (byte)(panel == 2 && (node as DPDABase).showMidForHigh ? 3 : panel);
+                Object eq = (node as DPDABase).GetObject(DPDA.EQ_FID, (byte)DPDAObjects.EqFilters8, ch);
+                for (int band = 1; band <= 8; band++)
+                {
+                    ushort first = (ushort)((band - 1) * 6);
+                    BindByName(eq, "btnEnable" + band + "Ch" + panel, first);
+                    BindByName(eq, "spFilterFreq" + band + "Ch" + panel, (ushort)(first + 1));
+                    BindByName(eq, "spFilterQSlope" + band + "Ch" + panel, (ushort)(first + 2));
+                    BindByName(eq, "spFilterGain" + band + "Ch" + panel, (ushort)(first + 4));
+                    BindByName(eq, "cbFilterType" + band + "Ch" + panel, (ushort)(first + 5));
+                }
+                Object xover = (node as DPDABase).GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, ch);
+                BindByName(xover, "btn" + way[panel - 1] + "HighPassEnable", DPDASVs.IirCrossoverFilters.HighpassEnable);
+                BindByName(xover, "spHighXoverFreqCh" + panel, DPDASVs.IirCrossoverFilters.HighpassFrequency);
+                BindByName(xover, "cbHighXoverFilterTypeCh" + panel, DPDASVs.IirCrossoverFilters.HighpassType);
+                BindByName(xover, "btn" + way[panel - 1] + "LowPassEnable", DPDASVs.IirCrossoverFilters.LowpassEnable);
+                BindByName(xover, "spLowXoverFreqCh" + panel, DPDASVs.IirCrossoverFilters.LowpassFrequency);
+                BindByName(xover, "cbLowXoverFilterTypeCh" + panel, DPDASVs.IirCrossoverFilters.LowpassType);
+                Object output = (node as DPDABase).GetObject((byte)DPDAPanels.ProcessingOutput, (byte)DPDAObjects.ProcessingOutput, ch);
+                BindByName(output, "cbHighXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.HighpassFamily);
+                BindByName(output, "cbLowXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.LowpassFamily);
+                BindByName(output, "btnMuteCh" + panel, DPDASVs.ProcessingOutput.Mute);
+                BindByName(output, "btnPolarityCh" + panel, DPDASVs.ProcessingOutput.Invert);
+                BindByName(output, "spBandpassGainCh" + panel, DPDASVs.ProcessingOutput.BandGain);
+            }
+        }
+
+        private void BindByName(Object o, string name, ushort svid)
+        {
+            InitializeControl((TELTANEX.VALRIBEX.Controls.TeltaNexSVControl)Controls.Find(name, true).Single(), o, svid);
         }
         #endregion
 
