@@ -186,10 +186,15 @@ namespace DPDA
         }
 
         /// <summary>
-        /// The help page of an object address, by its panel.
+        /// The help page of an object address, by its panel; an address below 0x100 is the number
+        /// of a page (a panel's, or 14 for the master input delay).
         /// </summary>
         public override string GetHelpFileName(uint objAddr)
         {
+            if (objAddr == 14)
+            {
+                return "DPDA/MasterInputDelay.htm";
+            }
             byte panel, objClass, channel;
             CrownUtils.SplitObjectAddress(objAddr, out panel, out objClass, out channel);
             switch ((DPDAPanels)(objAddr < 0x100 ? objAddr : panel))
@@ -202,7 +207,6 @@ namespace DPDA
                 case DPDAPanels.IirCrossoverFilters: return "DPDA/SubFilter.htm";
                 case DPDAPanels.SignalGenerator: return "DPDA/SignalGenerator.htm";
                 case DPDAPanels.Slm: return "DPDA/SLMAmp.htm";
-                case DPDAPanels.SpeakerDelay: return "DPDA/MasterInputDelay.htm";
                 default: return "DPDA/General.htm";
             }
         }

@@ -32,6 +32,15 @@ namespace DPDA
             initExtendedBasic();
             initButton();
             initTab();
+            piInDelay1.DoubleClick += piInDelay1_DoubleClick;
+        }
+
+        /// <summary>
+        /// The delay icon opens the master input delay over the panel's devices.
+        /// </summary>
+        private void piInDelay1_DoubleClick(object sender, System.EventArgs e)
+        {
+            LaunchForm(new DPDAMasterInputDelay(_NodeList), (int)DPDAPanels.InputDelay, 0);
         }
 
         /// <summary>
