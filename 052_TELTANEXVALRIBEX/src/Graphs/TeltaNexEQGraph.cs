@@ -397,11 +397,11 @@ namespace TELTANEX.VALRIBEX.Graphs
         public TeltaNexEQCurve SelectedCurve { get; private set; }
 
         /// <summary>
-        /// The selected channel's number.
+        /// The selected channel (null when none is).
         /// </summary>
-        public int SelectedChannel
+        public EQChannel SelectedChannel
         {
-            get { return SelectedChannelNumber; }
+            get { return _channels.FirstOrDefault(c => c != null && c.ChannelNumber == SelectedChannelNumber); }
         }
 
         /// <summary>
