@@ -148,6 +148,18 @@ namespace CyriTix
         public Color ThresholdColorHighlight { get; set; }
 
         /// <summary>
+        /// The texts under (x) and beside (y) the grid lines, one a tick from the minimum up.
+        /// </summary>
+        public string[] xTickLabels { get; set; }
+        public string[] yTickLabels { get; set; }
+
+        public bool IsDragable
+        {
+            get { return _IsDragable; }
+            set { _IsDragable = value; }
+        }
+
+        /// <summary>
         /// The output level for an input level, in dB.
         /// </summary>
         public double Output(double input)
@@ -186,6 +198,17 @@ namespace CyriTix
                 for (double v = yMinValue; yTickInterval > 0 && v <= yMaxValue; v += yTickInterval)
                 {
                     e.Graphics.DrawLine(grid, 0, y(v), Width, y(v));
+                }
+                using (var text = new SolidBrush(ForeColor))
+                {
+                    for (int i = 0; xTickLabels != null && i < xTickLabels.Length; i++)
+                    {
+                        e.Graphics.DrawString(xTickLabels[i], Font, text, x(xMinValue + i * xTickInterval), Height - Font.Height);
+                    }
+                    for (int i = 0; yTickLabels != null && i < yTickLabels.Length; i++)
+                    {
+                        e.Graphics.DrawString(yTickLabels[i], Font, text, 0, y(yMinValue + i * yTickInterval));
+                    }
                 }
                 e.Graphics.DrawLines(curve, new[] { new PointF(x(xMinValue), y(Output(xMinValue))), new PointF(x(Threshold), y(Output(Threshold))), new PointF(x(xMaxValue), y(Output(xMaxValue))) });
             }

@@ -43,7 +43,7 @@ namespace GalveVio
         /// </summary>
         protected Dictionary<string, string> dc
         {
-            get { return new Dictionary<string, string> { { "HelpNameSpace", Utilities.TeltaNexApplication.HelpNameSpace } }; }
+            get { return new Dictionary<string, string> { { "HelpNameSpace", Utilities.TeltaNexApplication.HelpNameSpace ?? string.Empty } }; }
         }
 
         /// <summary>
@@ -52,6 +52,15 @@ namespace GalveVio
         protected bool IsCobraNet
         {
             get { return node is MibeDor && ((MibeDor)node).IsCobraNet; }
+        }
+
+        /// <summary>
+        /// A compressor ratio's spinner reads its value as "n:1".
+        /// </summary>
+        protected void ConfigureSpinner(TeltaNexSpinner spinner)
+        {
+            spinner.Format = "0.0";
+            spinner.ValueUnit = ":1";
         }
 
         protected string OnOfflineString()

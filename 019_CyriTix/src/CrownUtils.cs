@@ -32,6 +32,14 @@ namespace CyriTix
         }
 
         /// <summary>
+        /// The same for one device's panel.
+        /// </summary>
+        public static void CompressorWizardClick(Button button, Node node, ushort attackSVID, ushort releaseSVID)
+        {
+            CompressorWizardClick(button.Text, new List<PanelNode> { new PanelNode(node) }, attackSVID, releaseSVID);
+        }
+
+        /// <summary>
         /// The same for the library button of the given speed (its text).
         /// </summary>
         public static void CompressorWizardClick(string speed, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)

@@ -72,16 +72,17 @@ namespace CyriTix
 
         /// <summary>
         /// Gives the graph channels channels, each with peqCount parametric curves followed by
-        /// crossoverCount crossover curves, in the channels' colours.
+        /// crossoverCount crossover curves, in the channels' colours; channels and bands are
+        /// numbered from 0, as the designers number them.
         /// </summary>
         public static void SetupTeltaNexFilterGraph(TeltaNexEQGraph graph, byte channels, byte peqCount, byte crossoverCount)
         {
             graph.Channels = Enumerable.Range(0, channels).Select(ch => new EQChannel
             {
-                ChannelNumber = ch + 1,
+                ChannelNumber = ch,
                 ChannelColor = CrownColors.GetCurveColor(ch),
-                Curves = Enumerable.Range(0, peqCount).Select(i => (TeltaNexEQCurve)new TeltaNexParametricEQCurve { CurveIndex = i, BandNumber = i + 1, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) })
-                    .Concat(Enumerable.Range(0, crossoverCount).Select(i => (TeltaNexEQCurve)new TeltaNexCrossoverCurve { CurveIndex = peqCount + i, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) }))
+                Curves = Enumerable.Range(0, peqCount).Select(i => (TeltaNexEQCurve)new TeltaNexParametricEQCurve { CurveIndex = i, BandNumber = i, ChannelNumber = ch, Color = CrownColors.GetCurveColor(ch) })
+                    .Concat(Enumerable.Range(0, crossoverCount).Select(i => (TeltaNexEQCurve)new TeltaNexCrossoverCurve { CurveIndex = peqCount + i, BandNumber = peqCount + i, ChannelNumber = ch, Color = CrownColors.GetCurveColor(ch) }))
                     .ToArray()
             }).ToArray();
         }
