@@ -37,7 +37,7 @@ namespace DrivePack
         /// <summary>
         /// The product's amplifier outputs: 1 for a subwoofer, 2 for a two-way, 3 for a three-way.
         /// </summary>
-        public virtual ushort NumOutputChannels
+        public virtual byte NumOutputChannels
         {
             get { return 3; }
         }
@@ -157,11 +157,39 @@ namespace DrivePack
         }
 
         /// <summary>
-        /// The slope of a crossover whose type is typeSV: the state variable after the type.
+        /// The slope state variable of the filter whose type state variable is typeSV (null for one
+        /// without a slope): each block of filters (five state variables a filter, the type last)
+        /// keeps its slopes in a row of its own, as JBLSVIDs numbers them.
         /// </summary>
         public StateVariable GetSlopeSVForFilterTypeSV(StateVariable typeSV)
         {
-            return typeSV == null ? null : NodeManager.StateVariables[(ushort)(typeSV.ID + 1)];
+            if (typeSV == null)
+            {
+                return null;
+            }
+            // The first filter's type state variable, the number of filters and the first slope.
+            ushort[][] blocks =
+            {
+                new ushort[] { JBLSVIDs.InputEQFilter1Enable + 4, 16, JBLSVIDs.InputEQFilter1Slope },
+                new ushort[] { JBLSVIDs.LFEQFilter1Type, 8, JBLSVIDs.LFEQFilter1Slope },
+                new ushort[] { JBLSVIDs.LFEQFilter1Type + 100, 8, JBLSVIDs.MFEQFilter1Slope },
+                new ushort[] { JBLSVIDs.LFEQFilter1Type + 200, 8, JBLSVIDs.HFEQFilter1Slope },
+                new ushort[] { JBLSVIDs.LFLimiterKeyFilter1Type, 2, JBLSVIDs.LFLimiterKeyFilter1Slope },
+                new ushort[] { JBLSVIDs.MFLimiterKeyFilter1Type, 2, JBLSVIDs.MFLimiterKeyFilter1Slope },
+                new ushort[] { JBLSVIDs.HFLimiterKeyFilter1Type, 2, JBLSVIDs.HFLimiterKeyFilter1Slope },
+                new ushort[] { JBLSVIDs.LFXoverFilter1Type, 2, JBLSVIDs.LFXOverFilter1Slope },
+                new ushort[] { JBLSVIDs.MFXoverFilter1Type, 2, JBLSVIDs.MFXOverFilter1Slope },
+                new ushort[] { JBLSVIDs.HFXoverFilter1Type, 2, JBLSVIDs.HFXOverFilter1Slope },
+            };
+            foreach (ushort[] b in blocks)
+            {
+                int filter = (typeSV.ID - b[0]) / 5;
+                if (typeSV.ID >= b[0] && (typeSV.ID - b[0]) % 5 == 0 && filter < b[1])
+                {
+                    return NodeManager.StateVariables[(ushort)(b[2] + filter)];
+                }
+            }
+            return null;
         }
 
         /// <summary>
@@ -182,6 +210,13 @@ namespace DrivePack
                 case 64: return IsCobraNet ? (Form)new DPGeneralFormCN(this) : new DPGeneralFormAN(this);
                 case 66: return new DPSigGenForm(this);
                 case 68: return new DPInputForm(this);
+                // The input compressor; the flow's input EQ, compressor and delay icons ask for 70,
+                // whose single-device form (DPInputEQForm) holds only its banks.
+                case 69:
+                case 70: return new DPCompressorForm(this);
+                case 72: return new DPSpkrProcForm(this, 1);
+                case 73: return new DPSpkrProcForm(this, 2);
+                case 74: return new DPSpkrProcForm(this, 3);
                 case 90: return new DPAmpForm(this, 1);
                 case 91: return new DPAmpForm(this, 2);
                 case 92: return new DPAmpForm(this, 3);

@@ -12,7 +12,7 @@ namespace DrivePack
         public VT4888DPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4888DPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 35; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)34, "VT4888DP-AN", "DRADETIA", "VT4888DP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -21,7 +21,7 @@ namespace DrivePack
         public VT4888DPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4888DPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 34; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)133, "VT4889ADP-CN", "DRADETIA", "VT4889ADP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -30,7 +30,7 @@ namespace DrivePack
         public VT4889ADPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4889ADPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 133; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)132, "VT4889ADP-AN", "DRADETIA", "VT4889ADP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -39,7 +39,7 @@ namespace DrivePack
         public VT4889ADPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4889ADPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 132; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)74, "VT4887ADP-CN", "DRADETIA", "VT4887ADP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -48,7 +48,7 @@ namespace DrivePack
         public VT4887ADPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4887ADPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 74; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 
     [ProductDefinitionNode((ushort)73, "VT4887ADP-AN", "DRADETIA", "VT4887ADP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -57,7 +57,7 @@ namespace DrivePack
         public VT4887ADPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4887ADPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 73; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 
     [ProductDefinitionNode((ushort)37, "VT4882DP-CN", "DRADETIA", "VT4882DP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -66,7 +66,7 @@ namespace DrivePack
         public VT4882DPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4882DPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 37; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)36, "VT4882DP-AN", "DRADETIA", "VT4882DP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -75,7 +75,7 @@ namespace DrivePack
         public VT4882DPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4882DPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 36; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)131, "VT4880ADP-CN", "DRADETIA", "VT4880ADP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -84,7 +84,7 @@ namespace DrivePack
         public VT4880ADPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4880ADPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 131; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)130, "VT4880ADP-AN", "DRADETIA", "VT4880ADP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -93,7 +93,7 @@ namespace DrivePack
         public VT4880ADPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4880ADPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 130; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)72, "VT4881ADP-CN", "DRADETIA", "VT4881ADP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -102,7 +102,7 @@ namespace DrivePack
         public VT4881ADPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4881ADPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 72; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)71, "VT4881ADP-AN", "DRADETIA", "VT4881ADP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -111,7 +111,7 @@ namespace DrivePack
         public VT4881ADPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VT4881ADPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 71; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)45, "VPSB7118CN", "DRADETIA", "VPSB7118CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -120,7 +120,7 @@ namespace DrivePack
         public VPSB7118CN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VPSB7118CN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 45; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)44, "VPSB7118AN", "DRADETIA", "VPSB7118AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -129,7 +129,7 @@ namespace DrivePack
         public VPSB7118AN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VPSB7118AN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 44; } }
-        public override ushort NumOutputChannels { get { return 1; } }
+        public override byte NumOutputChannels { get { return 1; } }
     }
 
     [ProductDefinitionNode((ushort)43, "VP7315DP-CN", "DRADETIA", "VP7315DP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -138,7 +138,7 @@ namespace DrivePack
         public VP7315DPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7315DPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 43; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)42, "VP7315DP-AN", "DRADETIA", "VP7315DP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -147,7 +147,7 @@ namespace DrivePack
         public VP7315DPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7315DPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 42; } }
-        public override ushort NumOutputChannels { get { return 3; } }
+        public override byte NumOutputChannels { get { return 3; } }
     }
 
     [ProductDefinitionNode((ushort)41, "VP7215DP-CN", "DRADETIA", "VP7215DP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -156,7 +156,7 @@ namespace DrivePack
         public VP7215DPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7215DPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 41; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 
     [ProductDefinitionNode((ushort)40, "VP7215DP-AN", "DRADETIA", "VP7215DP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -165,7 +165,7 @@ namespace DrivePack
         public VP7215DPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7215DPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 40; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 
     [ProductDefinitionNode((ushort)39, "VP7212DP-CN", "DRADETIA", "VP7212DP-CN", "images.DrivePackToolbox.png", "", "", "")]
@@ -174,7 +174,7 @@ namespace DrivePack
         public VP7212DPCN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7212DPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 39; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 
     [ProductDefinitionNode((ushort)38, "VP7212DP-AN", "DRADETIA", "VP7212DP-AN", "images.DrivePackToolbox.png", "", "", "")]
@@ -183,6 +183,6 @@ namespace DrivePack
         public VP7212DPAN(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public VP7212DPAN(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
         protected override ushort ProductClassID { get { return 38; } }
-        public override ushort NumOutputChannels { get { return 2; } }
+        public override byte NumOutputChannels { get { return 2; } }
     }
 }

@@ -114,5 +114,34 @@ namespace DrivePack.Tests
             mute.SVValue = 1;
             Assert.AreEqual(new[] { 1, 1 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
         }
+    
+
+        /// <summary>
+        /// The flow panel's crossover icon of the first output opens its panel, whose
+        /// peak limiter follows and sets the low section's state variable; the crossover's slope
+        /// is the low section's first crossover slope.
+        /// </summary>
+        [Test]
+        public void FlowFormOpensSpeakerProcessingOfItsOutput()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
+            _shown.Add(flow.Form);
+            flow.Form.Show();
+
+            Control icon = flow.Form.Controls.Find("piXOver1", true).Single();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+            DPSpkrProcForm proc = _shown.OfType<DPSpkrProcForm>().Single();
+            Application.DoEvents();
+
+            var peak = (TeltaNexOnOffButton)proc.Controls.Find("btnPeakEnable", true).Single();
+            StateVariable sv = node.NodeManager.StateVariables[JBLSVIDs.LFPeakOutputLimiterEnable];
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(peak.SVValue));
+            peak.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+            Assert.AreEqual(JBLSVIDs.LFXOverFilter1Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFXoverFilter1Type]).ID);
+            Assert.AreEqual(JBLSVIDs.HFEQFilter8Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter8Type + 200]).ID);
+        }
     }
 }
