@@ -83,11 +83,6 @@ namespace DPDA
             }
         }
 
-        public override CrownBaseObj CreateCrownObject(ushort classid, uint address, object parent)
-        {
-            return new DPDAobj(classid, address, parent);
-        }
-
         /// <summary>
         /// The object of panel, object class and channel 0.
         /// </summary>
@@ -173,7 +168,7 @@ namespace DPDA
         {
             if (formId.obj != 0)
             {
-                Object o = NodeManager.Objects.Collection.FirstOrDefault(x => x.Address == formId.obj);
+                Object o = NodeManager.Objects[formId.obj];
                 return o == null ? null : o.Edit(formType);
             }
             DPDAProductForm form = new DPDAProductForm(this);
