@@ -104,7 +104,7 @@ namespace DPDA
                     controlForm = new InputDelay(this.Node);
                     break;
                 case DPDAPanels.SystemEqFilters:
-                    controlForm = new DrivePack.DPInputEQForm(this.Node);
+                    controlForm = new InputEQ(this.Node);
                     break;
                 case DPDAPanels.SignalGenerator:
                     controlForm = new DrivePack.DPSigGenForm(this.Node);   // Global SignalGenerator dialog window

@@ -41,9 +41,18 @@ namespace DPDA
         /// </summary>
         protected void launchObj(Object o)
         {
-            if (o != null)
+            // As the array master launches its preset editor: a window that fails to open is
+            // reported, not raised into the click.
+            try
             {
-                TeltaNexApplication.IDisplayPanel.DisplayPanel(o.Edit(FormTypes.View));
+                if (o != null)
+                {
+                    TeltaNexApplication.IDisplayPanel.DisplayPanel(o.Edit(FormTypes.View));
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.ToString());
             }
         }
 

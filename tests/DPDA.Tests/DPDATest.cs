@@ -1,0 +1,309 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CyriTix;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
+
+namespace DPDA.Tests
+{
+    /// <summary>
+    /// The DPDA plug-in as the program joins it: DllLoader registers its products and master
+    /// panels, the NodeCollectionManager makes offline nodes, and a node's FormFactory opens its
+    /// product form and its objects' windows.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class DPDATest
+    {
+        private ProductInfoCollection _products;
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
+        private readonly List<Form> _shown = new List<Form>();
+
+        [SetUp]
+        public void SetUp()
+        {
+            _products = new ProductInfoCollection();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            // The program's panel display shows each panel a panel opens.
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
+            TeltaNexApplication.IDisplayPanel = display.Object;
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            foreach (Form f in _shown)
+            {
+                f.Close();
+                f.Dispose();
+            }
+            _shown.Clear();
+            _masters.Clear();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private T Show<T>(T form) where T : Form
+        {
+            _shown.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static DPDABase Speaker(string product)
+        {
+            return (DPDABase)NodeCollectionManager.Instance.CreateProduct(product + " 1", product, 0, null);
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static Form Window(DPDABase node, byte panel, byte objClass, byte channel = 0)
+        {
+            Object o = node.GetObject(panel, objClass, channel);
+            return node.FormFactory(new FormId(node.Address, 0, o.Address), FormTypes.Default).Form;
+        }
+
+        /// <summary>
+        /// The product form of an offline VT4880: its input mute follows and sets the input
+        /// router's mute, and its output fader the first output's.
+        /// </summary>
+        [Test]
+        public void ProductFormFollowsAndSetsItsStateVariables()
+        {
+            DPDABase node = Speaker("VT4880ADP-DA");
+            Assert.AreEqual(151, node.ClassID);
+            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            Assert.IsInstanceOf<DPDAProductForm>(form);
+
+            StateVariable mute = node.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute];
+            var muteBasic = Find<TeltaNexOnOffButton>(form, "muteBasic");
+            mute.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(muteBasic.SVValue));
+            muteBasic.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(mute.Value));
+
+            StateVariable fader = node.GetObject(19, 16, 1).StateVariables[DPDASVs.ProcessingOutput.Fader];
+            Find<TeltaNexSpinner>(form, "outputFader1ExtSpinner").SVValue = -6.0;
+            Assert.AreEqual(-6.0, Convert.ToDouble(fader.Value), 0.01);
+        }
+
+        /// <summary>
+        /// The product form's delay icon opens the input delay object's window, whose seconds
+        /// follow and set the delay.
+        /// </summary>
+        [Test]
+        public void ProgramIconOpensTheInputDelayWindow()
+        {
+            DPDABase node = Speaker("VT4881ADP-DA");
+            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(form, "piInDelay1"), new object[] { EventArgs.Empty });
+            InputDelay delay = _shown.OfType<InputDelay>().Single();
+            Application.DoEvents();
+
+            StateVariable coarse = node.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse];
+            var seconds = Find<TeltaNexSpinner>(delay, "spSeconds");
+            coarse.SetValue(null, 0.25);
+            Assert.AreEqual(0.25, Convert.ToDouble(seconds.SVValue), 1e-6);
+            seconds.SVValue = 0.5;
+            Assert.AreEqual(0.5, Convert.ToDouble(coarse.Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The factory window (the MfgTest object's) binds each output's EQ and delay; on a sub,
+        /// the second output follows the first one's delay.
+        /// </summary>
+        [Test]
+        public void FactoryWindowBindsTheOutputsAndASubsSecondOutputFollowsTheFirst()
+        {
+            DPDABase sub = Speaker("VT4880ADP-DA");
+            Assert.IsTrue(sub.isSub);
+            Form factory = Show(Window(sub, 1, (byte)DPDAObjects.FactoryMode));
+            Assert.AreEqual("DPDA.DPDAFactoryForm", factory.GetType().FullName);
+
+            var gain = Find<TeltaNexSpinner>(factory, "spFilterGain2Ch2");
+            gain.SVValue = -3.0;
+            Assert.AreEqual(-3.0, Convert.ToDouble(sub.GetObject(12, 28, 2).StateVariables[DPDASVs.EqFilters8.Gain2].Value), 1e-6);
+
+            var enable = Find<TeltaNexOnOffButton>(factory, "btnOutputDelayEnableCh1");
+            enable.SVValue = 1;
+            Assert.AreEqual(1, Convert.ToInt32(sub.GetObject(13, 15, 1).StateVariables[DPDA.SV_OUTPUT_DELAY_ENABLE].Value));
+            Assert.AreEqual(1, Convert.ToInt32(sub.GetObject(13, 15, 2).StateVariables[DPDA.SV_OUTPUT_DELAY_ENABLE].Value));
+        }
+
+        /// <summary>
+        /// The preset object opens the preset manager, the input delay its own window.
+        /// </summary>
+        [Test]
+        public void GeneralPanelObjectsOpenTheirWindows()
+        {
+            DPDABase node = Speaker("VT4888DP-DA");
+            Assert.IsInstanceOf<GalveVio.PresetManager>(Show(Window(node, 1, (byte)DPDAObjects.Presets)));
+            Assert.IsInstanceOf<InputDelay>(Show(Window(node, 6, 15)));
+        }
+
+        /// <summary>
+        /// A model builds only the output objects of its channels, its help pages go by panel or
+        /// page number, and its presets are the preset object's (name, data and lock of each
+        /// preset in turn).
+        /// </summary>
+        [Test]
+        public void ModelsKeepTheirChannelsOutputsHelpPagesAndPresets()
+        {
+            DPDABase single = Speaker("VPSB7118DPDA");
+            Assert.AreEqual(1, single.channels);
+            Assert.IsNotNull(single.GetObject(19, 16, 1));
+            Assert.IsNull(single.GetObject(19, 16, 2));
+            DPDABase three = Speaker("VT4889ADP-DA");
+            Assert.IsNotNull(three.GetObject(19, 16, 3));
+
+            Assert.AreEqual("DPDA/InputDelay.htm", three.GetHelpFileName(6));
+            Assert.AreEqual("DPDA/MasterInputDelay.htm", three.GetHelpFileName(14));
+            Assert.AreEqual("DPDA/SubFilter.htm", three.GetHelpFileName(three.GetObject(10, 30, 2).Address));
+            Assert.AreSame(three.GetObject(1, 3), three.GetPresetObject());
+            Assert.AreEqual("Preset Name 2", three.GetPresetObject().StateVariables[three.PresetNameID(2)].Name);
+            Assert.AreEqual(2, three.PresetNameIDToPresetNr(three.PresetNameID(2)));
+            three.GetPresetObject().StateVariables[DPDASVs.Presets.Preset2Locked].SetValue(null, 1);
+            Assert.IsTrue(three.PresetIsLocked(2));
+            Assert.IsFalse(three.PresetIsLocked(1));
+        }
+
+        /// <summary>
+        /// A filter is at its defaults until one of its six state variables changes.
+        /// </summary>
+        [Test]
+        public void FilterIsDefaultUntilOneOfItsStateVariablesChanges()
+        {
+            DPDABase node = Speaker("VT4882DP-DA");
+            Object eq = node.GetObject(12, 28, 1);
+            Assert.IsTrue(node.FilterIsDefault(eq, 6, 0));
+            eq.StateVariables[DPDASVs.EqFilters8.Gain2].SetValue(null, 3.0);
+            Assert.IsFalse(node.FilterIsDefault(eq, 6, 0));
+            Assert.IsTrue(node.FilterIsDefault(eq, 0, 0));
+        }
+
+        /// <summary>
+        /// The product form's EQ icon copies the system and the guest EQ (the guest channel's
+        /// object), and the compressor tab has its help text.
+        /// </summary>
+        [Test]
+        public void EqIconCopiesTheGuestEqAndTheCompressorTabHasItsHelp()
+        {
+            DPDABase node = Speaker("VT4887ADP-DA");
+            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            CrownProgIcon eqIcon = Find<CrownProgIcon>(form, "piInEQ1");
+            Assert.AreEqual("GuestEqFilters", eqIcon.CopyPasteObjects[1].Name);
+            CollectionAssert.AreEqual(new[] { node.GetObject(7, 29, 0), node.GetObject(8, 29, (byte)DPDAInputChannel.GUEST) }, eqIcon.CopyPasteObjects);
+
+            Control tab = form.Controls.Find("tabCompressor", true).Single();
+            form.GetType().GetMethod("piMouseExtEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { tab, EventArgs.Empty });
+            Assert.AreEqual("Click to open the Input Compressor tab.", Find<TeltaNexLabel>(form, "lblHelpEB").Text);
+        }
+
+        /// <summary>
+        /// Over two VT4888s, the master panel of their model: its delay icon opens the master
+        /// input delay, and its input mute follows and sets the first speaker's (the panel's
+        /// controls attach to the first device that holds their object).
+        /// </summary>
+        [Test]
+        public void MasterPanelOverTwoSpeakersFollowsAndSetsTheFirst()
+        {
+            DPDABase a = Speaker("VT4888DP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
+            IMasterControlPanelType type = _masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
+            var panel = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            Assert.IsInstanceOf<DPDAMasterProductForm>(Show(panel));
+
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(panel, "piInDelay1"), new object[] { EventArgs.Empty });
+            DPDAMasterInputDelay delay = _shown.OfType<DPDAMasterInputDelay>().Single();
+            Find<TeltaNexSpinner>(delay, "spSeconds").SVValue = 0.125;
+            Assert.AreEqual(0.125, Convert.ToDouble(a.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse].Value), 1e-6);
+
+            var mute = Find<TeltaNexOnOffButton>(panel, "muteExt");
+            StateVariable sv = a.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute];
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+        }
+
+        /// <summary>
+        /// The factory window's Flat zeroes the first output EQ's gains and Restore puts them
+        /// back; Flat is enabled only while a filter is off its defaults.
+        /// </summary>
+        [Test]
+        public void FactoryWindowFlatAndRestoreTheOutputEq()
+        {
+            DPDABase node = Speaker("VT4882DP-DA");
+            StateVariable gain = node.GetObject(12, 28, 1).StateVariables[DPDASVs.EqFilters8.Gain2];
+            gain.SetValue(null, 3.0);
+            Form factory = Show(Window(node, 1, (byte)DPDAObjects.FactoryMode));
+            Button flat = Find<Button>(factory, "btnFlat"), restore = Find<Button>(factory, "btnRestore");
+            Assert.IsTrue(flat.Enabled);
+
+            flat.PerformClick();
+            Assert.AreEqual(0.0, Convert.ToDouble(gain.Value), 1e-6);
+            Assert.IsFalse(flat.Enabled);
+            Assert.IsTrue(restore.Enabled);
+            restore.PerformClick();
+            Assert.AreEqual(3.0, Convert.ToDouble(gain.Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The coefficient window shows the FIR filter's coefficients one a line, and OK sets
+        /// the ones typed.
+        /// </summary>
+        [Test]
+        public void CoefficientWindowSetsTheFirCoefficients()
+        {
+            DPDABase node = Speaker("VT4880ADP-DA");
+            StateVariable coeffs = node.GetObject(11, 31, 1).StateVariables[DPDASVs.FirFilter.Coeffs];
+            coeffs.SetValue(null, "0.25,0.5");
+            var window = Show(new ArbitraryCoefficients(node));
+            var text = Find<TextBox>(window, "txtCoefficients");
+            CollectionAssert.AreEqual(new[] { "0.25", "0.5" }, text.Lines);
+            text.Lines = new[] { "1", "-0.125", "" };
+            Find<Button>(window, "btnOK").PerformClick();
+            Assert.AreEqual("1,-0.125", coeffs.Value);
+        }
+
+        /// <summary>
+        /// The system EQ object's window edits the chosen filter of the system bank, and of the
+        /// guest bank once that is chosen.
+        /// </summary>
+        [Test]
+        public void InputEqWindowEditsTheChosenFilterOfEitherBank()
+        {
+            DPDABase node = Speaker("VT4881ADP-DA");
+            Form eq = Show(Window(node, 7, 29));
+            Assert.IsInstanceOf<InputEQ>(eq);
+            Find<ComboBox>(eq, "cbBand").SelectedIndex = 1;
+            Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = 4.0;
+            Assert.AreEqual(4.0, Convert.ToDouble(node.GetObject(7, 29, 0).StateVariables[DPDASVs.EqFilters10.Gain2].Value), 1e-6);
+
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<TeltaNexOnOffButton>(eq, "btnGuest"), new object[] { EventArgs.Empty });
+            Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = -2.0;
+            Assert.AreEqual(-2.0, Convert.ToDouble(node.GetObject(8, 29, 1).StateVariables[DPDASVs.EqFilters10.Gain1].Value), 1e-6);
+            Assert.AreEqual(4.0, Convert.ToDouble(node.GetObject(7, 29, 0).StateVariables[DPDASVs.EqFilters10.Gain2].Value), 1e-6);
+        }
+    }
+}
