@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using TELTANEX;
-using SystemManager;
 using Storage;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;

@@ -2,7 +2,6 @@ namespace DrivePack
 {
     using TELTANEX.VALRIBEX;
     using TELTANEX.VALRIBEX.Controls;
-    using TeltaNexControlLibrary;
     using System;
     using System.Drawing;
     using System.Drawing.Drawing2D;

@@ -224,6 +224,7 @@ namespace DrivePack
                 case 94: return new DPLoadForm(this, 2);
                 case 95: return new DPLoadForm(this, 3);
                 case 96: return new DPFoldbackForm(this);
+                case 97: return new DPFactoryForm(this);
                 default: return null;
             }
         }
