@@ -79,20 +79,14 @@ namespace DrivePack
 
         private void btnRestoreDefault_Click(object sender, EventArgs e)
         {
-            int band = teltaNexFiltersGraph.SelectedCurveIndex;
-            if (band >= 0 && band <= 7 && MessageBox.Show("Are you sure you want to delete Filter " + (band + 1) + "?\n(Deleting a filter sets it's parameters to default values.)",
-                "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                DRADETIAUtils.SetFiltersToDefault(_NodeList, (ushort)(EQStartSVID + band * 5), 1);
-            }
+            DRADETIAUtils.DeleteSelectedFilter(_NodeList, teltaNexFiltersGraph, EQStartSVID);
             btnRestoreDefault.State = false;
         }
 
         private void btnAllFiltersDefault_Click(object sender, EventArgs e)
         {
             // One undo step: the bank's values are kept until Restore puts them back.
-            restoreBank = DRADETIAUtils.StoreFilters(_NodeList, EQStartSVID, 8);
-            DRADETIAUtils.SetFiltersToDefault(_NodeList, EQStartSVID, 8);
+            restoreBank = DRADETIAUtils.DefaultFilters(_NodeList, EQStartSVID, 8);
             btnRestore.Enabled = true;
             btnAllFiltersDefault.Enabled = false;
             btnAllFiltersDefault.State = false;
@@ -112,14 +106,7 @@ namespace DrivePack
 
         private void btnCompositeView_Click(object sender, EventArgs e)
         {
-            // The timer keeps the view from being switched faster than the graph redraws.
-            if (SACTimer.Enabled)
-            {
-                return;
-            }
-            SACTimer.Enabled = true;
-            btnCompositeView.Enabled = false;
-            teltaNexFiltersGraph.ChannelVisibility = btnCompositeView.State ? ChannelVisibility.Composite : ChannelVisibility.AllChannels;
+            DRADETIAUtils.SwitchCompositeView(SACTimer, btnCompositeView, teltaNexFiltersGraph);
         }
 
         private void SACTimer_Tick(object sender, EventArgs e)

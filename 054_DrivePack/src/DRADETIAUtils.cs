@@ -71,14 +71,16 @@ namespace DrivePack
     
 
         /// <summary>
-        /// The values of count filters (five state variables each) from startSVID on every device
-        /// of the panel, to put back with RestoreFilters.
+        /// Sets count filters (five state variables each) from startSVID to their defaults on every
+        /// device of the panel; gives their values before, to put back with RestoreFilters.
         /// </summary>
-        public static Dictionary<StateVariable, double> StoreFilters(List<PanelNode> nodes, ushort startSVID, int count)
+        public static Dictionary<StateVariable, double> DefaultFilters(List<PanelNode> nodes, ushort startSVID, int count)
         {
-            return nodes.Select(n => n.GetNode()).Where(n => n != null)
+            Dictionary<StateVariable, double> stored = nodes.Select(n => n.GetNode()).Where(n => n != null)
                 .SelectMany(n => Enumerable.Range(startSVID, count * 5).Select(id => n.NodeManager.StateVariables[(ushort)id]))
                 .Where(sv => sv != null).ToDictionary(sv => sv, sv => sv.UnitValue);
+            SetFiltersToDefault(nodes, startSVID, count);
+            return stored;
         }
 
         public static void RestoreFilters(Dictionary<StateVariable, double> stored)
@@ -101,6 +103,36 @@ namespace DrivePack
                     node.SetOneFilterToDefault((ushort)(startSVID + f * 5));
                 }
             }
+        }
+    
+
+        /// <summary>
+        /// Asks whether to delete the graph's selected EQ filter (one of the eight from startSVID)
+        /// and sets it to its defaults on every device of the panel.
+        /// </summary>
+        public static void DeleteSelectedFilter(List<PanelNode> nodes, TeltaNexEQGraph graph, ushort startSVID)
+        {
+            int band = graph.SelectedCurveIndex;
+            if (band >= 0 && band <= 7 && MessageBox.Show("Are you sure you want to delete Filter " + (band + 1) + "?\n(Deleting a filter sets it's parameters to default values.)",
+                "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                SetFiltersToDefault(nodes, (ushort)(startSVID + band * 5), 1);
+            }
+        }
+
+        /// <summary>
+        /// Switches the graph between its composite and its channels' curves; the timer keeps the
+        /// view from being switched faster than the graph redraws (its tick enables the button).
+        /// </summary>
+        public static void SwitchCompositeView(Timer timer, TeltaNexOnOffButton button, TeltaNexEQGraph graph)
+        {
+            if (timer.Enabled)
+            {
+                return;
+            }
+            timer.Enabled = true;
+            button.Enabled = false;
+            graph.ChannelVisibility = button.State ? ChannelVisibility.Composite : ChannelVisibility.AllChannels;
         }
     }
 }
