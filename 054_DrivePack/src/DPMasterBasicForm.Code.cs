@@ -103,6 +103,15 @@ namespace DrivePack
         }
 
         /// <summary>
+        /// The master panels of the group by form number (the flow panel, 98, and the children),
+        /// as the master flow panel makes them.
+        /// </summary>
+        public override MasterControlPanel FormFactory(Utilities.FormId frmID)
+        {
+            return DRADETIAMasterFormManager.GetMasterFormProxy(frmID, _NodeList, false, likeTypeNodes);
+        }
+
+        /// <summary>
         /// Opens a child master panel of the group; those made for one product only refuse a mixed group.
         /// </summary>
         private void Launch(Func<TeltaNexFormBase> child, int formNumber, bool likeTypesOnly)

@@ -113,6 +113,13 @@ namespace DrivePack.Tests
             Assert.AreEqual(new[] { 0, 0 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
             mute.SVValue = 1;
             Assert.AreEqual(new[] { 1, 1 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+
+            // Its crossover icon opens the speaker processing of the first output over both.
+            Control icon = master.Controls.Find("piXOver1", true).Single();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+            var peak = (TeltaNexOnOffButton)_shown.OfType<DPMasterSpkrProcForm>().Single().Controls.Find("btnPeakEnable", true).Single();
+            peak.SVValue = 1;
+            Assert.IsTrue(nodes.All(n => Convert.ToInt32(n.NodeManager.StateVariables[JBLSVIDs.LFPeakOutputLimiterEnable].Value) == 1));
         }
     
 
