@@ -150,5 +150,32 @@ namespace DrivePack.Tests
             Assert.AreEqual(JBLSVIDs.LFXOverFilter1Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFXoverFilter1Type]).ID);
             Assert.AreEqual(JBLSVIDs.HFEQFilter8Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter8Type + 200]).ID);
         }
+    
+
+        /// <summary>
+        /// The master input EQ over two devices: Flat sets the bank's filters to their defaults on
+        /// both, and Restore puts their values back.
+        /// </summary>
+        [Test]
+        public void MasterInputEQFlatsAndRestoresTheBankOnEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
+            _shown.Add(master);
+            master.Show();
+            var eq = (DPMasterInputEQForm)master.FormFactory(new FormId(0, 0, 70));
+            _shown.Add(eq);
+            eq.Show();
+            StateVariable[] freqs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputEQFilter1Enable + 1]).ToArray();
+            foreach (StateVariable sv in freqs)
+            {
+                sv.SetValue(null, 500.0);
+            }
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(eq.Controls.Find("btnFlat", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 1000.0, 1000.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
+            click.Invoke(eq.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 500.0, 500.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
+        }
     }
 }
