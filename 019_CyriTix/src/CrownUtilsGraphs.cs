@@ -1,9 +1,10 @@
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
-using TELTANEX.VALRIBEX.Graphs;
 
 namespace CyriTix
 {
@@ -102,19 +103,6 @@ namespace CyriTix
         }
 
         /// <summary>
-        /// Sets the state variables of the EQ object's filter (band) curveIndex, numbered from 0,
-        /// to their defaults: the band's variables are those named "Band n ...".
-        /// </summary>
-        public static void SetEQFilterCurveToDefault(Object obj, ushort curveIndex)
-        {
-            string band = "Band " + (curveIndex + 1) + " ";
-            foreach (StateVariable sv in obj.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith(band)))
-            {
-                sv.SetValue(null, sv.DefaultValue);
-            }
-        }
-
-        /// <summary>
         /// Flattens the EQ object: keeps the gains of its bands (the variables named "... Gain"
         /// from ID firstSV on) in the store and sets them to 0 dB. Restore puts them back.
         /// </summary>
@@ -155,6 +143,53 @@ namespace CyriTix
         public static void SelectDefaultFilter(TeltaNexEQGraph graph, int index)
         {
             graph.SelectedCurveIndex = index;
+        }
+
+        /// <summary>
+        /// Binds the curve to band filterIndex of an amplifier's EQ object, whose bands hold six
+        /// state variables each from 6 * filterIndex on: enable, frequency, Q, slope, gain and
+        /// type.
+        /// </summary>
+        public static void SetupTeltaNexParametricEQCurve_EVVANEX(Object obj, TeltaNexParametricEQCurve curve, int filterIndex, Color color)
+        {
+            SetupTeltaNexParametricEQCurve_EVVANEX(obj, curve, filterIndex, filterIndex + 1, color);
+        }
+
+        public static void SetupTeltaNexParametricEQCurve_EVVANEX(Object obj, TeltaNexParametricEQCurve curve, int filterIndex, int bandNumber, Color color)
+        {
+            ushort first = (ushort)(6 * filterIndex);
+            curve.CurveIndex = filterIndex;
+            curve.BandNumber = bandNumber;
+            curve.Color = color;
+            curve.Parameters = new[]
+            {
+                new PEQ_Params
+                {
+                    _ActiveSVI = new StateVariableItem(obj, first, 1),
+                    _FrequencySVI = new StateVariableItem(obj, (ushort)(first + 1), 2),
+                    _QSVI = new StateVariableItem(obj, (ushort)(first + 2), 4),
+                    _SlopeSVI = new StateVariableItem(obj, (ushort)(first + 3), 5),
+                    _GainSVI = new StateVariableItem(obj, (ushort)(first + 4), 3),
+                    _FilterTypeSVI = new StateVariableItem(obj, (ushort)(first + 5), 6)
+                }
+            };
+            curve.StateVariableValueChanged();
+        }
+
+        /// <summary>
+        /// Puts the six state variables of band filterIndex of an amplifier's EQ object back to
+        /// their defaults, as the user sets them.
+        /// </summary>
+        public static void SetEQFilterCurveToDefault(Object obj, int filterIndex)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                StateVariable sv = obj.StateVariables[(ushort)(6 * filterIndex + i)];
+                if (sv != null)
+                {
+                    sv.SetValue(null, sv.DefaultValue);
+                }
+            }
         }
     }
 

@@ -208,7 +208,8 @@ namespace Foundation
         Local = 29,
         LocalOverride = 30,
         LocalSet = 31,
-        LogChanged = 32,
+        // The USP4 crossover's handlers wait for a logged change: the state variables report it as Value.
+        LogChanged = Value,
         MonitorChanged = 33,
         Recalled = 34,
         SendToDevice = 35,
@@ -244,7 +245,8 @@ namespace Foundation
         ACCESS_RIGHTS = AccessRights,
         ACTION_NOTIFY = 64,
         COMMANDED = 65,
-        CONFIRM = 66,
+        // The USP4 crossover's handlers wait for the device's confirmation: the state variables report it as Value.
+        CONFIRM = Value,
         DEFAULT_VALUE = 67,
         DIRECT_CHANGE = 68,
         FLAGS = 69,
