@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
@@ -75,18 +76,65 @@ namespace CyriTix
 
         /// <summary>
         /// Gives the graph channels channels, each with peqCount parametric curves followed by
-        /// crossoverCount crossover curves, in the channels' colours.
+        /// crossoverCount crossover curves, in the channels' colours; channels and bands are
+        /// numbered from 0, as the designers number them.
         /// </summary>
         public static void SetupTeltaNexFilterGraph(TeltaNexEQGraph graph, byte channels, byte peqCount, byte crossoverCount)
         {
             graph.Channels = Enumerable.Range(0, channels).Select(ch => new EQChannel
             {
-                ChannelNumber = ch + 1,
+                ChannelNumber = ch,
                 ChannelColor = CrownColors.GetCurveColor(ch),
-                Curves = Enumerable.Range(0, peqCount).Select(i => (TeltaNexEQCurve)new TeltaNexParametricEQCurve { CurveIndex = i, BandNumber = i + 1, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) })
-                    .Concat(Enumerable.Range(0, crossoverCount).Select(i => (TeltaNexEQCurve)new TeltaNexCrossoverCurve { CurveIndex = peqCount + i, ChannelNumber = ch + 1, Color = CrownColors.GetCurveColor(ch) }))
+                Curves = Enumerable.Range(0, peqCount).Select(i => (TeltaNexEQCurve)new TeltaNexParametricEQCurve { CurveIndex = i, BandNumber = i, ChannelNumber = ch, Color = CrownColors.GetCurveColor(ch) })
+                    .Concat(Enumerable.Range(0, crossoverCount).Select(i => (TeltaNexEQCurve)new TeltaNexCrossoverCurve { CurveIndex = peqCount + i, BandNumber = peqCount + i, ChannelNumber = ch, Color = CrownColors.GetCurveColor(ch) }))
                     .ToArray()
             }).ToArray();
+        }
+
+        /// <summary>
+        /// The selector buttons of the panel in the panels' white text.
+        /// </summary>
+        public static void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
+        {
+            foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())
+            {
+                butt.ForeColor = Color.White;
+            }
+        }
+
+        /// <summary>
+        /// Flattens the EQ object: keeps the gains of its bands (the variables named "... Gain"
+        /// from ID firstSV on) in the store and sets them to 0 dB. Restore puts them back.
+        /// </summary>
+        public static void DoFlat(Object obj, ushort firstSV, ref FilterStoreChannel store)
+        {
+            StateVariable[] gains = obj.StateVariables.IDOrderedCollection.Where(sv => sv.ID >= firstSV && sv.Name.EndsWith("Gain")).ToArray();
+            store.Values = gains.ToDictionary(sv => sv.ID, sv => sv.Value);
+            store.FilterStoreIsValid = true;
+            foreach (StateVariable sv in gains)
+            {
+                sv.SetValue(null, 0.0);
+            }
+        }
+
+        /// <summary>
+        /// Puts back the gains the last flat kept; the store is then empty.
+        /// </summary>
+        public static void DoRestore(Object obj, ushort firstSV, ref FilterStoreChannel store)
+        {
+            if (!store.FilterStoreIsValid)
+            {
+                return;
+            }
+            foreach (var value in store.Values)
+            {
+                StateVariable sv = obj.StateVariables[value.Key];
+                if (sv != null)
+                {
+                    sv.SetValue(null, value.Value);
+                }
+            }
+            store.FilterStoreIsValid = false;
         }
 
         /// <summary>
@@ -143,5 +191,14 @@ namespace CyriTix
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// The gains of an EQ channel kept by a flat, by state-variable ID, until its restore.
+    /// </summary>
+    public struct FilterStoreChannel
+    {
+        public bool FilterStoreIsValid;
+        public System.Collections.Generic.Dictionary<ushort, object> Values;
     }
 }
