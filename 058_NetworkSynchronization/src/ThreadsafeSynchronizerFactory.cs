@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using System.Windows.Threading;
-using Utilities;
 
 namespace NetworkSynchronization
 {
@@ -13,12 +11,17 @@ namespace NetworkSynchronization
     }
 
     /// <summary>
-    /// Made on the user interface's thread (a singleton the Shell resolves at start); its synchronizer
-    /// runs calls on that thread's dispatcher.
+    /// Hands out the Shell's one synchronizer (StorageModule binds it, on the user interface's
+    /// dispatcher), which runs calls on that thread.
     /// </summary>
     public class ThreadsafeSynchronizerFactory : IThreadsafeSynchronizerFactory
     {
-        private readonly SyncObject _synchronizer = new SyncObject(Dispatcher.CurrentDispatcher);
+        private readonly ISynchronizeInvoke _synchronizer;
+
+        public ThreadsafeSynchronizerFactory(ISynchronizeInvoke synchronizer)
+        {
+            _synchronizer = synchronizer;
+        }
 
         public ISynchronizeInvoke CreateSynchronizer()
         {
