@@ -81,8 +81,8 @@ namespace NetworkSynchronization
 
         private void MoveTo(SynchronizationState state)
         {
-            bool busy = state == SynchronizationState.Loading || state == SynchronizationState.Sending || state == SynchronizationState.Recieving;
             _state.SettableValue = state;
+            bool busy = IsBusy;
             _indeterminate.SettableValue = busy;
             _progress.SettableValue = state == SynchronizationState.Synchronized ? 1f : 0f;
             _canLoad.SettableValue = state == SynchronizationState.NeedsLoading || state == SynchronizationState.LoadingErrorOccured;
