@@ -23,17 +23,17 @@ namespace ThirdPartyController
         }
 
         /// <summary>
-        /// The file to write; null when the user cancels.
+        /// The text file to write; null when the user cancels.
         /// </summary>
-        public System.Func<string, string> AskForFile = filter =>
+        private static string AskForFile()
         {
-            using (var dialog = new SaveFileDialog { Filter = filter })
+            using (var dialog = new SaveFileDialog { Filter = "Text files (*.txt)|*.txt" })
                 return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
-        };
+        }
 
         public void Export(ISVLineOrganizerWithCommands organizer, IThirdPartySoundwebPresetsGridModel presetGrid, ConversionSettings settings)
         {
-            string path = AskForFile("Text files (*.txt)|*.txt");
+            string path = AskForFile();
             if (path == null)
                 return;
             var text = new StringBuilder();
@@ -55,7 +55,7 @@ namespace ThirdPartyController
 
         public void ExportDebugFileForWireshark(List<IDeviceStateVariable> svs, SerialType serialType)
         {
-            string path = AskForFile("Text files (*.txt)|*.txt");
+            string path = AskForFile();
             if (path == null)
                 return;
             File.WriteAllLines(path, svs.Select(sv => serialType + "\t" + sv));
