@@ -30,7 +30,6 @@ namespace Rooms
         private readonly Dictionary<IVenueElementKey, Config> _configs = new Dictionary<IVenueElementKey, Config>();
         private readonly Dictionary<IVenueElementKey, KeyValuePair<IVenueElementKey, uint>> _activeGroups = new Dictionary<IVenueElementKey, KeyValuePair<IVenueElementKey, uint>>();
         private readonly Dictionary<IVenueElementKey, Color[]> _colors = new Dictionary<IVenueElementKey, Color[]>();
-        private readonly Dictionary<IVenueElementKey, string> _partitionNames = new Dictionary<IVenueElementKey, string>();
 
         public RoomConfigManager(IVenueElementKeyFactory keyFactory, ICombinableRoomManager groups, IEventAggregator events)
         {
@@ -52,7 +51,7 @@ namespace Rooms
 
         public void ChangePartitionNameInConfig(IVenueElementKey partitionModelKey, string newName)
         {
-            _partitionNames[partitionModelKey] = newName;
+            // The configurations hold partitions by key; the name is the partition model's own.
         }
 
         /// <summary>
@@ -154,7 +153,6 @@ namespace Rooms
             _configs.Clear();
             _activeGroups.Clear();
             _colors.Clear();
-            _partitionNames.Clear();
         }
 
         public XElement ToXml()
