@@ -12,24 +12,15 @@ namespace Rooms.ViewModels
     }
 
     /// <summary>
-    /// The room being edited on the surface: while its outline changes, those who follow the room are
-    /// told through the RoomShapeUpdater.
+    /// The room being edited on the surface.
     /// </summary>
     public class EditingRoomViewModel : PropertyChangedBase, IEditingRoomViewModel
     {
-        private readonly IRoomShapeUpdater _shapes;
-
-        public EditingRoomViewModel(IVenueElementKey key, IRoomShapeUpdater shapes)
+        public EditingRoomViewModel(IVenueElementKey key)
         {
             Key = key;
-            _shapes = shapes;
         }
 
         public IVenueElementKey Key { get; private set; }
-
-        public void ShapeChanged()
-        {
-            _shapes.NotifyOfShapeChange(Key);
-        }
     }
 }
