@@ -50,8 +50,19 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A tab page whose tab has its own colours, font and image.
     /// </summary>
-    public class TeltaNexTabPage2 : TabPage
+    public class TeltaNexTabPage2 : TabPage, System.ComponentModel.ISupportInitialize
     {
+        /// <summary>
+        /// The designers bracket a page's settings with these; a page has nothing to defer.
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public TeltaNexTabPage2()
         {
             TabBackColor = SystemColors.Control;
