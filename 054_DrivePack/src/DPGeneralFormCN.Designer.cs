@@ -22,6 +22,11 @@ namespace DrivePack
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DPGeneralFormCN));
             this.lblFirmwareVersion = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
+            this.crownColorLabel1 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
+            this.crownColorLabel3 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
+            this.crownColorLabel4 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
+            this.crownColorLabel10 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
+            this.crownColorLabel11 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.tbChannelLabel1 = new TELTANEX.VALRIBEX.Controls.TeltaNexTextBox();
             this.tbChannelLabel2 = new TELTANEX.VALRIBEX.Controls.TeltaNexTextBox();
             this.lblAmpDateCode = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
