@@ -53,7 +53,7 @@ namespace TELTANEX.VALRIBEX.Controls
     public class TeltaNexTabPage2 : TabPage, System.ComponentModel.ISupportInitialize
     {
         /// <summary>
-        /// The designers bracket a page's settings with these; a page has nothing to defer.
+        /// The designers' batch initialization; a page has nothing to defer.
         /// </summary>
         public void BeginInit()
         {
@@ -70,10 +70,16 @@ namespace TELTANEX.VALRIBEX.Controls
             TabImageIndex = -1;
         }
 
+        /// <summary>
+        /// A page the designer adds to the form's components.
+        /// </summary>
         public TeltaNexTabPage2(System.ComponentModel.IContainer container)
             : this()
         {
-            container.Add(this);
+            if (container != null)
+            {
+                container.Add(this);
+            }
         }
 
         public Color TabBackColor { get; set; }
