@@ -204,7 +204,7 @@ namespace ZenreVo
                     count = 8;
                     return eqGraph9to16;
                 default:
-                    offset = eqGraphAll.SelectedChannelNumber == 2 ? 8 : 0;
+                    offset = eqGraphAll.SelectedChannelNumber == 1 ? 8 : 0;
                     count = 16;
                     return eqGraphAll;
             }
@@ -213,7 +213,7 @@ namespace ZenreVo
         private void SelectFirstFilter()
         {
             int offset, count;
-            VisibleGraph(out offset, out count).SetSelectedCurve(1, 0, this);
+            VisibleGraph(out offset, out count).SetSelectedCurve(0, 0, this);
         }
 
         private void ConvertingQBandwidth(object sender)
