@@ -93,23 +93,19 @@ namespace ZenreVo
         protected SampleRates saveSampleRate;
 
         /// <summary>
-        /// The FIR filter orders a latency state variable selects, by sample rate (48 and 96 kHz):
-        /// the same latencies, 1 to 32 ms, at either rate.
+        /// The FIR filter orders a latency state variable selects (its value, a column), by sample
+        /// rate (48 and 96 kHz): the project's FIR designs' table.
         /// </summary>
-        protected static readonly int[,] orderTable =
-        {
-            { 96, 192, 384, 768, 1536, 3072 },
-            { 192, 384, 768, 1536, 3072, 6144 },
-        };
+        protected static readonly int[,] orderTable = TelreNix.FIR.orderTable;
 
         /// <summary>
-        /// The lowest frequency a crossover FIR filter of each order reaches (three periods within
-        /// its length) and a pass-band one (BW, one period), at 48 and 96 kHz.
+        /// The lowest frequency a crossover FIR filter of each order reaches and a pass-band one
+        /// (BW), at 48 and 96 kHz: the fcMin of the design of its type.
         /// </summary>
-        protected static readonly float[] MinFreqs48 = MinFrequencies(SampleRates.SAMPLE_RATE_48, 3);
-        protected static readonly float[] MinFreqs96 = MinFrequencies(SampleRates.SAMPLE_RATE_96, 3);
-        protected static readonly float[] MinFreqs48BW = MinFrequencies(SampleRates.SAMPLE_RATE_48, 1);
-        protected static readonly float[] MinFreqs96BW = MinFrequencies(SampleRates.SAMPLE_RATE_96, 1);
+        protected static readonly float[] MinFreqs48 = MinFrequencies(FirTypes.XOVER, SampleRates.SAMPLE_RATE_48);
+        protected static readonly float[] MinFreqs96 = MinFrequencies(FirTypes.XOVER, SampleRates.SAMPLE_RATE_96);
+        protected static readonly float[] MinFreqs48BW = MinFrequencies(default(FirTypes), SampleRates.SAMPLE_RATE_48);
+        protected static readonly float[] MinFreqs96BW = MinFrequencies(default(FirTypes), SampleRates.SAMPLE_RATE_96);
 
         private readonly Dictionary<byte, string> lastCoefficientParameters = new Dictionary<byte, string>();
 
@@ -772,21 +768,43 @@ namespace ZenreVo
             get { return SampleRate == SampleRates.SAMPLE_RATE_48 ? FirFilterLatency48KHzSVID : FirFilterLatency96KHzSVID; }
         }
 
-        private static float[] MinFrequencies(SampleRates rate, int periods)
+        /// <summary>
+        /// The project's FIR design of a type at a sample rate and latency: the BW design for the
+        /// default type, the 24 dB/octave one for the others.
+        /// </summary>
+        private static TelreNix.FIR Design(FirTypes type, SampleRates rate, int latency)
         {
-            int fs = rate == SampleRates.SAMPLE_RATE_48 ? 48000 : 96000;
-            float[] f = new float[orderTable.GetLength(1)];
-            for (int i = 0; i < f.Length; i++)
-            {
-                f[i] = (float)Math.Ceiling((double)periods * fs / orderTable[(int)rate, i]);
-            }
-            return f;
+            latency = Math.Max(0, Math.Min(latency, orderTable.GetLength(1) - 1));
+            return type == default(FirTypes) ? (TelreNix.FIR)new TelreNix.FIR_LPBW((int)rate, latency) : new TelreNix.FIR_LP24((int)rate, latency);
         }
 
-        private float[] MinFrequencyTable(FirTypes type)
+        private static float[] MinFrequencies(FirTypes type, SampleRates rate)
         {
-            bool bw = type == default(FirTypes);
-            return SampleRate == SampleRates.SAMPLE_RATE_48 ? (bw ? MinFreqs48BW : MinFreqs48) : (bw ? MinFreqs96BW : MinFreqs96);
+            return Enumerable.Range(0, orderTable.GetLength(1)).Select(i => (float)Design(type, rate, i).fcMin).ToArray();
+        }
+
+        /// <summary>
+        /// The lowest frequency a FIR filter of the type reaches at the sample rate and latency
+        /// (the column of the order table); the ITHD and USP4 nodes read it alike.
+        /// </summary>
+        public static float MinFIRFrequency(FirTypes type, SampleRates rate, int latency)
+        {
+            float[] table = rate == SampleRates.SAMPLE_RATE_48 ? (type == default(FirTypes) ? MinFreqs48BW : MinFreqs48) : (type == default(FirTypes) ? MinFreqs96BW : MinFreqs96);
+            return table[Math.Max(0, Math.Min(latency, table.Length - 1))];
+        }
+
+        /// <summary>
+        /// The shortest latency at which a FIR filter of the type reaches the frequency (the
+        /// longest where none does).
+        /// </summary>
+        public static byte MinimumLatencyForFrequency(FirTypes type, SampleRates rate, float frequency)
+        {
+            byte latency = 0;
+            while (latency < orderTable.GetLength(1) - 1 && MinFIRFrequency(type, rate, latency) > frequency)
+            {
+                latency++;
+            }
+            return latency;
         }
 
         /// <summary>
@@ -794,9 +812,7 @@ namespace ZenreVo
         /// </summary>
         public virtual float GetMinFIRFrequency(byte chan)
         {
-            float[] table = MinFrequencyTable(GetFIRFilterType(chan));
-            int latency = Convert.ToInt32(ObjFirFilter[chan - 1].StateVariables[FirLatencySVID].Value);
-            return table[Math.Max(0, Math.Min(latency, table.Length - 1))];
+            return MinFIRFrequency(GetFIRFilterType(chan), SampleRate, Convert.ToInt32(ObjFirFilter[chan - 1].StateVariables[FirLatencySVID].Value));
         }
 
         /// <summary>
@@ -805,15 +821,10 @@ namespace ZenreVo
         /// </summary>
         public void SetMinimumLatencyForFrequency(FirTypes type, float frequency)
         {
-            float[] table = MinFrequencyTable(type);
-            int latency = Array.FindIndex(table, f => f <= frequency);
-            if (latency < 0)
-            {
-                latency = table.Length - 1;
-            }
+            byte latency = MinimumLatencyForFrequency(type, SampleRate, frequency);
             foreach (CrownBaseObj fir in ObjFirFilter.Where(o => o != null))
             {
-                fir.StateVariables[FirLatencySVID].SetValue(null, (byte)latency);
+                fir.StateVariables[FirLatencySVID].SetValue(null, latency);
             }
         }
 
@@ -836,7 +847,7 @@ namespace ZenreVo
         private string CoefficientParameters(byte chan)
         {
             Object fir = ObjFirFilter[chan - 1];
-            return string.Join("|", SampleRate, fir.StateVariables[FirFilterTypeSVID].Value, fir.StateVariables[FirFilterFrequencySVID].Value, fir.StateVariables[FirLatencySVID].Value, fir.StateVariables[ITHDSVs.FirFilter.Mode].Value);
+            return string.Join("|", SampleRate, fir.StateVariables[FirFilterTypeSVID].Value, fir.StateVariables[FirFilterFrequencySVID].Value, fir.StateVariables[FirLatencySVID].Value);
         }
 
         protected void UpdateLastCoefficentParameters(byte chan)
@@ -845,9 +856,9 @@ namespace ZenreVo
         }
 
         /// <summary>
-        /// The channel's crossover FIR filter from its settings (a windowed-sinc lowpass of its
-        /// order at its frequency; the FIR's mode, 1, makes it the matching highpass), sent if they
-        /// changed since the last. Pass-band and custom filters keep the coefficients they were
+        /// The channel's crossover FIR filter from its settings (the project's lowpass design of its
+        /// order at its frequency; the FIR's mode makes the device use it as the highpass), sent if
+        /// they changed since the last. Pass-band and custom filters keep the coefficients they were
         /// given.
         /// </summary>
         protected void SendFIRCoefficients(byte chan)
@@ -860,19 +871,9 @@ namespace ZenreVo
                 return;
             }
             Object fir = ObjFirFilter[chan - 1];
-            int fs = SampleRate == SampleRates.SAMPLE_RATE_48 ? 48000 : 96000;
-            int order = orderTable[(int)SampleRate, Math.Max(0, Math.Min(Convert.ToInt32(fir.StateVariables[FirLatencySVID].Value), orderTable.GetLength(1) - 1))];
-            double fc = Convert.ToDouble(fir.StateVariables[FirFilterFrequencySVID].Value) / fs;
-            bool highpass = Convert.ToByte(fir.StateVariables[ITHDSVs.FirFilter.Mode].Value) == 1;
-            double[] coeffs = new double[order + 1];
-            for (int n = 0; n <= order; n++)
-            {
-                double m = n - order / 2.0;
-                double sinc = m == 0 ? 2 * fc : Math.Sin(2 * Math.PI * fc * m) / (Math.PI * m);
-                double window = 0.54 - 0.46 * Math.Cos(2 * Math.PI * n / order);
-                coeffs[n] = (highpass ? ((m == 0 ? 1 : 0) - sinc) : sinc) * window;
-            }
-            SendFIRCoefficients(chan, coeffs, string.Format("Channel {0} {1} {2} Hz", chan, highpass ? "highpass" : "lowpass", fc * fs));
+            float frequency = Convert.ToSingle(fir.StateVariables[FirFilterFrequencySVID].Value);
+            double[] coeffs = Design(type, SampleRate, Convert.ToInt32(fir.StateVariables[FirLatencySVID].Value)).calculateCoeffs(frequency);
+            SendFIRCoefficients(chan, coeffs, string.Format("Channel {0} {1} Hz", chan, frequency));
             lastCoefficientParameters[chan] = parameters;
         }
 
@@ -919,7 +920,7 @@ namespace ZenreVo
 
         /// <summary>
         /// Each FIR filter is on while an edge of its output (output 1 for both, when it makes a
-        /// FIR band pass) is a FIR, in the mode of that edge (1 highpass, 0 lowpass); each IIR
+        /// FIR band pass) is a FIR, in the mode of that edge (0 highpass, 1 lowpass); each IIR
         /// edge filter while its edge is IIR.
         /// </summary>
         protected virtual void UpdateFirEnableAndMode()
@@ -932,12 +933,12 @@ namespace ZenreVo
                 if (bandpass)
                 {
                     // FIR 1 makes channel 1's highpass edge, FIR 2 its lowpass edge.
-                    ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(i == 0 ? 1 : 0));
+                    ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(i == 0 ? 0 : 1));
                 }
                 else if (fir)
                 {
                     bool highpass = GetFilterFamily(i, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_FIR;
-                    ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(highpass ? 1 : 0));
+                    ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(highpass ? 0 : 1));
                 }
                 // On after its mode, so that a FIR turned on is sent the coefficients of its mode.
                 ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Enable].SetValue(null, (byte)(fir ? 1 : 0));

@@ -38,16 +38,33 @@ namespace ZenreVo.Tests
             Assert.AreEqual(120f, (float)amp.ObjIirCrossoverFilters[0].StateVariables[ITHDSVs.IirCrossoverFilters.HighpassFrequency].Value);
             Assert.AreEqual(1200f, (float)amp.ObjIirCrossoverFilters[1].StateVariables[ITHDSVs.IirCrossoverFilters.LowpassFrequency].Value);
 
-            // The shortest latency whose filter reaches 500 Hz (4 ms, 384 taps at 48 kHz), both
-            // FIR filters on, each sent its coefficients once: the sample rate and 385 floats.
-            Assert.AreEqual((byte)2, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Latency48KHz].Value);
+            // The shortest latency whose filter reaches 500 Hz (512 taps at 48 kHz), both FIR
+            // filters on, each sent its coefficients once: the sample rate and 513 floats.
+            Assert.AreEqual((byte)1, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Latency48KHz].Value);
             Assert.AreEqual((byte)1, amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Enable].Value);
             Assert.AreEqual((byte)1, amp.ObjFirFilter[1].StateVariables[ITHDSVs.FirFilter.Enable].Value);
+            // FIR 2 makes a low pass: mode 1 (0 is high pass).
+            Assert.AreEqual((byte)1, amp.ObjFirFilter[1].StateVariables[ITHDSVs.FirFilter.Mode].Value);
             CollectionAssert.AreEquivalent(new[] { 0, 1 }, sent);
-            Assert.AreEqual(4 + 385 * 4, ((byte[])amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Coeffs].Value).Length);
+            Assert.AreEqual(4 + 513 * 4, ((byte[])amp.ObjFirFilter[0].StateVariables[ITHDSVs.FirFilter.Coeffs].Value).Length);
 
             // Output 1's highpass controls now follow FIR 1.
             StringAssert.StartsWith("500", Find<TeltaNexSpinner>(panel, "spHighPassFrequency1").ValueText);
+        }
+
+        /// <summary>
+        /// The lowest frequency of a FIR filter is that of the project's design at its latency:
+        /// the 24 dB/octave design's for a crossover FIR, the BW design's for a pass-band one.
+        /// </summary>
+        [Test]
+        public void LowestFirFrequencyIsTheProjectsDesigns()
+        {
+            TELTANEX.VALRIBEX.Storage.Object fir = amp.ObjFirFilter[0];
+            fir.StateVariables[ITHDSVs.FirFilter.Latency48KHz].SetValue(null, (byte)1);
+            Assert.AreEqual((float)new TelreNix.FIR_LP24(0, 1).fcMin, amp.GetMinFIRFrequency(1));
+
+            fir.StateVariables[ITHDSVs.FirFilter.Type].SetValue(null, (byte)GalveVio.FirTypes.PASS_BAND);
+            Assert.AreEqual((float)new TelreNix.FIR_LPBW(0, 1).fcMin, amp.GetMinFIRFrequency(1));
         }
 
         /// <summary>
