@@ -22,11 +22,6 @@ namespace WelneTix
     [ProductDefinitionNode(135, "USP4CN", "Crown", "Crown USP4CN", "images.USP4Toolbox.png", "", "", "")]
     public class WelneTixBase : MibeDor
     {
-        /// <summary>
-        /// A linear-phase FIR needs this many periods of its lowest frequency as latency.
-        /// </summary>
-        private const float FirPeriodsOfLatency = 2f;
-
         public CrownBaseObj ObjAmpGlobal;
         public CrownBaseObj ObjCobraNetGeneral;
         public CrownBaseObj ObjAnalogInputs;
@@ -214,28 +209,22 @@ namespace WelneTix
 
         /// <summary>
         /// The lowest frequency the FIR filter of output chan (1 or 2) reaches with its latency
-        /// (in ms) at the current sample rate.
+        /// (a column of the order table) at the current sample rate, as the ITHD's.
         /// </summary>
         public float GetMinFIRFrequency(byte chan)
         {
-            float latencyMs = Convert.ToSingle(ObjFirFilter[chan - 1].StateVariables[LatencySVID].Value);
-            return latencyMs <= 0 ? float.MaxValue : (float)Math.Round(FirPeriodsOfLatency * 1000f / latencyMs);
+            return ZenreVo.ZenreVoBase.MinFIRFrequency(GetFIRFilterType(chan), SampleRate, Convert.ToInt32(ObjFirFilter[chan - 1].StateVariables[LatencySVID].Value));
         }
 
         /// <summary>
-        /// Gives both FIR filters the latency a filter of the type needs to reach frequency; a
-        /// latency they already exceed is kept.
+        /// Gives both FIR filters the shortest latency at which a filter of the type reaches the
+        /// frequency, as the ITHD's.
         /// </summary>
         public void SetMinimumLatencyForFrequency(FirTypes type, float frequency)
         {
-            float latencyMs = FirPeriodsOfLatency * 1000f / frequency;
             foreach (CrownBaseObj fir in ObjFirFilter)
             {
-                StateVariable latency = fir.StateVariables[LatencySVID];
-                if (Convert.ToSingle(latency.Value) < latencyMs)
-                {
-                    latency.SetValue(this, latencyMs);
-                }
+                fir.StateVariables[LatencySVID].SetValue(this, ZenreVo.ZenreVoBase.MinimumLatencyForFrequency(type, SampleRate, frequency));
             }
         }
 
