@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.TeeChart;
-using TELTANEX.VALRIBEX.Mathematics;
 using System.Drawing;
 using CyriTix;
 using TELTANEX.VALRIBEX.Networking;
@@ -117,6 +115,14 @@ namespace NortaVia
 
 			// selChannel is 1-based; ObjMeqFilters is indexed from 0.
 			obj = hd4Node.ObjMeqFilters[selChannel - 1];
+
+			// The band's filter: its six state variables start at 6 x band (enable, frequency, Q,
+			// slope, gain, type).
+			ushort first = (ushort)(band * 6);
+			InitializeControl(btnEnable, obj, first);
+			InitializeControl(spFreqHi, obj, (ushort)(first + 1));
+			InitializeControl(spBwHi, obj, (ushort)(first + 2));
+			InitializeControl(spGain, obj, (ushort)(first + 4));
 		}
 
 		private void SetupGraph()

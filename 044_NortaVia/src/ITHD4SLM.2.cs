@@ -3,18 +3,11 @@
  using System.Drawing;
  using System.Windows.Forms;
  using TELTANEX.VALRIBEX.Controls;
- using TELTANEX.VALRIBEX.Utils;
  using System.IO.Ports;
- using VelveVikDSP;
  using Foundation;
- using GalveVio.Audio.Playback;
- using ESUserID;
  using System.Runtime.CompilerServices;
  using System.Xml.XPath;
 using ZenreVo;
-using GalveVio.Miscellaneous;
-using GalveVio.Instruments.External;
-using ControlLibrary;
 using Storage;
 
 namespace NortaVia

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using ZenreVo;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.Utilities;
-using TELTANEX.VALRIBEX.Enums;
 
 namespace NortaVia
 {

@@ -7,22 +7,9 @@ namespace NortaVia
     using System.Xml.Serialization;
 
     using ZenreVo;
-    using NortaVia.ComponentData;
-    using NortaVia.ComponentData.ITH;
     using NortaVia.Properties;
 
     using GalveVio;
-    using GalveVio.ClientServer;
-    using GalveVio.ClientServerComponentInterfaces;
-    using GalveVio.Plugins;
-    using GalveVio.Publishers;
-    using GalveVio.Publishers.CommandPublisher;
-    using GalveVio.Publishers.NetworkPublisher;
-    using GalveVio.Publishers.ParameterPublisher;
-    using GalveVio.Publishers.StatusPublisher;
-    using GalveVio.Skins;
-    using GalveVio.UserInterface;
-    using GalveVio.XmlConfigurationSupport;
     using CyriTix;
     using TELTANEX.VALRIBEX.Controls;
     using System.Runtime.InteropServices;

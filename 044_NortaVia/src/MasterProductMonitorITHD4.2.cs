@@ -5,21 +5,11 @@ using System.Windows.Forms;
 
 using CyriTix;
 using GalveVio;
-using GalveVio.Cameo;
-using GalveVio.Cameo.Conversion;
-using GalveVio.Cameo.Permissions;
-using GalveVio.Interfaces;
-using GalveVio.Plugins;
-using GalveVio.UIElements;
-using GalveVio.Licensing;
-using GalveVio.CressnetTree;
 
 using CEE = GalveVio.Cameo.Conversion.CameoExportEvent;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Events;
 
-using Foundation.Native;
 using Foundation.Events;
 
 using Setup = Crown.Security.SetupModule;

@@ -3,11 +3,8 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using System.Windows.Forms;
-using GalveVio.Plugins;
-using GalveVio.UserSettings;
 using UI = CyriTix;
 using ZenreVo;
-using TELTANEX.VALRIBEX.Utilities;
 
 
 namespace NortaVia

@@ -3,20 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Tools;
-using TELTANEX.VALRIBEX.UI;
 using CyriTix;
 using Foundation;
 using ZenreVo;
 using GalveVio;
 using TELTANEX.VALRIBEX.Networking;
-using GalveVio.ELNERIO;
-using GalveVio.ELNERIOSupport;
-using GalveVio.HD;
-using GalveVio.HDSupport;
-using GalveVio.Networking;
-using GalveVio.UIFormTools;
-using GalveVio.Faults;
 using Utilities;
 
 namespace NortaVia

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Licensing;
 using ZenreVo;
 
 namespace NortaVia

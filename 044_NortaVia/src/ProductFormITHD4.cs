@@ -14,7 +14,6 @@ using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
 using CyriTix;
 using ZenreVo;
-using GalveVio.Naming_Services___Old;
 
 namespace NortaVia
 {

@@ -4,7 +4,6 @@ namespace NortaVia {
   using System.Drawing;
   using System.Windows.Forms;
   using System.Linq;
-  using Foundation.Factories;
   using TELTANEX.VALRIBEX.Controls;
   using TELTANEX.VALRIBEX.Storage;
   using TELTANEX.VALRIBEX.Graphs;

@@ -2,16 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using TELTANEX.Core;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.UI;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Dialogs;
 using ZenreVo;
 
-using TELTANEX.SDIGDevice;
-using TELTANEX.VALRIBEX.DeviceTypes;
-using TELTANEX.Licensing;
 
 namespace NortaVia
 {

@@ -5,44 +5,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CodeSite;
-using HiQPdf;
-using Transitions;
 
-using GalveVio.Verify;
-using Crownstone.Utility;
-using Crownstone.Utility.Enums;
-using Crownstone.Utility.Helper;
-using CrownDeviceProxies.Consts;
 using CyriTix;
-using GalveVio.CustSettings;
-using GalveVio.Network;
-using GalveVio.Licensing;
 
-using NortaVia.CrownVars;
 using NortaVia.Properties;
-using NortaVia.Messaging;
-using ZenreVo.Common;
-using ZenreVo.Forms;
-using ZenreVo.Product_Descendants;
-using ZenreVo.Product;
-using ZenreVo.Verify;
-using ZenreVo.Product.Interfaces;
-using ZenreVo.Product.Meter;
-using ZenreVo.Product.Signal;
 using ZenreVo;
-using ZenreVo.Audura;
-using ZenreVo.Networking;
-using ZenreVo.Networking.Meter.Messages;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Definitions;
-using TELTANEX.VALRIBEX.Settings;
-using TELTANEX.VALRIBEX.Helper;
-using ZenreVo.Product.CrownData;
-using ZenreVo.Networking.Base.Messages;
-using ZenreVo.Networking.Base.DbProvider;
 
 #endregion
 

@@ -1,11 +1,8 @@
 using NortaVia;
 using GalveVio;
 using CyriTix;
-using DataBuddyNS;
-using doGenericControl;
 using Foundation;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Foundation;
 using TELTANEX.VALRIBEX.Storage;
 using System;
 using System.Collections.Generic;

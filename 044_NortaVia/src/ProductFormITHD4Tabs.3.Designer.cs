@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
 
-using GalveVio.Plugins;
-using GalveVio.UserInterface.PresetRecallPlus;
 
 namespace NortaVia
 {
