@@ -439,4 +439,136 @@ namespace NortaVia
             VoltageRMSLevelMeter = 3,
         }
     }
+
+    /// <summary>
+    /// The state variables the product forms bind their meters, indicators, faders and buttons to,
+    /// by object (numbered as the ITHD's, ZenreVo.ITHDSVs; the amp's ready and fault indicators
+    /// follow its last).
+    /// </summary>
+    public static class ModelConstants
+    {
+        public static class AmpGlobal
+        {
+            public const ushort Link_12 = 5;
+            public const ushort Link_34 = 6;
+            public const ushort Link_All = 7;
+        }
+
+        public static class AmpOutput
+        {
+            public const ushort PeakLevel = 2;
+            public const ushort RMSLevel = 3;
+            public const ushort ThermalClip = 5;
+            public const ushort AmpReady = 24;
+            public const ushort AmpFaults = 25;
+        }
+
+        public static class InputRouter
+        {
+            public const ushort PeakLevel = 12;
+            public const ushort RMSLevel = 13;
+            public const ushort Clip = 14;
+        }
+
+        public static class IocLimiter
+        {
+            public const ushort OverProtState = 5;
+        }
+
+        public static class LoadSupervision
+        {
+            public const ushort ILSStatus = 4;
+        }
+
+        public static class PowerSupply
+        {
+            public const ushort Temperature = 2;
+        }
+
+        public static class ProcessingOutput
+        {
+            public const ushort FaderLevel = 0;
+            public const ushort MuteButton = 2;
+            public const ushort GRCValue = 7;
+        }
+    }
+
+    public enum InputRouterIDs : ushort
+    {
+        LvlPeak = 12,
+        LvlRms = 13,
+        Clip = 14,
+    }
+
+    public enum AmpOutputIDs : ushort
+    {
+        LvlPeak = 2,
+        LvlRms = 3,
+        AmpProtection = 5,
+        ChannelReady = 24,
+        Fault = 25,
+    }
+
+    public enum DistAmpIDs : ushort
+    {
+        OutputGain = 0,
+        OutputMute = 2,
+    }
+
+    public enum PowerSupplyIDs : ushort
+    {
+        IsWarning = 2,
+    }
+
+    public enum LoadSupervisionIDs : ushort
+    {
+        StandardStatus = 4,
+    }
+
+    public enum IocLimiterIDs : ushort
+    {
+        OverallLimiterApplied = 5,
+    }
+
+    /// <summary>
+    /// The two channels of the monitor form's EQ graph: the input EQ's filters 1-8 and 9-16.
+    /// </summary>
+    public enum GraphChannel
+    {
+        LowerFilters = 0,
+        UpperFilters = 1,
+    }
+
+    public enum PassBands
+    {
+        HighPassBand = 0,
+        LowPassBand = 1,
+    }
+
+    /// <summary>
+    /// The filter family of a crossover band (the processing output's high-pass and low-pass
+    /// family state variables).
+    /// </summary>
+    public enum FilterFamilies : byte
+    {
+        FILTER_FAMILY_BYPASS = 0,
+        FILTER_FAMILY_IIR = 1,
+        FILTER_FAMILY_FIR = 2,
+    }
+
+    public enum FirModes : byte
+    {
+        FIR_MODE_XOVER_BW = 0,
+        FIR_MODE_XOVER_SQUARE = 1,
+        FIR_MODE_XOVER_FLAT = 2,
+    }
+
+    /// <summary>
+    /// The amp's sample rate: the row of the FIR order and minimum-frequency tables.
+    /// </summary>
+    public enum SampleRates : byte
+    {
+        SAMPLE_RATE_48 = 0,
+        SAMPLE_RATE_96 = 1,
+    }
 }
