@@ -175,14 +175,11 @@ namespace NortaVia
         public override VirtualDevice VirtualDeviceFactory(byte index)
         {
             // classId and xmlStream are assigned before the base factory runs. xmlStream is null
-            // when the embedded ITHD4.xml resource is not found in this assembly.
+            // when the embedded ITHD4.xml resource is not found in this assembly. It is read from
+            // the plug-in's own assembly, whatever application hosts it (a WPF pack URI needs a
+            // WPF application).
             classId = 140;
-            var assemblyName = Assembly.GetExecutingAssembly().GetName().Name;
-            // The pack URI names this assembly, so the resource is looked up in the plug-in's own
-            // assembly whatever application hosts it.
-            var uri = new Uri(string.Format("pack://application:,,,/{0};component/{1}", assemblyName, "oif/ITHD4.xml"));
-            var streamResourceInfo = System.Windows.Application.GetResourceStream(uri);
-            xmlStream = streamResourceInfo != null ? streamResourceInfo.Stream : null;
+            xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("NortaVia.oif.ITHD4.xml");
 
             return base.VirtualDeviceFactory(index);
         }
