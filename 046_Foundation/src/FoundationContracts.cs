@@ -332,5 +332,13 @@ namespace Foundation
         Value = 13,
         vCustom = 14,
         veqOrA = 15,
+
+        // Another version's names (the ITHD4 panels), each set beside the equation "Or(P)".
+        VEQ_P_B1 = OrP,
+        Level6 = OrP,
+        VEQ5 = OrP,
+        VEQ6 = OrP,
+        Low_Level = OrP,
+        Pulse1 = OrP,
     }
 }
