@@ -59,6 +59,18 @@ namespace TELTANEX.VALRIBEX.Controls
             TabImageIndex = -1;
         }
 
+        /// <summary>
+        /// A page the designer adds to the form's components.
+        /// </summary>
+        public TeltaNexTabPage2(System.ComponentModel.IContainer container)
+            : this()
+        {
+            if (container != null)
+            {
+                container.Add(this);
+            }
+        }
+
         public Color TabBackColor { get; set; }
         public Color TabForeColor { get; set; }
         public Font TabFont { get; set; }
