@@ -33,10 +33,20 @@ namespace Steema.TeeChart.Drawing
 
     public class Shape
     {
+        public Bevel Bevel { get; } = new Bevel();
         public ChartBrush Brush { get; } = new ChartBrush();
         public ChartPen Pen { get; } = new ChartPen();
         public Shadow Shadow { get; } = new Shadow();
         public bool Visible { get; set; } = true;
+    }
+
+    /// <summary>
+    /// The colours of a shape's raised edge.
+    /// </summary>
+    public class Bevel
+    {
+        public Color ColorOne { get; set; } = Color.White;
+        public Color ColorTwo { get; set; } = Color.Gray;
     }
 
     public class ChartFont
