@@ -69,6 +69,15 @@ namespace GalveVio
         public int Channel { get; set; }
 
         /// <summary>
+        /// Whether the panel may be converted to a custom panel.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool CanConvertToCustom
+        {
+            get { return true; }
+        }
+
+        /// <summary>
         /// Binds the control to state variable svid of the form's object; a hidden control binds
         /// to nothing.
         /// </summary>
@@ -100,10 +109,7 @@ namespace GalveVio
 
         protected void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
         {
-            foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())
-            {
-                butt.ForeColor = Color.White;
-            }
+            CrownUtilsGraphs.InitializeSelectorDefaults(panel);
         }
 
         protected virtual void InitializeChangeHandlers()

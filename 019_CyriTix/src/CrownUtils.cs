@@ -287,9 +287,9 @@ namespace CyriTix
             }
         }
 
-        public static void SetControlsTop(Control ctrl, int top)
+        public static void SetControlsTop(Control[] ctrls, int top)
         {
-            if (ctrl != null)
+            foreach (Control ctrl in ctrls.Where(c => c != null))
             {
                 ctrl.Top = top;
             }

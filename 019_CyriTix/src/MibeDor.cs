@@ -763,7 +763,7 @@ namespace CyriTix
 			new ApplyToOthers(this).ShowDialog();
 		}
 
-		public void CloseChildPanels(string[] match)
+		public void CloseChildPanels(params string[] match)
 		{
 			// Works on a copy so that ChildWindowList can change while forms close.
 			List<Form> wl = new List<Form>(this.ChildWindowList);
@@ -778,7 +778,7 @@ namespace CyriTix
 			}
 		}
 
-		public void CloseChildPanelsExcept(string[] ignore)
+		public void CloseChildPanelsExcept(params string[] ignore)
 		{
 			List<Form> wl = new List<Form>(this.ChildWindowList);
 			IEnumerable<Form> toClose = from window in wl
