@@ -121,7 +121,9 @@ namespace ZenreVo
         /// <summary>
         /// Raised when the amplifier's mode (bridging, links, crossover layout) changed.
         /// </summary>
-        public event SvChangeHandler AmpModeChangeEvent;
+        public event AmpModeChangeHandler AmpModeChangeEvent;
+
+        public delegate void AmpModeChangeHandler(object sender, StateVariable sv, eSvChangeType type);
 
         #endregion
 
@@ -141,9 +143,9 @@ namespace ZenreVo
         /// The object at the address of the panel, object type and channel (0 for one of the whole
         /// amplifier), or null.
         /// </summary>
-        protected Object GetObject(byte panel, byte objectType, byte channel)
+        public CrownBaseObj GetObject(byte panel, byte objectType, byte channel)
         {
-            return NodeManager == null ? null : NodeManager.Objects[CrownUtils.MakeObjectAddress(panel, objectType, channel)];
+            return NodeManager == null ? null : NodeManager.Objects[CrownUtils.MakeObjectAddress(panel, objectType, channel)] as CrownBaseObj;
         }
 
         private CrownBaseObj GetObject(ITHDInstances instance, int channelOffset = 0)
