@@ -59,7 +59,7 @@ namespace NortaVia
 			}
 		}
 
-		public override void InitializeChangeHandlers()
+		protected override void InitializeChangeHandlers()
 		{
 			base.InitializeChangeHandlers();
 
@@ -70,7 +70,7 @@ namespace NortaVia
 			SpeakerTuningProtectionChanged(null);
 		}
 
-		public override void UnInitializeChangeHandlers()
+		protected override void UnInitializeChangeHandlers()
 		{
 			// HD4 Only - ProtectSpeakerTuning
 			CrownUtils.SpeakerTuningProtectionChangeEvent -= this.SpeakerTuningProtectionChanged;
@@ -97,7 +97,7 @@ namespace NortaVia
 
 			// Only a selected index in 0..CurveCount-1 reaches InitSVIDs; any other index leaves
 			// obj unchanged.
-			for (int j = 0; j < eqGraph.SelectedChannel.CurveCount; j++)
+			for (int j = 0; j < eqGraph.Channels.Single(c => c.ChannelNumber == eqGraph.SelectedChannel).Curves.Length; j++)
 			{
 				if (eqGraph.SelectedCurveIndex == j)
 				{
@@ -143,7 +143,7 @@ namespace NortaVia
 			eqGraph.OnSelectionChanged += this.eqGraph_OnSelectionChanged;
 
 			// set first curve as default
-			eqGraph.SetSelectedCurve(0, (selChannel - 1), null);
+			eqGraph.SetSelectedCurve((selChannel - 1), 0, null);
 
 			// Stop the control from showing "Must refresh page" alert
 			eqGraph.OverrideAlert = false;

@@ -29,7 +29,7 @@ namespace NortaVia
         @"images.ITHD4Venue.png", "",
         "NortaVia.images.ITHD4Icon.png")]
     [CertificationNode(0, 0)]
-    public class CrownITHD4 : NortaViaBase, ILockFrontPanel
+    public partial class CrownITHD4 : NortaViaBase, ILockFrontPanel
     {
         private bool firstOnline;
 

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-using Crown.HearScreen.MP131;
-using TELTANEX.External.MP101;
-using TELTANEX.External.MIC101Peripheral;
-using TELTANEX.External.ME109;
 using TELTANEX.VALRIBEX.Controls;
 using ZenreVo;
 using ZenreVo.Properties;

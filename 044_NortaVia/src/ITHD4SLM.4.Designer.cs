@@ -1,5 +1,4 @@
 using ZenreVo;
-using TeltaNexControlLibrary;
 namespace NortaVia
 {
 	/// <inheritdoc />

@@ -44,6 +44,7 @@ namespace NortaVia
         PilotToneDetection = 37,
         ProductSettings = 38,
         ThermalLimiter = 39,
+        MeqFilters = 40,
         AmpInfo = 99,
         PresetManager = 104,
     }
@@ -99,6 +100,7 @@ namespace NortaVia
         FirFilter = 37,
         CobraNetOutput = 39,
         PilotToneDetection = 40,
+        MeqFilters = 34,
     }
 
     /// <summary>
@@ -539,21 +541,12 @@ namespace NortaVia
         UpperFilters = 1,
     }
 
-    public enum PassBands
-    {
-        HighPassBand = 0,
-        LowPassBand = 1,
-    }
-
     /// <summary>
-    /// The filter family of a crossover band (the processing output's high-pass and low-pass
-    /// family state variables).
+    /// The bit of an EQ's bypass word that bypasses its filters.
     /// </summary>
-    public enum FilterFamilies : byte
+    public enum FilterBypassIndex : ushort
     {
-        FILTER_FAMILY_BYPASS = 0,
-        FILTER_FAMILY_IIR = 1,
-        FILTER_FAMILY_FIR = 2,
+        Bypass = 0,
     }
 
     public enum FirModes : byte
@@ -561,14 +554,5 @@ namespace NortaVia
         FIR_MODE_XOVER_BW = 0,
         FIR_MODE_XOVER_SQUARE = 1,
         FIR_MODE_XOVER_FLAT = 2,
-    }
-
-    /// <summary>
-    /// The amp's sample rate: the row of the FIR order and minimum-frequency tables.
-    /// </summary>
-    public enum SampleRates : byte
-    {
-        SAMPLE_RATE_48 = 0,
-        SAMPLE_RATE_96 = 1,
     }
 }

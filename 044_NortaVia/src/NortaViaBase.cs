@@ -17,7 +17,7 @@ using CyriTix;
 
 namespace NortaVia
 {
-    public class NortaViaBase : ZenreVo.ZenreVoBase, IDoSignalGeneration, IDoImpedance
+    public partial class NortaViaBase : ZenreVo.ZenreVoBase, IDoSignalGeneration, IDoImpedance
     {
         #region Private Member variables
 
@@ -204,8 +204,8 @@ namespace NortaVia
             ObjManufacturingTest = new CrownBaseObj(0x21, CrownUtils.MakeObjectAddress((byte)Panels.ManufacturingTest, (byte)ManufacturingTest.ObjectID.ManufacturingTest, 0), NodeManager) { Name = "Manufacturing Test" };
             NodeManager.Objects.Add(ObjManufacturingTest);
 
-            CrownSV sv;
-            sv = new CrownSV(0x268, ObjManufacturingTest)
+            CrownBaseSV sv;
+            sv = new CrownBaseSV(0x268, ObjManufacturingTest)
                     {
                         ID = (ushort)ManufacturingTest.SVIDS.MfgReset, 
                         Name = "Restore Factory Defaults", 
@@ -720,7 +720,7 @@ namespace NortaVia
                         .Where(obj => !obj.Name.Contains("FIR Filter"))
                         .Select(obj => new { obj = obj, chan = CrownUtils.ExtractChannel(obj.Address) })
                         .Where(c => c.chan == bridgeChan)
-                        .SelectMany(c => c.obj.StateVariables.Collection.Cast<CrownSV>(), (c, sv) => new { c.obj, c.chan, sv });
+                        .SelectMany(c => c.obj.StateVariables.Collection.Cast<CrownBaseSV>(), (c, sv) => new { c.obj, c.chan, sv });
 
                 var protectedSVs =
                     (from p in protectedCollection
@@ -739,7 +739,7 @@ namespace NortaVia
                     // Open panels other than the mode panels are closed before SVs are hidden or
                     // shown.
                     CloseChildPanelsExcept("ITHD4Mode", "MasterModeITHD4");
-                    foreach (GalveVio.CrownSV s in protectedSVs)
+                    foreach (CrownBaseSV s in protectedSVs)
                         s.DeveloperOnly = bridgeState;
                 }
 
@@ -1883,7 +1883,7 @@ namespace NortaVia
                 // The image is re-encoded as BMP into a temporary file, and that file is what gets
                 // uploaded over TFTP as customBitmap.bin. Success or failure is reported later
                 // through the two TFTP events.
-                var tempFileName = Path.GetTempFileName();
+                var tempFileName = System.IO.Path.GetTempFileName();
                 using (Image image = Image.FromFile(fileName))
                 {
                     image.Save(tempFileName, System.Drawing.Imaging.ImageFormat.Bmp);

@@ -9,7 +9,6 @@ namespace NortaVia {
   using TELTANEX.VALRIBEX.Graphs;
   using GalveVio;
   using CyriTix;
-  using Crown_ITHD4ObjNamespace;
   using Foundation;
   using Utilities;
 
@@ -167,7 +166,7 @@ public partial class ProductFormITHD4Monitor : ProductFormELNERIO {
       o.PasteFromClipboard();
       // After the paste, each non-sensor variable gets a WriteAccessComplete notification so its
       // listeners refresh.
-      foreach (CrownSV sv in o.StateVariables.Collection.Cast<CrownSV>().Where(sv => !sv.IsSensor)) {
+      foreach (CrownBaseSV sv in o.StateVariables.Collection.Cast<CrownBaseSV>().Where(sv => !sv.IsSensor)) {
         sv.FireChangeNotification(null, eSvChangeType.WriteAccessComplete);
       }
     } else {

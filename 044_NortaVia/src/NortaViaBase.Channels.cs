@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Foundation;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace NortaVia
+{
+    public partial class NortaViaBase
+    {
+        /// <summary>
+        /// The virtual device that holds the amp's objects.
+        /// </summary>
+        protected const byte DeviceVD = 0;
+
+        /// <summary>
+        /// The product form the node has open, until it closes.
+        /// </summary>
+        public Form ProductForm { get; protected set; }
+
+        protected void ProductFormClosed(object sender, EventArgs e)
+        {
+            ProductForm = null;
+        }
+
+        /// <summary>
+        /// The grouping wizard's state variables of each channel, by what they do on it.
+        /// </summary>
+        public Dictionary<Tuple<eChannelType, byte>, Dictionary<eChannelSvType, StateVariable>> ChannelSVs { get; } =
+            new Dictionary<Tuple<eChannelType, byte>, Dictionary<eChannelSvType, StateVariable>>();
+
+        protected void AddChannelSV(byte channel, StateVariable sv, eChannelType type, eChannelSvType svType)
+        {
+            var key = Tuple.Create(type, channel);
+            Dictionary<eChannelSvType, StateVariable> svs;
+            if (!ChannelSVs.TryGetValue(key, out svs))
+            {
+                ChannelSVs[key] = svs = new Dictionary<eChannelSvType, StateVariable>();
+            }
+            svs[svType] = sv;
+        }
+    }
+}
