@@ -67,57 +67,6 @@ namespace GarveFen
         }
 
         /// <summary>
-        /// The presets are the preset object's state variables of the names its definition gives
-        /// them: "Last Preset", "Preset Valid", and "Preset Name n" and "Preset Data n" for each
-        /// preset n, numbered from 1 in the order of their IDs. A missing one has ID 0.
-        /// </summary>
-        public override ushort GetLastPresetSVID()
-        {
-            return PresetSVIDs("Last Preset").FirstOrDefault();
-        }
-
-        public override ushort GetPresetValidSVID()
-        {
-            return PresetSVIDs("Preset Valid").FirstOrDefault();
-        }
-
-        public override ushort[] GetPresetNameIDs()
-        {
-            return PresetSVIDs("Preset Name ");
-        }
-
-        public override ushort[] GetPresetDataIDs()
-        {
-            return PresetSVIDs("Preset Data ");
-        }
-
-        public override ushort PresetNameID(ushort presetNr)
-        {
-            return GetPresetNameIDs().ElementAtOrDefault(presetNr - 1);
-        }
-
-        public override ushort PresetDataID(ushort presetNr)
-        {
-            return GetPresetDataIDs().ElementAtOrDefault(presetNr - 1);
-        }
-
-        public override ushort PresetNameIDToPresetNr(ushort anID)
-        {
-            return (ushort)(Array.IndexOf(GetPresetNameIDs(), anID) + 1);
-        }
-
-        public override string[] GetPresetNames()
-        {
-            return GetPresetNameIDs().Select(id => (string)PresetObj.StateVariables[id].Value).ToArray();
-        }
-
-        private ushort[] PresetSVIDs(string namePrefix)
-        {
-            return PresetObj == null ? new ushort[0]
-                : PresetObj.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith(namePrefix)).Select(sv => sv.ID).ToArray();
-        }
-
-        /// <summary>
         /// Whether the stereo/mono mode (state variable 1 of the StereoMono object) is a bridge mode.
         /// </summary>
         public bool IsBridged

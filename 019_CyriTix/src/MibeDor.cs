@@ -1271,9 +1271,14 @@ namespace CyriTix
 			}
 		}
 
+		/// <summary>
+		/// The presets are the preset object's state variables of the names its definition gives
+		/// them: "Last Preset", "Preset Valid", and "Preset Name n" and "Preset Data n" for each
+		/// preset n, numbered from 1 in the order of their IDs. A missing one has ID 0.
+		/// </summary>
 		public virtual ushort GetLastPresetSVID()
 		{
-			return 0;
+			return PresetSVIDs("Last Preset").FirstOrDefault();
 		}
 
 		public IDeviceStateVariable GetLastPresetSV()
@@ -1284,37 +1289,43 @@ namespace CyriTix
 
 		public virtual ushort GetPresetValidSVID()
 		{
-			return 0;
+			return PresetSVIDs("Preset Valid").FirstOrDefault();
 		}
 
 		public virtual ushort PresetNameID(ushort presetNr)
 		{
-			return 0;
+			return GetPresetNameIDs().ElementAtOrDefault(presetNr - 1);
 		}
 
 		public virtual ushort PresetDataID(ushort presetNr)
 		{
-			return 0;
+			return GetPresetDataIDs().ElementAtOrDefault(presetNr - 1);
 		}
 
 		public virtual ushort[] GetPresetNameIDs()
 		{
-			return null;
+			return PresetSVIDs("Preset Name ");
 		}
 
 		public virtual ushort[] GetPresetDataIDs()
 		{
-			return null;
+			return PresetSVIDs("Preset Data ");
 		}
 
 		public virtual ushort PresetNameIDToPresetNr(ushort anID)
 		{
-			return 0;
+			return (ushort)(Array.IndexOf(GetPresetNameIDs(), anID) + 1);
 		}
 
 		public virtual string[] GetPresetNames()
 		{
-			return null;
+			return GetPresetNameIDs().Select(id => (string)PresetObj.StateVariables[id].Value).ToArray();
+		}
+
+		private ushort[] PresetSVIDs(string namePrefix)
+		{
+			return PresetObj == null ? new ushort[0]
+				: PresetObj.StateVariables.IDOrderedCollection.Where(sv => sv.Name.StartsWith(namePrefix)).Select(sv => sv.ID).ToArray();
 		}
 
 		public virtual bool PresetIsLocked(ushort presetNr)

@@ -394,7 +394,8 @@ namespace NortaVia
         /// <summary>
         /// Object 0 is the product form. The basic form is used when asked for explicitly, or when
         /// the default is requested and the preferences default to basic. A stored form type of 129
-        /// selects the monitor form. Other objects open their own editors in DeviceVD.
+        /// selects the monitor form, the tabbed layout (OptimalELNERIOStatistica) asked for or stored
+        /// the tabbed form. Other objects open their own editors in DeviceVD.
         /// </summary>
         public override FormProxy FormFactory(FormId formId, FormTypes formType)
         {
@@ -411,6 +412,11 @@ namespace NortaVia
                     if (Settings.Default.ITHD4ProductFormType == 129)
                     {
                         ProductForm = new ProductFormITHD4Monitor(this, formType);
+                    }
+                    // The tabbed form, which the normal form's form-type button stores and asks for.
+                    else if (formType == FormTypes.OptimalELNERIOStatistica || Settings.Default.ITHD4ProductFormType == (byte)FormTypes.OptimalELNERIOStatistica)
+                    {
+                        ProductForm = new ProductFormITHD4Tabs(this, formType);
                     }
                     else
                     {

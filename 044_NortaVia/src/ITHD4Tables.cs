@@ -242,11 +242,11 @@ namespace NortaVia
 
     public enum AnalogInputsIDs
     {
-        Ch1AnalogSensitivity = 72,
-        Ch2AnalogSensitivity = 73,
-        Ch3AnalogSensitivity = 74,
-        Ch4AnalogSensitivity = 75,
-        CommonUseAepSensitivity = 76,
+        Ch1AnalogSensitivity = 3,
+        Ch2AnalogSensitivity = 9,
+        Ch3AnalogSensitivity = 15,
+        Ch4AnalogSensitivity = 21,
+        CommonUseAepSensitivity = 72,
     }
 
     /// <summary>

@@ -14,6 +14,20 @@ namespace NortaVia
         protected const byte DeviceVD = 0;
 
         /// <summary>
+        /// The device is built from the product definition; its preset object is the one at the
+        /// presets' panel.
+        /// </summary>
+        public override VirtualDevice VirtualDeviceFactory(byte index)
+        {
+            VirtualDevice vd = base.VirtualDeviceFactory(index);
+            if (vd != null)
+            {
+                PresetObj = vd.Objects[CyriTix.CrownUtils.MakeObjectAddress((byte)Preset.PanelType, (byte)ComponentConstants.ComponentID.PRESET, 0)];
+            }
+            return vd;
+        }
+
+        /// <summary>
         /// The product form the node has open, until it closes.
         /// </summary>
         public Form ProductForm { get; protected set; }

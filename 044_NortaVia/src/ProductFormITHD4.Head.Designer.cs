@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace NortaVia
 {
@@ -10,6 +12,7 @@ namespace NortaVia
         /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductFormITHD4));
             this.components = new System.ComponentModel.Container();
             this.pnlBackground = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.piXOver2 = new CyriTix.CrownProgIcon();
@@ -363,6 +366,344 @@ namespace NortaVia
             this.pnlPresetQuick.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblPresetSelect)).BeginInit();
             this.SuspendLayout();
+            //
+            // pnlBackground
+            //
+            this.pnlBackground.Controls.Add(this.piXOver2);
+            this.pnlBackground.Controls.Add(this.piXOver1);
+            this.pnlBackground.Controls.Add(this.piOutEQ1);
+            this.pnlBackground.Controls.Add(this.piOutEQ2);
+            this.pnlBackground.Controls.Add(this.piInEQ2);
+            this.pnlBackground.Controls.Add(this.piInEQ1);
+            this.pnlBackground.Controls.Add(this.piOutDelay2);
+            this.pnlBackground.Controls.Add(this.piOutDelay1);
+            this.pnlBackground.Controls.Add(this.piInDelay2);
+            this.pnlBackground.Controls.Add(this.piInDelay1);
+            this.pnlBackground.Controls.Add(this.piInput2);
+            this.pnlBackground.Controls.Add(this.piInput1);
+            this.pnlBackground.Controls.Add(this.piComp2);
+            this.pnlBackground.Controls.Add(this.piComp1);
+            this.pnlBackground.Controls.Add(this.piLimit2);
+            this.pnlBackground.Controls.Add(this.piLimit1);
+            this.pnlBackground.Controls.Add(this.piAmp2);
+            this.pnlBackground.Controls.Add(this.piAmp1);
+            this.pnlBackground.Controls.Add(this.piLoad1);
+            this.pnlBackground.Controls.Add(this.piLoad2);
+            this.pnlBackground.Controls.Add(this.lblOmniDrive);
+            this.pnlBackground.Controls.Add(this.btnApplyToOthers);
+            this.pnlBackground.Controls.Add(this.lblLogo);
+            this.pnlBackground.Controls.Add(this.lblPresetArrowTEXT);
+            this.pnlBackground.Controls.Add(this.lblModeTEXT);
+            this.pnlBackground.Controls.Add(this.btnCollapse);
+            this.pnlBackground.Controls.Add(this.btnPresetManager);
+            this.pnlBackground.Controls.Add(this.piSigGen);
+            this.pnlBackground.Controls.Add(this.lblOutDelayTEXT);
+            this.pnlBackground.Controls.Add(this.lblOutEQTEXT);
+            this.pnlBackground.Controls.Add(this.lblXOverTEXT);
+            this.pnlBackground.Controls.Add(this.lblInEQTEXT);
+            this.pnlBackground.Controls.Add(this.lblInDelayTEXT);
+            this.pnlBackground.Controls.Add(this.lblInputTEXT);
+            this.pnlBackground.Controls.Add(this.piModeSelect1);
+            this.pnlBackground.Controls.Add(this.pnlActiveHelp);
+            this.pnlBackground.Controls.Add(this.btnPresetStore);
+            this.pnlBackground.Controls.Add(this.btnPresetRecall);
+            this.pnlBackground.Controls.Add(this.lblChanIn2);
+            this.pnlBackground.Controls.Add(this.lblPresetTEXT);
+            this.pnlBackground.Controls.Add(this.lblChanIn1);
+            this.pnlBackground.Controls.Add(this.piAmpInfo);
+            this.pnlBackground.Controls.Add(this.lblSLMTEXT);
+            this.pnlBackground.Controls.Add(this.lblAmpTEXT);
+            this.pnlBackground.Controls.Add(this.lblLimitTEXT2);
+            this.pnlBackground.Controls.Add(this.lblCompTEXT);
+            this.pnlBackground.Controls.Add(this.pnlPresetQuick);
+            this.pnlBackground.Controls.Add(this.piXOver4);
+            this.pnlBackground.Controls.Add(this.piXOver3);
+            this.pnlBackground.Controls.Add(this.piOutEQ3);
+            this.pnlBackground.Controls.Add(this.piOutEQ4);
+            this.pnlBackground.Controls.Add(this.piInEQ4);
+            this.pnlBackground.Controls.Add(this.piInEQ3);
+            this.pnlBackground.Controls.Add(this.piOutDelay4);
+            this.pnlBackground.Controls.Add(this.piOutDelay3);
+            this.pnlBackground.Controls.Add(this.piInDelay4);
+            this.pnlBackground.Controls.Add(this.piInDelay3);
+            this.pnlBackground.Controls.Add(this.piInput4);
+            this.pnlBackground.Controls.Add(this.piInput3);
+            this.pnlBackground.Controls.Add(this.piComp4);
+            this.pnlBackground.Controls.Add(this.piComp3);
+            this.pnlBackground.Controls.Add(this.piLimit4);
+            this.pnlBackground.Controls.Add(this.piLimit3);
+            this.pnlBackground.Controls.Add(this.piAmp4);
+            this.pnlBackground.Controls.Add(this.piAmp3);
+            this.pnlBackground.Controls.Add(this.piLoad3);
+            this.pnlBackground.Controls.Add(this.piLoad4);
+            this.pnlBackground.Controls.Add(this.lblChanIn4);
+            this.pnlBackground.Controls.Add(this.lblChanIn3);
+            this.pnlBackground.Controls.Add(this.pnlIndicators);
+            this.pnlBackground.Controls.Add(this.pnlFaders);
+            this.pnlBackground.Controls.Add(this.lblChanOut4);
+            this.pnlBackground.Controls.Add(this.lblChanOut3);
+            this.pnlBackground.Controls.Add(this.lblChanOut2);
+            this.pnlBackground.Controls.Add(this.lblChanOut1);
+            this.pnlBackground.Controls.Add(this.btnFormType);
+            this.pnlBackground.BackColor = System.Drawing.Color.FromArgb(0, 54, 77);
+            this.pnlBackground.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pnlBackground.Border3DStyle = System.Windows.Forms.Border3DStyle.Adjust;
+            this.pnlBackground.BorderDraw = true;
+            this.pnlBackground.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.NoAction;
+            this.pnlBackground.GradientColorEnd = System.Drawing.Color.Gray;
+            this.pnlBackground.GradientColorStart = System.Drawing.Color.DarkGray;
+            this.pnlBackground.Location = new System.Drawing.Point(0, 0);
+            this.pnlBackground.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlBackground.Name = "pnlBackground";
+            this.pnlBackground.Size = new System.Drawing.Size(820, 280);
+            this.pnlBackground.TabIndex = 0;
+            this.pnlBackground.Click += new System.EventHandler(this.pnlBackground_Click);
+            //
+            // pnlFaders
+            //
+            this.pnlFaders.Controls.Add(this.slFader2);
+            this.pnlFaders.Controls.Add(this.slFader3);
+            this.pnlFaders.Controls.Add(this.btnLink12);
+            this.pnlFaders.Controls.Add(this.btnMute2);
+            this.pnlFaders.Controls.Add(this.btnMute3);
+            this.pnlFaders.Controls.Add(this.tmInputLevel);
+            this.pnlFaders.Controls.Add(this.lbl3);
+            this.pnlFaders.Controls.Add(this.lbl2);
+            this.pnlFaders.Controls.Add(this.lblLevelTEXT);
+            this.pnlFaders.Controls.Add(this.lblLinkTEXT);
+            this.pnlFaders.Controls.Add(this.slFader4);
+            this.pnlFaders.Controls.Add(this.lbl4);
+            this.pnlFaders.Controls.Add(this.btnMute4);
+            this.pnlFaders.Controls.Add(this.slFader1);
+            this.pnlFaders.Controls.Add(this.lbl1);
+            this.pnlFaders.Controls.Add(this.btnMute1);
+            this.pnlFaders.Controls.Add(this.btnLink34);
+            this.pnlFaders.Controls.Add(this.lblLink34TEXT);
+            this.pnlFaders.Controls.Add(this.lblLinkAllTEXT);
+            this.pnlFaders.Controls.Add(this.btnLinkAll);
+            this.pnlFaders.Controls.Add(this.ilLink34);
+            this.pnlFaders.Controls.Add(this.ilLink12);
+            this.pnlFaders.Controls.Add(this.ilLinkAll);
+            this.pnlFaders.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.pnlFaders.BorderDraw = true;
+            this.pnlFaders.ConvertToCustomAction = TELTANEX.VALRIBEX.Controls.ControlConvertCustom.None;
+            this.pnlFaders.GradientColorEnd = System.Drawing.Color.Gray;
+            this.pnlFaders.GradientColorStart = System.Drawing.Color.DarkGray;
+            this.pnlFaders.Location = new System.Drawing.Point(9, 14);
+            this.pnlFaders.Name = "pnlFaders";
+            this.pnlFaders.Size = new System.Drawing.Size(122, 213);
+            this.pnlFaders.TabIndex = 153;
+            //
+            // slFader1
+            //
+            this.slFader1.AutoValueLocation = ((System.Drawing.PointF)(resources.GetObject("slFader1.AutoValueLocation")));
+            this.slFader1.BumpDnImage = ((System.Drawing.Image)(resources.GetObject("slFader1.BumpDnImage")));
+            this.slFader1.BumpDnPImage = ((System.Drawing.Image)(resources.GetObject("slFader1.BumpDnPImage")));
+            this.slFader1.BumpUpImage = ((System.Drawing.Image)(resources.GetObject("slFader1.BumpUpImage")));
+            this.slFader1.BumpUpPImage = ((System.Drawing.Image)(resources.GetObject("slFader1.BumpUpPImage")));
+            this.slFader1.ChannelColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.slFader1.ChannelEnd = 0.915F;
+            this.slFader1.ChannelStart = 0.09F;
+            this.slFader1.ChannelStyle = TELTANEX.VALRIBEX.Controls.channelStyle.Straight;
+            this.slFader1.DisplayPopupValue = true;
+            this.slFader1.DisplayTicks = false;
+            this.slFader1.FaderCapBias = new System.Drawing.Point(1, 0);
+            this.slFader1.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
+            this.slFader1.Format = "0.0";
+            this.slFader1.Increment = 0.5;
+            this.slFader1.InterfaceType = TELTANEX.VALRIBEX.Controls.BumpInterface.Bump;
+            this.slFader1.KnobImage = ((System.Drawing.Image)(resources.GetObject("slFader1.KnobImage")));
+            this.slFader1.KnobSize = new System.Drawing.Size(14, 23);
+            this.slFader1.Location = new System.Drawing.Point(0, 8);
+            this.slFader1.Name = "slFader1";
+            this.slFader1.Orientation = TELTANEX.VALRIBEX.Controls.SliderOrientation.Vertical;
+            this.slFader1.RelativePos = 0.5;
+            this.slFader1.Run = 190;
+            this.slFader1.Size = new System.Drawing.Size(24, 120);
+            this.slFader1.Span = 24;
+            this.slFader1.SVMax = "0";
+            this.slFader1.SVMin = "-100";
+            this.slFader1.TabIndex = 13;
+            this.slFader1.TickLabels = false;
+            this.slFader1.ToolTipText = null;
+            //
+            // slFader2
+            //
+            this.slFader2.AutoValueLocation = ((System.Drawing.PointF)(resources.GetObject("slFader2.AutoValueLocation")));
+            this.slFader2.BumpDnImage = ((System.Drawing.Image)(resources.GetObject("slFader2.BumpDnImage")));
+            this.slFader2.BumpDnPImage = ((System.Drawing.Image)(resources.GetObject("slFader2.BumpDnPImage")));
+            this.slFader2.BumpUpImage = ((System.Drawing.Image)(resources.GetObject("slFader2.BumpUpImage")));
+            this.slFader2.BumpUpPImage = ((System.Drawing.Image)(resources.GetObject("slFader2.BumpUpPImage")));
+            this.slFader2.ChannelColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.slFader2.ChannelEnd = 0.915F;
+            this.slFader2.ChannelStart = 0.09F;
+            this.slFader2.ChannelStyle = TELTANEX.VALRIBEX.Controls.channelStyle.Straight;
+            this.slFader2.DisplayPopupValue = true;
+            this.slFader2.DisplayTicks = false;
+            this.slFader2.FaderCapBias = new System.Drawing.Point(1, 0);
+            this.slFader2.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
+            this.slFader2.Format = "0.0";
+            this.slFader2.Increment = 0.5;
+            this.slFader2.InterfaceType = TELTANEX.VALRIBEX.Controls.BumpInterface.Bump;
+            this.slFader2.KnobImage = ((System.Drawing.Image)(resources.GetObject("slFader2.KnobImage")));
+            this.slFader2.KnobSize = new System.Drawing.Size(14, 23);
+            this.slFader2.Location = new System.Drawing.Point(24, 8);
+            this.slFader2.Name = "slFader2";
+            this.slFader2.Orientation = TELTANEX.VALRIBEX.Controls.SliderOrientation.Vertical;
+            this.slFader2.RelativePos = 0.5;
+            this.slFader2.Run = 190;
+            this.slFader2.Size = new System.Drawing.Size(24, 120);
+            this.slFader2.Span = 24;
+            this.slFader2.SVMax = "0";
+            this.slFader2.SVMin = "-100";
+            this.slFader2.TabIndex = 0;
+            this.slFader2.TickLabels = false;
+            this.slFader2.ToolTipText = null;
+            //
+            // slFader3
+            //
+            this.slFader3.AutoValueLocation = ((System.Drawing.PointF)(resources.GetObject("slFader3.AutoValueLocation")));
+            this.slFader3.BumpDnImage = ((System.Drawing.Image)(resources.GetObject("slFader3.BumpDnImage")));
+            this.slFader3.BumpDnPImage = ((System.Drawing.Image)(resources.GetObject("slFader3.BumpDnPImage")));
+            this.slFader3.BumpUpImage = ((System.Drawing.Image)(resources.GetObject("slFader3.BumpUpImage")));
+            this.slFader3.BumpUpPImage = ((System.Drawing.Image)(resources.GetObject("slFader3.BumpUpPImage")));
+            this.slFader3.ChannelColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.slFader3.ChannelEnd = 0.915F;
+            this.slFader3.ChannelStart = 0.09F;
+            this.slFader3.ChannelStyle = TELTANEX.VALRIBEX.Controls.channelStyle.Straight;
+            this.slFader3.DisplayPopupValue = true;
+            this.slFader3.DisplayTicks = false;
+            this.slFader3.FaderCapBias = new System.Drawing.Point(1, 0);
+            this.slFader3.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
+            this.slFader3.Format = "0.0";
+            this.slFader3.Increment = 0.5;
+            this.slFader3.InterfaceType = TELTANEX.VALRIBEX.Controls.BumpInterface.Bump;
+            this.slFader3.KnobImage = ((System.Drawing.Image)(resources.GetObject("slFader3.KnobImage")));
+            this.slFader3.KnobSize = new System.Drawing.Size(14, 23);
+            this.slFader3.Location = new System.Drawing.Point(68, 8);
+            this.slFader3.Name = "slFader3";
+            this.slFader3.Orientation = TELTANEX.VALRIBEX.Controls.SliderOrientation.Vertical;
+            this.slFader3.RelativePos = 0.5;
+            this.slFader3.Run = 190;
+            this.slFader3.Size = new System.Drawing.Size(24, 120);
+            this.slFader3.Span = 24;
+            this.slFader3.SVMax = "0";
+            this.slFader3.SVMin = "-100";
+            this.slFader3.TabIndex = 7;
+            this.slFader3.TickLabels = false;
+            this.slFader3.ToolTipText = null;
+            //
+            // slFader4
+            //
+            this.slFader4.AutoValueLocation = ((System.Drawing.PointF)(resources.GetObject("slFader4.AutoValueLocation")));
+            this.slFader4.BumpDnImage = ((System.Drawing.Image)(resources.GetObject("slFader4.BumpDnImage")));
+            this.slFader4.BumpDnPImage = ((System.Drawing.Image)(resources.GetObject("slFader4.BumpDnPImage")));
+            this.slFader4.BumpUpImage = ((System.Drawing.Image)(resources.GetObject("slFader4.BumpUpImage")));
+            this.slFader4.BumpUpPImage = ((System.Drawing.Image)(resources.GetObject("slFader4.BumpUpPImage")));
+            this.slFader4.ChannelColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.slFader4.ChannelEnd = 0.915F;
+            this.slFader4.ChannelStart = 0.09F;
+            this.slFader4.ChannelStyle = TELTANEX.VALRIBEX.Controls.channelStyle.Straight;
+            this.slFader4.DisplayPopupValue = true;
+            this.slFader4.DisplayTicks = false;
+            this.slFader4.FaderCapBias = new System.Drawing.Point(1, 0);
+            this.slFader4.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
+            this.slFader4.Format = "0.0";
+            this.slFader4.Increment = 0.5;
+            this.slFader4.InterfaceType = TELTANEX.VALRIBEX.Controls.BumpInterface.Bump;
+            this.slFader4.KnobImage = ((System.Drawing.Image)(resources.GetObject("slFader4.KnobImage")));
+            this.slFader4.KnobSize = new System.Drawing.Size(14, 23);
+            this.slFader4.Location = new System.Drawing.Point(92, 8);
+            this.slFader4.Name = "slFader4";
+            this.slFader4.Orientation = TELTANEX.VALRIBEX.Controls.SliderOrientation.Vertical;
+            this.slFader4.RelativePos = 0.5;
+            this.slFader4.Run = 190;
+            this.slFader4.Size = new System.Drawing.Size(24, 120);
+            this.slFader4.Span = 24;
+            this.slFader4.SVMax = "0";
+            this.slFader4.SVMin = "-100";
+            this.slFader4.TabIndex = 18;
+            this.slFader4.TickLabels = false;
+            this.slFader4.ToolTipText = null;
+            //
+            // ilLink34
+            //
+            this.ilLink34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(54)))), ((int)(((byte)(77)))));
+            this.ilLink34.Location = new System.Drawing.Point(79, 120);
+            //
+            // btnFormType
+            //
+            this.btnFormType.BackColor = System.Drawing.Color.FromArgb(0, 54, 77);
+            this.btnFormType.BackgroundImage = global::NortaVia.Properties.Resources.btn_OFF_GRAY_74x20;
+            this.btnFormType.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnFormType.FlatAppearance.BorderSize = 0;
+            this.btnFormType.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(0, 54, 77);
+            this.btnFormType.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(0, 54, 77);
+            this.btnFormType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnFormType.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnFormType.ForeColor = System.Drawing.Color.Black;
+            this.btnFormType.Location = new System.Drawing.Point(233, 194);
+            this.btnFormType.Name = "btnFormType";
+            this.btnFormType.Padding = new System.Windows.Forms.Padding(0, 0, 0, 1);
+            this.btnFormType.Size = new System.Drawing.Size(78, 33);
+            this.btnFormType.TabIndex = 163;
+            this.btnFormType.Text = "STANDARD MODE";
+            this.btnFormType.UseCompatibleTextRendering = true;
+            this.btnFormType.UseVisualStyleBackColor = false;
+            this.btnFormType.Click += new System.EventHandler(this.btnFormType_Click);
+            //
+            // lblChanOut1: the output channel's label, at the right end of its row as the input's is at the left
+            //
+            this.lblChanOut1.BackColor = Color.FromArgb(0, 54, 77);
+            this.lblChanOut1.Font = new System.Drawing.Font("Crown SA", 7.5F, System.Drawing.FontStyle.Bold);
+            this.lblChanOut1.ForeColor = Color.White;
+            this.lblChanOut1.Location = new System.Drawing.Point(790, 82);
+            this.lblChanOut1.Name = "lblChanOut1";
+            this.lblChanOut1.Size = new System.Drawing.Size(26, 6);
+            this.lblChanOut1.TabStop = false;
+            this.lblChanOut1.Text = "CH1";
+            this.lblChanOut1.TextAlign = ContentAlignment.MiddleRight;
+            this.lblChanOut1.ToolTipText = null;
+            //
+            // lblChanOut2: the output channel's label, at the right end of its row as the input's is at the left
+            //
+            this.lblChanOut2.Top = this.lblChanOut3.Top;
+            this.lblChanOut2.BackColor = Color.FromArgb(0, 54, 77);
+            this.lblChanOut2.Font = new System.Drawing.Font("Crown SA Tight", 7.5F, System.Drawing.FontStyle.Bold);
+            this.lblChanOut2.ForeColor = Color.White;
+            this.lblChanOut2.Location = new System.Drawing.Point(790, 109);
+            this.lblChanOut2.Name = "lblChanOut2";
+            this.lblChanOut2.Size = new System.Drawing.Size(26, 6);
+            this.lblChanOut2.TabStop = false;
+            this.lblChanOut2.Text = "CH2";
+            this.lblChanOut2.TextAlign = ContentAlignment.MiddleRight;
+            this.lblChanOut2.ToolTipText = null;
+            //
+            // lblChanOut3: the output channel's label, at the right end of its row as the input's is at the left
+            //
+            this.lblChanOut3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(54)))), ((int)(((byte)(77)))));
+            this.lblChanOut3.Font = new System.Drawing.Font("Crown SA", 7.5f, FontStyle.Bold);
+            this.lblChanOut3.ForeColor = System.Drawing.Color.White;
+            this.lblChanOut3.Location = new System.Drawing.Point(790, 147);
+            this.lblChanOut3.Name = "lblChanOut3";
+            this.lblChanOut3.Size = new System.Drawing.Size(29, 6);
+            this.lblChanOut3.TabStop = false;
+            this.lblChanOut3.Text = "CH3";
+            this.lblChanOut3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblChanOut3.ToolTipText = null;
+            //
+            // lblChanOut4: the output channel's label, at the right end of its row as the input's is at the left
+            //
+            this.lblChanOut4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(54)))), ((int)(((byte)(77)))));
+            this.lblChanOut4.Font = new System.Drawing.Font("Crown SA Tight", 7.5f, FontStyle.Bold);
+            this.lblChanOut4.ForeColor = System.Drawing.Color.White;
+            this.lblChanOut4.Location = new System.Drawing.Point(790, 174);
+            this.lblChanOut4.Name = "lblChanOut4";
+            this.lblChanOut4.Size = new System.Drawing.Size(0x1a, 6);
+            this.lblChanOut4.TabStop = false;
+            this.lblChanOut4.Text = "CH4";
+            this.lblChanOut4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblChanOut4.ToolTipText = null;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
