@@ -138,7 +138,7 @@ namespace ZenreVo
 			//
 			this.pnlBackground.Name = "pnlBackground";
 			this.pnlBackground.BackColor = Color.FromArgb(45, 45, 45);
-			this.pnlBackground.Dock = DockStyle.Fill;
+			this.pnlBackground.Size = new Size(684, 448);
 			this.pnlBackground.Controls.AddRange(new Control[] {
 				this.teltaNexLabel3, this.btnEnable, this.lblType, this.rbType, this.lblFreq, this.spFrequency,
 				this.teltaNexLabel1, this.slLevel, this.teltaNexTickMarker1, this.spLevel,

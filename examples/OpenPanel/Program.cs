@@ -33,6 +33,12 @@ namespace OpenPanel
                 TeltaNexApplication.ControlFormDisplayMode = (FormTypes)Enum.Parse(typeof(FormTypes), args[1]);
                 args = args.Skip(2).ToArray();
             }
+            if (args.Length >= 2 && args[0] == "--device-mode")
+            {
+                // The layout the node's own panel opens in, as the Shell sets it.
+                TeltaNexApplication.DeviceFormDisplayMode = (FormTypes)Enum.Parse(typeof(FormTypes), args[1]);
+                args = args.Skip(2).ToArray();
+            }
             if (args.Length >= 2 && args[0] == "--forms")
             {
                 // Forms of the node opened beside its main panel by their ids, as from the
@@ -42,7 +48,7 @@ namespace OpenPanel
             }
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: OpenPanel.exe [--control-mode <FormTypes>] [--forms <id>,...] <product>[:<object>,...] [<product> ...]");
+                Console.Error.WriteLine("usage: OpenPanel.exe [--control-mode <FormTypes>] [--device-mode <FormTypes>] [--forms <id>,...] <product>[:<object>,...] [<product> ...]");
                 return 2;
             }
             Application.EnableVisualStyles();
