@@ -124,15 +124,16 @@ namespace NortaVia
     }
 
     /// <summary>
-    /// The preset object's limit state variables.
+    /// The preset object's limit state variables, after its 50 presets (data and name from 6 to
+    /// 105, as NortaViaBase numbers them).
     /// </summary>
     public static class Presets
     {
         public enum SVIDS : ushort
         {
-            PRESET_LIM_OFFSET = 0,
-            PRESET_LIM_MODE = 1,
-            PRESET_LIM_DUR = 2,
+            PRESET_LIM_OFFSET = 106,
+            PRESET_LIM_MODE = 107,
+            PRESET_LIM_DUR = 108,
         }
     }
 
