@@ -86,7 +86,7 @@ namespace ZenreVo
         /// Set while all state variables are updated at once (a preset or a device's whole state);
         /// the handlers of single changes wait for it.
         /// </summary>
-        protected bool inUpdateAll;
+        public bool inUpdateAll;
         protected bool delayCoefficientUpdate;
         protected byte tempSampleRate;
         protected byte tempAmpGlobalMode;
@@ -205,6 +205,10 @@ namespace ZenreVo
             {
                 FindITHDObjects();
             }
+            if (PresetObj == null)
+            {
+                PresetObj = GetObject(ITHDInstances.Presets);
+            }
             base.InitializeNodeManager(online);
             if (ObjFirFilter.Count == 0 || ObjFirFilter.Contains(null) || ObjProcessingOutput.Contains(null))
             {
@@ -249,6 +253,52 @@ namespace ZenreVo
 
         #endregion
 
+        #region Presets
+
+        // The preset object holds the current preset, the valid presets and fifty presets, each
+        // its data and then its name.
+        public override ushort GetLastPresetSVID()
+        {
+            return ITHDSVs.Presets.CurrentPreset;
+        }
+
+        public override ushort GetPresetValidSVID()
+        {
+            return ITHDSVs.Presets.PresetValid;
+        }
+
+        public override ushort PresetDataID(ushort presetNr)
+        {
+            return (ushort)(ITHDSVs.Presets.Preset1Blob + 2 * (presetNr - 1));
+        }
+
+        public override ushort PresetNameID(ushort presetNr)
+        {
+            return (ushort)(ITHDSVs.Presets.Preset1Name + 2 * (presetNr - 1));
+        }
+
+        public override ushort PresetNameIDToPresetNr(ushort anID)
+        {
+            return (ushort)((anID - ITHDSVs.Presets.Preset1Name) / 2 + 1);
+        }
+
+        public override ushort[] GetPresetNameIDs()
+        {
+            return Enumerable.Range(1, 50).Select(n => PresetNameID((ushort)n)).ToArray();
+        }
+
+        public override ushort[] GetPresetDataIDs()
+        {
+            return Enumerable.Range(1, 50).Select(n => PresetDataID((ushort)n)).ToArray();
+        }
+
+        public override string[] GetPresetNames()
+        {
+            return GetPresetNameIDs().Select(id => PresetObj.StateVariables.Contains(id) ? (string)PresetObj.StateVariables[id].Value : string.Empty).ToArray();
+        }
+
+        #endregion
+
         #region Properties of the product
 
         [Browsable(false)]
@@ -264,6 +314,14 @@ namespace ZenreVo
         public virtual byte OutputChannels
         {
             get { return 2; }
+        }
+
+        /// <summary>
+        /// The amplifier's channels; its channel table lists each one's input and output.
+        /// </summary>
+        public override int NumberOfChannels
+        {
+            get { return OutputChannels; }
         }
 
         [Browsable(false)]
@@ -870,7 +928,8 @@ namespace ZenreVo
 
         /// <summary>
         /// Each FIR filter is on while an edge of its output (output 1 for both, when it makes a
-        /// FIR band pass) is a FIR; each IIR edge filter while its edge is IIR.
+        /// FIR band pass) is a FIR, in the mode of that edge (1 highpass, 0 lowpass); each IIR
+        /// edge filter while its edge is IIR.
         /// </summary>
         protected virtual void UpdateFirEnableAndMode()
         {
@@ -879,7 +938,6 @@ namespace ZenreVo
             {
                 int owner = bandpass ? 0 : i;
                 bool fir = GetFilterFamily(owner, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_FIR || GetFilterFamily(owner, PassBands.LowPassBand) == FilterFamilies.FILTER_FAMILY_FIR;
-                ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Enable].SetValue(null, (byte)(fir ? 1 : 0));
                 if (bandpass)
                 {
                     // FIR 1 makes channel 1's highpass edge, FIR 2 its lowpass edge.
@@ -890,6 +948,8 @@ namespace ZenreVo
                     bool highpass = GetFilterFamily(i, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_FIR;
                     ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Mode].SetValue(null, (byte)(highpass ? 1 : 0));
                 }
+                // On after its mode, so that a FIR turned on is sent the coefficients of its mode.
+                ObjFirFilter[i].StateVariables[ITHDSVs.FirFilter.Enable].SetValue(null, (byte)(fir ? 1 : 0));
                 ObjIirCrossoverFilters[i].StateVariables[IirCrossoverFiltersHighpassEnableSVID].SetValue(null, (byte)(GetFilterFamily(i, PassBands.HighPassBand) == FilterFamilies.FILTER_FAMILY_IIR ? 1 : 0));
                 ObjIirCrossoverFilters[i].StateVariables[IirCrossoverFiltersLowpassEnableSVID].SetValue(null, (byte)(GetFilterFamily(i, PassBands.LowPassBand) == FilterFamilies.FILTER_FAMILY_IIR ? 1 : 0));
             }
