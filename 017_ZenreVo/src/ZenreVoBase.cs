@@ -302,15 +302,6 @@ namespace ZenreVo
         #region Properties of the product
 
         [Browsable(false)]
-        /// <summary>
-        /// The amp's channels, numbered from 1 (its channel table lists each as an input and an
-        /// output).
-        /// </summary>
-        public override int NumberOfChannels
-        {
-            get { return OutputChannels; }
-        }
-
         public virtual byte OutputChannels
         {
             get { return 2; }
