@@ -353,7 +353,11 @@ namespace NortaVia
         }
     }
 
-    public static class AESAudioInputs
+    /// <summary>
+    /// The state variables the AES and CobraNet inputs share (the first twelve of the analog
+    /// inputs' layout).
+    /// </summary>
+    public class DigitalAudioInputs
     {
         public enum SVID : ushort
         {
@@ -369,20 +373,12 @@ namespace NortaVia
         }
     }
 
-    public static class CobraNetPrimaryAudioInputs
+    public class AESAudioInputs : DigitalAudioInputs
     {
-        public enum SVID : ushort
-        {
-            AutoDetect = 3,
-            Subrate = 4,
-            PeakLevelMeter = 5,
-            InputDetectInstance = 6,
-            InputPresentLabel = 7,
-            ReconfigureLabels = 8,
-            Polarity = 9,
-            Delay = 10,
-            Fader = 11,
-        }
+    }
+
+    public class CobraNetPrimaryAudioInputs : DigitalAudioInputs
+    {
     }
 
     public static class ChannelStatusHistory
