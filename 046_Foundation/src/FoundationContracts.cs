@@ -15,6 +15,11 @@ namespace Foundation
         }
 
         public T Item { get; private set; }
+
+        /// <summary>
+        /// The products the program knows; set once the storage is bound at start.
+        /// </summary>
+        public static Foundation.Interfaces.ProductInfoCollection TheProductInfoCollection { get; set; }
     }
 
     /// <summary>
@@ -334,6 +339,14 @@ namespace Foundation
         Value = 13,
         vCustom = 14,
         veqOrA = 15,
+        // A stereo meter's left and right halves and its peak (the DrivePack meters), under the
+        // names the master panels use.
+        VEQ_L = 16,
+        VEQ_R = 17,
+        VEQ_NONE = VEQ,
+        GrNAvgLft = VEQ_L,
+        GrmAvgRt = VEQ_R,
+        GrmPeak = VEQ_NONE,
 
         // Another version's names (the ITHD4 panels), each set beside the equation "Or(P)".
         VEQ_P_B1 = OrP,

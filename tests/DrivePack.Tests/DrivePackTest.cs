@@ -26,6 +26,7 @@ namespace DrivePack.Tests
     {
         private ProductInfoCollection _products;
         private readonly List<Form> _shown = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
@@ -36,7 +37,9 @@ namespace DrivePack.Tests
             host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
             var types = new Mock<IMasterControlPanelTypeFactory>();
             types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(m => m.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(_masterPanels.Add);
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
             // The program's panel display shows each panel a panel opens.
             var display = new Mock<IDisplayPanel>();
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { _shown.Add(p.Form); p.Form.Show(); });
@@ -52,6 +55,7 @@ namespace DrivePack.Tests
                 f.Dispose();
             }
             _shown.Clear();
+            _masterPanels.Clear();
             NodeCollectionManager.DestroyInstance();
         }
 
@@ -81,6 +85,97 @@ namespace DrivePack.Tests
             Assert.AreEqual(1, Convert.ToInt32(enable.SVValue));
             enable.SVValue = 0;
             Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+        }
+    
+
+        /// <summary>
+        /// The master panel registered for the VT4888 opens over two offline VT4888s as the Shell
+        /// makes it (the registered class over the devices' panel nodes); its input mute follows
+        /// the module's state variable and sets it on both devices.
+        /// </summary>
+        [Test]
+        public void MasterPanelOverTwoDevicesFollowsAndSetsTheirStateVariable()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(34));
+            Assert.AreEqual(PanelGenus.Product, type.PanelGenus);
+            var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
+            Assert.IsInstanceOf<DPMasterBasicForm>(master);
+            _shown.Add(master);
+            master.Show();
+            Application.DoEvents();
+
+            var mute = (TeltaNexOnOffButton)master.Controls.Find("btnInMute", true).Single();
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputMuteEnable]).ToArray();
+            svs[0].SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(new[] { 0, 0 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+            mute.SVValue = 1;
+            Assert.AreEqual(new[] { 1, 1 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+
+            // Its crossover icon opens the speaker processing of the first output over both.
+            Control icon = master.Controls.Find("piXOver1", true).Single();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+            var peak = (TeltaNexOnOffButton)_shown.OfType<DPMasterSpkrProcForm>().Single().Controls.Find("btnPeakEnable", true).Single();
+            peak.SVValue = 1;
+            Assert.IsTrue(nodes.All(n => Convert.ToInt32(n.NodeManager.StateVariables[JBLSVIDs.LFPeakOutputLimiterEnable].Value) == 1));
+        }
+    
+
+        /// <summary>
+        /// The flow panel's crossover icon of the first output opens its panel, whose
+        /// peak limiter follows and sets the low section's state variable; the crossover's slope
+        /// is the low section's first crossover slope.
+        /// </summary>
+        [Test]
+        public void FlowFormOpensSpeakerProcessingOfItsOutput()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
+            _shown.Add(flow.Form);
+            flow.Form.Show();
+
+            Control icon = flow.Form.Controls.Find("piXOver1", true).Single();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+            DPSpkrProcForm proc = _shown.OfType<DPSpkrProcForm>().Single();
+            Application.DoEvents();
+
+            var peak = (TeltaNexOnOffButton)proc.Controls.Find("btnPeakEnable", true).Single();
+            StateVariable sv = node.NodeManager.StateVariables[JBLSVIDs.LFPeakOutputLimiterEnable];
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(peak.SVValue));
+            peak.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+            Assert.AreEqual(JBLSVIDs.LFXOverFilter1Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFXoverFilter1Type]).ID);
+            Assert.AreEqual(JBLSVIDs.HFEQFilter8Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter8Type + 200]).ID);
+        }
+    
+
+        /// <summary>
+        /// The master input EQ over two devices: Flat sets the bank's filters to their defaults on
+        /// both, and Restore puts their values back.
+        /// </summary>
+        [Test]
+        public void MasterInputEQFlatsAndRestoresTheBankOnEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
+            _shown.Add(master);
+            master.Show();
+            var eq = (DPMasterInputEQForm)master.FormFactory(new FormId(0, 0, 70));
+            _shown.Add(eq);
+            eq.Show();
+            StateVariable[] freqs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputEQFilter1Enable + 1]).ToArray();
+            foreach (StateVariable sv in freqs)
+            {
+                sv.SetValue(null, 500.0);
+            }
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(eq.Controls.Find("btnFlat", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 1000.0, 1000.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
+            click.Invoke(eq.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 500.0, 500.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
         }
     }
 }

@@ -99,6 +99,13 @@ namespace TELTANEX.VALRIBEX.Controls
             DrawMode = TabDrawMode.OwnerDrawFixed;
         }
 
+        public Border3DStyle BorderStyle { get; set; }
+
+        /// <summary>
+        /// The colour of a tab under the mouse.
+        /// </summary>
+        public Color HotTrackColor { get; set; }
+
         public TabSizeMode TabSizeMode
         {
             get { return SizeMode; }
