@@ -75,17 +75,6 @@ namespace CyriTix
         }
 
         /// <summary>
-        /// The Crown selector panels' buttons: white text.
-        /// </summary>
-        public static void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
-        {
-            foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())
-            {
-                butt.ForeColor = Color.White;
-            }
-        }
-
-        /// <summary>
         /// Gives the graph channels channels, each with peqCount parametric curves followed by
         /// crossoverCount crossover curves, in the channels' colours; channels and bands are
         /// numbered from 0, as the designers number them.

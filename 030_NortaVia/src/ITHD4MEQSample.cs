@@ -97,7 +97,7 @@ namespace NortaVia
 
 			// Only a selected index in 0..CurveCount-1 reaches InitSVIDs; any other index leaves
 			// obj unchanged.
-			for (int j = 0; j < eqGraph.Channels.Single(c => c.ChannelNumber == eqGraph.SelectedChannel).Curves.Length; j++)
+			for (int j = 0; j < eqGraph.SelectedChannel.CurveCount; j++)
 			{
 				if (eqGraph.SelectedCurveIndex == j)
 				{

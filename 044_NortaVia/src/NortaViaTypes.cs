@@ -294,20 +294,4 @@ namespace NortaVia
             xoverBlocks.Add(new XoverBlock(outputs[0], outputs.ToArray()));
         }
     }
-
-    /// <summary>
-    /// Marks a product of its certification level.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
-    public class CertificationNodeAttribute : Attribute
-    {
-        public CertificationNodeAttribute(int level, int revision)
-        {
-            Level = level;
-            Revision = revision;
-        }
-
-        public int Level { get; private set; }
-        public int Revision { get; private set; }
-    }
 }

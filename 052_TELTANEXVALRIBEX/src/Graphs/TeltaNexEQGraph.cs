@@ -226,6 +226,11 @@ namespace TELTANEX.VALRIBEX.Graphs
             set { _curves = value ?? new TeltaNexEQCurve[0]; }
         }
 
+        public int CurveCount
+        {
+            get { return _curves.Length; }
+        }
+
         public bool Active { get; set; }
         public double BandpassGain { get; set; }
         public Color ChannelColor { get; set; }
