@@ -29,7 +29,7 @@ namespace NortaVia
         @"images.ITHD4Venue.png", "",
         "NortaVia.images.ITHD4Icon.png")]
     [CertificationNode(0, 0)]
-    public class CrownITHD4 : NortaViaBase, ILockFrontPanel
+    public partial class CrownITHD4 : NortaViaBase, ILockFrontPanel
     {
         private bool firstOnline;
 
@@ -175,14 +175,11 @@ namespace NortaVia
         public override VirtualDevice VirtualDeviceFactory(byte index)
         {
             // classId and xmlStream are assigned before the base factory runs. xmlStream is null
-            // when the embedded ITHD4.xml resource is not found in this assembly.
+            // when the embedded ITHD4.xml resource is not found in this assembly. It is read from
+            // the plug-in's own assembly, whatever application hosts it (a WPF pack URI needs a
+            // WPF application).
             classId = 140;
-            var assemblyName = Assembly.GetExecutingAssembly().GetName().Name;
-            // The pack URI names this assembly, so the resource is looked up in the plug-in's own
-            // assembly whatever application hosts it.
-            var uri = new Uri(string.Format("pack://application:,,,/{0};component/{1}", assemblyName, "oif/ITHD4.xml"));
-            var streamResourceInfo = System.Windows.Application.GetResourceStream(uri);
-            xmlStream = streamResourceInfo != null ? streamResourceInfo.Stream : null;
+            xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("NortaVia.oif.ITHD4.xml");
 
             return base.VirtualDeviceFactory(index);
         }
@@ -397,7 +394,8 @@ namespace NortaVia
         /// <summary>
         /// Object 0 is the product form. The basic form is used when asked for explicitly, or when
         /// the default is requested and the preferences default to basic. A stored form type of 129
-        /// selects the monitor form. Other objects open their own editors in DeviceVD.
+        /// selects the monitor form, the tabbed layout (OptimalELNERIOStatistica) asked for or stored
+        /// the tabbed form. Other objects open their own editors in DeviceVD.
         /// </summary>
         public override FormProxy FormFactory(FormId formId, FormTypes formType)
         {
@@ -414,6 +412,11 @@ namespace NortaVia
                     if (Settings.Default.ITHD4ProductFormType == 129)
                     {
                         ProductForm = new ProductFormITHD4Monitor(this, formType);
+                    }
+                    // The tabbed form, which the normal form's form-type button stores and asks for.
+                    else if (formType == FormTypes.OptimalELNERIOStatistica || Settings.Default.ITHD4ProductFormType == (byte)FormTypes.OptimalELNERIOStatistica)
+                    {
+                        ProductForm = new ProductFormITHD4Tabs(this, formType);
                     }
                     else
                     {

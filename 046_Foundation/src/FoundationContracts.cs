@@ -347,5 +347,13 @@ namespace Foundation
         GrNAvgLft = VEQ_L,
         GrmAvgRt = VEQ_R,
         GrmPeak = VEQ_NONE,
+
+        // Another version's names (the ITHD4 panels), each set beside the equation "Or(P)".
+        VEQ_P_B1 = OrP,
+        Level6 = OrP,
+        VEQ5 = OrP,
+        VEQ6 = OrP,
+        Low_Level = OrP,
+        Pulse1 = OrP,
     }
 }
