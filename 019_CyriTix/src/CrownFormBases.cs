@@ -43,7 +43,7 @@ namespace GalveVio
         /// </summary>
         protected Dictionary<string, string> dc
         {
-            get { return new Dictionary<string, string> { { "HelpNameSpace", Utilities.TeltaNexApplication.HelpNameSpace } }; }
+            get { return new Dictionary<string, string> { { "HelpNameSpace", Utilities.TeltaNexApplication.HelpNameSpace ?? string.Empty } }; }
         }
 
         /// <summary>
@@ -52,6 +52,15 @@ namespace GalveVio
         protected bool IsCobraNet
         {
             get { return node is MibeDor && ((MibeDor)node).IsCobraNet; }
+        }
+
+        /// <summary>
+        /// A compressor ratio's spinner reads its value as "n:1".
+        /// </summary>
+        protected void ConfigureSpinner(TeltaNexSpinner spinner)
+        {
+            spinner.Format = "0.0";
+            spinner.ValueUnit = ":1";
         }
 
         protected string OnOfflineString()
@@ -117,6 +126,15 @@ namespace GalveVio
         public int Channel { get; set; }
 
         /// <summary>
+        /// Whether the panel may be converted to a custom panel.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool CanConvertToCustom
+        {
+            get { return true; }
+        }
+
+        /// <summary>
         /// Binds the control to state variable svid of the form's object; a hidden control binds
         /// to nothing.
         /// </summary>
@@ -153,10 +171,7 @@ namespace GalveVio
 
         protected void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)
         {
-            foreach (TeltaNexSelectorButton butt in panel.Controls.OfType<TeltaNexSelectorButton>())
-            {
-                butt.ForeColor = Color.White;
-            }
+            CrownUtilsGraphs.InitializeSelectorDefaults(panel);
         }
 
         protected virtual void InitializeChangeHandlers()

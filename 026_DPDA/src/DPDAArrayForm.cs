@@ -7,7 +7,6 @@ using System.Drawing;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Common;
 using Foundation;
 using CyriTix;
 
@@ -343,8 +342,8 @@ namespace DPDA
 		{
 			InputEQGraph.SelectorPanelName = this.SystemSelectorPanel.Name;
 			InputEQGraph.WidgetPanelName = this.widgetPanel.Name;
-			((TELTANEX.VALRIBEX.Controls.TeltaNexControl) this.SystemSelectorPanel).GraphName = InputEQGraph.Name;
-			((TELTANEX.VALRIBEX.Controls.TeltaNexControl) this.widgetPanel).GraphName = InputEQGraph.Name;
+			this.SystemSelectorPanel.GraphName = InputEQGraph.Name;
+			this.widgetPanel.GraphName = InputEQGraph.Name;
 		}
 
         /// <summary>
@@ -571,7 +570,7 @@ namespace DPDA
             // Editors open only when at least one node in the list is valid.
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DPDAMasterSingalGenerator piSigGen = new DPDAMasterSingalGenerator( this._NodeList );
+                DrivePack.DPMasterSigGenForm piSigGen = new DrivePack.DPMasterSigGenForm( this._NodeList );
                 this.LaunchForm(piSigGen, 23, 0);
             }
          }
@@ -579,7 +578,7 @@ namespace DPDA
         {
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DPDAArrayAmpInfo ampInfo = new DPDAArrayAmpInfo( this._NodeList );
+                DrivePack.DPMasterAmpForm ampInfo = new DrivePack.DPMasterAmpForm( this._NodeList, 1 );
                 this.LaunchForm( ampInfo, (int) 1, 0);
             }
         }
@@ -587,7 +586,7 @@ namespace DPDA
 		{ 
 			if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
 			{
-				DPDAArrayEQ eq = new DPDAArrayEQ( this._NodeList );
+				DrivePack.DPMasterInputEQForm eq = new DrivePack.DPMasterInputEQForm( this._NodeList );
 				this.LaunchForm(eq, (int) 7, 0);
 			}
 		}

@@ -88,11 +88,13 @@ namespace Foundation
         MONITOR,
         // The other version's name, which the Crown room panels use.
         Controls = CONTROL,
+        // The product (master) panels of a device class.
+        Product = 2,
 
         /// <summary>
         /// Names the Shell uses: other names of the members above, and the members it adds.
         /// </summary>
-        SimpleMonitorSource = MONITOR + 1
+        SimpleMonitorSource = 3
     }     
 
     /// <summary>

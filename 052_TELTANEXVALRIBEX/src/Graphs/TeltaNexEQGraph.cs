@@ -226,6 +226,11 @@ namespace TELTANEX.VALRIBEX.Graphs
             set { _curves = value ?? new TeltaNexEQCurve[0]; }
         }
 
+        public int CurveCount
+        {
+            get { return _curves.Length; }
+        }
+
         public bool Active { get; set; }
         public double BandpassGain { get; set; }
         public Color ChannelColor { get; set; }
@@ -397,11 +402,11 @@ namespace TELTANEX.VALRIBEX.Graphs
         public TeltaNexEQCurve SelectedCurve { get; private set; }
 
         /// <summary>
-        /// The selected channel's number.
+        /// The selected channel (null when none is).
         /// </summary>
-        public int SelectedChannel
+        public EQChannel SelectedChannel
         {
-            get { return SelectedChannelNumber; }
+            get { return _channels.FirstOrDefault(c => c != null && c.ChannelNumber == SelectedChannelNumber); }
         }
 
         /// <summary>
