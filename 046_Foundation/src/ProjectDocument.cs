@@ -17,10 +17,9 @@ namespace Foundation
     #region Delegates
 
     /// <summary>
-    /// Handler type for notifications that carry a CaretakerChangedEventArgs; the CaretakerChanges
-    /// enum lists the kinds of undo-history change.
+    /// Handler of the Caretaker's changes: what changed in the undo history or the dirty flag.
     /// </summary>
-    public delegate void CaretakerChangedHandler(object sender, CaretakerChangedEventArgs e);
+    public delegate void CaretakerChangedHandler(CaretakerChanges whatChanged);
 
     #endregion // Delegates
 
@@ -119,6 +118,11 @@ namespace Foundation
         RunVenueMode,
 
         EventFiltering,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        AccessControl,
     }
 
     public enum AssignmentType
@@ -152,6 +156,11 @@ namespace Foundation
         FromIcon,
 
         FromAutoLogout,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        FullAccess
     }
 
     public enum AutoAnswerRingCount
@@ -222,6 +231,13 @@ namespace Foundation
         PresetConfiguration,
 
         AccessControl,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        AuxiliaryDisplay,
+        Interact,
+        ConfigureDevice = DeviceModes,
     }
 
     public enum BLU10ButtonDisplayType
@@ -484,6 +500,17 @@ namespace Foundation
         Redo,
 
         IsDirty,
+
+        /// <summary>
+        /// A venue was loaded (the history starts anew).
+        /// </summary>
+        VenueLoaded,
+
+        /// <summary>
+        /// Other names of the dirty flag's change, which callers use.
+        /// </summary>
+        DirtyFlagChange = IsDirty,
+        DirtyChanged = IsDirty,
     }
 
     public enum CharacterConversion
@@ -506,6 +533,11 @@ namespace Foundation
         MatrixRouter,
 
         MediaEngine,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        ConfigureAudio,
     }
 
     public enum ConnectionType
@@ -596,6 +628,11 @@ namespace Foundation
     public enum CrownModes
     {
         ConfigureControlPorts,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        BiampControl,
     }
 
     public enum CrownOutputControlPortModes
@@ -800,6 +837,12 @@ namespace Foundation
         Amplifier,
 
         Passive,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Area,
+        Wire
     }
 
     public enum DeviceModes
@@ -819,6 +862,12 @@ namespace Foundation
         ClosedWireViewMode,
 
         Loading,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        ConfigureDevice = SoundwebLondon,
+        AmplifierControl = Crown,
     }
 
     public enum DockedControlPanel
@@ -826,6 +875,11 @@ namespace Foundation
         LaunchedCustomPanel,
 
         DevicePanel,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        DockedControlPanel,
     }
 
     public enum DummySubItem
@@ -920,6 +974,27 @@ namespace Foundation
         RoomCombine,
 
         NonHiQNetAVBManager,
+
+        /// <summary>
+        /// Other names of the sections above, which the venue file reader and writer use.
+        /// </summary>
+        Node = Device,
+        Collection = DeviceGroup,
+        Scenes = VenueRecalls,
+        VenuePresetRecall = VenueRecalls,
+        LogicStatement = LogicStatements,
+        ControlPanel = CustomControlPanel,
+        CustomPanel = CustomControlPanel,
+        MasterPanel = MasterControlPanel,
+        OpenWindows = WindowSets,
+        VenueStorage = VenueDataStorage,
+        VenueInfoStore = VenueDataStorage,
+        CompositeTree = CompositeGroupings,
+        RackTemplateRecord = RackTemplates,
+        Link = Links,
+        Preferences = VenuePreferences,
+        PresetConfiguration = Presets,
+        FileVersion = VenuePreferences,
     }
 
     public enum EventLogPurgingPeriod
@@ -1055,6 +1130,14 @@ namespace Foundation
         Kiosk,
 
         ContrioServer,
+
+        /// <summary>
+        /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
+        /// </summary>
+        FunctionalityModes,
+        FunctionalityTabFullOnly,
+        FullScreen = FullScreenOnly,
+        Ribbon = FullyFunctional,
     }
 
     #endregion // Enums

@@ -22,7 +22,12 @@ namespace Foundation.Interfaces
     {
         SUCCESS,
         FAILED,
-        CANCELLED
+        CANCELLED,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Success = SUCCESS
     }
 
     /// <summary>
@@ -96,7 +101,17 @@ namespace Foundation.Interfaces
         Venue,
         Discovered,
         Matched,
-        Synchronized
+        Synchronized,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        IdentificationInProgress,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        Synced = Synchronized
     }
 
     public enum DeviceStateEnabledType
@@ -253,7 +268,14 @@ namespace Foundation.Interfaces
         /// All is int.MaxValue, meaning every bit but the sign bit, so it still covers flags added
         /// up to bit 30.
         /// </summary>
-        All = int.MaxValue
+        All = int.MaxValue,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        PresetTree = Presets,
+        HiQnetDeviceTree = Containers | Devices | Objects | StateVariables | Children | Rooms | VenueRoot,
+        ConfigurablesAndLinksTree = Links | LinkableStateVariables
     }
 
     public enum ExplorerItemType
@@ -297,7 +319,13 @@ namespace Foundation.Interfaces
         None,
         Fail,
         Success,
-        Cancelled
+        Cancelled,
+
+        /// <summary>
+        /// Other names of the results above, which callers use.
+        /// </summary>
+        Succeeded = Success,
+        Aborted = Fail
     }
 
     /// <summary>
@@ -331,7 +359,20 @@ namespace Foundation.Interfaces
         NotMatched,
         DeviceFWUPDTNeedsFlashing,
         DeviceFWUPDTNeedsRebooting,
-        DeviceFWUPDTFlashingInterrupted
+        DeviceFWUPDTFlashingInterrupted,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        NeedsUpdate = DeviceFWUPDTNeedsFlashing,
+        NeedsReboot = DeviceFWUPDTNeedsRebooting,
+        NeedsFUPrestart = DeviceFWUPDTFlashingInterrupted,
+
+        /// <summary>
+        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// </summary>
+        OutOfDate = OutOfDateCompatible,
+        InProgress = DeviceFWUPDTFlashingInterrupted + 1
     }
 
     public enum HiQnetThingType

@@ -1,0 +1,21 @@
+using Foundation.Interfaces;
+using Ninject.Modules;
+using Shell.Factories;
+
+namespace Shell
+{
+    /// <summary>
+    /// Binds the factories of the tools: the event-log FTP client, the go-online driver, the common
+    /// remote and the example screen.
+    /// </summary>
+    public class ToolsModule : NinjectModule
+    {
+        public override void Load()
+        {
+            Bind<IFTPClientFactory>().To<FTPClientFactory>().InSingletonScope();
+            Bind<IGoOnlineDriverFactory>().To<GoOnlineDriverFactory>().InSingletonScope();
+            Bind<ICommonRemoteFactory>().To<CommonRemoteFactory>().InSingletonScope();
+            Bind<IExampleScreenFactory>().To<ExampleScreenFactory>().InSingletonScope();
+        }
+    }
+}
