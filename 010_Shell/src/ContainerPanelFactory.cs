@@ -13,6 +13,12 @@ namespace Shell
 			return (IAssociatePanels) CompositionRoot.Instance.Resolve(typeof (IAssociatePanels), true);
 		}
 
+		public IAssociatePanels CreateAssociatePanel(IUpdatePanel containerPanelViewModel)
+		{
+			return (IAssociatePanels) CompositionRoot.Instance.Resolve(typeof (IAssociatePanels),
+				new System.Tuple<string, object>("containerPanelViewModel", containerPanelViewModel));
+		}
+
 		public void Release(IAssociatePanels instance)
 		{
 			CompositionRoot.Instance.Release(instance);

@@ -53,6 +53,23 @@ namespace Shell
         }
 
         /// <summary>
+        /// The room-combine panel is built over the room combines that reference the room; the other
+        /// room panels are the Crown room panels' plug-in's (no IHProFormBase of theirs is built here).
+        /// </summary>
+        public IHProFormBase CreateRoomPanel(RoomPanelType type, IRoomModel roomModel, FormId formID)
+        {
+            if (type == RoomPanelType.ConglomerateRoomCombinePanel)
+                return CreateConglomerateRoomCombinePanel(roomModel, formID) as IHProFormBase;
+            return null;
+        }
+
+        public IAssociateRoomPanels CreateAssociateRoomPanel(IUpdatePanel roomViewModel)
+        {
+            return CompositionRoot.Instance.Resolve(typeof (IAssociateRoomPanels),
+                                                    new System.Tuple<string, object>("roomViewModel", roomViewModel)) as IAssociateRoomPanels;
+        }
+
+        /// <summary>
         /// Both Release overloads go through the same container call; they differ only in the
         /// accepted type.
         /// </summary>

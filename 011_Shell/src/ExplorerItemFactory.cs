@@ -90,7 +90,7 @@ namespace Shell
             {
                 // Racks, arrays and rooms are created without a parent. A collection of any other
                 // type falls through and returns null.
-                if (venueCollection is RackModel)
+                if (venueCollection is Rack)
                 {
                     return new RackExplorerItem(venueCollection, null, netSyncVmFromVenueElement);
 

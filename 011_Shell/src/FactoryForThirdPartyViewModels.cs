@@ -9,7 +9,10 @@ namespace Shell
     /// </summary>
     public class FactoryForThirdPartyViewModels : IFactoryForThirdPartyViewModels
     {
-        public IStateVariableGridViewModel CreateStateVariableGrid(IVenueElementKey modelKey)
+        /// <summary>
+        /// The grid finds its node in the model store by the key; nodeRetrievalFunc is not handed on.
+        /// </summary>
+        public IStateVariableGridViewModel CreateStateVariableGrid(IVenueElementKey modelKey, System.Func<IVenueElementKey, IThirdPartyNode> nodeRetrievalFunc = null)
         {
             // "as" gives null instead of throwing when the resolved object is not the requested
             // interface.
@@ -45,6 +48,18 @@ namespace Shell
                                                   System.Tuple.Create<string, object>( "modelKey", modelKey ) ) as ITpcVenuePresetsGrid;
 
             return newInstance;
+        }
+
+        public IParameterPresetsGridViewModel CreateParameterPresetsGrid(IVenueElementKey modelKey, System.Func<IVenueElementKey, IThirdPartyNode> nodeRetrievalFunc)
+        {
+            return CompositionRoot.Instance.Resolve( typeof( IParameterPresetsGridViewModel ),
+                                                     System.Tuple.Create<string, object>( "modelKey", modelKey ),
+                                                     System.Tuple.Create<string, object>( "nodeRetrievalFunc", nodeRetrievalFunc ) ) as IParameterPresetsGridViewModel;
+        }
+
+        public void Release(object o)
+        {
+            CompositionRoot.Instance.Release(o);
         }
     }
 }

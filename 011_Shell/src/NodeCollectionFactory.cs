@@ -31,7 +31,7 @@ namespace Shell
             switch (type)
             {
                 case DeviceContainerType.Rack:
-                    return new RackModel(name, key);
+                    return new Rack(name, key);
                 case DeviceContainerType.Array :
                     return new ArrayModel(name, key);
                 case DeviceContainerType.Area :
@@ -43,6 +43,24 @@ namespace Shell
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// A room of the kind given; its kind is its floor's (CreateRoomCollection).
+        /// </summary>
+        public INodeCollection Create(RoomTypes type, string name, IVenueElementKey key = null)
+        {
+            return new RoomModel(name, key);
+        }
+
+        public IRoomCollectionModel CreateRoomCollection(RoomTypes type, string name, IVenueElementKey key = null)
+        {
+            return new RoomCollectionModel(name, type, key);
+        }
+
+        public IBuildingModel CreateBuilding(RoomTypes type, string name, int gridSize, IVenueElementKey key = null)
+        {
+            return new BuildingModel(name, type, gridSize, key);
         }
 
         public IResizableModel Create(SimpleObjects type, int gridSize)

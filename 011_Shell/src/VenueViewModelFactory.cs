@@ -2,6 +2,7 @@ using System;
 using Foundation;
 using Foundation.Interfaces;
 using Foundation.Interfaces.Venue;
+using CyriTix;
 
 namespace Shell
 {
@@ -12,6 +13,15 @@ namespace Shell
         /// decides which view model it gets; a model matching none gives null.
         /// </summary>
         public IVenueObject Create(IVenueItem model, ISurface parent)
+        {
+            var viewModel = CreateViewModel(model, parent);
+            Action<IVenueObject> callbacks;
+            if (viewModel != null && _listeners.TryGetValue(viewModel.Key, out callbacks))
+                callbacks(viewModel);
+            return viewModel;
+        }
+
+        private IVenueObject CreateViewModel(IVenueItem model, ISurface parent)
         {
             var device = model as IVenueDevice;
             var soundwebNode = model as ISoundwebLondonNode;
@@ -32,14 +42,14 @@ namespace Shell
                 // interface.
                 return CompositionRoot.Instance.Resolve(typeof(ICobranetSoundwebDeviceViewModel),
                                                         new Tuple<string, object>("model", cobranet),
-                                                        new Tuple<string, object>("parent", parent)) as ICobranetSoundwebDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
             if (dante != null)
             {
                 return  CompositionRoot.Instance.Resolve(typeof(IDanteSoundwebDeviceViewModel),
                                                          new Tuple<string, object>("model", dante),
-                                                         new Tuple<string, object>("parent", parent)) as IDanteSoundwebDeviceViewModel;
+                                                         new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
             if (soundwebNode != null)
@@ -49,16 +59,16 @@ namespace Shell
                 if (soundwebNode.ClassID == 301)
                     return CompositionRoot.Instance.Resolve(typeof(IBLU100DeviceViewModel),
                                                             new Tuple<string, object>("model", soundwebNode),
-                                                            new Tuple<string, object>("parent", parent)) as IBLU100DeviceViewModel;
+                                                            new Tuple<string, object>("parent", parent)) as IVenueObject;
 
                 if (soundwebNode.ClassID == 307)
                     return CompositionRoot.Instance.Resolve(typeof(IBLUGPXDeviceViewModel),
                                                             new Tuple<string, object>("model", soundwebNode),
-                                                            new Tuple<string, object>("parent", parent)) as IBLUGPXDeviceViewModel;
+                                                            new Tuple<string, object>("parent", parent)) as IVenueObject;
 
                 return CompositionRoot.Instance.Resolve(typeof(ISoundwebDeviceViewModel),
                                                         new Tuple<string, object>("model", soundwebNode),
-                                                        new Tuple<string, object>("parent", parent)) as ISoundwebDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
 
             }
 
@@ -68,21 +78,21 @@ namespace Shell
             {
                 return CompositionRoot.Instance.Resolve(typeof(ICalnoRoDeviceViewModel),
                                                         new Tuple<string, object>("model", crownControlPorts),
-                                                        new Tuple<string, object>("parent", parent)) as ICalnoRoDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
             if (crownNode != null)
             {
                 return CompositionRoot.Instance.Resolve(typeof(ICrownDRADETIADeviceViewModel),
                                                         new Tuple<string, object>("model", crownNode),
-                                                        new Tuple<string, object>("parent", parent)) as ICrownDRADETIADeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
             if (blankDevice != null)
             {
                 return CompositionRoot.Instance.Resolve(typeof(IBlankDeviceViewModel),
                                                         new Tuple<string, object>("model", blankDevice),
-                                                        new Tuple<string, object>("parent", parent)) as IBlankDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
 
@@ -90,14 +100,14 @@ namespace Shell
             {
                 return CompositionRoot.Instance.Resolve(typeof(IThirdPartyNodeViewModel),
                                                         new Tuple<string, object>("model", thirdParty),
-                                                        new Tuple<string, object>("parent", parent)) as IThirdPartyNodeViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }
 
             if (passiveDevice != null)
             {
                 return CompositionRoot.Instance.Resolve(typeof(IPassiveDeviceViewModel),
                                                         new Tuple<string, object>("model", passiveDevice),
-                                                        new Tuple<string, object>("parent", parent)) as IPassiveDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
 
             }
 
@@ -107,7 +117,7 @@ namespace Shell
             {
                 return CompositionRoot.Instance.Resolve(typeof(IDeviceViewModel),
                                                         new Tuple<string, object>("model", device),
-                                                        new Tuple<string, object>("parent", parent)) as IDeviceViewModel;
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
             }         
 
             return null;
@@ -119,6 +129,32 @@ namespace Shell
         public void Release(IVenueObject instance)
         {
             CompositionRoot.Instance.Release(instance);
+        }
+
+        /// <summary>
+        /// The callbacks wait for the view model of a key: Create hands each view model it made to those
+        /// of its key.
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<IVenueElementKey, Action<IVenueObject>> _listeners =
+            new System.Collections.Generic.Dictionary<IVenueElementKey, Action<IVenueObject>>();
+
+        public void ListenForKey(IVenueElementKey key, Action<IVenueObject> callback)
+        {
+            Action<IVenueObject> callbacks;
+            _listeners.TryGetValue(key, out callbacks);
+            _listeners[key] = callbacks + callback;
+        }
+
+        public void StopListeningForKey(IVenueElementKey key, Action<IVenueObject> callback)
+        {
+            Action<IVenueObject> callbacks;
+            if (!_listeners.TryGetValue(key, out callbacks))
+                return;
+            callbacks -= callback;
+            if (callbacks == null)
+                _listeners.Remove(key);
+            else
+                _listeners[key] = callbacks;
         }
 
         public void Release(ICollectionViewModel instance)

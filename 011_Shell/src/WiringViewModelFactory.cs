@@ -60,6 +60,21 @@ namespace Shell
         }
 
         // ---------------------------------------------------------------------------
+        public IConnectorViewModel Create(IWireDock model, WireSurfaceType type, double surfaceScale,
+                                          IWireSurfaceScreenKey surfaceKey, IWirableViewModel parent)
+        {
+            // The connector takes only the dock, the surface's type and its zoom; the surface and
+            // the owner are the callers' to keep.
+            return Create(model, type, surfaceScale);
+        }
+
+        // ---------------------------------------------------------------------------
+        public IWireViewModel Create(IWireModel model, IWireSurfaceScreenKey parentKey, IGridInfo grid)
+        {
+            return Create(model, parentKey, grid, this);
+        }
+
+        // ---------------------------------------------------------------------------
         public IWireViewModel Create(IWireModel model, IWireSurfaceScreenKey parentKey,
                                      IGridInfo grid, IWiringViewModelFactory vmFactory)
         {

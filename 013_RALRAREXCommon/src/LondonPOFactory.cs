@@ -62,6 +62,7 @@ namespace RALRAREX.Common
         }
 
         public IProcessingObjectType Type { get; private set; }
+        public IProcessingObjectType PoType { get { return Type; } }
         public IWireSurfaceScreenKey AssociatedSurface { get; private set; }
         public IVenueElementKey Key { get; private set; }
         public object Parent { get; private set; }

@@ -117,6 +117,14 @@ namespace Renmebex.Transcend
             get { return 0; }
         }
 
+        /// <summary>
+        /// A Transcend object is of no London processing-object kind.
+        /// </summary>
+        public IProcessingObjectType PoType
+        {
+            get { return null; }
+        }
+
         public IWirableVirtualDevice ParentVirtualDevice
         {
             get { return VirtualDevice as IWirableVirtualDevice; }

@@ -4,6 +4,11 @@ namespace Shell.Factories
 {
     public class PropertiesSnapShotFactory : IPropertiesSnapShotFactory
     {
+        public ISerializablePropertiesSnapShot CreateSnapShot()
+        {
+            return CompositionRoot.Instance.Resolve(typeof (ISerializablePropertiesSnapShot)) as ISerializablePropertiesSnapShot;
+        }
+
         /// <summary>
         /// Hands the snapshot back to the container so it is released there.
         /// </summary>

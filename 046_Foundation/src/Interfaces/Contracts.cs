@@ -240,6 +240,8 @@ namespace Foundation.Interfaces
     /// </summary>
     public interface IDeviceAndEnumKey : IVenueElementMultiKey
     {
+        /// <summary>The screen of the device the key names (the Shell's surface factory switches on it).</summary>
+        System.Enum EnumKey { get; }
     }
 
     public interface IDeviceChannelData
@@ -675,9 +677,25 @@ namespace Foundation.Interfaces
         /// The state the device reports (locate, ...).
         /// </summary>
         enDeviceState CurrentDeviceState { get; set; }
+
+        /// <summary>The node's key in the venue.</summary>
+        IVenueElementKey Key { get; }
+
+        /// <summary>Whether the node is still busy (compiling, loading, sending to its device).</summary>
+        bool Busy { get; }
+
+        /// <summary>Whether the node is matched with a device on the network.</summary>
+        bool IsMatched { get; }
     }
 
     public interface INonHiQnetDevice
+    {
+    }
+
+    /// <summary>
+    /// A blank panel that fills rack spaces (the venue gives it the blank device view model).
+    /// </summary>
+    public interface IBlankDevice
     {
     }
 
@@ -691,6 +709,12 @@ namespace Foundation.Interfaces
         /// The HiQnet class id of the object.
         /// </summary>
         ushort ClassID { get; }
+
+        /// <summary>
+        /// The kind of object (the Shell's wiring view model factory picks the view model by its ID);
+        /// null for an object of no listed kind.
+        /// </summary>
+        IProcessingObjectType PoType { get; }
 
         /// <summary>
         /// How many outputs the object has; none for an object that only receives.
@@ -770,6 +794,7 @@ namespace Foundation.Interfaces
 
     public interface IRoomModel
     {
+        IVenueElementKey Key { get; }
     }
 
     public interface IRoomViewModel
@@ -814,6 +839,10 @@ namespace Foundation.Interfaces
     {
         ushort Address { get; }
         IVenueElementKey Key { get; }
+        ushort ClassID { get; }
+
+        /// <summary>Whether the node is still busy compiling or sending its configuration.</summary>
+        bool Busy { get; }
 
         /// <summary>
         /// The virtual device that holds the links the node owns.

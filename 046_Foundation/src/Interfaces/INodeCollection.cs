@@ -22,7 +22,8 @@ namespace Foundation.Interfaces
         ICanCutAndCopy, 
         INameable, 
         IDisposable, 
-        ICanBeExported
+        ICanBeExported,
+        System.Collections.Generic.IEnumerable<IVenueDevice>
     {
         Size Size { get; set; }
         

@@ -8,7 +8,7 @@ namespace Storage
     /// A blank panel: it fills rack spaces and has no HiQnet device behind it, like a passive
     /// device.
     /// </summary>
-    public class BlankDevice : PassiveDevice
+    public class BlankDevice : PassiveDevice, IBlankDevice
     {
         public BlankDevice(ushort id, bool persistOfflineDevice, IQMessaging networking, IProductInfo product)
             : base(id, persistOfflineDevice, networking, product)
