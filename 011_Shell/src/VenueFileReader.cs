@@ -388,7 +388,7 @@ namespace Shell
                         pathToGroup = "\\";
 
                     // Get the appropriate prodInfo from the collection based on the classname information
-                    IProductInfo prodInfo = _productInfoCollection.GetProdInfoFromClassName(className);
+                    IProductInfo prodInfo = _productInfoCollection.FindProductClassName(className);
                     // An unknown class name is logged and the device is skipped. The method still
                     // returns true.
                     if (prodInfo == null)

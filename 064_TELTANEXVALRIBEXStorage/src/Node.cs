@@ -615,6 +615,11 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return _parent == null ? "\\" : _parent.Path; }
         }
 
+        /// <summary>
+        /// The group path a venue file saved the device under, which the load simulator reports for it.
+        /// </summary>
+        public string LoadSimGroupPath { get; set; }
+
         public string Brand
         {
             get { return ProductInfo.Brand; }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Foundation.Interfaces;
 
 namespace TELTANEX.VALRIBEX.Storage
 {
@@ -13,6 +14,29 @@ namespace TELTANEX.VALRIBEX.Storage
         /// progress); false stops the reading.
         /// </summary>
         public delegate bool LoadVenueFileNodesCallback(object userContext);
+
+        /// <summary>
+        /// A device of the product whose node class is className, read from a venue file's node entry under
+        /// the address it was saved with, outside the venue (the load simulator serves such devices on the
+        /// network). Null for a product no plug-in provides.
+        /// </summary>
+        public static IVenueDevice CreateProduct(string name, string className, ushort address, bool persistOfflineDevice,
+            System.Xml.XmlTextReader reader, bool preserveAddress)
+        {
+            IProductInfo product = Instance.Products.FindProductClassName(className);
+            Node node = product == null ? null : Instance.MakeNode(product.ProductName, address);
+            if (node == null)
+            {
+                return null;
+            }
+            node.FromXml(reader);
+            node.Name = name;
+            if (preserveAddress)
+            {
+                node.Address = address;
+            }
+            return node;
+        }
 
         /// <summary>
         /// True while a venue file is being read.

@@ -60,6 +60,15 @@ namespace ControlPanels
             return _panels.Values.FirstOrDefault(p => p.FormId == formId);
         }
 
+        /// <summary>
+        /// The form id of the panel of that name; null when there is none.
+        /// </summary>
+        public FormId GetCustomPanelFormId(string panelName)
+        {
+            CustomControlPanel panel = GetCustomPanel(panelName);
+            return panel == null ? null : panel.FormId;
+        }
+
         public List<string> GetCustomPanelNames()
         {
             return _panels.Keys.ToList();

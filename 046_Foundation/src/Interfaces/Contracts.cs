@@ -656,7 +656,7 @@ namespace Foundation.Interfaces
         bool RulesEventActive { get; set; }
     }
 
-    public interface INode
+    public interface INode : IHaveKey<IVenueElementKey>
     {
         /// <summary>
         /// The HiQnet device address of the node.
@@ -677,9 +677,6 @@ namespace Foundation.Interfaces
         /// The state the device reports (locate, ...).
         /// </summary>
         enDeviceState CurrentDeviceState { get; set; }
-
-        /// <summary>The node's key in the venue.</summary>
-        IVenueElementKey Key { get; }
 
         /// <summary>Whether the node is still busy (compiling, loading, sending to its device).</summary>
         bool Busy { get; }

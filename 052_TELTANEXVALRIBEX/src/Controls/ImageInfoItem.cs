@@ -96,5 +96,74 @@ namespace TELTANEX.VALRIBEX.Controls
             }
             Serializing?.Invoke();
         }
+
+        /// <summary>
+        /// Whether images are being joined into the library from elsewhere (off while a venue file's
+        /// library is read).
+        /// </summary>
+        public bool Integrating { get; set; }
+
+        public void Clear()
+        {
+            _items.Clear();
+        }
+
+        /// <summary>
+        /// Starts a save's marking: every image is unmarked until a panel that shows it marks it again.
+        /// </summary>
+        public void SetNextGarbageCollectionTag()
+        {
+            foreach (ImageInfoItem item in _items.Values)
+            {
+                item.Marked = false;
+            }
+        }
+
+        /// <summary>
+        /// The marked images: index, resource name, source and, for a file or special image, the picture
+        /// as PNG (base 64).
+        /// </summary>
+        public void ToXml(System.Xml.XmlWriter writer)
+        {
+            foreach (ImageInfoItem item in _items.Values)
+            {
+                if (!item.Marked)
+                {
+                    continue;
+                }
+                writer.WriteStartElement("Image");
+                writer.WriteAttributeString("Index", item.Index.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                writer.WriteAttributeString("ResourceName", item.ResourceName ?? string.Empty);
+                writer.WriteAttributeString("ResType", item.ResType.ToString());
+                if (item.Image != null && item.ResType != ResType.BUILTIN)
+                {
+                    using (var stream = new System.IO.MemoryStream())
+                    {
+                        item.Image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                        writer.WriteString(System.Convert.ToBase64String(stream.ToArray()));
+                    }
+                }
+                writer.WriteEndElement();
+            }
+        }
+
+        /// <summary>
+        /// Reads the images ToXml wrote, from the reader on the element that holds them.
+        /// </summary>
+        public void FromXml(System.Xml.XmlReader reader)
+        {
+            var library = System.Xml.Linq.XElement.Load(reader.ReadSubtree());
+            foreach (var element in library.Elements("Image"))
+            {
+                Image image = null;
+                if (!string.IsNullOrEmpty(element.Value))
+                {
+                    image = Image.FromStream(new System.IO.MemoryStream(System.Convert.FromBase64String(element.Value)));
+                }
+                Add(new ImageInfoItem(int.Parse((string)element.Attribute("Index"), System.Globalization.CultureInfo.InvariantCulture),
+                    (string)element.Attribute("ResourceName"), image, false,
+                    (ResType)System.Enum.Parse(typeof(ResType), (string)element.Attribute("ResType"))));
+            }
+        }
     }
 }

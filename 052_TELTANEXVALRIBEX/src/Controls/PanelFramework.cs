@@ -260,6 +260,22 @@ namespace TELTANEX.VALRIBEX.Controls
         public CustomPanelTypes PanelType { get; set; }
 
         /// <summary>
+        /// Marks the library's images that the panel's controls show (a venue file keeps those).
+        /// </summary>
+        public void MarkImages()
+        {
+            foreach (TeltaNexControl control in GetControlsOfType<TeltaNexControl>())
+            {
+                ImageInfoItem item = control.BackgroundImageInfo == null ? null
+                    : ImageLibrarian.Instance.LookupResource(control.BackgroundImageInfo.ResourceName);
+                if (item != null)
+                {
+                    item.MarkImages();
+                }
+            }
+        }
+
+        /// <summary>
         /// The state variables the panel's controls show, by device.
         /// </summary>
         public Dictionary<Node, HashSet<StateVariable>> GetNodeToStateVariableMap()
