@@ -2,6 +2,7 @@ using Caliburn.Micro;
 using Foundation;
 using Foundation.Enums;
 using Foundation.Interfaces;
+using Foundation.Enumerations;
 using Foundation.Observable;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Models;

@@ -1,4 +1,5 @@
 using System;
+using Foundation;
 using Foundation.Interfaces;
 
 namespace Shell

@@ -18,5 +18,27 @@ namespace Utilities
         {
             return className != null && className.StartsWith("PCM", System.StringComparison.OrdinalIgnoreCase);
         }
+
+        /// <summary>
+        /// One past the highest serial port number (COMn) the network connection dialog looks for.
+        /// </summary>
+        public const int COM_PORT_UPPER_INDEX = 33;
+
+        /// <summary>
+        /// Whether the class id is of a RALRAREX (Soundweb London) device.
+        /// </summary>
+        public static bool IsRalrarexDevice(ushort classID)
+        {
+            return RALRAREXNodeIDHelpers.IsRALRAREXDevice(classID);
+        }
+
+        /// <summary>
+        /// A zoom scale of an older file, whose scales ran from oldMinimum to oldMaximum, on today's
+        /// scale, where oldMaximum is 1.
+        /// </summary>
+        public static void UpconvertScale(ref double scale, double oldMinimum, double oldMaximum)
+        {
+            scale = System.Math.Min(System.Math.Max(scale, oldMinimum), oldMaximum) / oldMaximum;
+        }
     }
 }

@@ -190,6 +190,7 @@ namespace Utilities
         public abstract XElement ToXml();
         public abstract void FromXml(XElement r);
         public abstract string ToXmlAttributeString();
+        public abstract object Value { get; }
         public abstract override int GetHashCode();
         public abstract int CompareTo(IVenueElementKey x, IVenueElementKey y);
 
@@ -219,6 +220,11 @@ namespace Utilities
     {
         protected Guid _guid;
         protected abstract string XmlString { get; }
+
+        public override object Value
+        {
+            get { return _guid; }
+        }
 
         public GuidKey()
         {

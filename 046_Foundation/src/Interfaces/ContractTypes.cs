@@ -199,6 +199,14 @@ namespace Foundation.Interfaces
 
         public ushort SVID { get; private set; }
 
+        /// <summary>
+        /// The object's address and the state variable's id, as the key's attribute text.
+        /// </summary>
+        public object Value
+        {
+            get { return ToXmlAttributeString(); }
+        }
+
         public XElement ToXml()
         {
             return new XElement("STATE_VARIABLE_ADDRESS", new XAttribute("Object", ObjectAddress), new XAttribute("SVID", SVID));

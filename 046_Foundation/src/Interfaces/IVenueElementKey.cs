@@ -12,5 +12,10 @@ namespace Foundation.Interfaces
         /// Key as a string for use in an XML attribute.
         /// </summary>
         string ToXmlAttributeString();
+
+        /// <summary>
+        /// The value that tells the key from others (a GUID for the GUID keys).
+        /// </summary>
+        object Value { get; }
     }
 }
