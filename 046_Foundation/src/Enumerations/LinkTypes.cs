@@ -32,8 +32,9 @@ namespace Foundation.Enumerations
         RadioLinkedOff = RadioOff,
 
         /// <summary>
-        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// A radio link of audio channels (its controller switches the channels' audio); saved by name.
         /// </summary>
-        RadioAudio = Radio
+        [Description("Radio Audio")]
+        RadioAudio = RadioOff + 1
     }
 }

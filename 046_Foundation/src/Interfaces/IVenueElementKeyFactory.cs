@@ -9,6 +9,7 @@ namespace Foundation.Interfaces
     public interface IVenueElementKeyFactory
     {
         IVenueElementKey MakeNewKey(VenueElementKeyType keyType);
+        IVenueElementKey MakeElementKey(System.Guid guid);
         IVenueElementKey MakeKeyFromXml(XElement xml);
         IVenueElementKey MakeKeyFromString(string stringToParse, VenueElementKeyType keyType);
         /// <summary>

@@ -99,6 +99,11 @@ namespace Foundation.Interfaces
                 {
                     return new XElement("Empty");
                 }
+
+                public object Value
+                {
+                    get { return null; }
+                }
             }
 
             public IRalrarexPresetKey GenerateKeyFromXML(XElement data)
