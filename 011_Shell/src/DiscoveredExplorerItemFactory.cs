@@ -5,6 +5,7 @@ using Foundation.Interfaces;
 using System;
 
 using TELTANEX.VALRIBEX.Storage;
+using Utilities;
 
 namespace Shell
 {

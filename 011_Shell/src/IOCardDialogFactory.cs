@@ -1,6 +1,8 @@
 using Controls.ViewModels;
 
+using Foundation;
 using Foundation.Interfaces;
+using RALRAREX.Common;
 
 using System;
 using System.Collections.Generic;
@@ -29,7 +31,7 @@ namespace Shell
             _possibleCards = FindDefaultIOCards();
         }
 
-        public IDeviceIOCardSettings ShowDialog(bool canLaunchDevice, IIOCardConfiguration config = null)
+        public IDeviceIOCardSettings ShowDialog(bool canLaunchDevice, IIOCardConfiguration config = null, ISoundwebLondonNode ralrarexNode = null)
         {
             // Sorted again on every call, using IOCardData's own ordering.
             _possibleCards.Sort();
@@ -37,7 +39,8 @@ namespace Shell
             var vm = CompositionRoot.Instance.Resolve(typeof(IOCardDialogViewModel),
                 new Tuple<string, object>("cardTypes", _possibleCards),
                 new Tuple<string, object>("canLaunchDevice", canLaunchDevice),
-                new Tuple<string, object>("config", config)) as IOCardDialogViewModel;
+                new Tuple<string, object>("config", config),
+                new Tuple<string, object>("ralrarexNode", ralrarexNode)) as IOCardDialogViewModel;
 
             _windowGovernor.ShowDialog(vm);
 
@@ -47,6 +50,14 @@ namespace Shell
             CompositionRoot.Instance.Release(vm);
 
             return vm;
+        }
+
+        /// <summary>
+        /// The cards of devices about to be added: the dialog, from which their panel may be opened.
+        /// </summary>
+        public IDeviceIOCardSettings GetDeviceIOCardSettings(QuantityItem<IProductInfo> products)
+        {
+            return ShowDialog(true);
         }
 
         private List<Utilities.IOCardData> FindDefaultIOCards()
