@@ -50,3 +50,20 @@ namespace Infragistics.Windows.DockManager
         VisibleOrder
     }
 }
+
+namespace Infragistics.Windows.DockManager
+{
+    /// <summary>
+    /// Data of the dock manager's pane events (a pane activated or added): the view model its
+    /// content is bound to.
+    /// </summary>
+    public class PaneChangedEventArgs : EventArgs
+    {
+        public PaneChangedEventArgs(object viewModel)
+        {
+            ViewModel = viewModel;
+        }
+
+        public object ViewModel { get; private set; }
+    }
+}
