@@ -17,6 +17,14 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return _instance ?? (_instance = new DeskTopCollection()); }
         }
 
+        /// <summary>
+        /// Starts the desktop's values afresh.
+        /// </summary>
+        public static void CreateInstance()
+        {
+            _instance = new DeskTopCollection();
+        }
+
         public static void DestroyInstance()
         {
             _instance = null;

@@ -95,6 +95,11 @@ namespace Infragistics.Windows.Controls
     /// </summary>
     public class XamTabControl : System.Windows.Controls.TabControl
     {
+        /// <summary>
+        /// Content shown after the tab headers, in the header row (the Shell puts its event log and help
+        /// buttons there).
+        /// </summary>
+        public object PostTabItemContent { get; set; }
     }
 }
 

@@ -69,7 +69,7 @@ namespace Foundation.Interfaces
     /// <summary>
     /// Keeps the venue's BLU link buses.
     /// </summary>
-    public interface IBLULinkBusManager
+    public interface IBLULinkBusManager : IStreamXml
     {
         System.Collections.ObjectModel.ObservableCollection<IBLULinkBus> BluLinkBusList { get; }
 

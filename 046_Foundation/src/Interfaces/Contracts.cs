@@ -461,7 +461,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IExplorer
+    public interface IExplorer : IWindowViewModel
     {
         /// <summary>
         /// Sorts the explorer's items.
@@ -653,7 +653,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface INavigationElement
+    public interface INavigationElement : IWindowViewModel
     {
         /// <summary>
         /// Whether a rule of the rule engine is in force (shown on the navigation bar).
@@ -737,7 +737,7 @@ namespace Foundation.Interfaces
         IProcessingObject Model { get; }
     }
 
-    public interface IPropertiesGrid
+    public interface IPropertiesGrid : IWindowViewModel
     {
         /// <summary>
         /// Shows the selected objects' properties again.
@@ -914,8 +914,34 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IVenueViewModel : Caliburn.Micro.IScreen
+    public interface IVenueViewModel : IWindowViewModel
     {
+        /// <summary>
+        /// Shows a venue item read from a venue file (a device or a container) by its view model.
+        /// </summary>
+        void AddElementFromStream(IVenueItem item);
+
+        /// <summary>
+        /// The view model of the key on the venue; null when there is none.
+        /// </summary>
+        IVenueObject Find(IVenueElementKey key);
+
+        /// <summary>
+        /// Told when a venue file has been read.
+        /// </summary>
+        void FileLoaded();
+
+        void RemoveAllElements();
+
+        /// <summary>
+        /// Back to the origin, at the zoom of 1.
+        /// </summary>
+        void ResetOffsetAndOverrideZoom();
+
+        /// <summary>
+        /// An empty venue at the origin.
+        /// </summary>
+        void RevertToDefault();
     }
 
     public interface IVirtualDevice

@@ -225,6 +225,14 @@ namespace AccessControl
 
         public bool IsAccessControlEnabled { get; set; }
 
+        /// <summary>
+        /// Makes the admin the current user (a new venue has nothing to restrict).
+        /// </summary>
+        public void SetAdminCurrentUser()
+        {
+            CurrentUser = AdminUser;
+        }
+
         public byte[] RestorableAdminPassword { get; set; }
 
         public void AddUser(string userName, string password)

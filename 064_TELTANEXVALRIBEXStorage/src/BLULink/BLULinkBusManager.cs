@@ -74,6 +74,33 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
             return BluLinkBusList.FirstOrDefault(b => b.Id == id);
         }
 
+        /// <summary>
+        /// The buses, as a venue file keeps them (the writer wraps them in its own element).
+        /// </summary>
+        public void ToXml(System.Xml.XmlTextWriter w)
+        {
+            foreach (IBLULinkBus bus in BluLinkBusList)
+            {
+                bus.ToXml().WriteTo(w);
+            }
+        }
+
+        /// <summary>
+        /// The buses of a venue file, from the reader on the element that holds them, in place of the
+        /// present ones.
+        /// </summary>
+        public void FromXml(System.Xml.XmlTextReader r)
+        {
+            var buses = System.Xml.Linq.XElement.Load(r.ReadSubtree());
+            BluLinkBusList.Clear();
+            foreach (var element in buses.Elements("BLULinkBus"))
+            {
+                var bus = new BLULinkBus();
+                bus.FromXml(element);
+                AddBluLinkBus(bus);
+            }
+        }
+
         private void OnElementRemoved(IVenueItem item)
         {
             INode node = item as INode;

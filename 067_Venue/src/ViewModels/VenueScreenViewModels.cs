@@ -4,6 +4,7 @@ using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
 using Infragistics.Windows.DockManager;
+using Utilities.ViewModels;
 
 namespace Venue.ViewModels
 {
@@ -11,16 +12,79 @@ namespace Venue.ViewModels
     /// The venue screen, whose layers show the venue's devices; it counts the venue's devices matched to the
     /// devices on the network and tells the count's receivers each time a match changes.
     /// </summary>
-    public class LayeredVenueViewModel : Screen, IVenueViewModel, INotifyOfMatchedDeviceCount
+    public class LayeredVenueViewModel : Surface<IVenueObject>, IVenueViewModel, INotifyOfMatchedDeviceCount
     {
         private readonly IVenueModel _venue;
+        private readonly IVenueViewModelFactory _viewModels;
+        private double _zoom = 1;
+        private System.Windows.Point _offset;
         private readonly List<IReceiveDeviceCountUpdates> _receivers = new List<IReceiveDeviceCountUpdates>();
 
-        public LayeredVenueViewModel(IVenueModel venue, INodeEvents nodeEvents)
+        public LayeredVenueViewModel(IVenueModel venue, INodeEvents nodeEvents, IVenueViewModelFactory viewModels)
         {
             _venue = venue;
+            _viewModels = viewModels;
             DisplayName = "Venue";
             nodeEvents.IsMatchedChanged += node => MatchedCountChanged();
+        }
+
+        /// <summary>
+        /// The venue is a document, the one of its order.
+        /// </summary>
+        public IWindowRemote Remote { get; private set; }
+        public DockManagerSettings DefaultDisplaySettings { get { return new DockManagerSettings(true, PaneLocation.Document, true, false); } }
+        public DocumentOrderOptions DockOrder { get { return DocumentOrderOptions.Venue; } }
+        public bool ReplacesViewsOfSameOrder { get { return true; } }
+        public IVenueElementKey AssociatedElementKey { get { return null; } }
+
+        public double Zoom
+        {
+            get { return _zoom; }
+            set { _zoom = value; NotifyOfPropertyChange(() => Zoom); }
+        }
+
+        public System.Windows.Point Offset
+        {
+            get { return _offset; }
+            set { _offset = value; NotifyOfPropertyChange(() => Offset); }
+        }
+
+        /// <summary>
+        /// The item's view model joins the venue's items; an item that has none is not shown.
+        /// </summary>
+        public void AddElementFromStream(IVenueItem item)
+        {
+            IVenueObject viewModel = _viewModels.Create(item, this as ISurface);
+            if (viewModel != null)
+            {
+                Items.Add(viewModel);
+            }
+        }
+
+        public void FileLoaded()
+        {
+            Refresh();
+        }
+
+        public void RemoveAllElements()
+        {
+            foreach (IVenueObject item in Items.ToList())
+            {
+                _viewModels.Release(item);
+            }
+            Items.Clear();
+        }
+
+        public void ResetOffsetAndOverrideZoom()
+        {
+            Offset = new System.Windows.Point();
+            Zoom = 1;
+        }
+
+        public void RevertToDefault()
+        {
+            RemoveAllElements();
+            ResetOffsetAndOverrideZoom();
         }
 
         public int MatchedDeviceCount

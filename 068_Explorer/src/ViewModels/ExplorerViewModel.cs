@@ -32,6 +32,16 @@ namespace Explorer.ViewModels
             _store.AddRootItemIfNeeded(TreeItemType.Venue);
         }
 
+
+        /// <summary>
+        /// A pane of its own, docked at the left beside the documents; it has no remote of its own.
+        /// </summary>
+        public IWindowRemote Remote { get; private set; }
+        public DockManagerSettings DefaultDisplaySettings { get { return new DockManagerSettings(); } }
+        public DocumentOrderOptions DockOrder { get { return DocumentOrderOptions.Auxiliary; } }
+        public bool ReplacesViewsOfSameOrder { get { return false; } }
+        public IVenueElementKey AssociatedElementKey { get { return null; } }
+
         public IEnumerable Items
         {
             get { return _items; }

@@ -1,4 +1,5 @@
 using Caliburn.Micro;
+using Foundation;
 using Foundation.Interfaces;
 
 namespace Controls.ViewModels
@@ -7,7 +8,7 @@ namespace Controls.ViewModels
     /// The navigation bar under the ribbon: it shows when a rule of the rule engine is in force, and
     /// holds the room-combine selection.
     /// </summary>
-    public class NavigationBarControlViewModel : PropertyChangedBase, INavigationElement
+    public class NavigationBarControlViewModel : Screen, INavigationElement
     {
         private bool _rulesEventActive;
 
@@ -17,6 +18,15 @@ namespace Controls.ViewModels
         }
 
         public IRoomCombineNavigationViewModel RoomCombine { get; private set; }
+
+        /// <summary>
+        /// A pane of its own, docked at the left; it has no remote of its own.
+        /// </summary>
+        public IWindowRemote Remote { get; private set; }
+        public DockManagerSettings DefaultDisplaySettings { get { return new DockManagerSettings(); } }
+        public DocumentOrderOptions DockOrder { get { return DocumentOrderOptions.Auxiliary; } }
+        public bool ReplacesViewsOfSameOrder { get { return false; } }
+        public IVenueElementKey AssociatedElementKey { get { return null; } }
 
         public bool RulesEventActive
         {
