@@ -1,6 +1,7 @@
 using Caliburn.Micro;
 using Explorer.Models;
 using Explorer.ViewModels;
+using Foundation;
 using Foundation.Interfaces;
 using System;
 
@@ -53,9 +54,9 @@ namespace Shell
 
             var itemVmDev = new DiscoveredDeviceExplorerItem(model, parentExplorerItem, _eventAggregator);
 
-            // The flag test is bitwise, so other state bits set alongside IdentificationInProgress
-            // still start flashing.
-            if ((node.DeviceState & DeviceState.IdentificationInProgress) == DeviceState.IdentificationInProgress)
+            // The flag test is bitwise, so other state bits set alongside the locate (identification
+            // in progress) bit still start flashing.
+            if ((node.DeviceState & enDeviceState.Locate) == enDeviceState.Locate)
             {
                 itemVmDev.IsFlashing = true;
             }

@@ -408,7 +408,7 @@ namespace Shell
                     // Get the surface into which things are being inserted
                     var surface = _surface as Surface<IVenueObject>;
                     // Create a view for the newly-read-in device, and place it on the surface
-                    var deviceView = _venueViewModelFactory.Create(node, surface);
+                    var deviceView = _venueViewModelFactory.Create(node, _surface as ISurface);
                     surface.Items.Add(deviceView);
 
                     // Find the corresponding VM for this device to add to the list of new devices

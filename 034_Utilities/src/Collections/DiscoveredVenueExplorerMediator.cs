@@ -5,7 +5,7 @@ namespace Utilities.Collections
     /// <summary>
     /// Mediates between the devices found on the network and the explorer that lists them.
     /// </summary>
-    public class DiscoveredVenueExplorerMediator
+    public class DiscoveredVenueExplorerMediator : Foundation.Interfaces.IDependency
     {
         /// <summary>
         /// The text of a custom attribute that a RALRAREX device reports, such as a firmware

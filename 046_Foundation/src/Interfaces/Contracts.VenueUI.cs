@@ -55,7 +55,7 @@ namespace Foundation.Interfaces
     /// <summary>
     /// Connects the docks of blocks that are dropped onto each other.
     /// </summary>
-    public interface IDockConnectionCreator
+    public interface IDockConnectionCreator : IDependency
     {
     }
 
@@ -69,7 +69,7 @@ namespace Foundation.Interfaces
     /// <summary>
     /// Keeps the venue's BLU link buses.
     /// </summary>
-    public interface IBLULinkBusManager : IStreamXml
+    public interface IBLULinkBusManager : IStreamXml, IDependency
     {
         System.Collections.ObjectModel.ObservableCollection<IBLULinkBus> BluLinkBusList { get; }
 

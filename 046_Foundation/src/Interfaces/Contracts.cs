@@ -653,7 +653,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface INavigationElement : IWindowViewModel
+    public interface INavigationElement : IWindowViewModel, IDependency
     {
         /// <summary>
         /// Whether a rule of the rule engine is in force (shown on the navigation bar).

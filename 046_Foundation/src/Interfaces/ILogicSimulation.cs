@@ -3,7 +3,7 @@ namespace Foundation.Interfaces
     /// <summary>
     /// The simulation of the venue's logic, run without devices.
     /// </summary>
-    public interface ILogicSimulation
+    public interface ILogicSimulation : IDependency
     {
         /// <summary>
         /// True while the logic is simulated; kept in the venue file.
