@@ -1,8 +1,6 @@
 using Caliburn.Micro;
 using Foundation;
-using Foundation.Enums;
 using Foundation.Interfaces;
-using Foundation.Observable;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Models;
 using Ninject;

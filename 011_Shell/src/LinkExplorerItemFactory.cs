@@ -7,7 +7,6 @@ using Explorer.ViewModels;
 using Foundation;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Models;
-using TELTANEX.VALRIBEX.Devices.Interfaces;
 using TELTANEX.VALRIBEX.Storage;
 using Foundation.Interfaces;
 using Foundation.Enumerations;
