@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using Utilities.ImportExport;
+
+namespace Utilities.Tests
+{
+    [TestFixture]
+    public class ImportConflictResolverTest
+    {
+        private static MemoryStream Node(ushort address)
+        {
+            return new MemoryStream(Encoding.UTF8.GetBytes(
+                "<Node Name=\"Amp\"><Node Name=\"Amp\" ClassName=\"X\" ClassID=\"1\" Address=\"" + address + "\" /></Node>"));
+        }
+
+        // An imported device whose address the venue has, or another imported device took, gets a
+        // free one, and the readdress list says from what to what; the others keep theirs.
+        [Test]
+        public void ImportedDevicesOnTakenAddressesAreReaddressed()
+        {
+            var venue = new Mock<INodeAggregator>();
+            venue.Setup(v => v.GetByHiQnetAddress(5)).Returns(new Mock<INode>().Object);
+            venue.Setup(v => v.GetNewNodeAddress()).Returns(5);
+            var resolver = new ImportConflictResolver(venue.Object);
+
+            List<MemoryStream> streams = resolver.ResolveDeviceConflicts(new List<MemoryStream> { Node(5), Node(7), Node(7) });
+
+            ushort[] addresses = streams.Select(s => (ushort)(int)XDocument.Load(s).Descendants("Node").Last().Attribute("Address")).ToArray();
+            Assert.AreEqual(7, addresses[1]);
+            CollectionAssert.DoesNotContain(new[] { addresses[0], addresses[2] }, (ushort)5);
+            Assert.AreNotEqual(7, addresses[2]);
+            CollectionAssert.AllItemsAreUnique(addresses);
+            Assert.AreEqual(addresses[0], resolver.ReaddressList[5]);
+        }
+    }
+}
