@@ -95,10 +95,10 @@ namespace DPDA
             switch((DPDAPanels)panel)
             {
                 case DPDAPanels.InputRouter:
-                    controlForm = new DrivePack.DPInputForm(this.Node);
+                    controlForm = new SourceRouting(this.Node);
                     break;
                 case DPDAPanels.InputCompressor:
-                    controlForm = new DrivePack.DPCompressorForm(this.Node);
+                    controlForm = new Compressor(this.Node);
                     break;
                 case DPDAPanels.InputDelay:
                     controlForm = new InputDelay(this.Node);
@@ -107,10 +107,10 @@ namespace DPDA
                     controlForm = new InputEQ(this.Node);
                     break;
                 case DPDAPanels.SignalGenerator:
-                    controlForm = new DrivePack.DPSigGenForm(this.Node);   // Global SignalGenerator dialog window
+                    controlForm = new SingalGenerator(this.Node);   // Global SignalGenerator dialog window
                     break;
                 case DPDAPanels.IirCrossoverFilters:
-                    controlForm = new DrivePack.DPSpkrProcForm(this.Node, channel);
+                    controlForm = new InputXover(this.Node);
                     break;
                 // The General panel holds several unrelated objects, so the object class decides
                 // which window opens.
@@ -121,7 +121,7 @@ namespace DPDA
                     }
                     else if(objClass == (byte)DPDAObjects.AmpStatus)
                     {
-                        controlForm = new DrivePack.DPAmpForm(this.Node, 1);
+                        controlForm = new AmpInfo(this.Node);
                     }
                     else if(objClass == (byte)DPDAObjects.FactoryMode)
                     {

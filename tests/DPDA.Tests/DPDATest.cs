@@ -305,5 +305,32 @@ namespace DPDA.Tests
             Assert.AreEqual(-2.0, Convert.ToDouble(node.GetObject(8, 29, 1).StateVariables[DPDASVs.EqFilters10.Gain1].Value), 1e-6);
             Assert.AreEqual(4.0, Convert.ToDouble(node.GetObject(7, 29, 0).StateVariables[DPDASVs.EqFilters10.Gain2].Value), 1e-6);
         }
+    
+
+        /// <summary>
+        /// The product form's input, compressor, crossover and amp icons open their objects'
+        /// windows on the speaker; the crossover shows each output's filters, and its second
+        /// output's high-pass frequency follows and sets that state variable.
+        /// </summary>
+        [Test]
+        public void ProgramIconsOpenTheInputCompressorCrossoverAndAmpWindows()
+        {
+            DPDABase node = Speaker("VT4889ADP-DA");
+            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            foreach (string icon in new[] { "piInput1", "piComp1", "piXOver1", "piAmpInfo" })
+            {
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(form, icon), new object[] { EventArgs.Empty });
+            }
+            CollectionAssert.AreEqual(new[] { typeof(SourceRouting), typeof(Compressor), typeof(InputXover), typeof(AmpInfo) }, _shown.Skip(1).Select(f => f.GetType()));
+            Find<TeltaNexOnOffButton>(_shown[2], "Enable").SVValue = 1;
+            Assert.AreEqual(1, Convert.ToInt32(node.GetObject(5, 9, 0).StateVariables[DPDASVs.InputCompressor.Enable].Value));
+
+            StateVariable highpass = node.GetObject(10, 30, 2).StateVariables[DPDASVs.IirCrossoverFilters.HighpassFrequency];
+            var frequency = Find<TeltaNexSpinner>(_shown[3], "HighpassFrequency2");
+            highpass.SetValue(null, 250.0);
+            Assert.AreEqual(250.0, Convert.ToDouble(frequency.SVValue), 1e-6);
+            frequency.SVValue = 1200.0;
+            Assert.AreEqual(1200.0, Convert.ToDouble(highpass.Value), 1e-6);
+        }
     }
 }
