@@ -570,7 +570,7 @@ namespace DPDA
             // Editors open only when at least one node in the list is valid.
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DrivePack.DPMasterSigGenForm piSigGen = new DrivePack.DPMasterSigGenForm( this._NodeList );
+                DPDAMasterSingalGenerator piSigGen = new DPDAMasterSingalGenerator( this._NodeList );
                 this.LaunchForm(piSigGen, 23, 0);
             }
          }
@@ -578,7 +578,7 @@ namespace DPDA
         {
             if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
             {
-                DrivePack.DPMasterAmpForm ampInfo = new DrivePack.DPMasterAmpForm( this._NodeList, 1 );
+                DPDAArrayAmpInfo ampInfo = new DPDAArrayAmpInfo( this._NodeList );
                 this.LaunchForm( ampInfo, (int) 1, 0);
             }
         }
@@ -586,7 +586,7 @@ namespace DPDA
 		{ 
 			if ( CrownUtils.GetFirstValidNode( this._NodeList ) != null )
 			{
-				DrivePack.DPMasterInputEQForm eq = new DrivePack.DPMasterInputEQForm( this._NodeList );
+				DPDAArrayEQ eq = new DPDAArrayEQ( this._NodeList );
 				this.LaunchForm(eq, (int) 7, 0);
 			}
 		}

@@ -13,24 +13,39 @@ namespace DPDA
     public partial class ControlFormBase
     {
         /// <summary>
-        /// Shows the window's objects side by side under the title: a column for each, its name
-        /// over a row for each state variable a user sees, whose control follows and sets it (an
-        /// on/off button, a meter for a level a sensor reads, a text box for a string, a spinner
-        /// for the rest). A control is named after its state variable, with its object's channel
-        /// when the window shows several objects.
+        /// Shows the window's objects under the title, each control following and setting its
+        /// state variable of the node's object.
         /// </summary>
         protected void ShowObjects(string title, params Object[] objects)
         {
             CrownUtils.SetupTitles(node, this, lblTitle, title, 0);
             helpFileName = ((DPDABase)node).GetHelpFileName(objects[0].Address);
-            BackColor = Color.FromArgb(0, 54, 77);
+            AddObjectRows(this, objects, (ctrl, o, svid) => InitializeControl(ctrl, o, svid));
+        }
+
+        /// <summary>
+        /// Lays the objects out side by side on the form: a column for each, its name over a row
+        /// for each state variable a user sees (a column holds 18 rows, a longer object goes on
+        /// in the next), whose control bind ties to it (an on/off button, a meter for a level a
+        /// sensor reads, a text box for a string, a spinner for the rest). A control is named
+        /// after its state variable, with its object's channel when the form shows several
+        /// objects.
+        /// </summary>
+        internal static void AddObjectRows(Form form, Object[] objects, Action<TeltaNexSVControl, Object, ushort> bind)
+        {
+            form.BackColor = Color.FromArgb(0, 54, 77);
             int left = 4, bottom = 0;
             foreach (Object o in objects)
             {
                 int top = 72;
-                Controls.Add(new Label { Text = o.Name, ForeColor = Color.White, Bounds = new Rectangle(left, 50, 220, 18) });
+                form.Controls.Add(new Label { Text = o.Name, ForeColor = Color.White, Bounds = new Rectangle(left, 50, 220, 18) });
                 foreach (StateVariable sv in o.StateVariables.IDOrderedCollection.Where(sv => !sv.IsDeveloperOnly))
                 {
+                    if (top == 72 + 18 * 24)
+                    {
+                        left += 230;
+                        top = 72;
+                    }
                     double min = Convert.ToDouble(sv.Min), max = Convert.ToDouble(sv.Max);
                     TeltaNexSVControl ctrl = sv.DataType == eSvValueTypes.STRING ? new TeltaNexTextBox()
                         : min == 0 && max == 1 ? new TeltaNexOnOffButton { Text = "ON" }
@@ -38,15 +53,15 @@ namespace DPDA
                         : (TeltaNexSVControl)new TeltaNexSpinner();
                     ctrl.Name = sv.Name.Replace(" ", "") + (objects.Length > 1 ? (o.Address & 0xFF).ToString() : "");
                     ctrl.Bounds = new Rectangle(left + 130, top, 90, 20);
-                    InitializeControl(ctrl, o, sv.ID);
-                    Controls.Add(new Label { Text = sv.Name, ForeColor = Color.White, Bounds = new Rectangle(left, top, 126, 20) });
-                    Controls.Add(ctrl);
+                    bind(ctrl, o, sv.ID);
+                    form.Controls.Add(new Label { Text = sv.Name, ForeColor = Color.White, Bounds = new Rectangle(left, top, 126, 20) });
+                    form.Controls.Add(ctrl);
                     top += 24;
+                    bottom = Math.Max(bottom, top);
                 }
                 left += 230;
-                bottom = Math.Max(bottom, top);
             }
-            ClientSize = new Size(Math.Max(left, 300), bottom + 4);
+            form.ClientSize = new Size(Math.Max(left, 300), bottom + 4);
         }
     }
 

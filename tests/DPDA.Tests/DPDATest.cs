@@ -332,5 +332,32 @@ namespace DPDA.Tests
             frequency.SVValue = 1200.0;
             Assert.AreEqual(1200.0, Convert.ToDouble(highpass.Value), 1e-6);
         }
+
+        /// <summary>
+        /// The array master over a VT4880 and a VT4888: its signal generator, amp and EQ icons
+        /// open the array's windows, whose controls follow the first speaker's state variable and
+        /// set it on both.
+        /// </summary>
+        [Test]
+        public void ArrayMasterIconsOpenWindowsThatSetEverySpeaker()
+        {
+            DPDABase a = Speaker("VT4880ADP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
+            IMasterControlPanelType type = _masters.Single(t => t.SupportedNodes.Contains(151) && t.SupportedNodes.Contains(155));
+            var panel = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            Assert.IsInstanceOf<DPDAArrayForm>(Show(panel));
+            foreach (string icon in new[] { "piSigGen", "piAmpInfo", "piInEQ1" })
+            {
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(panel, icon), new object[] { EventArgs.Empty });
+            }
+            CollectionAssert.AreEqual(new[] { typeof(DPDAMasterSingalGenerator), typeof(DPDAArrayAmpInfo), typeof(DPDAArrayEQ) }, _shown.Skip(1).Select(f => f.GetType()));
+
+            StateVariable gainA = a.GetObject(9, 27).StateVariables[DPDASVs.EqFilters6.Gain2], gainB = b.GetObject(9, 27).StateVariables[DPDASVs.EqFilters6.Gain2];
+            var gain = Find<TeltaNexSpinner>(_shown[3], "Band2Gain");
+            gainA.SetValue(null, 2.0);
+            Assert.AreEqual(2.0, Convert.ToDouble(gain.SVValue), 1e-6);
+            gain.SVValue = -4.0;
+            Assert.AreEqual(-4.0, Convert.ToDouble(gainA.Value), 1e-6);
+            Assert.AreEqual(-4.0, Convert.ToDouble(gainB.Value), 1e-6);
+        }
     }
 }
