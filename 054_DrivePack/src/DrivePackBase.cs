@@ -209,6 +209,7 @@ namespace DrivePack
                 case 98: return new DPFlowForm(this);
                 case 64: return IsCobraNet ? (Form)new DPGeneralFormCN(this) : new DPGeneralFormAN(this);
                 case 66: return new DPSigGenForm(this);
+                case 67: return new DPTableForm(this);
                 case 68: return new DPInputForm(this);
                 // The input compressor; the flow's input EQ, compressor and delay icons ask for 70,
                 // whose single-device form (DPInputEQForm) holds only its banks.

@@ -177,5 +177,37 @@ namespace DrivePack.Tests
             click.Invoke(eq.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(new[] { 500.0, 500.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
         }
+        /// <summary>
+        /// The flow panel's table icon opens the table (form 67): the low band's first EQ enable
+        /// follows and sets its state variable, and All Filters Default flattens the band's filters
+        /// while Restore puts their values back.
+        /// </summary>
+        [Test]
+        public void FlowFormOpensTableWhoseBandFlattensAndRestores()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
+            _shown.Add(flow.Form);
+            flow.Form.Show();
+            MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            doubleClick.Invoke(flow.Form.Controls.Find("piTable", true).Single(), new object[] { EventArgs.Empty });
+            DPTableForm table = _shown.OfType<DPTableForm>().Single();
+            Application.DoEvents();
+
+            var enable = (TeltaNexOnOffButton)table.Controls.Find("btnLFEQ1Enable", true).Single();
+            StateVariable sv = node.NodeManager.StateVariables[5300];
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(enable.SVValue));
+            enable.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+
+            StateVariable q = node.NodeManager.StateVariables[5301];
+            q.SetValue(null, 500.0);
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(table.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(1000.0, q.UnitValue);
+            click.Invoke(table.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(500.0, q.UnitValue);
+        }
     }
 }

@@ -1,0 +1,227 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CyriTix;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace DrivePack
+{
+    /// <summary>
+    /// The table of one DrivePack's bands (the flow form's table icon, form 67): the constructor,
+    /// the band selector, flat and restore of a band's EQ filters, and the SV readout on hover, as
+    /// DPMasterTableForm has them for several devices.
+    /// </summary>
+    public partial class DPTableForm
+    {
+        // The crossover slope of each band's eight filters starts here (LF, MF, HF).
+        private static readonly ushort[] XoverSlopeSVIDs = { 5930, 5938, 5946 };
+        // A band's eight filters as saved by All Filters Default: bypass, Q, gain frequency, gain,
+        // type and crossover slope.
+        private readonly double[][][] restoreBank = new double[3][][];
+        private int adjustedChannel;
+
+        public DPTableForm(Node node) : base(node)
+        {
+            InitializeComponent();
+            DRADETIAUtils.AssignDRADETIAIconToForm(this, node);
+            obj = node.VirtualDevices[0];
+            Text = "Table Mode";
+            fUseHighForMids = ((DrivePackBase)node).UseHighForMids;
+            byte numChan = ((DrivePackBase)node).NumOutputChannels;
+            for (int band = 0; band < 3; band++)
+            {
+                restoreBank[band] = new double[8][];
+                for (int filter = 0; filter < 8; filter++)
+                {
+                    restoreBank[band][filter] = new double[6];
+                }
+            }
+
+            CrownUtilsGraphs.InitializeGraphDefaults(teltaNexFiltersGraph);
+            CrownUtilsGraphs.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, numChan, 8, 1);
+            if (numChan < 2)
+            {
+                pnlMFBasic.Visible = false;
+                pnlMFEQ.Visible = false;
+                pnlMFLimit.Visible = false;
+            }
+            if (numChan < 3)
+            {
+                pnlHFBasic.Visible = false;
+                pnlHFEQ.Visible = false;
+                pnlHFLimit.Visible = false;
+            }
+            helpContents = ((MibeDor)node).GetHelpFileName(67);
+            SetHelp(dc["HelpNameSpace"], helpFileName, helpContents);
+            LinkControls(obj, lm);
+            CheckFlatState();
+            CheckRestoreState();
+        }
+
+        // The band selector: LF = 0, MF = 1, HF = 2; with the high output standing in for the mids,
+        // MF and HF both act on the HF state variables.
+        private void SetActiveChannelClick(object sender, EventArgs e)
+        {
+            activeChannel = Convert.ToUInt16(((TeltaNexLabel)sender).Tag);
+            if (teltaNexFiltersGraph.SelectedChannelNumber != activeChannel && activeChannel < teltaNexFiltersGraph.ChannelCount)
+            {
+                teltaNexFiltersGraph.SetSelectedCurve(0, activeChannel, null);
+            }
+            SetAdjustedChannel();
+        }
+
+        private void teltaNexFiltersGraph_OnSelectionChanged(object sender, CurveSelectionEventArgs args)
+        {
+            SetAdjustedChannel();
+        }
+
+        private void SetAdjustedChannel()
+        {
+            adjustedChannel = fUseHighForMids && activeChannel != 0 ? 2 : activeChannel;
+            CheckFlatState();
+            CheckRestoreState();
+        }
+
+        private ushort GetStartSVID(int band)
+        {
+            return new[] { Ch1EQStartSVID, Ch2EQStartSVID, Ch3EQStartSVID }[band];
+        }
+
+        // A filter is flat when it is not bypassed, its Q is 1000, its gain frequency 3.875 or
+        // 1.383, its gain 0 and its crossover slope 12.
+        private bool FilterIsDefault(ushort svid, int filter)
+        {
+            StateVariableCollection svs = node.NodeManager.StateVariables;
+            return svs[svid].UnitValue != 1 && svs[(ushort)(svid + 1)].UnitValue == 1000
+                && (Math.Round(svs[(ushort)(svid + 2)].UnitValue * 1000) == 3875 || Math.Round(svs[(ushort)(svid + 2)].UnitValue * 1000) == 1383)
+                && svs[(ushort)(svid + 3)].UnitValue == 0.0
+                && svs[(ushort)(XoverSlopeSVIDs[adjustedChannel] + filter)].UnitValue == 12;
+        }
+
+        private void CheckFlatState()
+        {
+            bool anyNotFlat = false;
+            for (int filter = 0; filter < 8 && !anyNotFlat; filter++)
+            {
+                anyNotFlat = !FilterIsDefault((ushort)(GetStartSVID(adjustedChannel) + filter * 5), filter);
+            }
+            btnAllFiltersDefault.Enabled = anyNotFlat;
+            btnAllFiltersDefault.TextColor = anyNotFlat ? Color.White : Color.Black;
+        }
+
+        // Restore is offered only when all eight filters of the band hold a backup.
+        private void CheckRestoreState()
+        {
+            int saved = 0;
+            foreach (double[] filter in restoreBank[adjustedChannel])
+            {
+                if (filter[1] != 0 && filter[2] != 0)
+                {
+                    saved++;
+                }
+            }
+            fRestoreEnable = saved == 8;
+            btnRestore.Enabled = fRestoreEnable;
+        }
+
+        private void SetOneFilterSVToDefault(ushort svid, double val)
+        {
+            StateVariable sv = node.NodeManager.StateVariables[svid];
+            if (sv.IsWriteable)
+            {
+                sv.UnitValue = val;
+                sv.FireChangeNotification(null, Foundation.eSvChangeType.COMMANDED);
+            }
+        }
+
+        // Sets one filter back to flat: not bypassed, Butterworth of slope 12, Q 1000, gain 0 at
+        // 3.875.
+        private void SetOneFilterToDefault(ushort svid)
+        {
+            SetOneFilterSVToDefault(svid, 0);
+            StateVariable slope = ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[(ushort)(svid + 4)]);
+            if (!slope.IsWriteable)
+            {
+                SetOneFilterSVToDefault((ushort)(svid + 4), 7);
+            }
+            SetOneFilterSVToDefault(slope.ID, 12);
+            SetOneFilterSVToDefault((ushort)(svid + 4), 6);
+            SetOneFilterSVToDefault((ushort)(svid + 1), 1000);
+            SetOneFilterSVToDefault((ushort)(svid + 3), 0);
+            node.NodeManager.StateVariables[(ushort)(svid + 2)].Max = 35;
+            SetOneFilterSVToDefault((ushort)(svid + 2), 3.875);
+        }
+
+        // Saves the band's filters in its restore bank, then sets them all flat.
+        private void btnAllFiltersDefault_Click(object sender, EventArgs e)
+        {
+            int start = GetStartSVID(adjustedChannel);
+            double[][] bank = restoreBank[adjustedChannel];
+            for (int filter = 0; filter < 8; filter++)
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    bank[filter][i] = node.NodeManager.StateVariables[(ushort)(start + filter * 5 + i)].UnitValue;
+                }
+                bank[filter][5] = node.NodeManager.StateVariables[(ushort)(XoverSlopeSVIDs[adjustedChannel] + filter)].UnitValue;
+            }
+            arrayPreset = Convert.ToInt16(node.NodeManager.StateVariables[(ushort)16306].UnitValue);
+            for (int filter = 0; filter < 8; filter++)
+            {
+                SetOneFilterToDefault((ushort)(start + filter * 5));
+            }
+            if (activeChannel < teltaNexFiltersGraph.ChannelCount)
+            {
+                teltaNexFiltersGraph.SetSelectedChannel(activeChannel, null);
+                teltaNexFiltersGraph.SetSelectedCurve(0, (ushort)activeChannel, null);
+            }
+            fRestoreEnable = true;
+            btnRestore.Enabled = true;
+            btnRestore.TextColor = Color.White;
+            btnAllFiltersDefault.Enabled = false;
+            btnAllFiltersDefault.TextColor = Color.Black;
+            btnAllFiltersDefault.State = false;
+        }
+
+        // Writes the saved filters back once; the bank is then cleared for the next flatten.
+        private void btnRestore_Click(object sender, EventArgs e)
+        {
+            if (fRestoreEnable)
+            {
+                int start = GetStartSVID(adjustedChannel);
+                double[][] bank = restoreBank[adjustedChannel];
+                for (int filter = 0; filter < 8; filter++)
+                {
+                    for (int i = 0; i < 5; i++)
+                    {
+                        node.UpdateSVIDValue((ushort)(start + filter * 5 + i), bank[filter][i]);
+                    }
+                    node.UpdateSVIDValue((ushort)(XoverSlopeSVIDs[adjustedChannel] + filter), bank[filter][5]);
+                    Array.Clear(bank[filter], 0, 5);
+                }
+                fRestoreEnable = false;
+                btnRestore.Enabled = false;
+                btnRestore.TextColor = Color.Black;
+                btnAllFiltersDefault.Enabled = true;
+                btnAllFiltersDefault.TextColor = Color.White;
+            }
+            btnRestore.State = false;
+        }
+
+        private void DPTableForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void MouseEnter(object sender, EventArgs e)
+        {
+            lblSVID.Text = (sender as TeltaNexSVControl).SVID.ToString();
+        }
+
+        private void MouseLeave(object sender, EventArgs e)
+        {
+            lblSVID.Text = "";
+        }
+    }
+}
