@@ -49,8 +49,8 @@ namespace DrivePack
             SetOneFilterToDefault( (UInt16) (startSVID + 35) );
 
             // Reselects the bank and its first curve so that the graph shows the reset filters.
-            teltaNexFiltersGraph.SetSelectedChannel( fFilterBank );
-            teltaNexFiltersGraph.SetSelectedCurve( 0, fFilterBank );
+            teltaNexFiltersGraph.SetSelectedChannel( fFilterBank, null );
+            teltaNexFiltersGraph.SetSelectedCurve( fFilterBank, 0, null );
         }
 
         protected override void InitSVIDs()

@@ -67,7 +67,7 @@ namespace DrivePack
             activeChannel = Convert.ToUInt16(((TeltaNexLabel)sender).Tag);
             if (teltaNexFiltersGraph.SelectedChannelNumber != activeChannel && activeChannel < teltaNexFiltersGraph.ChannelCount)
             {
-                teltaNexFiltersGraph.SetSelectedCurve(0, activeChannel, null);
+                teltaNexFiltersGraph.SetSelectedChannel(activeChannel, null);
             }
             SetAdjustedChannel();
         }
@@ -175,7 +175,6 @@ namespace DrivePack
             if (activeChannel < teltaNexFiltersGraph.ChannelCount)
             {
                 teltaNexFiltersGraph.SetSelectedChannel(activeChannel, null);
-                teltaNexFiltersGraph.SetSelectedCurve(0, (ushort)activeChannel, null);
             }
             fRestoreEnable = true;
             btnRestore.Enabled = true;

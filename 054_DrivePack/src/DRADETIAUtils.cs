@@ -42,6 +42,36 @@ namespace DrivePack
         }
 
         /// <summary>
+        /// Binds the curves of the graph's channel to the eight filters of input EQ bank channel
+        /// (bypass, frequency, Q, gain and type from the bank's start, five each); the graph keeps
+        /// selectedBank's channel selected.
+        /// </summary>
+        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node node, int channel, byte selectedBank)
+        {
+            ushort start = GetStartSVID(channel);
+            foreach (TeltaNexParametricEQCurve curve in graph.Channels[channel].Curves.OfType<TeltaNexParametricEQCurve>())
+            {
+                ushort svid = (ushort)(start + curve.CurveIndex * 5);
+                curve.Parameters = new[]
+                {
+                    new PEQ_Params
+                    {
+                        _ActiveSVI = new StateVariableItem(node.NodeManager, svid, 1),
+                        _FrequencySVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 1), 2),
+                        _QSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 2), 4),
+                        _GainSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 3), 3),
+                        _FilterTypeSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 4), 6)
+                    }
+                };
+                curve.StateVariableValueChanged();
+            }
+            if (channel == selectedBank && graph.SelectedChannelNumber != selectedBank)
+            {
+                graph.SetSelectedChannel(selectedBank, null);
+            }
+        }
+
+        /// <summary>
         /// Whether every device of the panel is of one product.
         /// </summary>
         public static bool testLikeTypeNodes(List<PanelNode> nodes)

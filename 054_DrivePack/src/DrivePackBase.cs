@@ -193,11 +193,12 @@ namespace DrivePack
         }
 
         /// <summary>
-        /// Form 0 is the signal-flow panel; the flow's icons open the others by number.
+        /// Form 0 is the signal-flow panel, or the basic page when the basic layout is asked for;
+        /// the flow's icons open the others by number.
         /// </summary>
         public override FormProxy FormFactory(FormId formId, FormTypes formType)
         {
-            Form form = PanelFactory(formId.Obj);
+            Form form = formId.Obj == 0 && formType == FormTypes.Basic ? new DPBasicForm(this) : PanelFactory(formId.Obj);
             return form == null ? null : new FormProxy(form, formId, new FormsAvailable((byte)formType), formType);
         }
 

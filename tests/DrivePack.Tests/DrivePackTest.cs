@@ -209,5 +209,36 @@ namespace DrivePack.Tests
             click.Invoke(table.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(500.0, q.UnitValue);
         }
+
+        /// <summary>
+        /// Asked for in the basic layout, the node opens its basic page: the input mute follows
+        /// and sets its state variable, and Flat sets the system bank's filters to their defaults
+        /// while Restore puts their values back.
+        /// </summary>
+        [Test]
+        public void BasicLayoutOpensBasicPageWhoseBankFlattensAndRestores()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy basic = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Basic);
+            Assert.IsInstanceOf<DPBasicForm>(basic.Form);
+            _shown.Add(basic.Form);
+            basic.Form.Show();
+            Application.DoEvents();
+
+            var mute = (TeltaNexOnOffButton)basic.Form.Controls.Find("btnInMute", true).Single();
+            StateVariable sv = node.NodeManager.StateVariables[JBLSVIDs.InputMuteEnable];
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+
+            StateVariable freq = node.NodeManager.StateVariables[5101];
+            freq.SetValue(null, 500.0);
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(basic.Form.Controls.Find("btnFlat", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(1000.0, freq.UnitValue);
+            click.Invoke(basic.Form.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(500.0, freq.UnitValue);
+        }
     }
 }
