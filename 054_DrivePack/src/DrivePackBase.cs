@@ -193,11 +193,12 @@ namespace DrivePack
         }
 
         /// <summary>
-        /// Form 0 is the signal-flow panel; the flow's icons open the others by number.
+        /// Form 0 is the signal-flow panel, or the basic page when the basic layout is asked for;
+        /// the flow's icons open the others by number.
         /// </summary>
         public override FormProxy FormFactory(FormId formId, FormTypes formType)
         {
-            Form form = PanelFactory(formId.Obj);
+            Form form = formId.Obj == 0 && formType == FormTypes.Basic ? new DPBasicForm(this) : PanelFactory(formId.Obj);
             return form == null ? null : new FormProxy(form, formId, new FormsAvailable((byte)formType), formType);
         }
 
@@ -209,6 +210,7 @@ namespace DrivePack
                 case 98: return new DPFlowForm(this);
                 case 64: return IsCobraNet ? (Form)new DPGeneralFormCN(this) : new DPGeneralFormAN(this);
                 case 66: return new DPSigGenForm(this);
+                case 67: return new DPTableForm(this);
                 case 68: return new DPInputForm(this);
                 // The input compressor; the flow's input EQ, compressor and delay icons ask for 70,
                 // whose single-device form (DPInputEQForm) holds only its banks.
