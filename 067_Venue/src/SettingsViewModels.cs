@@ -27,8 +27,16 @@ namespace Venue
 
         public void Ok()
         {
-            Apply(Settings);
+            ApplySettings();
             TryClose();
+        }
+
+        /// <summary>
+        /// Gives the model the settings as edited (a wizard applies its pages together).
+        /// </summary>
+        public void ApplySettings()
+        {
+            Apply(Settings);
         }
 
         public void Cancel()
