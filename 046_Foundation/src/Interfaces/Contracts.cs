@@ -376,6 +376,11 @@ namespace Foundation.Interfaces
     public interface IDeviceViewModel
     {
         /// <summary>
+        /// The device shown.
+        /// </summary>
+        IVenueDevice Model { get; }
+
+        /// <summary>
         /// Which labels the device shows, shared with the venue.
         /// </summary>
         IVenueDisplayOptions DisplayOptionsProxy { get; set; }
