@@ -18,5 +18,13 @@ namespace Utilities
         {
             return className != null && className.StartsWith("PCM", System.StringComparison.OrdinalIgnoreCase);
         }
+
+        /// <summary>
+        /// Whether the class is of a Soundweb London device (RALRAREXNodeIDHelpers holds the classes).
+        /// </summary>
+        public static bool IsRalrarexDevice(ushort classID)
+        {
+            return RALRAREXNodeIDHelpers.IsRALRAREXDevice(classID);
+        }
     }
 }
