@@ -357,7 +357,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
         /// </summary>
         public void Select(int band)
         {
-            SetSelectedCurve(0, band, this);
+            SetSelectedCurve(band, 0, this);
         }
 
         public override void Draw(Graphics g)

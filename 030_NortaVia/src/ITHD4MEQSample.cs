@@ -143,7 +143,7 @@ namespace NortaVia
 			eqGraph.OnSelectionChanged += this.eqGraph_OnSelectionChanged;
 
 			// set first curve as default
-			eqGraph.SetSelectedCurve((selChannel - 1), 0, null);
+			eqGraph.SetSelectedCurve(0, (selChannel - 1), null);
 
 			// Stop the control from showing "Must refresh page" alert
 			eqGraph.OverrideAlert = false;

@@ -10,6 +10,7 @@ using Foundation.Interfaces;
 using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using Utilities.Products;
@@ -149,6 +150,26 @@ namespace DrivePack.Tests
             Assert.AreEqual(0, Convert.ToInt32(sv.Value));
             Assert.AreEqual(JBLSVIDs.LFXOverFilter1Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFXoverFilter1Type]).ID);
             Assert.AreEqual(JBLSVIDs.HFEQFilter8Slope, ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter8Type + 200]).ID);
+        }
+
+        /// <summary>
+        /// The second output's speaker processing selects that output's first curve (the graph
+        /// takes the curve before the channel).
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingOfTheSecondOutputSelectsItsFirstCurve()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
+            _shown.Add(flow.Form);
+            flow.Form.Show();
+
+            Control icon = flow.Form.Controls.Find("piXOver2", true).Single();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+            TeltaNexEQGraph graph = (TeltaNexEQGraph)_shown.OfType<DPSpkrProcForm>().Single().Controls.Find("teltaNexFiltersGraph", true).Single();
+
+            Assert.AreEqual(1, graph.SelectedChannelNumber);
+            Assert.AreEqual(0, graph.SelectedCurveIndex);
         }
     
 

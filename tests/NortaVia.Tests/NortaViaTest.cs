@@ -158,7 +158,7 @@ namespace NortaVia.Tests
             Form form = Show(_node.FormFactory(new FormId(_node.Address, 0, meq.Address), FormTypes.Normal));
             TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(form, "eqGraph");
 
-            graph.SetSelectedCurve(graph.SelectedChannelNumber, 3, null);
+            graph.SetSelectedCurve(3, graph.SelectedChannelNumber, null);
 
             TeltaNexSpinner gain = Find<TeltaNexSpinner>(form, "spGain");
             Assert.AreEqual(3 * 6 + 4, gain.StateVariableItems.Single().svID);

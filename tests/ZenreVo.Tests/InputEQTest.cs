@@ -25,7 +25,7 @@ namespace ZenreVo.Tests
             var band2 = (TeltaNexParametricEQCurve)graph.Channels[0].Curves[1];
             Assert.AreEqual(6, band2.GainDB, 1e-6);
 
-            graph.SetSelectedCurve(0, 1, null);
+            graph.SetSelectedCurve(1, 0, null);
             TeltaNexSpinner gain = Find<TeltaNexSpinner>(panel, "spFilterGain1to8");
             StringAssert.StartsWith("6", gain.ValueText);
             gain.Bump(10);

@@ -413,7 +413,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// Selects the curve of the given index in the channel of the given number, deselecting the
         /// others, and tells OnSelectionChanged.
         /// </summary>
-        public void SetSelectedCurve(int channelNumber, int curveIndex, object sender)
+        public void SetSelectedCurve(int curveIndex, int channelNumber, object sender)
         {
             if (_selecting)
             {
@@ -472,7 +472,7 @@ namespace TELTANEX.VALRIBEX.Graphs
             base.OnCreateControl();
             if (SelectedCurve == null && _channels.Any(c => c != null && c.Curves.Any(k => k != null)))
             {
-                SetSelectedCurve(SelectedChannelNumber, SelectedCurveIndex, this);
+                SetSelectedCurve(SelectedCurveIndex, SelectedChannelNumber, this);
             }
         }
 
@@ -501,7 +501,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         public void SetSelectedChannel(int channelNumber, object sender)
         {
-            SetSelectedCurve(channelNumber, 0, sender);
+            SetSelectedCurve(0, channelNumber, sender);
         }
 
         /// <summary>
@@ -725,7 +725,7 @@ namespace TELTANEX.VALRIBEX.Graphs
             }
             if (_dragged != null)
             {
-                SetSelectedCurve(_dragged.ParentChannel == null ? 0 : _dragged.ParentChannel.ChannelNumber, _dragged.CurveIndex, this);
+                SetSelectedCurve(_dragged.CurveIndex, _dragged.ParentChannel == null ? 0 : _dragged.ParentChannel.ChannelNumber, this);
             }
         }
 

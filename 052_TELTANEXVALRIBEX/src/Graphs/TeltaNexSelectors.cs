@@ -48,7 +48,7 @@ namespace TELTANEX.VALRIBEX.Graphs
             {
                 foreach (TeltaNexEQGraph graph in form.Controls.Find(GraphName, true).OfType<TeltaNexEQGraph>())
                 {
-                    graph.SetSelectedCurve(graph.SelectedChannelNumber, index, this);
+                    graph.SetSelectedCurve(index, graph.SelectedChannelNumber, this);
                 }
             }
         }
