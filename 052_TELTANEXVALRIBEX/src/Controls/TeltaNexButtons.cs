@@ -320,13 +320,18 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 return;
             }
-            if (MinMaxItem.TryParse(text ?? string.Empty, out d) && IsNumber(sv))
+            // A master panel's button follows the same state variable on each of its devices: the
+            // change goes to every one, as SetSVValue sends it.
+            foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
             {
-                sv.UnitValue = d;
-            }
-            else
-            {
-                sv.SetUnitString(sv.UnitType, text);
+                if (MinMaxItem.TryParse(text ?? string.Empty, out d) && IsNumber(target))
+                {
+                    target.UnitValue = d;
+                }
+                else
+                {
+                    target.SetUnitString(target.UnitType, text);
+                }
             }
         }
 

@@ -263,6 +263,16 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
+        /// The writeable state variables of the same ID on the control's other devices (a master
+        /// panel's control holds one item per device).
+        /// </summary>
+        protected IEnumerable<StateVariable> OtherDeviceSVs(StateVariable sv)
+        {
+            return _stateVariableItems.Skip(1).Where(i => i.isAttached && i.svID == _stateVariableItems[0].svID)
+                .Select(i => i.SV).Where(o => o != sv && o.IsWriteable);
+        }
+
+        /// <summary>
         /// The number format of the value text ("0.0", ...; empty: the state variable's own).
         /// </summary>
         public string Format { get; set; }
