@@ -31,6 +31,7 @@ namespace NortaVia.Tests
         private ProductInfoCollection _products;
         private CrownITHD4 _node;
         private readonly List<Form> _forms = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
@@ -41,7 +42,10 @@ namespace NortaVia.Tests
             host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
             var types = new Mock<IMasterControlPanelTypeFactory>();
             types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _masters.Clear();
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
             _node = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 1", "Crown ITHD4", 0, null);
         }
 
@@ -92,6 +96,29 @@ namespace NortaVia.Tests
 
             Click(mute2);
             Assert.AreEqual(0.0, sv.UnitValue);
+        }
+
+        /// <summary>
+        /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
+        /// a click on a channel's mute sets it on both, and the mute follows the first node.
+        /// </summary>
+        [Test]
+        public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
+        {
+            var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
+            IMasterControlPanelType type = _masters.Single(t => t.Name == "ITHD4 Master");
+            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
+            var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName),
+                new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+            Show(new FormProxy(master, new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+            TeltaNexOnOffButton mute3 = Find<TeltaNexOnOffButton>(master, "btnMute3");
+
+            Click(mute3);
+            Assert.AreEqual(1.0, _node.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+            Assert.AreEqual(1.0, second.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+
+            _node.ObjProcessingOutput[2].StateVariables[2].SetValue(null, (byte)0);
+            Assert.IsFalse(mute3.State);
         }
 
         [Test]
