@@ -87,6 +87,10 @@ namespace NortaVia
                     return new EVVANEXSignalGenerator(Node);
                 case ITHD4Panels.MeqFilters:
                     return new ITHD4MEQSample(Node, channel);
+                case ITHD4Panels.AnalogInputs:
+                case ITHD4Panels.AesInputs:
+                case ITHD4Panels.CobraNetInputs:
+                    return new ITHD4SourceConfiguration(Node);
                 case ITHD4Panels.General:
                     return objectType == ITHD4Objects.AmpInfo ? new EVVANEXAmpInfoITHD(Node) : null;
                 default:

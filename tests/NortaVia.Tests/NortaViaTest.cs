@@ -121,6 +121,24 @@ namespace NortaVia.Tests
             Assert.IsFalse(mute3.State);
         }
 
+        /// <summary>
+        /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
+        /// both analog inputs' sensitivity, and whose mute follows its state variable.
+        /// </summary>
+        [Test]
+        public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
+        {
+            Form form = Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
+            Assert.IsInstanceOf<ITHD4SourceConfiguration>(form);
+            _node.ObjAnalogInputs.StateVariables[10].SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMuteAnalogIN2").State);
+
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(form, "btnDefaultSet"), new object[] { EventArgs.Empty });
+            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[3].Value), 1e-6);
+            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[9].Value), 1e-6);
+        }
+
         [Test]
         public void TabbedLayoutOpensTheTabbedFormWithItsFirstPanel()
         {
