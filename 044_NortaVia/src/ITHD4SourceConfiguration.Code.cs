@@ -54,6 +54,9 @@ namespace NortaVia
                     InitializeControl(rows[o][i], objects[o], svids[i]);
                 }
             }
+            // Inputs 3 and 4 of the analog inputs: their sensitivity, as the ITHD4's table numbers it.
+            InitializeControl(spAnalogSensitivity3, cNode.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch3AnalogSensitivity);
+            InitializeControl(spAnalogSensitivity4, cNode.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch4AnalogSensitivity);
             InitializeControl(spAesIN1, cNode.ObjAesInputs, 3);
             InitializeControl(spAesIN2, cNode.ObjAesInputs, 9);
             InitializeControl(spCNetIN1, cNode.ObjCobraNetInputs, 3);
@@ -61,14 +64,15 @@ namespace NortaVia
         }
 
         /// <summary>
-        /// The "1.4V" preset: both analog inputs' sensitivity at 1.4 V.
+        /// The "1.4V" preset: the four analog inputs' sensitivity at 1.4 V.
         /// </summary>
         private void CreatePanelPreset_Defaults()
         {
             defaults = new PanelPreset(FormId, 0, "1.4V Defaults");
-            foreach (ushort svid in new ushort[] { 3, 9 })
+            foreach (AnalogInputsIDs svid in new[] { AnalogInputsIDs.Ch1AnalogSensitivity, AnalogInputsIDs.Ch2AnalogSensitivity,
+                AnalogInputsIDs.Ch3AnalogSensitivity, AnalogInputsIDs.Ch4AnalogSensitivity })
             {
-                defaults.AddItem(cNode.ObjAnalogInputs.IQAddress, cNode.ClassID, cNode.ObjAnalogInputs.StateVariables[svid], DefaultSensitivity);
+                defaults.AddItem(cNode.ObjAnalogInputs.IQAddress, cNode.ClassID, cNode.ObjAnalogInputs.StateVariables[(ushort)svid], DefaultSensitivity);
             }
             PanelPresets.Add(defaults);
         }

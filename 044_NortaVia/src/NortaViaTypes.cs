@@ -91,6 +91,8 @@ namespace NortaVia
                 case ITHD4Panels.AesInputs:
                 case ITHD4Panels.CobraNetInputs:
                     return new ITHD4SourceConfiguration(Node);
+                case ITHD4Panels.Slm:
+                    return new ITHD4SLM(Node);
                 case ITHD4Panels.General:
                     return objectType == ITHD4Objects.AmpInfo ? new EVVANEXAmpInfoITHD(Node) : null;
                 default:

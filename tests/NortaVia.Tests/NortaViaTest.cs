@@ -123,7 +123,7 @@ namespace NortaVia.Tests
 
         /// <summary>
         /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
-        /// both analog inputs' sensitivity, and whose mute follows its state variable.
+        /// the analog inputs' sensitivity, and whose mute follows its state variable.
         /// </summary>
         [Test]
         public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
@@ -136,7 +136,28 @@ namespace NortaVia.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<Control>(form, "btnDefaultSet"), new object[] { EventArgs.Empty });
             Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[3].Value), 1e-6);
-            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[9].Value), 1e-6);
+            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[21].Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The SLM object opens the sweep load monitoring: a channel's curve button hides and
+        /// shows its curve, and closing the window aborts a sweep in progress.
+        /// </summary>
+        [Test]
+        public void SlmCurveButtonTogglesItsCurveAndClosingAbortsTheSweep()
+        {
+            Form form = Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
+            Assert.IsInstanceOf<ITHD4SLM>(form);
+            var charts = form.Controls.Find("tChartImp2", true).OfType<Steema.TeeChart.TChart>().Single();
+            Steema.TeeChart.Styles.Series reference = charts.Series[1];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(form, "btnDisplayImpRef2"), new object[] { EventArgs.Empty });
+            Assert.IsFalse(reference.Active);
+            Assert.IsTrue(charts.Series[0].Active);
+
+            _node.ObjCommonSLM.StateVariables[3].SetValue(null, (byte)1);
+            form.Close();
+            Assert.AreEqual(1, Convert.ToInt32(_node.ObjCommonSLM.StateVariables[8].Value));
         }
 
         [Test]
