@@ -160,6 +160,20 @@ namespace NortaVia.Tests
             Assert.AreEqual(1, Convert.ToInt32(_node.ObjCommonSLM.StateVariables[8].Value));
         }
 
+        /// <summary>
+        /// The MAI4 node (class 139, which no product registers) is built from its own product
+        /// definition: its 20 presets' names stand where it numbers them.
+        /// </summary>
+        [Test]
+        public void Mai4PresetsAreItsTwenty()
+        {
+            var mai4 = new CrownMAI4(7, false, null);
+            Assert.AreEqual(139, mai4.ClassID);
+            string[] names = mai4.GetPresetNames();
+            Assert.AreEqual(20, names.Length);
+            Assert.AreEqual("Preset 20", names[19]);
+        }
+
         [Test]
         public void TabbedLayoutOpensTheTabbedFormWithItsFirstPanel()
         {
