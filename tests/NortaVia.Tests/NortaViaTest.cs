@@ -119,6 +119,17 @@ namespace NortaVia.Tests
 
             _node.ObjProcessingOutput[2].StateVariables[2].SetValue(null, (byte)0);
             Assert.IsFalse(mute3.State);
+
+            // The source icon opens the master source configuration over the devices.
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p));
+            TeltaNexApplication.IDisplayPanel = display.Object;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(master, "piInput2"), new object[] { EventArgs.Empty });
+            Form sources = _forms.Last();
+            Assert.IsInstanceOf<MasterSourceConfigITHD4>(sources);
+            _node.ObjAnalogInputs.StateVariables[4].SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(sources, "btnMuteAnalogIN1").State);
         }
 
         /// <summary>
