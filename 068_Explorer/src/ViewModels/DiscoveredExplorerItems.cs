@@ -7,17 +7,17 @@ namespace Explorer.ViewModels
     using Image = System.Drawing.Image;
 
     /// <summary>
-    /// A device found on the network, in the explorer's discovered tree (under its rack or array
-    /// when it is in one). It is named on the device, not here.
+    /// An explorer item whose name is given elsewhere (on the device, in the preset designer), not
+    /// edited in the tree, shown under the filters of its kind; its icon is the tree's default.
     /// </summary>
-    public class DiscoveredDeviceExplorerItem : VenueExplorerItem<IDiscoveredDeviceModel, string>
+    public abstract class NamedElsewhereExplorerItem<T> : VenueExplorerItem<T, string> where T : IHaveKey<IVenueElementKey>, INameable
     {
-        protected readonly IEventAggregator _events;
+        private readonly ExplorerFilter _shownUnder;
 
-        public DiscoveredDeviceExplorerItem(IDiscoveredDeviceModel model, IVenueExplorerItem parent, IEventAggregator events)
+        protected NamedElsewhereExplorerItem(T model, IVenueExplorerItem parent, ExplorerFilter shownUnder)
             : base(model, parent)
         {
-            _events = events;
+            _shownUnder = shownUnder;
         }
 
         public override bool CanEditName
@@ -27,7 +27,7 @@ namespace Explorer.ViewModels
 
         public override bool IsFiltered(ExplorerFilter filter)
         {
-            return filter.HasFlag(ExplorerFilter.DiscoveredDevices) || filter.HasFlag(ExplorerFilter.Devices);
+            return (filter & _shownUnder) != 0;
         }
 
         protected override Image GDIImageHook(string treeViewImage)
@@ -37,46 +37,35 @@ namespace Explorer.ViewModels
     }
 
     /// <summary>
-    /// A rack or array that discovered devices are in.
+    /// A device found on the network, in the explorer's discovered tree (under its rack or array
+    /// when it is in one).
     /// </summary>
-    public abstract class DiscoveredCollectionExplorerItem : VenueExplorerItem<DiscoveredCollectionModel, string>
+    public class DiscoveredDeviceExplorerItem : NamedElsewhereExplorerItem<IDiscoveredDeviceModel>
     {
-        protected readonly IEventAggregator _events;
-
-        protected DiscoveredCollectionExplorerItem(DiscoveredCollectionModel model, IVenueExplorerItem parent, IEventAggregator events)
-            : base(model, parent)
+        public DiscoveredDeviceExplorerItem(IDiscoveredDeviceModel model, IVenueExplorerItem parent, IEventAggregator events)
+            : base(model, parent, ExplorerFilter.DiscoveredDevices | ExplorerFilter.Devices)
         {
-            _events = events;
-        }
-
-        public override bool CanEditName
-        {
-            get { return false; }
-        }
-
-        public override bool IsFiltered(ExplorerFilter filter)
-        {
-            return filter.HasFlag(ExplorerFilter.DiscoveredDevices) || filter.HasFlag(ExplorerFilter.Containers);
-        }
-
-        protected override Image GDIImageHook(string treeViewImage)
-        {
-            return null;
         }
     }
 
-    public class DiscoveredRackExplorerItem : DiscoveredCollectionExplorerItem
+    /// <summary>
+    /// A rack that discovered devices are in.
+    /// </summary>
+    public class DiscoveredRackExplorerItem : NamedElsewhereExplorerItem<DiscoveredCollectionModel>
     {
         public DiscoveredRackExplorerItem(DiscoveredCollectionModel model, IVenueExplorerItem parent, IEventAggregator events)
-            : base(model, parent, events)
+            : base(model, parent, ExplorerFilter.DiscoveredDevices | ExplorerFilter.Containers)
         {
         }
     }
 
-    public class DiscoveredArrayExplorerItem : DiscoveredCollectionExplorerItem
+    /// <summary>
+    /// An array that discovered devices are in.
+    /// </summary>
+    public class DiscoveredArrayExplorerItem : NamedElsewhereExplorerItem<DiscoveredCollectionModel>
     {
         public DiscoveredArrayExplorerItem(DiscoveredCollectionModel model, IVenueExplorerItem parent, IEventAggregator events)
-            : base(model, parent, events)
+            : base(model, parent, ExplorerFilter.DiscoveredDevices | ExplorerFilter.Containers)
         {
         }
     }

@@ -3,67 +3,29 @@ namespace Explorer.ViewModels
     using Foundation;
     using Foundation.Interfaces;
     using TELTANEX.VALRIBEX.Controls.Models;
-    using Image = System.Drawing.Image;
 
     /// <summary>
-    /// A preset group in the explorer's presets tree; its presets are its children. Presets are
-    /// named in the preset designer, not here.
+    /// A preset group in the explorer's presets tree; its presets are its children.
     /// </summary>
-    public class PresetGroupExplorerItem : VenueExplorerItem<ExplorerPresetGroupModel, string>
+    public class PresetGroupExplorerItem : NamedElsewhereExplorerItem<ExplorerPresetGroupModel>
     {
-        protected readonly IExplorer _explorer;
-
         public PresetGroupExplorerItem(ExplorerPresetGroupModel model, IVenueExplorerItem parent, IExplorer explorer)
-            : base(model, parent)
+            : base(model, parent, ExplorerFilter.Presets)
         {
-            _explorer = explorer;
-        }
-
-        public override bool CanEditName
-        {
-            get { return false; }
-        }
-
-        public override bool IsFiltered(ExplorerFilter filter)
-        {
-            return filter.HasFlag(ExplorerFilter.Presets);
-        }
-
-        protected override Image GDIImageHook(string treeViewImage)
-        {
-            return null;
         }
     }
 
     /// <summary>
     /// A preset of a preset group.
     /// </summary>
-    public class PresetColumnExplorerItem : VenueExplorerItem<ExplorerPresetColumnModel, string>
+    public class PresetColumnExplorerItem : NamedElsewhereExplorerItem<ExplorerPresetColumnModel>
     {
-        protected readonly IExplorer _explorer;
-
         public PresetColumnExplorerItem(ExplorerPresetColumnModel model, IVenueExplorerItem parent, IExplorer explorer, IRalrarexPresetKey presetKey)
-            : base(model, parent)
+            : base(model, parent, ExplorerFilter.Presets)
         {
-            _explorer = explorer;
             PresetKey = presetKey;
         }
 
         public IRalrarexPresetKey PresetKey { get; private set; }
-
-        public override bool CanEditName
-        {
-            get { return false; }
-        }
-
-        public override bool IsFiltered(ExplorerFilter filter)
-        {
-            return filter.HasFlag(ExplorerFilter.Presets);
-        }
-
-        protected override Image GDIImageHook(string treeViewImage)
-        {
-            return null;
-        }
     }
 }
