@@ -25,7 +25,7 @@ namespace Utilities
         public const int COM_PORT_UPPER_INDEX = 33;
 
         /// <summary>
-        /// Whether the class id is of a RALRAREX (Soundweb London) device.
+        /// Whether the class is of a Soundweb London device (RALRAREXNodeIDHelpers holds the classes).
         /// </summary>
         public static bool IsRalrarexDevice(ushort classID)
         {

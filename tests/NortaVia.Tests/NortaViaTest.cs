@@ -31,6 +31,7 @@ namespace NortaVia.Tests
         private ProductInfoCollection _products;
         private CrownITHD4 _node;
         private readonly List<Form> _forms = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
@@ -41,7 +42,10 @@ namespace NortaVia.Tests
             host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
             var types = new Mock<IMasterControlPanelTypeFactory>();
             types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _masters.Clear();
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
             _node = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 1", "Crown ITHD4", 0, null);
         }
 
@@ -92,6 +96,93 @@ namespace NortaVia.Tests
 
             Click(mute2);
             Assert.AreEqual(0.0, sv.UnitValue);
+        }
+
+        /// <summary>
+        /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
+        /// a click on a channel's mute sets it on both, and the mute follows the first node.
+        /// </summary>
+        [Test]
+        public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
+        {
+            var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
+            IMasterControlPanelType type = _masters.Single(t => t.Name == "ITHD4 Master");
+            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
+            var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName),
+                new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+            Show(new FormProxy(master, new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+            TeltaNexOnOffButton mute3 = Find<TeltaNexOnOffButton>(master, "btnMute3");
+
+            Click(mute3);
+            Assert.AreEqual(1.0, _node.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+            Assert.AreEqual(1.0, second.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+
+            _node.ObjProcessingOutput[2].StateVariables[2].SetValue(null, (byte)0);
+            Assert.IsFalse(mute3.State);
+
+            // The source icon opens the master source configuration over the devices.
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p));
+            TeltaNexApplication.IDisplayPanel = display.Object;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(master, "piInput2"), new object[] { EventArgs.Empty });
+            Form sources = _forms.Last();
+            Assert.IsInstanceOf<MasterSourceConfigITHD4>(sources);
+            _node.ObjAnalogInputs.StateVariables[4].SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(sources, "btnMuteAnalogIN1").State);
+        }
+
+        /// <summary>
+        /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
+        /// the analog inputs' sensitivity, and whose mute follows its state variable.
+        /// </summary>
+        [Test]
+        public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
+        {
+            Form form = Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
+            Assert.IsInstanceOf<ITHD4SourceConfiguration>(form);
+            _node.ObjAnalogInputs.StateVariables[10].SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMuteAnalogIN2").State);
+
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(form, "btnDefaultSet"), new object[] { EventArgs.Empty });
+            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[3].Value), 1e-6);
+            Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[21].Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The SLM object opens the sweep load monitoring: a channel's curve button hides and
+        /// shows its curve, and closing the window aborts a sweep in progress.
+        /// </summary>
+        [Test]
+        public void SlmCurveButtonTogglesItsCurveAndClosingAbortsTheSweep()
+        {
+            Form form = Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
+            Assert.IsInstanceOf<ITHD4SLM>(form);
+            var charts = form.Controls.Find("tChartImp2", true).OfType<Steema.TeeChart.TChart>().Single();
+            Steema.TeeChart.Styles.Series reference = charts.Series[1];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(form, "btnDisplayImpRef2"), new object[] { EventArgs.Empty });
+            Assert.IsFalse(reference.Active);
+            Assert.IsTrue(charts.Series[0].Active);
+
+            _node.ObjCommonSLM.StateVariables[3].SetValue(null, (byte)1);
+            form.Close();
+            Assert.AreEqual(1, Convert.ToInt32(_node.ObjCommonSLM.StateVariables[8].Value));
+        }
+
+        /// <summary>
+        /// The MAI4 node (class 139, which no product registers) is built from its own product
+        /// definition: its 20 presets' names stand where it numbers them.
+        /// </summary>
+        [Test]
+        public void Mai4PresetsAreItsTwenty()
+        {
+            var mai4 = new CrownMAI4(7, false, null);
+            Assert.AreEqual(139, mai4.ClassID);
+            string[] names = mai4.GetPresetNames();
+            Assert.AreEqual(20, names.Length);
+            Assert.AreEqual("Preset 20", names[19]);
         }
 
         [Test]
@@ -158,7 +249,7 @@ namespace NortaVia.Tests
             Form form = Show(_node.FormFactory(new FormId(_node.Address, 0, meq.Address), FormTypes.Normal));
             TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(form, "eqGraph");
 
-            graph.SetSelectedCurve(graph.SelectedChannelNumber, 3, null);
+            graph.SetSelectedCurve(3, graph.SelectedChannelNumber, null);
 
             TeltaNexSpinner gain = Find<TeltaNexSpinner>(form, "spGain");
             Assert.AreEqual(3 * 6 + 4, gain.StateVariableItems.Single().svID);
