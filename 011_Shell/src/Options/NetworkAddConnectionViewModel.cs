@@ -237,7 +237,7 @@ namespace Shell.Options
             {
                 try
                 {
-                    List<string> parsedProxyInfo = new List<string>(_prefsContainer.Prefs.ProxyInfo);
+                    List<string> parsedProxyInfo = _prefsContainer.Prefs.ProxyInfo.Select(p => p.IPAddressWithPort).ToList();
                     if (ProxyInfoIndex >= 0)
                     {
                         // An out-of-range index leaves the copy unchanged, so only the existing
@@ -322,7 +322,7 @@ namespace Shell.Options
             if (parseProxyInfo != null)
             {
                 _prefsContainer.Prefs.ProxyInfo.Clear();
-                _prefsContainer.Prefs.ProxyInfo.AddRange(parseProxyInfo.GenerateProxyInfo());
+                _prefsContainer.Prefs.ProxyInfo.AddRange(parseProxyInfo.GenerateProxyInfo().Select(p => (IProxyInfo)new TELTANEX.VALRIBEX.Storage.ProxyInfo { IPAddressWithPort = p, IsActive = true }));
             }
             // NetworkConnectivityViewModel handles this event and rebuilds its lists from the
             // preferences.
@@ -431,7 +431,7 @@ namespace Shell.Options
             // specific interface can be added.
             if (!_prefsContainer.Prefs.EthernetInfo.Contains(G_ALL_ADAPTERS))
             {
-                EthernetInterface.Add(NetMessage.G_ALL_ADAPTERS);
+                EthernetInterface.Add(G_ALL_ADAPTERS);
 
                 ArrayList netInfo = Router.GetNetworkInterfaceData();
                 foreach (NetworkInfoInterfaceData data in netInfo)
@@ -493,7 +493,7 @@ namespace Shell.Options
             {
                 if (_prefsContainer.Prefs.ProxyInfo.Count > ProxyInfoIndex)
                 {
-                    ProxyConnection = _prefsContainer.Prefs.ProxyInfo[ProxyInfoIndex];
+                    ProxyConnection = _prefsContainer.Prefs.ProxyInfo[ProxyInfoIndex].IPAddressWithPort;
                 }
             }
             else

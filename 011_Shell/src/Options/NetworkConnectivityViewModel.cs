@@ -326,7 +326,7 @@ namespace Shell.Options
             }
             if (ProxyIndex != -1)
             {
-                _prefsContainer.Prefs.ProxyInfo.Remove(SelectedProxy);
+                _prefsContainer.Prefs.ProxyInfo.RemoveAll(p => p.IPAddressWithPort == SelectedProxy);
             }
             if (USBIndex != -1)
             {
@@ -381,7 +381,7 @@ namespace Shell.Options
 
 
             ProxyConnections.Clear();
-            ProxyConnections.AddRange(_prefsContainer.Prefs.ProxyInfo);
+            ProxyConnections.AddRange(_prefsContainer.Prefs.ProxyInfo.Select(p => p.IPAddressWithPort));
 
             // Notification comes after the lists are rebuilt, so the page already shows the saved
             // state.
@@ -410,7 +410,7 @@ namespace Shell.Options
                 //Refresh the proxies
                 ProxyConnections.Clear();
 
-                ProxyConnections.AddRange(_prefsContainer.Prefs.ProxyInfo);
+                ProxyConnections.AddRange(_prefsContainer.Prefs.ProxyInfo.Select(p => p.IPAddressWithPort));
 
 
                 // Refresh the list -there could be newly added USB devices
