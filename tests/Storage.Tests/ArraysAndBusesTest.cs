@@ -102,6 +102,29 @@ namespace Storage.Tests
         }
 
         [Test]
+        public void BusesSurviveTheVenueFile()
+        {
+            BLULinkBusManager.CreateInstance(NodeCollectionManager.Instance);
+            BLULinkBusManager.Instance.AddBluLinkBus(new BLULinkBus { Id = 2, Name = "Stage" });
+            var text = new StringWriter();
+            using (var writer = new XmlTextWriter(text))
+            {
+                writer.WriteStartElement("BLULinkBusInfo");
+                BLULinkBusManager.Instance.ToXml(writer);
+                writer.WriteEndElement();
+            }
+            BLULinkBusManager.Instance.RemoveBluLinkBus(BLULinkBusManager.Instance.GetBusById(2));
+
+            using (var reader = new XmlTextReader(new StringReader(text.ToString())))
+            {
+                reader.MoveToContent();
+                BLULinkBusManager.Instance.FromXml(reader);
+            }
+
+            CollectionAssert.AreEqual(new[] { "Bus 1", "Stage" }, BLULinkBusManager.Instance.BluLinkBusList.Select(b => b.Name).ToArray());
+        }
+
+        [Test]
         public void MasterRecallsSurviveTheVenueFile()
         {
             var recalls = new MasterVenueRecallCollection { new MasterVenueRecall(), new MasterVenueRecall() };

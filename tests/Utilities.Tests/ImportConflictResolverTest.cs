@@ -38,5 +38,21 @@ namespace Utilities.Tests
             CollectionAssert.AllItemsAreUnique(addresses);
             Assert.AreEqual(addresses[0], resolver.ReaddressList[5]);
         }
+    
+        // The imported venue model follows: the readdressed devices' addresses and the replaced groups'
+        // keys take their new values; other values stay.
+        [Test]
+        public void ImportedVenueModelFollowsTheNewAddressesAndKeys()
+        {
+            var model = new MemoryStream(Encoding.UTF8.GetBytes(
+                "<Venue><Item Address=\"5\" Key=\"old\" /><Item Address=\"7\" Key=\"other\" /></Venue>"));
+
+            Stream readdressed = VenueSearchReplace.ReaddressVenue(model, new Dictionary<ushort, ushort> { { 5, 9 } });
+            Stream rekeyed = VenueSearchReplace.ReplaceDeviceGroupGuids(readdressed, new Dictionary<string, string> { { "old", "new" } });
+
+            var items = XDocument.Load(rekeyed).Descendants("Item").ToList();
+            CollectionAssert.AreEqual(new[] { "9", "7" }, items.Select(i => (string)i.Attribute("Address")).ToArray());
+            CollectionAssert.AreEqual(new[] { "new", "other" }, items.Select(i => (string)i.Attribute("Key")).ToArray());
+        }
     }
 }
