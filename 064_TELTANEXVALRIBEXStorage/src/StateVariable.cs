@@ -170,6 +170,11 @@ namespace TELTANEX.VALRIBEX.Storage
 
         public ushort ID { get; set; }
 
+        /// <summary>
+        /// True while a parameter link holds the variable (a variable is in one link at most).
+        /// </summary>
+        public bool IsInLink { get; set; }
+
         public string Name
         {
             get { return _name; }

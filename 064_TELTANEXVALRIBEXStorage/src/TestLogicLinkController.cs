@@ -1,5 +1,3 @@
-using TELTANEX.VALRIBEX.Utilities.Foundation;
-using TELTANEX.Utilities;
 using Foundation;
 using Foundation.Interfaces;
 using System;

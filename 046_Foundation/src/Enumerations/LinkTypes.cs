@@ -32,8 +32,8 @@ namespace Foundation.Enumerations
         RadioLinkedOff = RadioOff,
 
         /// <summary>
-        /// Names the Shell uses: other names of the members above, and the members it adds.
+        /// The Shell's name for the radio link that allows off (its RadioLinkController(true, ...)).
         /// </summary>
-        RadioAudio = Radio
+        RadioAudio = RadioOff
     }
 }

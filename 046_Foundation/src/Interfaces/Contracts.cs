@@ -315,6 +315,11 @@ namespace Foundation.Interfaces
         string Name { get; }
 
         /// <summary>
+        /// True while a parameter link holds the state variable.
+        /// </summary>
+        bool IsInLink { get; }
+
+        /// <summary>
         /// The value as a number in the parameter's unit; setting it sets the value as the user does.
         /// </summary>
         double UnitValue { get; set; }
