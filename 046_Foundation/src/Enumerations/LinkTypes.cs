@@ -32,9 +32,8 @@ namespace Foundation.Enumerations
         RadioLinkedOff = RadioOff,
 
         /// <summary>
-        /// A radio link of audio channels (its controller switches the channels' audio); saved by name.
+        /// The Shell's name for the radio link that allows off (its RadioLinkController(true, ...)).
         /// </summary>
-        [Description("Radio Audio")]
-        RadioAudio = RadioOff + 1
+        RadioAudio = RadioOff
     }
 }
