@@ -148,7 +148,7 @@ namespace DPDA
 	        }
 		}
 
-		private void InitializeGraphDefaults(TeltaNexEQGraph graph, bool iseqgraph)
+		internal static void InitializeGraphDefaults(TeltaNexEQGraph graph, bool iseqgraph)
 		{
 			graph.MinFreq = 20;
 			graph.MaxFreq = 20000;

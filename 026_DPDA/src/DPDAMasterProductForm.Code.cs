@@ -183,8 +183,7 @@ namespace DPDA
         #region Signal generator graph
         private void InitializeGraphDefaults(TeltaNexEQGraph graph, bool isEQGraph)
         {
-            CrownUtilsGraphs.InitializeGraphDefaults(graph);
-            graph.ShowBlocks = isEQGraph;
+            DPDAArrayForm.InitializeGraphDefaults(graph, isEQGraph);
         }
 
         /// <summary>
