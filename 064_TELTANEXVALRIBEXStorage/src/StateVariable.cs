@@ -530,11 +530,6 @@ namespace TELTANEX.VALRIBEX.Storage
         public bool IsSerializeable { get; set; } = true;
 
         /// <summary>
-        /// Whether the state variable is in a link; set by the link's controller.
-        /// </summary>
-        public bool IsInLink { get; set; }
-
-        /// <summary>
         /// Whether the logged-in user may read the value, by its access rights.
         /// </summary>
         public bool AccessControlIsReadable

@@ -275,11 +275,6 @@ namespace Foundation.Interfaces
     public interface IDeviceStateVariable
     {
         /// <summary>
-        /// Whether the state variable is in a link (its link controller sets it).
-        /// </summary>
-        bool IsInLink { get; }
-
-        /// <summary>
         /// The key that identifies the state variable in the venue.
         /// </summary>
         IVenueElementKey Key { get; }
