@@ -126,6 +126,8 @@ namespace Shell
                 new NetworkSynchronizationModule(),
                 new WindowManagementModule(),
                 new ThirdPartyControllerModule(),
+                new Modules.RenmebexModule(),
+                new Modules.WallControllerModule(),
                 new NinjectOrganizerModule());
 
             Registered = false;
