@@ -41,6 +41,25 @@ namespace Utilities
             Composites.Clear();
         }
 
+        /// <summary>
+        /// The composites as a venue file keeps them: each composite's guid with its items' guids.
+        /// </summary>
+        public static void WriteCompositeTree(System.Xml.XmlWriter writer)
+        {
+            foreach (Composite composite in Composites)
+            {
+                writer.WriteStartElement("Composite");
+                writer.WriteAttributeString("Guid", composite.CompositeGuid.ToString());
+                foreach (ICompositable item in composite._items)
+                {
+                    writer.WriteStartElement("Item");
+                    writer.WriteAttributeString("Guid", item.CompositeGuid.ToString());
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+            }
+        }
+
         public IEnumerable<ICompositable> GetItems()
         {
             return _items;

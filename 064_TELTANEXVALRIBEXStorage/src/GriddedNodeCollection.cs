@@ -14,7 +14,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// item, and an item keeps its cell when its address or key changes. An added item takes the
     /// cell its location hint names, and its hint is set to the cell it took.
     /// </summary>
-    public class GriddedNodeCollection : NodeCollection
+    public class GriddedNodeCollection : NodeCollection, ILinqXml
     {
         private readonly List<List<IVenueItem>> _columns = new List<List<IVenueItem>>();
 
