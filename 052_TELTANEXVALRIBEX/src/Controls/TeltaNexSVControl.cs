@@ -254,8 +254,7 @@ namespace TELTANEX.VALRIBEX.Controls
                 sv.SetValue(this, value);
                 // A master panel's control follows the same state variable on each of its devices:
                 // the change goes to every one.
-                foreach (StateVariable other in _stateVariableItems.Skip(1).Where(i => i.isAttached && i.svID == _stateVariableItems[0].svID)
-                    .Select(i => i.SV).Where(o => o != sv && o.IsWriteable))
+                foreach (StateVariable other in OtherDeviceSVs(sv))
                 {
                     other.SetValue(this, value);
                 }
