@@ -20,9 +20,9 @@ namespace NortaVia
         {
             OutputGain = DistAmpIDs.OutputGain,
             OutputMute = DistAmpIDs.OutputMute,
-            BridgeLink12 = 5,
-            BridgeLink34 = 6,
-            BridgeLink1234 = 7,
+            BridgeLink12 = ModelConstants.AmpGlobal.Link_12,
+            BridgeLink34 = ModelConstants.AmpGlobal.Link_34,
+            BridgeLink1234 = ModelConstants.AmpGlobal.Link_All,
         }
 
         public MasterProductBaseITHD4()
