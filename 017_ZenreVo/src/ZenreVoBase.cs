@@ -141,7 +141,7 @@ namespace ZenreVo
         /// </summary>
         public CrownBaseObj GetObject(byte panel, byte objectType, byte channel)
         {
-            return NodeManager == null ? null : NodeManager.Objects[CrownUtils.MakeObjectAddress(panel, objectType, channel)] as CrownBaseObj;
+            return base.GetObject(panel, objectType, channel) as CrownBaseObj;
         }
 
         private CrownBaseObj GetObject(ITHDInstances instance, int channelOffset = 0)
