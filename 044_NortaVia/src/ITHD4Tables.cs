@@ -226,7 +226,7 @@ namespace NortaVia
     {
         BridgeMode12 = 1,
         BridgeMode34 = 2,
-        ParallelModeLink = 7,
+        ParallelModeLink = ModelConstants.AmpGlobal.Link_All,
     }
 
     public enum SlmIds
@@ -494,39 +494,39 @@ namespace NortaVia
 
     public enum InputRouterIDs : ushort
     {
-        LvlPeak = 12,
-        LvlRms = 13,
-        Clip = 14,
+        LvlPeak = ModelConstants.InputRouter.PeakLevel,
+        LvlRms = ModelConstants.InputRouter.RMSLevel,
+        Clip = ModelConstants.InputRouter.Clip,
     }
 
     public enum AmpOutputIDs : ushort
     {
-        LvlPeak = 2,
-        LvlRms = 3,
-        AmpProtection = 5,
-        ChannelReady = 24,
-        Fault = 25,
+        LvlPeak = ModelConstants.AmpOutput.PeakLevel,
+        LvlRms = ModelConstants.AmpOutput.RMSLevel,
+        AmpProtection = ModelConstants.AmpOutput.ThermalClip,
+        ChannelReady = ModelConstants.AmpOutput.AmpReady,
+        Fault = ModelConstants.AmpOutput.AmpFaults,
     }
 
     public enum DistAmpIDs : ushort
     {
-        OutputGain = 0,
-        OutputMute = 2,
+        OutputGain = ModelConstants.ProcessingOutput.FaderLevel,
+        OutputMute = ModelConstants.ProcessingOutput.MuteButton,
     }
 
     public enum PowerSupplyIDs : ushort
     {
-        IsWarning = 2,
+        IsWarning = ModelConstants.PowerSupply.Temperature,
     }
 
     public enum LoadSupervisionIDs : ushort
     {
-        StandardStatus = 4,
+        StandardStatus = ModelConstants.LoadSupervision.ILSStatus,
     }
 
     public enum IocLimiterIDs : ushort
     {
-        OverallLimiterApplied = 5,
+        OverallLimiterApplied = ModelConstants.IocLimiter.OverProtState,
     }
 
     /// <summary>
