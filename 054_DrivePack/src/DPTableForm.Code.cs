@@ -126,34 +126,6 @@ namespace DrivePack
             btnRestore.Enabled = fRestoreEnable;
         }
 
-        private void SetOneFilterSVToDefault(ushort svid, double val)
-        {
-            StateVariable sv = node.NodeManager.StateVariables[svid];
-            if (sv.IsWriteable)
-            {
-                sv.UnitValue = val;
-                sv.FireChangeNotification(null, Foundation.eSvChangeType.COMMANDED);
-            }
-        }
-
-        // Sets one filter back to flat: not bypassed, Butterworth of slope 12, Q 1000, gain 0 at
-        // 3.875.
-        private void SetOneFilterToDefault(ushort svid)
-        {
-            SetOneFilterSVToDefault(svid, 0);
-            StateVariable slope = ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(node.NodeManager.StateVariables[(ushort)(svid + 4)]);
-            if (!slope.IsWriteable)
-            {
-                SetOneFilterSVToDefault((ushort)(svid + 4), 7);
-            }
-            SetOneFilterSVToDefault(slope.ID, 12);
-            SetOneFilterSVToDefault((ushort)(svid + 4), 6);
-            SetOneFilterSVToDefault((ushort)(svid + 1), 1000);
-            SetOneFilterSVToDefault((ushort)(svid + 3), 0);
-            node.NodeManager.StateVariables[(ushort)(svid + 2)].Max = 35;
-            SetOneFilterSVToDefault((ushort)(svid + 2), 3.875);
-        }
-
         // Saves the band's filters in its restore bank, then sets them all flat.
         private void btnAllFiltersDefault_Click(object sender, EventArgs e)
         {
@@ -170,7 +142,7 @@ namespace DrivePack
             arrayPreset = Convert.ToInt16(node.NodeManager.StateVariables[(ushort)16306].UnitValue);
             for (int filter = 0; filter < 8; filter++)
             {
-                SetOneFilterToDefault((ushort)(start + filter * 5));
+                ((DrivePackBase)node).SetOneSpeakerFilterToDefault((ushort)(start + filter * 5));
             }
             if (activeChannel < teltaNexFiltersGraph.ChannelCount)
             {

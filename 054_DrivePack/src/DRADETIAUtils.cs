@@ -102,12 +102,14 @@ namespace DrivePack
 
         /// <summary>
         /// Sets count filters (five state variables each) from startSVID to their defaults on every
-        /// device of the panel; gives their values before, to put back with RestoreFilters.
+        /// device of the panel; gives their values before (and their slopes', which a speaker
+        /// filter's default sets), to put back with RestoreFilters.
         /// </summary>
         public static Dictionary<StateVariable, double> DefaultFilters(List<PanelNode> nodes, ushort startSVID, int count)
         {
-            Dictionary<StateVariable, double> stored = nodes.Select(n => n.GetNode()).Where(n => n != null)
-                .SelectMany(n => Enumerable.Range(startSVID, count * 5).Select(id => n.NodeManager.StateVariables[(ushort)id]))
+            Dictionary<StateVariable, double> stored = nodes.Select(n => n.GetNode()).OfType<DrivePackBase>()
+                .SelectMany(n => Enumerable.Range(startSVID, count * 5).Select(id => n.NodeManager.StateVariables[(ushort)id])
+                    .Concat(Enumerable.Range(0, count).Select(f => n.GetSlopeSVForFilterTypeSV(n.NodeManager.StateVariables[(ushort)(startSVID + f * 5 + 4)]))))
                 .Where(sv => sv != null).ToDictionary(sv => sv, sv => sv.UnitValue);
             SetFiltersToDefault(nodes, startSVID, count);
             return stored;

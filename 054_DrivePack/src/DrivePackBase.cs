@@ -142,17 +142,54 @@ namespace DrivePack
 
         /// <summary>
         /// Resets one filter, whose five parameters sit at SVID through SVID+4, to the values used
-        /// as "deleted" (off, 1 kHz, Q 4, 0 dB, band pass), when it is writeable.
+        /// as "deleted": an input EQ filter (as the basic page resets it) to off, 1 kHz, Q 4, 0 dB,
+        /// band pass, when it is writeable; a speaker filter as SetOneSpeakerFilterToDefault.
         /// </summary>
         public void SetOneFilterToDefault(ushort SVID)
         {
-            if (Enumerable.Range(SVID, 5).All(id => NodeManager.StateVariables[(ushort)id] is CrownBaseSV) && NodeManager.StateVariables[SVID].IsWriteable)
+            if (SVID >= JBLSVIDs.LFEQFilter1Enable)
+            {
+                SetOneSpeakerFilterToDefault(SVID);
+            }
+            else if (Enumerable.Range(SVID, 5).All(id => NodeManager.StateVariables[(ushort)id] is CrownBaseSV) && NodeManager.StateVariables[SVID].IsWriteable)
             {
                 (NodeManager.StateVariables[SVID] as CrownBaseSV).TheValue = 0;
                 (NodeManager.StateVariables[(ushort)(SVID + 1)] as CrownBaseSV).TheValue = 1000;
                 (NodeManager.StateVariables[(ushort)(SVID + 2)] as CrownBaseSV).TheValue = 4.0;
                 (NodeManager.StateVariables[(ushort)(SVID + 3)] as CrownBaseSV).TheValue = 0.0;
                 (NodeManager.StateVariables[(ushort)(SVID + 4)] as CrownBaseSV).TheValue = 2;
+            }
+        }
+
+        /// <summary>
+        /// Resets one speaker filter as the speaker-processing page does: bypass off, slope 12 (the
+        /// type first to 7 when the slope isn't writeable), type 6, 1000 at SVID+1, 0 at SVID+3 and
+        /// 3.875 at SVID+2 (its maximum raised to 35 first); a state variable that isn't
+        /// writeable keeps its value.
+        /// </summary>
+        public void SetOneSpeakerFilterToDefault(ushort SVID)
+        {
+            SetOneFilterSVToDefault(SVID, 0);
+            StateVariable slope = GetSlopeSVForFilterTypeSV(NodeManager.StateVariables[(ushort)(SVID + 4)]);
+            if (!slope.IsWriteable)
+            {
+                SetOneFilterSVToDefault((ushort)(SVID + 4), 7);
+            }
+            SetOneFilterSVToDefault(slope.ID, 12);
+            SetOneFilterSVToDefault((ushort)(SVID + 4), 6);
+            SetOneFilterSVToDefault((ushort)(SVID + 1), 1000);
+            SetOneFilterSVToDefault((ushort)(SVID + 3), 0);
+            NodeManager.StateVariables[(ushort)(SVID + 2)].Max = 35;
+            SetOneFilterSVToDefault((ushort)(SVID + 2), 3.875);
+        }
+
+        private void SetOneFilterSVToDefault(ushort svid, double val)
+        {
+            StateVariable sv = NodeManager.StateVariables[svid];
+            if (sv.IsWriteable)
+            {
+                sv.UnitValue = val;
+                sv.FireChangeNotification(null, eSvChangeType.COMMANDED);
             }
         }
 

@@ -198,6 +198,34 @@ namespace DrivePack.Tests
             click.Invoke(eq.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(new[] { 500.0, 500.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
         }
+
+        /// <summary>
+        /// The master speaker processing of the first output over two devices: All Filters Default
+        /// sets the output's EQ filters as the speaker page does (type 6) on both, and Restore puts
+        /// their values back.
+        /// </summary>
+        [Test]
+        public void MasterSpeakerProcessingDefaultsTheOutputsFiltersOnEveryDeviceAndRestores()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
+            _shown.Add(master);
+            master.Show();
+            var proc = (DPMasterSpkrProcForm)master.FormFactory(new FormId(0, 0, 72));
+            _shown.Add(proc);
+            proc.Show();
+            StateVariable[] types = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Type]).ToArray();
+            foreach (StateVariable sv in types)
+            {
+                sv.SetValue(null, 3);
+            }
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(proc.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 6.0, 6.0 }, types.Select(sv => sv.UnitValue).ToArray());
+            click.Invoke(proc.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 3.0, 3.0 }, types.Select(sv => sv.UnitValue).ToArray());
+        }
+
         /// <summary>
         /// The flow panel's table icon opens the table (form 67): the low band's first EQ enable
         /// follows and sets its state variable, and All Filters Default flattens the band's filters
