@@ -23,12 +23,12 @@ namespace CyriTix
     public static class CrownUtils
     {
         /// <summary>
-        /// The compressor library's buttons (Fast, Med, Slow): sets the attack and release times,
-        /// in seconds, of every device of the panel to the button's pair.
+        /// The compressor library's buttons (Tag "1" Slow, "2" Med, "3" Fast): sets the attack and
+        /// release times, in seconds, of every device of the panel to the button's pair.
         /// </summary>
         public static void CompressorWizardClick(Button button, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
         {
-            CompressorWizardClick(button.Text, nodes, attackSVID, releaseSVID);
+            CompressorWizardClick((string)button.Tag, nodes, attackSVID, releaseSVID);
         }
 
         /// <summary>
@@ -36,21 +36,21 @@ namespace CyriTix
         /// </summary>
         public static void CompressorWizardClick(Button button, Node node, ushort attackSVID, ushort releaseSVID)
         {
-            CompressorWizardClick(button.Text, new List<PanelNode> { new PanelNode(node) }, attackSVID, releaseSVID);
+            CompressorWizardClick((string)button.Tag, new List<PanelNode> { new PanelNode(node) }, attackSVID, releaseSVID);
         }
 
         /// <summary>
-        /// The same for the library button of the given speed (its text).
+        /// The same for the library button of the given Tag.
         /// </summary>
-        public static void CompressorWizardClick(string speed, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
+        public static void CompressorWizardClick(string tag, List<PanelNode> nodes, ushort attackSVID, ushort releaseSVID)
         {
             double attack = 0.01, release = 0.2;
-            if (speed == "Fast")
+            if (tag == "3")
             {
                 attack = 0.001;
                 release = 0.05;
             }
-            else if (speed == "Slow")
+            else if (tag == "1")
             {
                 attack = 0.05;
                 release = 1.0;

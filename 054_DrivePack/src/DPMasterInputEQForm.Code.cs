@@ -58,8 +58,7 @@ namespace DrivePack
         // The compressor library: the button's Tag ("1" Slow, "2" Med, "3" Fast) picks the times.
         private void btnCompWizard_Click(object sender, EventArgs e)
         {
-            string tag = (string)((Control)sender).Tag;
-            CrownUtils.CompressorWizardClick(tag == "3" ? "Fast" : tag == "1" ? "Slow" : "Med", _NodeList, JBLSVIDs.InputCompAttackTime, JBLSVIDs.InputCompReleaseTime);
+            CrownUtils.CompressorWizardClick((string)((Control)sender).Tag, _NodeList, JBLSVIDs.InputCompAttackTime, JBLSVIDs.InputCompReleaseTime);
             ((TeltaNexOnOffButton)sender).State = false;
         }
 
