@@ -46,7 +46,7 @@ namespace Venue.Models
 
         public int MatchedDeviceCount
         {
-            get { return Root.AllNodes.Count(n => n.IsMatched); }
+            get { return Manager.MatchedDeviceCount; }
         }
 
         #region Devices
@@ -76,15 +76,9 @@ namespace Venue.Models
 
         public void InsertDevice(IVenueDevice model, IVenueElementKey containerKey = null, Point? location = null)
         {
-            var node = model as Node;
-            if (node == null)
+            if (model is Node)
             {
-                return;
-            }
-            Manager.AddNode(node, FolderOf(containerKey).Path);
-            if (location.HasValue)
-            {
-                node.LocationHint = location.Value;
+                Manager.InsertNode(model, containerKey, location);
             }
         }
 
@@ -128,8 +122,7 @@ namespace Venue.Models
 
         public void Add(INodeCollection container)
         {
-            var folder = (NodeCollection)container;
-            Manager.AddNodeCollection(folder, folder.Parent == null ? "\\" : ((NodeCollection)folder.Parent).Path);
+            Manager.AddCollection(container);
         }
 
         public INodeCollection CreateAndAdd(DeviceContainerType type, IVenueElementKey key = null, IVenueElementKey parentKey = null, string name = null)
