@@ -76,24 +76,7 @@ namespace TELTANEX.VALRIBEX.Storage
             {
                 return null;
             }
-            if (Key.Equals(itemKey))
-            {
-                return this;
-            }
-            foreach (IVenueItem item in _items)
-            {
-                if (item.Key.Equals(itemKey))
-                {
-                    return item;
-                }
-                var folder = item as NodeCollection;
-                IVenueItem found = folder == null ? null : folder.GetByElementKey(itemKey);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
+            return Key.Equals(itemKey) ? this : AllItems().FirstOrDefault(i => i.Key.Equals(itemKey));
         }
 
         public IVenueItem GetByElementKey(XElement keyElem)
