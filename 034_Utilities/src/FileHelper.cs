@@ -20,8 +20,6 @@ namespace Utilities
         /// </summary>
         public const float CurrentVersion = 11.0f;
 
-        private static FileStream _lockedVenueFile;
-
         /// <summary>
         /// A writer of a section's XML into the stream (UTF-8, no byte order mark, no declaration).
         /// </summary>
@@ -138,15 +136,11 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Lets go of the venue file this program holds open, if any.
+        /// Lets go of the venue file this program holds open: the files are closed once read or
+        /// written, so none is held.
         /// </summary>
         public static void UnlockVenueFile()
         {
-            if (_lockedVenueFile != null)
-            {
-                _lockedVenueFile.Close();
-                _lockedVenueFile = null;
-            }
         }
 
         private static MemoryStream ReadEntry(VenueFileEntry entry, FileStream venueFile)
