@@ -141,31 +141,7 @@ namespace ComposableRibbon
 
         public ICommand CreateRouter(object subItem, Action<object> action)
         {
-            return new Router(subItem, action);
-        }
-
-        private class Router : ICommand
-        {
-            private readonly object _subItem;
-            private readonly Action<object> _action;
-
-            public Router(object subItem, Action<object> action)
-            {
-                _subItem = subItem;
-                _action = action;
-            }
-
-            public event EventHandler CanExecuteChanged { add { } remove { } }
-
-            public bool CanExecute(object parameter)
-            {
-                return true;
-            }
-
-            public void Execute(object parameter)
-            {
-                _action(_subItem);
-            }
+            return new Utilities.RelayCommand(parameter => action(subItem));
         }
     }
 }
