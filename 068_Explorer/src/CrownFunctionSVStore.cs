@@ -14,7 +14,6 @@ namespace Explorer
     /// </summary>
     public class CrownFunctionSVStore : ICrownFunctionSVStore
     {
-        private readonly Dictionary<IVenueElementKey, IFunctionStateVariable> _fsvs = new Dictionary<IVenueElementKey, IFunctionStateVariable>();
         private readonly Dictionary<IVenueElementKey, IFunctionStateVariable> _groupOf = new Dictionary<IVenueElementKey, IFunctionStateVariable>();
         private readonly Dictionary<string, ushort> _presetNumbers = new Dictionary<string, ushort>();
         private readonly Dictionary<IVenueElementKey, IVenueExplorerItem> _items = new Dictionary<IVenueElementKey, IVenueExplorerItem>();
@@ -26,11 +25,10 @@ namespace Explorer
         public void TryAddItemToCrownStore(IVenueExplorerItem item)
         {
             var fsv = item.Model as IFunctionStateVariable;
-            if (fsv == null || _fsvs.ContainsKey(fsv.Key))
+            if (fsv == null || _items.ContainsKey(fsv.Key))
             {
                 return;
             }
-            _fsvs[fsv.Key] = fsv;
             _items[fsv.Key] = item;
             var group = item.Parent == null ? null : item.Parent.Model as IFunctionStateVariable;
             if (group != null)
@@ -57,7 +55,6 @@ namespace Explorer
                 ((INotifyPropertyChanged)item).PropertyChanged -= OnItemPropertyChanged;
             }
             _items.Remove(key);
-            _fsvs.Remove(key);
             _groupOf.Remove(key);
             _presetNumbers.Remove(key.ToXmlAttributeString());
         }
@@ -85,7 +82,7 @@ namespace Explorer
 
         public List<IFunctionStateVariable> GetChildPresetSVsFromGroupSV(IFunctionStateVariable fsv)
         {
-            return _groupOf.Where(g => g.Value.Key.Equals(fsv.Key)).Select(g => _fsvs[g.Key]).OrderBy(GetPresetNumber).ToList();
+            return _groupOf.Where(g => g.Value.Key.Equals(fsv.Key)).Select(g => (IFunctionStateVariable)_items[g.Key].Model).OrderBy(GetPresetNumber).ToList();
         }
 
         public void SubscribeForFSVNameChanges(IObserveCrownFunctionSVStore observer)
