@@ -38,7 +38,6 @@ namespace ModeManager
     public class EnumToModeTranslator : IEnumToModeTranslator
     {
         private readonly IModeTable _table;
-        private readonly Dictionary<Enum, IMode> _found = new Dictionary<Enum, IMode>();
 
         public EnumToModeTranslator(IStateMachine stateMachine)
         {
@@ -47,17 +46,14 @@ namespace ModeManager
 
         public IMode Translate(Enum label)
         {
-            IMode mode;
-            if (!_found.TryGetValue(label, out mode) && (mode = _table.FindMode(label)) != null)
-            {
-                _found[label] = mode;
-            }
-            return mode;
+            return _table.FindMode(label);
         }
 
+        /// <summary>
+        /// Nothing is kept here: the state machine's table answers each time.
+        /// </summary>
         public void RevertToDefault()
         {
-            _found.Clear();
         }
     }
 
