@@ -391,15 +391,13 @@ namespace Venue.Models
 
             public bool Execute()
             {
-                Manager.MoveToNodeCollection(_item, _from, _to);
-                _item.LocationHint = _position;
+                Manager.MoveNode(_item, _from, _to, _position);
                 return true;
             }
 
             public bool Unexecute()
             {
-                Manager.MoveToNodeCollection(_item, _to, _from);
-                _item.LocationHint = _oldPosition;
+                Manager.MoveNode(_item, _to, _from, _oldPosition);
                 return true;
             }
         }
