@@ -51,21 +51,16 @@ namespace RibbonViewModels
 
         public IList<IGalleryItemModel> Panels { get { return _panels; } }
 
-        public IGalleryItemModel SelectedPanel { get; private set; }
-
-        public void AddCustomPanel(IGalleryHandle handle, string galleryLabel, bool launch, bool select)
+        /// <summary>
+        /// The venue file, the one caller, asks for no undo step.
+        /// </summary>
+        public void AddCustomPanel(IGalleryHandle handle, string galleryLabel, bool launch, bool undoable)
         {
             if (galleryLabel != null)
             {
                 handle.GalleryLabel = galleryLabel;
             }
-            var item = new GalleryItemModel(handle);
-            _panels.Add(item);
-            if (select)
-            {
-                SelectedPanel = item;
-                NotifyOfPropertyChange(() => SelectedPanel);
-            }
+            _panels.Add(new GalleryItemModel(handle));
             if (launch)
             {
                 handle.Launch();
@@ -79,7 +74,6 @@ namespace RibbonViewModels
                 panel.Dispose();
             }
             _panels.Clear();
-            SelectedPanel = null;
         }
     }
 
