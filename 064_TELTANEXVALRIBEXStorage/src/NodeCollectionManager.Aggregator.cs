@@ -191,7 +191,7 @@ namespace TELTANEX.VALRIBEX.Storage
 
         public IDetectedNode GetDiscoveredNode(ushort nodeID)
         {
-            return _discoveryManager.OnlineNodeList.FirstOrDefault(n => n.NodeAddress == nodeID);
+            return _discoveryManager.GetOnlineNode(nodeID);
         }
 
         /// <summary>
