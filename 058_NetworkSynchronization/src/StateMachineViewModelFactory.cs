@@ -11,11 +11,27 @@ namespace NetworkSynchronization
     {
         private readonly INetworkSynchronizationMediator _mediator;
         private readonly IEventAggregator _events;
+        private readonly INodeAggregator _nodes;
 
-        public StateMachineViewModelFactory(INetworkSynchronizationMediator mediator, IEventAggregator events)
+        public StateMachineViewModelFactory(INetworkSynchronizationMediator mediator, IEventAggregator events, INodeAggregator nodes)
         {
             _mediator = mediator;
             _events = events;
+            _nodes = nodes;
+        }
+
+        /// <summary>
+        /// A device in the venue follows its node's machine, a rack, array or room its collection's;
+        /// anything else, or a key the venue doesn't hold, its own.
+        /// </summary>
+        public object CreateForExplorer(IVenueElementKey key)
+        {
+            IVenueItem item = _nodes.Root == null ? null : _nodes.Root.GetByElementKey(key);
+            if (item is INode)
+                return CreateNodeSynchronization(((INode)item).Address, NetworkSynchronizationType.Explorer);
+            if (item is INodeCollection)
+                return CreateCollectionSynchronization(key, NetworkSynchronizationType.Explorer);
+            return CreateNonNetworkSynchronization(key, NetworkSynchronizationType.Explorer);
         }
 
         public object CreateNodeSynchronization(ushort nodeAddress, NetworkSynchronizationType type)
