@@ -4,35 +4,21 @@ namespace Explorer.ViewModels
     using Explorer.Models;
     using Foundation;
     using Foundation.Interfaces;
-    using Image = System.Drawing.Image;
 
     /// <summary>
     /// An explorer item whose name is given elsewhere (on the device, in the preset designer), not
     /// edited in the tree, shown under the filters of its kind; its icon is the tree's default.
     /// </summary>
-    public abstract class NamedElsewhereExplorerItem<T> : VenueExplorerItem<T, string> where T : IHaveKey<IVenueElementKey>, INameable
+    public abstract class NamedElsewhereExplorerItem<T> : VenueElementExplorerItem<T> where T : IHaveKey<IVenueElementKey>, INameable
     {
-        private readonly ExplorerFilter _shownUnder;
-
         protected NamedElsewhereExplorerItem(T model, IVenueExplorerItem parent, ExplorerFilter shownUnder)
-            : base(model, parent)
+            : base(model, parent, null, shownUnder)
         {
-            _shownUnder = shownUnder;
         }
 
         public override bool CanEditName
         {
             get { return false; }
-        }
-
-        public override bool IsFiltered(ExplorerFilter filter)
-        {
-            return (filter & _shownUnder) != 0;
-        }
-
-        protected override Image GDIImageHook(string treeViewImage)
-        {
-            return null;
         }
     }
 
