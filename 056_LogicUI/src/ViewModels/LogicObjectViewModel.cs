@@ -12,7 +12,7 @@ namespace LogicUI.ViewModels
     /// drawing helper and hands it the mouse: a press selects the block. A block takes no drops;
     /// the blocks of objects that open an editor or take drops override the handlers.
     /// </summary>
-    public class LogicObjectViewModel : PropertyChangedBase, IWirableViewModel, ICapsuleViewModelWithChildren, IDisplayRunOrder
+    public class LogicObjectViewModel : PropertyChangedBase, ILogicObjectViewModel, ICapsuleViewModelWithChildren, IDisplayRunOrder
     {
         private readonly BindableCollection<ICapsuleViewModel> _subViewModels = new BindableCollection<ICapsuleViewModel>();
         private Rect _rectangleBounds;
