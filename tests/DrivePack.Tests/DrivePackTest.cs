@@ -153,6 +153,24 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The speaker page's All Filters Default leaves the low band's filters flat: their slope
+        /// state variables hold the 12 it writes.
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingAllFiltersDefaultLeavesTheBandFlat()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
+            _shown.Add(flow.Form);
+            flow.Form.Show();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(flow.Form.Controls.Find("piXOver1", true).Single(), new object[] { EventArgs.Empty });
+            DPSpkrProcForm proc = _shown.OfType<DPSpkrProcForm>().Single();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(proc.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(12.0, node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Slope].UnitValue);
+            Assert.IsTrue(proc.FilterIsDefault(JBLSVIDs.LFEQFilter1Enable, 0, 0));
+        }
+
+        /// <summary>
         /// The second output's speaker processing selects that output's first curve (the graph
         /// takes the curve before the channel).
         /// </summary>
