@@ -1,6 +1,7 @@
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
+using Foundation.Enumerations;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.Models;
 using Ninject;
@@ -48,6 +49,23 @@ namespace Shell
                 }
                 return _controlPanelFactory;
             }
+        }
+
+        /// <summary>
+        /// The room-combine panel is built over the room combines that reference the room; the other
+        /// room panels are the Crown room panels' plug-in's (no IHProFormBase of theirs is built here).
+        /// </summary>
+        public IHProFormBase CreateRoomPanel(RoomPanelType type, IRoomModel roomModel, FormId formID)
+        {
+            if (type == RoomPanelType.ConglomerateRoomCombinePanel)
+                return CreateConglomerateRoomCombinePanel(roomModel, formID) as IHProFormBase;
+            return null;
+        }
+
+        public IAssociateRoomPanels CreateAssociateRoomPanel(IUpdatePanel roomViewModel)
+        {
+            return CompositionRoot.Instance.Resolve(typeof (IAssociateRoomPanels),
+                                                    new System.Tuple<string, object>("roomViewModel", roomViewModel)) as IAssociateRoomPanels;
         }
 
         /// <summary>

@@ -388,7 +388,7 @@ namespace Shell
                         pathToGroup = "\\";
 
                     // Get the appropriate prodInfo from the collection based on the classname information
-                    IProductInfo prodInfo = _productInfoCollection.GetProdInfoFromClassName(className);
+                    IProductInfo prodInfo = _productInfoCollection.FindProductClassName(className);
                     // An unknown class name is logged and the device is skipped. The method still
                     // returns true.
                     if (prodInfo == null)
@@ -408,7 +408,7 @@ namespace Shell
                     // Get the surface into which things are being inserted
                     var surface = _surface as Surface<IVenueObject>;
                     // Create a view for the newly-read-in device, and place it on the surface
-                    var deviceView = _venueViewModelFactory.Create(node, surface);
+                    var deviceView = _venueViewModelFactory.Create(node, _surface as ISurface);
                     surface.Items.Add(deviceView);
 
                     // Find the corresponding VM for this device to add to the list of new devices

@@ -240,6 +240,8 @@ namespace Foundation.Interfaces
     /// </summary>
     public interface IDeviceAndEnumKey : IVenueElementMultiKey
     {
+        /// <summary>The screen of the device the key names (the Shell's surface factory switches on it).</summary>
+        System.Enum EnumKey { get; }
     }
 
     public interface IDeviceChannelData
@@ -374,6 +376,11 @@ namespace Foundation.Interfaces
     public interface IDeviceViewModel
     {
         /// <summary>
+        /// The device shown.
+        /// </summary>
+        IVenueDevice Model { get; }
+
+        /// <summary>
         /// Which labels the device shows, shared with the venue.
         /// </summary>
         IVenueDisplayOptions DisplayOptionsProxy { get; set; }
@@ -459,7 +466,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IExplorer
+    public interface IExplorer : IWindowViewModel
     {
         /// <summary>
         /// Sorts the explorer's items.
@@ -651,7 +658,7 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface INavigationElement
+    public interface INavigationElement : IWindowViewModel, IDependency
     {
         /// <summary>
         /// Whether a rule of the rule engine is in force (shown on the navigation bar).
@@ -659,7 +666,7 @@ namespace Foundation.Interfaces
         bool RulesEventActive { get; set; }
     }
 
-    public interface INode
+    public interface INode : IHaveKey<IVenueElementKey>
     {
         /// <summary>
         /// The HiQnet device address of the node.
@@ -680,9 +687,22 @@ namespace Foundation.Interfaces
         /// The state the device reports (locate, ...).
         /// </summary>
         enDeviceState CurrentDeviceState { get; set; }
+
+        /// <summary>Whether the node is still busy (compiling, loading, sending to its device).</summary>
+        bool Busy { get; }
+
+        /// <summary>Whether the node is matched with a device on the network.</summary>
+        bool IsMatched { get; }
     }
 
     public interface INonHiQnetDevice
+    {
+    }
+
+    /// <summary>
+    /// A blank panel that fills rack spaces (the venue gives it the blank device view model).
+    /// </summary>
+    public interface IBlankDevice
     {
     }
 
@@ -696,6 +716,12 @@ namespace Foundation.Interfaces
         /// The HiQnet class id of the object.
         /// </summary>
         ushort ClassID { get; }
+
+        /// <summary>
+        /// The kind of object (the Shell's wiring view model factory picks the view model by its ID);
+        /// null for an object of no listed kind.
+        /// </summary>
+        IProcessingObjectType PoType { get; }
 
         /// <summary>
         /// How many outputs the object has; none for an object that only receives.
@@ -716,7 +742,7 @@ namespace Foundation.Interfaces
         IProcessingObject Model { get; }
     }
 
-    public interface IPropertiesGrid
+    public interface IPropertiesGrid : IWindowViewModel
     {
         /// <summary>
         /// Shows the selected objects' properties again.
@@ -775,6 +801,7 @@ namespace Foundation.Interfaces
 
     public interface IRoomModel
     {
+        IVenueElementKey Key { get; }
     }
 
     public interface IRoomViewModel
@@ -819,6 +846,10 @@ namespace Foundation.Interfaces
     {
         ushort Address { get; }
         IVenueElementKey Key { get; }
+        ushort ClassID { get; }
+
+        /// <summary>Whether the node is still busy compiling or sending its configuration.</summary>
+        bool Busy { get; }
 
         /// <summary>
         /// The virtual device that holds the links the node owns.
@@ -888,8 +919,34 @@ namespace Foundation.Interfaces
     {
     }
 
-    public interface IVenueViewModel : Caliburn.Micro.IScreen
+    public interface IVenueViewModel : IWindowViewModel
     {
+        /// <summary>
+        /// Shows a venue item read from a venue file (a device or a container) by its view model.
+        /// </summary>
+        void AddElementFromStream(IVenueItem item);
+
+        /// <summary>
+        /// The view model of the key on the venue; null when there is none.
+        /// </summary>
+        IVenueObject Find(IVenueElementKey key);
+
+        /// <summary>
+        /// Told when a venue file has been read.
+        /// </summary>
+        void FileLoaded();
+
+        void RemoveAllElements();
+
+        /// <summary>
+        /// Back to the origin, at the zoom of 1.
+        /// </summary>
+        void ResetOffsetAndOverrideZoom();
+
+        /// <summary>
+        /// An empty venue at the origin.
+        /// </summary>
+        void RevertToDefault();
     }
 
     public interface IVirtualDevice
