@@ -50,6 +50,21 @@ namespace Caliburn.Micro
     {
         private static readonly Dictionary<Type, ElementConvention> Conventions = new Dictionary<Type, ElementConvention>();
 
+        /// <summary>
+        /// The library's own conventions for the common controls: a button calls the method of its name on
+        /// Click, a check box, text box, text block, label or list shows the property of its name; the
+        /// application adds or replaces others.
+        /// </summary>
+        static ConventionManager()
+        {
+            AddElementConvention<System.Windows.Controls.Primitives.ButtonBase>(null, "DataContext", "Click");
+            AddElementConvention<System.Windows.Controls.Primitives.ToggleButton>(System.Windows.Controls.Primitives.ToggleButton.IsCheckedProperty, "IsChecked", "Click");
+            AddElementConvention<TextBox>(TextBox.TextProperty, "Text", "TextChanged");
+            AddElementConvention<TextBlock>(TextBlock.TextProperty, "Text", "");
+            AddElementConvention<Label>(ContentControl.ContentProperty, "Content", "");
+            AddElementConvention<ItemsControl>(ItemsControl.ItemsSourceProperty, "DataContext", "");
+        }
+
         public static void AddElementConvention<T>(DependencyProperty bindableProperty, string parameterProperty, string eventName)
         {
             Conventions[typeof(T)] = new ElementConvention
@@ -195,6 +210,43 @@ namespace Caliburn.Micro
             }
 
             return (UIElement)Activator.CreateInstance(viewType);
+        }
+    }
+
+    /// <summary>
+    /// View.Model on a content control shows the view of the model it is set to, bound to that model.
+    /// </summary>
+    public static class View
+    {
+        public static readonly DependencyProperty ModelProperty = DependencyProperty.RegisterAttached(
+            "Model", typeof(object), typeof(View), new PropertyMetadata(null, OnModelChanged));
+
+        public static object GetModel(DependencyObject element)
+        {
+            return element.GetValue(ModelProperty);
+        }
+
+        public static void SetModel(DependencyObject element, object value)
+        {
+            element.SetValue(ModelProperty, value);
+        }
+
+        private static void OnModelChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
+        {
+            var host = element as ContentControl;
+            if (host == null)
+            {
+                return;
+            }
+
+            UIElement view = null;
+            if (e.NewValue != null)
+            {
+                view = ViewLocator.LocateForModel(e.NewValue, element, null);
+                ViewModelBinder.Bind(e.NewValue, view, null);
+            }
+
+            host.Content = view;
         }
     }
 
