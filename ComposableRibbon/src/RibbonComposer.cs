@@ -12,7 +12,7 @@ namespace ComposableRibbon
     /// <summary>
     /// The ribbon, composed of the view models added to its tabs: a view model whose methods carry
     /// [RibbonComposition] goes on the file menu as those menu items, in their order; entering a mode selects
-    /// the tab that goes with it; a group's menu can be filled with items that each run an action.
+    /// the tab that goes with it; those menu items are the buttons of the ribbon's application menu; a group's menu can be filled with items that each run an action.
     /// </summary>
     public class RibbonComposer : IRibbonComposer
     {
@@ -63,15 +63,42 @@ namespace ComposableRibbon
             if (!items.Contains(viewModel))
             {
                 items.Add(viewModel);
+                if (tab == RibbonTabs.FileMenu)
+                {
+                    AddToApplicationMenu(viewModel);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The view model's menu items go on the ribbon's application menu, each a button that runs its
+        /// method and is enabled while the view model's Can&lt;method&gt; property, where it has one, is true.
+        /// </summary>
+        private void AddToApplicationMenu(object viewModel)
+        {
+            foreach (var item in MenuItemsOf(viewModel))
+            {
+                MethodInfo method = item.Value;
+                PropertyInfo guard = viewModel.GetType().GetProperty("Can" + method.Name);
+                Ribbon.ApplicationMenu.Items.Add(new ButtonTool
+                {
+                    Caption = item.Key.Caption,
+                    Tag = viewModel,
+                    Command = new Utilities.RelayCommand(o => method.Invoke(viewModel, null),
+                        o => guard == null || guard.PropertyType != typeof(bool) || (bool)guard.GetValue(viewModel, null))
+                });
             }
         }
 
         public void Release(RibbonTabs tab, object viewModel)
         {
             List<object> items;
-            if (_tabs.TryGetValue(tab, out items))
+            if (_tabs.TryGetValue(tab, out items) && items.Remove(viewModel) && tab == RibbonTabs.FileMenu)
             {
-                items.Remove(viewModel);
+                foreach (var tool in Ribbon.ApplicationMenu.Items.OfType<ButtonTool>().Where(t => t.Tag == viewModel).ToList())
+                {
+                    Ribbon.ApplicationMenu.Items.Remove(tool);
+                }
             }
         }
 
