@@ -90,6 +90,25 @@ namespace TELTANEX.VALRIBEX.Networking
         }
 
         /// <summary>
+        /// Status of ShowHiQnetListener: no HiQnet listener runs on this computer.
+        /// </summary>
+        public const int HQL_NOT_RUNNING = 1;
+
+        /// <summary>
+        /// Status of ShowHiQnetListener: the listener runs, but this version holds no connection
+        /// to it to send its show message (HQLShow) over.
+        /// </summary>
+        public const int HQL_NOT_CONNECTED = 2;
+
+        /// <summary>
+        /// Asks the HiQnet listener to show (or hide) its window; the status tells whether it could.
+        /// </summary>
+        public static int ShowHiQnetListener(bool visible)
+        {
+            return HQLClient.IsHiQnetListenerRunning ? HQL_NOT_CONNECTED : HQL_NOT_RUNNING;
+        }
+
+        /// <summary>
         /// Opens the application's connection to the network under its HiQnet address.
         /// </summary>
         public GUIConnection OpenGUIConnectionNoRouterThreadStart(UInt16 appHiQnetAddress, byte[] appGuid)
