@@ -630,6 +630,16 @@ namespace TELTANEX.VALRIBEX.Storage
         public string[] UnitStrings { get; set; }
 
         /// <summary>
+        /// Clears the table of state variable units that a venue fills, when a new venue starts.
+        /// This version keeps each variable's units on the variable itself (UnitType, UnitsSet,
+        /// UnitValues, UnitStrings), which go with the venue's nodes, and no shared table: there is
+        /// nothing left to clear.
+        /// </summary>
+        public static void ClearSVUnitTable()
+        {
+        }
+
+        /// <summary>
         /// The symbol shown after a value of the unit.
         /// </summary>
         public static string UnitSymbol(eSvUnits unit)

@@ -459,6 +459,16 @@ namespace TELTANEX.VALRIBEX.Controls
         protected Type[] _SupportedMorphTypes = new Type[0];
 
         /// <summary>
+        /// Lets go of the controls that undo actions still held after their panels closed, when a
+        /// new venue starts. In this version the controls' undo actions live only in the
+        /// Caretaker's stacks (IUndoControl), which the venue clears first, and no control keeps
+        /// a list of undoable controls: there is nothing left to let go of.
+        /// </summary>
+        public static void ClearLeakedUndoableControls()
+        {
+        }
+
+        /// <summary>
         /// The marks drawn on a control whose state variable another control or a recall changed:
         /// blue while attached to a changed value, red for a conflict (blank placeholders).
         /// </summary>
