@@ -33,6 +33,22 @@ namespace ControlPanels
         }
 
         /// <summary>
+        /// Keeps a panel of the venue (once).
+        /// </summary>
+        public void AddPanel(MasterControlPanel panel)
+        {
+            if (!_panels.Contains(panel))
+            {
+                _panels.Add(panel);
+            }
+        }
+
+        public void RemovePanel(MasterControlPanel panel)
+        {
+            _panels.Remove(panel);
+        }
+
+        /// <summary>
         /// The form id of the panel of that name (its window text, as the master panel gallery lists it);
         /// null when there is none.
         /// </summary>
