@@ -121,6 +121,11 @@ namespace Shell
             Bind<IBLULinkBusManager>().ToMethod((x) => childManager).InSingletonScope();
             Bind<IStateVariableChangedNotificationService>().To<StateVariableChangedNotificationService>().InSingletonScope();
 
+            // The venue's recalls: one collection that the venue file, the venue recall tool and the recall by
+            // number (scheduler, logic) share.
+            Bind<TELTANEX.VALRIBEX.Storage.Interfaces.IVenuePresetRecall>().ToConstant(VenuePresetRecall.Instance);
+            Bind<Foundation.Interfaces.Storage.IVenuePresetRecallService>().ToConstant(VenuePresetRecall.Instance);
+
             // The ControlLinkManager handles all dynamic control link management.
             TELTANEX.VALRIBEX.Controls.ControlLinkManager.CreateInstance(ncm);
             // Like BLULinkBusManager, this depends on ncm already existing.

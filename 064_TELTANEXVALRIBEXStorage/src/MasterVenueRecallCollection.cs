@@ -1,11 +1,15 @@
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Xml;
+using System.Xml.Linq;
 
 namespace TELTANEX.VALRIBEX.Storage
 {
     /// <summary>
     /// The venue's master recalls, as the venue file keeps them: a MasterVenueRecalls element
-    /// with one MasterVenueRecall element per recall.
+    /// with one MasterVenueRecall element per recall (its number and name), holding a Device element per
+    /// device it recalls a preset of.
     /// </summary>
     public class MasterVenueRecallCollection : List<MasterVenueRecall>
     {
@@ -15,6 +19,15 @@ namespace TELTANEX.VALRIBEX.Storage
             foreach (MasterVenueRecall recall in this)
             {
                 w.WriteStartElement("MasterVenueRecall");
+                w.WriteAttributeString("Number", recall.Number.ToString(CultureInfo.InvariantCulture));
+                w.WriteAttributeString("Name", recall.Name);
+                foreach (KeyValuePair<ushort, ushort> devicePreset in recall.DevicePresets)
+                {
+                    w.WriteStartElement("Device");
+                    w.WriteAttributeString("Address", devicePreset.Key.ToString(CultureInfo.InvariantCulture));
+                    w.WriteAttributeString("Preset", devicePreset.Value.ToString(CultureInfo.InvariantCulture));
+                    w.WriteEndElement();
+                }
                 w.WriteEndElement();
             }
             w.WriteEndElement();
@@ -33,13 +46,35 @@ namespace TELTANEX.VALRIBEX.Storage
             r.Read();
             while (r.NodeType == XmlNodeType.Element && r.Name == "MasterVenueRecall")
             {
-                Add(new MasterVenueRecall());
-                r.Skip();
+                var element = (XElement)XNode.ReadFrom(r);
+                var recall = new MasterVenueRecall { Number = ToUShort(element.Attribute("Number")), Name = (string)element.Attribute("Name") };
+                foreach (XElement device in element.Elements("Device"))
+                {
+                    recall.DevicePresets[ToUShort(device.Attribute("Address"))] = ToUShort(device.Attribute("Preset"));
+                }
+                Add(recall);
             }
             if (r.NodeType == XmlNodeType.EndElement)
             {
                 r.Read();
             }
+        }
+
+        /// <summary>
+        /// The number the attribute holds; 0 when there is none (older files).
+        /// </summary>
+        private static ushort ToUShort(XAttribute attribute)
+        {
+            ushort value;
+            return attribute != null && ushort.TryParse(attribute.Value, NumberStyles.None, CultureInfo.InvariantCulture, out value) ? value : (ushort)0;
+        }
+
+        /// <summary>
+        /// The recall of that number; null when there is none.
+        /// </summary>
+        public MasterVenueRecall Find(ushort number)
+        {
+            return this.FirstOrDefault(recall => recall.Number == number);
         }
     }
 }
