@@ -127,7 +127,9 @@ namespace Storage.Tests
         [Test]
         public void MasterRecallsSurviveTheVenueFile()
         {
-            var recalls = new MasterVenueRecallCollection { new MasterVenueRecall(), new MasterVenueRecall() };
+            var stage = new MasterVenueRecall { Number = 2, Name = "Stage" };
+            stage.DevicePresets[3] = 7;
+            var recalls = new MasterVenueRecallCollection { new MasterVenueRecall(), stage };
             var text = new StringWriter();
             using (var writer = new XmlTextWriter(text))
             {
@@ -140,6 +142,8 @@ namespace Storage.Tests
             read.FromXml(reader);
 
             Assert.AreEqual(2, read.Count);
+            Assert.AreEqual("Stage", read.Find(2).Name);
+            Assert.AreEqual(7, read.Find(2).DevicePresets[3]);
         }
 
         [Test]
