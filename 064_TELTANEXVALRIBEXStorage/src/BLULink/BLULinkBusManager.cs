@@ -101,6 +101,27 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
             }
         }
 
+        /// <summary>
+        /// False while the devices of a bus slot run at sample rates that don't agree: the buses can't
+        /// go online like that. The user is told which slots. (Slots with more than one transmitter
+        /// are the priority conflicts that BLULinkPriorityConflictInfo finds.)
+        /// </summary>
+        public bool CanGoOnlineBusState()
+        {
+            var slotsInError = BluLinkBusList
+                .SelectMany(bus => bus.BusSlots.Select(slot => new { bus, slot }))
+                .Where(s => s.slot.RoutingState == State.ErrorIncompatibleSampleRates)
+                .Select(s => string.Format("{0}, slot {1}: {2}", s.bus.Name, s.slot.SlotId, s.slot.RoutingState))
+                .ToList();
+            if (slotsInError.Count == 0)
+            {
+                return true;
+            }
+            new Utilities.Dialog<Utilities.Answer>(Utilities.DialogType.Warning, "BLU link",
+                "The BLU link buses can't go online while these slots are in error:\n" + string.Join("\n", slotsInError), Utilities.Answer.Ok);
+            return false;
+        }
+
         private void OnElementRemoved(IVenueItem item)
         {
             INode node = item as INode;
