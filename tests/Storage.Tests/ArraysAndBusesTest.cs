@@ -102,6 +102,32 @@ namespace Storage.Tests
         }
 
         [Test]
+        public void VenueDevicesOnOneTransmitSlotAreInPriorityConflict()
+        {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
+            BLULinkBusManager.CreateInstance(ncm);
+            var a = new MockNode(7);
+            var b = new MockNode(8);
+            ncm.AddNode(a);
+            ncm.AddNode(b);
+            var shared = new Moq.Mock<IBLULinkBusSlot>();
+            // A device outside the venue doesn't count.
+            shared.SetupGet(s => s.TxDevices).Returns(new List<INode> { a, b, new MockNode(9) });
+            var alone = new Moq.Mock<IBLULinkBusSlot>();
+            alone.SetupGet(s => s.TxDevices).Returns(new List<INode> { a, new MockNode(9) });
+            IBLULinkBus bus = BLULinkBusManager.Instance.GetBusById(1);
+            bus.BusSlots.Add(alone.Object);
+            var conflicts = new BLULinkPriorityConflictInfo();
+
+            conflicts.FindAllRALRAREXPriorityConflicts(ncm);
+            Assert.AreEqual(0, conflicts.DevicesInConflict.Count);
+
+            bus.BusSlots.Add(shared.Object);
+            conflicts.FindAllRALRAREXPriorityConflicts(ncm);
+            CollectionAssert.AreEquivalent(new INode[] { a, b }, conflicts.DevicesInConflict);
+        }
+
+        [Test]
         public void BusesSurviveTheVenueFile()
         {
             BLULinkBusManager.CreateInstance(NodeCollectionManager.Instance);
