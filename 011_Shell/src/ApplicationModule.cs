@@ -21,6 +21,7 @@ namespace Shell
             Bind<IGrimReaper>().To<GrimReaper>().InSingletonScope();
 
             Bind<IApplicationDependency>().To<StartupDependencies>().InSingletonScope();
+            Bind<IProductHost>().To<ProductHost>().InSingletonScope();
             Bind<IHaveDefaultState>().To<CleanupDependencies>().InSingletonScope();
             Bind<IInitializeTeltanexApp>().To<InitializeTeltaNexApp>().InSingletonScope();
             // The preferences container networks unless another instance of the program runs

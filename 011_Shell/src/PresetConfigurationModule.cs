@@ -13,7 +13,7 @@ namespace Shell
     {
         public override void Load()
         {
-            Bind<IRalrarexPresetKeyFactory>().To<RalrarexPresetKeyFactory>().InSingletonScope();
+            Bind<IRalrarexPresetKeyFactory>().ToMethod(x => RalrarexPresetKeyFactory.Instance).InSingletonScope();
             Bind<ISvFieldTypeFinder>().To<SvFieldTypeFinder>().InSingletonScope();
             Bind<IPresetConfigUpdater>().To<PresetConfigMediator>().InSingletonScope();
         }
