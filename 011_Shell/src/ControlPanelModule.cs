@@ -6,7 +6,7 @@ namespace Shell
 {
     /// <summary>
     /// Binds the factories of the panels: device and tool forms, the panel designer, container and
-    /// room panels.
+    /// room panels; the master panels the plug-in loader offers.
     /// </summary>
     public class ControlPanelModule : NinjectModule
     {
@@ -16,6 +16,7 @@ namespace Shell
             Bind<IPanelDesignerFactory>().To<PanelDesignerFactory>().InSingletonScope();
             Bind<IContainerPanelFactory>().To<ContainerPanelFactory>().InSingletonScope();
             Bind<IRoomPanelFactory>().To<RoomPanelFactory>().InSingletonScope();
+            Bind<ISupportPanelsModel, IMasterControlPanelTypeFactory>().To<SupportPanelsModel>().InSingletonScope();
         }
     }
 }

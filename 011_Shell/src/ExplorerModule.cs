@@ -40,6 +40,7 @@ namespace Shell
             this.Bind<ICrownFunctionSVStore>().To<CrownFunctionSVStore>().InSingletonScope();
             this.Bind<IPresetExplorerItemFactory>().To<PresetExplorerItemFactory>().InSingletonScope();
             this.Bind<IGenericExplorerItemFactory>().To<GenericExplorerItemFactory>().InSingletonScope();
+            this.Bind<IBehaviorStore>().To<Utilities.BehaviorStore>().InSingletonScope();
             this.Bind<IFSVExplorerService>().To<FSVExplorerService>().InSingletonScope();
         }
     }

@@ -6,7 +6,7 @@ namespace Shell
 {
     /// <summary>
     /// Binds the showing of windows: a device plug-in's panel shown in its window (IDisplayPanel), the
-    /// docked panes and dialogs (IWindowGovernor).
+    /// docked panes and dialogs (IWindowGovernor), the panes of a device's forms (IDeviceWindowHelper).
     /// </summary>
     public class WindowManagementModule : NinjectModule
     {
@@ -14,6 +14,7 @@ namespace Shell
         {
             Bind<IDisplayPanel>().To<PanelDisplay>().InSingletonScope();
             Bind<IWindowGovernor>().To<WindowGovernor>().InSingletonScope();
+            Bind<IDeviceWindowHelper>().To<DeviceWindowHelper>().InSingletonScope();
         }
     }
 }
