@@ -64,6 +64,18 @@ namespace Shell.Tests
             Assert.That(resolved, Is.GreaterThan(0));
             TestContext.Progress.WriteLine("unfilled (" + unfilled.Count + "):\n" + string.Join("\n", unfilled));
             Assert.That(failed, Is.Empty);
+
+            // The start's chain: the shell and the plug-in loader are built, or fail only on WPF.
+            foreach (var service in new[] { typeof(IShell), typeof(Utilities.Products.DllLoader) })
+            {
+                try
+                {
+                    Assert.That(CompositionRoot.Instance.Resolve(service, false), Is.Not.Null, service.Name);
+                }
+                catch (Exception ex) when (NeedsWpf(ex))
+                {
+                }
+            }
         }
     }
 
