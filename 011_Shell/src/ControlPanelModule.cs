@@ -1,6 +1,7 @@
 using Foundation.Interfaces;
 using Foundation.Interfaces.Factories;
 using Ninject.Modules;
+using Utilities.Products;
 
 namespace Shell
 {

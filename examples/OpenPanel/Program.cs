@@ -17,10 +17,10 @@ namespace OpenPanel
     /// the node's main panel is shown (the master panel of their class for several nodes). Panels
     /// the shown panels open go through TeltaNexApplication.IDisplayPanel, as in the program.
     /// </summary>
-    public class Program : IProductHost, ISupportPanelsModel, IMasterControlPanelTypeFactory, IDisplayPanel
+    public class Program : IProductHost, IDisplayPanel
     {
         private readonly ProductInfoCollection _products = new ProductInfoCollection();
-        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+        private readonly SupportPanelsModel _panels = new SupportPanelsModel();
         private int _openForms;
         private static uint[] _nodeForms = new uint[0];
 
@@ -72,7 +72,7 @@ namespace OpenPanel
             Func<Type, string, object> services = Caliburn.Micro.IoC.GetInstance;
             Caliburn.Micro.IoC.GetInstance = (type, key) => type == typeof(Caliburn.Micro.IEventAggregator) ? events : services(type, key);
             NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            new DllLoader(this, this, this).Start();
+            new DllLoader(this, _panels, _panels).Start();
             TeltaNexApplication.IDisplayPanel = this;
 
             var nodes = new List<Node>();
@@ -130,14 +130,14 @@ namespace OpenPanel
         {
             // Channel masters are made over chosen channels (PanelNodeChannel), not whole nodes.
             var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
-            Type panelClass = _masterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
+            Type panelClass = _panels.MasterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
                 .Select(t => System.Reflection.Assembly.LoadFrom(t.DllName).GetType(t.AssemblyClassName))
                 .FirstOrDefault(c => c.GetConstructor(new[] { panelNodes.GetType() }) != null);
             if (panelClass == null)
             {
                 return null;
             }
-            IMasterControlPanelType type = _masterPanels.First(t => t.AssemblyClassName == panelClass.FullName);
+            IMasterControlPanelType type = _panels.MasterPanels.First(t => t.AssemblyClassName == panelClass.FullName);
             var panel = (MasterControlPanel)Activator.CreateInstance(panelClass, panelNodes);
             panel.Text = type.Name;
             return new FormProxy(panel, panel.FormId, panel.FormsAvailable, FormTypes.Master);
@@ -155,21 +155,6 @@ namespace OpenPanel
         public bool IsDeviceUnsupported(string productName)
         {
             return false;
-        }
-
-        public List<string> MasterPanelIds
-        {
-            get { return _masterPanels.Select(t => t.Name).ToList(); }
-        }
-
-        public void AddMasterPanel(IMasterControlPanelType panelType)
-        {
-            _masterPanels.Add(panelType);
-        }
-
-        public IMasterControlPanelType CreateMasterControlPanelType()
-        {
-            return new MasterPanelType();
         }
 
         /// <summary>
@@ -210,16 +195,6 @@ namespace OpenPanel
 
         public void ApplicationWindowFocus()
         {
-        }
-
-        private class MasterPanelType : IMasterControlPanelType
-        {
-            public string AssemblyClassName { get; set; }
-            public ICommand CreateCommand { get; set; }
-            public string DllName { get; set; }
-            public string Name { get; set; }
-            public PanelGenus PanelGenus { get; set; }
-            public List<ushort> SupportedNodes { get; set; }
         }
     }
 }

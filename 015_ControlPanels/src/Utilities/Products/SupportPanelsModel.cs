@@ -3,15 +3,21 @@ using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
 
-namespace Shell
+namespace Utilities.Products
 {
     /// <summary>
     /// The master panels the plug-in loader (DllLoader) offers: each panel type it finds is kept,
-    /// listed by its name, and the loader takes its empty panel type descriptions from here.
+    /// listed by its name, and the loader takes its empty panel type descriptions from here. The
+    /// Shell binds it; examples/OpenPanel opens the master panels it keeps.
     /// </summary>
     public class SupportPanelsModel : ISupportPanelsModel, IMasterControlPanelTypeFactory
     {
         private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+
+        public IEnumerable<IMasterControlPanelType> MasterPanels
+        {
+            get { return _masterPanels; }
+        }
 
         public List<string> MasterPanelIds
         {
