@@ -130,16 +130,15 @@ namespace OpenPanel
         {
             // Channel masters are made over chosen channels (PanelNodeChannel), not whole nodes.
             var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
-            Type panelClass = _panels.MasterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
-                .Select(t => System.Reflection.Assembly.LoadFrom(t.DllName).GetType(t.AssemblyClassName))
-                .FirstOrDefault(c => c.GetConstructor(new[] { panelNodes.GetType() }) != null);
-            if (panelClass == null)
+            var found = _panels.MasterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
+                .Select(t => new { Type = t, Class = System.Reflection.Assembly.LoadFrom(t.DllName).GetType(t.AssemblyClassName) })
+                .FirstOrDefault(p => p.Class.GetConstructor(new[] { panelNodes.GetType() }) != null);
+            if (found == null)
             {
                 return null;
             }
-            IMasterControlPanelType type = _panels.MasterPanels.First(t => t.AssemblyClassName == panelClass.FullName);
-            var panel = (MasterControlPanel)Activator.CreateInstance(panelClass, panelNodes);
-            panel.Text = type.Name;
+            var panel = (MasterControlPanel)Activator.CreateInstance(found.Class, panelNodes);
+            panel.Text = found.Type.Name;
             return new FormProxy(panel, panel.FormId, panel.FormsAvailable, FormTypes.Master);
         }
 
