@@ -6,7 +6,7 @@ namespace Shell
 {
     /// <summary>
     /// Binds the factories of the tools: the event-log FTP client, the go-online driver, the common
-    /// remote and the example screen.
+    /// remote and the example screen; the scheduler's section of the venue file.
     /// </summary>
     public class ToolsModule : NinjectModule
     {
@@ -16,6 +16,7 @@ namespace Shell
             Bind<IGoOnlineDriverFactory>().To<GoOnlineDriverFactory>().InSingletonScope();
             Bind<ICommonRemoteFactory>().To<CommonRemoteFactory>().InSingletonScope();
             Bind<IExampleScreenFactory>().To<ExampleScreenFactory>().InSingletonScope();
+            Bind<ISupportSchedulerIO>().To<TELTANEX.VALRIBEX.Scheduler.SchedulerIO>().InSingletonScope();
         }
     }
 }

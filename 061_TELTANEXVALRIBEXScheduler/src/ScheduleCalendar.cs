@@ -14,7 +14,7 @@ namespace TELTANEX.VALRIBEX.Scheduler
     /// The scheduler's calendar, the tool the Shell opens: a month to pick a day from and the events
     /// of that day (recurring ones on each day they occur). New and Edit open the scheduled-event
     /// dialog on the venue's scheduling device (the first that schedules); Delete removes the event.
-    /// The events stay for the session, so reopening the tool shows them again.
+    /// The events are kept in the venue file (SchedulerIO), so reopening the tool shows them again.
     /// </summary>
     public class ScheduleCalendar : Form
     {
@@ -44,7 +44,7 @@ namespace TELTANEX.VALRIBEX.Scheduler
         }
 
         /// <summary>
-        /// Every event scheduled this session.
+        /// Every event scheduled in the venue.
         /// </summary>
         public static IList<Appointment> Appointments
         {
