@@ -6,7 +6,7 @@ namespace Foundation
     /// Keeps the program's undo history (the commands done, newest last) and whether the project
     /// has changed since it was saved; tells its listeners of each change.
     /// </summary>
-    public class Caretaker
+    public class Caretaker : Interfaces.IHaveDefaultState
     {
         private static readonly Caretaker _instance = new Caretaker();
 

@@ -13,7 +13,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// password, the users (password, default user, startup panel) and each device's roles (name,
     /// password, users). Passwords are kept as their MD5 hashes.
     /// </summary>
-    public partial class AccessControlManager
+    public partial class AccessControlManager : IHaveDefaultState
     {
         /// <summary>
         /// Whether the session has a user who logs in by default (no login asked).
@@ -29,6 +29,14 @@ namespace TELTANEX.VALRIBEX.Storage
         public static void CreateNewSession()
         {
             CheckPoint.CurrentSession = new Session();
+        }
+
+        /// <summary>
+        /// A new venue starts with a new session.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            CreateNewSession();
         }
 
         public static void ToXml(XmlTextWriter writer)

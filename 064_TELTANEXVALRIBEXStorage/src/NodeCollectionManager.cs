@@ -19,7 +19,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// The one venue of the program: the root folder with every device and folder in it, the
     /// products devices are made from, and the free node addresses.
     /// </summary>
-    public partial class NodeCollectionManager : INodeEvents
+    public partial class NodeCollectionManager : INodeEvents, IHaveDefaultState
     {
         private const ushort MaxNodeAddress = 65534;
         private static NodeCollectionManager _instance;
@@ -189,6 +189,14 @@ namespace TELTANEX.VALRIBEX.Storage
             }
             _root.Clear();
             NodesCleared?.Invoke();
+        }
+
+        /// <summary>
+        /// A new venue has no devices or folders.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            ClearRootNodeCollection();
         }
 
         #region Nodes

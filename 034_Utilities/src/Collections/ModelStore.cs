@@ -8,7 +8,7 @@ namespace Utilities.Collections
     /// The live model objects by key (SurfaceModule binds it as the one IModelStore): undo commands
     /// that keep only a key find through it the object registered when they run.
     /// </summary>
-    public class ModelStore : IModelStore
+    public class ModelStore : IModelStore, IHaveDefaultState
     {
         private readonly Dictionary<object, object> _models = new Dictionary<object, object>();
 
@@ -26,6 +26,14 @@ namespace Utilities.Collections
         {
             object model;
             return key != null && _models.TryGetValue(key, out model) ? model : null;
+        }
+
+        /// <summary>
+        /// A new venue has no models.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            _models.Clear();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace TELTANEX.VALRIBEX.Controls
     /// and state variables. One instance, made by CreateInstance over the node events of the
     /// venue's NodeCollectionManager.
     /// </summary>
-    public class ControlLinkManager : IControlLinkManager
+    public class ControlLinkManager : IControlLinkManager, IHaveDefaultState
     {
         private static ControlLinkManager _instance;
         private readonly INodeEvents _nodeEvents;
@@ -59,6 +59,15 @@ namespace TELTANEX.VALRIBEX.Controls
         public static void CreateInstance(INodeEvents nodeEvents)
         {
             _instance = new ControlLinkManager(nodeEvents) { _created = true };
+        }
+
+        /// <summary>
+        /// A new venue has no controls linked or waiting for their state variables.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            _yearning.Clear();
+            _controls.Clear();
         }
 
         private NodeCollectionManager Nodes

@@ -8,7 +8,7 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
     /// Keeps the venue's BLU link buses. There is always the default bus (id 1); a bus whose id is
     /// taken is not added. A node taken out of the venue leaves every bus it was on.
     /// </summary>
-    public class BLULinkBusManager : IBLULinkBusManager
+    public class BLULinkBusManager : IBLULinkBusManager, IHaveDefaultState
     {
         private static BLULinkBusManager _instance;
 
@@ -64,6 +64,15 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
         public void RemoveBluLinkBus(IBLULinkBus bus)
         {
             BluLinkBusList.Remove(bus);
+        }
+
+        /// <summary>
+        /// A new venue has the default bus only.
+        /// </summary>
+        public void RevertToDefault()
+        {
+            BluLinkBusList.Clear();
+            AddBluLinkBus(new BLULinkBus { Id = 1, Name = "Bus 1" });
         }
 
         /// <summary>
