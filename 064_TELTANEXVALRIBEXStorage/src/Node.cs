@@ -224,7 +224,15 @@ namespace TELTANEX.VALRIBEX.Storage
                 }
                 return _productInfo;
             }
-            set { _productInfo = value; }
+            set
+            {
+                _productInfo = value;
+                // A node of a product that names no class of its own is of its product's class.
+                if (_ClassName.Length == 0 && value != null)
+                {
+                    _ClassName = value.NodeClassName ?? string.Empty;
+                }
+            }
         }
 
         public virtual IVenueElementKey Key
