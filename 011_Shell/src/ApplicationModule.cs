@@ -23,6 +23,7 @@ namespace Shell
             Bind<IApplicationDependency>().To<StartupDependencies>().InSingletonScope();
             Bind<IProductHost>().To<ProductHost>().InSingletonScope();
             Bind<IHaveDefaultState>().To<CleanupDependencies>().InSingletonScope();
+            Bind<ILogEvents>().To<EventLog.LogEvents>().InSingletonScope();
             Bind<IInitializeTeltanexApp>().To<InitializeTeltaNexApp>().InSingletonScope();
             // The preferences container networks unless another instance of the program runs
             // (which it finds itself).

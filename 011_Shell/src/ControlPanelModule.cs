@@ -6,7 +6,7 @@ using Utilities.Products;
 namespace Shell
 {
     /// <summary>
-    /// Binds the factories of the panels: device and tool forms, the panel designer, container and
+    /// Binds the factories of the panels: device and tool forms, the devices' panels, the panel designer, container and
     /// room panels; the master panels the plug-in loader offers.
     /// </summary>
     public class ControlPanelModule : NinjectModule
@@ -14,6 +14,7 @@ namespace Shell
         public override void Load()
         {
             Bind<IFormFactory>().To<FormFactory>().InSingletonScope();
+            Bind<IControlPanelFactory>().To<ControlPanelFactory>().InSingletonScope();
             Bind<IPanelDesignerFactory>().To<PanelDesignerFactory>().InSingletonScope();
             Bind<IContainerPanelFactory>().To<ContainerPanelFactory>().InSingletonScope();
             Bind<IRoomPanelFactory>().To<RoomPanelFactory>().InSingletonScope();

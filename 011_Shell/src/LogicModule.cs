@@ -5,7 +5,7 @@ using Ninject.Modules;
 namespace Shell
 {
     /// <summary>
-    /// Binds the logic surfaces (LogicUI): a sub-configuration's surface, and a logic object's block, made anew for each one; the venue's rule engine.
+    /// Binds the logic surfaces (LogicUI): a sub-configuration's surface, and a logic object's block, made anew for each one; the venue's rule engine and logic simulation.
     /// </summary>
     public class LogicModule : NinjectModule
     {
@@ -14,6 +14,7 @@ namespace Shell
             Bind<ILogicSubConfigurationSurfaceViewModel>().To<LogicSubConfigurationSurfaceViewModel>().InTransientScope();
             Bind<ILogicObjectViewModel>().To<LogicObjectViewModel>().InTransientScope();
             Bind<TELTANEX.VALRIBEX.Controls.Interfaces.IRuleEngine>().To<TELTANEX.VALRIBEX.Controls.RuleEngine>().InSingletonScope();
+            Bind<ILogicSimulation>().To<LogicUI.LogicSimulation>().InSingletonScope();
         }
     }
 }

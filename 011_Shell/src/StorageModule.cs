@@ -2,6 +2,7 @@
 // StorageModule.cs - Ninject module to bind the storage model to this client. this module expects
 //                    that the CM has already loaded the Storage.dll.
 ///////////////////////////////////////////////////////////////////////////////////////////////////
+using Ninject;
 using Ninject.Modules;
 using Utilities;
 using TELTANEX.VALRIBEX.Storage;
@@ -131,6 +132,12 @@ namespace Shell
             // Like BLULinkBusManager, this depends on ncm already existing.
             TELTANEX.VALRIBEX.Controls.ControlLinkManager clManager = TELTANEX.VALRIBEX.Controls.ControlLinkManager.Instance;
             Bind<IControlLinkManager>().ToMethod((x) => clManager).InSingletonScope();
+
+            TeltaNexApplication.VenueStorage = new VenueInfoStore();
+            Bind<IVenueInfoStore>().ToMethod(x => TeltaNexApplication.VenueStorage).InSingletonScope();
+
+            // The venue's access control (the cleanup reverts it with the rest of the venue).
+            AccessControlManager.CreateInstance(Kernel.Get<Caliburn.Micro.IEventAggregator>(), ncm);
 
             // Binding this for the preset staging area - any device can be added and used to suppply State Variables
             Bind<IFunctionStateVariableFactory>().To<FunctionStateVariableFactory>().InSingletonScope();

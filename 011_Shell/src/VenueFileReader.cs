@@ -400,7 +400,7 @@ namespace Shell
 
                     // Initializing the Device by PRODUCT TYPE
                     // create the terminal.
-                    IVenueDevice node = _productFactory.CreateProduct(name, prodInfo.ProductName, deviceReader, false);
+                    IVenueDevice node = _productFactory.CreateProduct(name, prodInfo.ProductName, deviceReader, true);
 
                     // Create the device's data representation now that we're done reading it in and it has it's key id
                     _venueModel.InsertDevice(node, _nodeManager.Root.Key, deviceData.ContainerPosition);
