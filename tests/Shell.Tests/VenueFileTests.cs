@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using AccessControl;
+using Caliburn.Micro;
+using Foundation;
+using Foundation.Interfaces;
+using Infragistics.Win.UltraWinSchedule;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls.Interfaces;
+using TELTANEX.VALRIBEX.Scheduler;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace Shell.Tests
+{
+    /// <summary>
+    /// The venue file as VenueFileIO writes and reads it, its parts from the kernel as CompositionRoot builds it.
+    /// Under Mono VenueFileIO's Write and Read stop on WPF at their first line (the wait cursor, the busy state), and
+    /// the writer puts the custom and master panels and the window set on WPF's dispatcher; so the file is written
+    /// section by section in WriteVenueFile's order, those three aside, and read back through VenueFileIO's own ReadVenueFile.
+    /// </summary>
+    /// <summary>
+    /// A venue file writer whose preferences section names another file version than the program's.
+    /// </summary>
+    public class WriterOfVersion : VenueFileWriter
+    {
+        public WriterOfVersion(string venueFileName, int numEntries, TELTANEX.VALRIBEX.Storage.Interfaces.IVenuePresetRecall venueRecall,
+            ISupportSchedulerIO schedulerIO, INodeAggregator nodeAggregator, IVenueModel venueModel, IExplorer explorer)
+            : base(venueFileName, numEntries, venueRecall, schedulerIO, nodeAggregator, venueModel, explorer)
+        {
+        }
+
+        public void WriteFileVersion(string version)
+        {
+            var data = new MemoryStream();
+            var writer = FileHelper.CreateXMLWriter(data);
+            writer.WriteStartElement("VenuePreferences");
+            writer.WriteAttributeString("FileVersion", version);
+            writer.WriteEndElement();
+            writer.Flush();
+            FileHelper.CreateVenueFileEntry(EntryType.VenuePreferences, data, true, _venueFile, _tableOfContents);
+        }
+    }
+
+    [TestFixture]
+    public class VenueFileTests
+    {
+        private readonly List<string> _standIns = new List<string>();
+        private Func<Type, string, object> _savedGetInstance;
+        private VenueFileIO _io;
+        private string _path;
+
+        /// <summary>
+        /// What a constructor takes: one of the given values, else the kernel's, else (WPF under Mono, or a class that
+        /// no part holds) a Moq stand-in, named in _standIns.
+        /// </summary>
+        private object Part(Type type, object[] given)
+        {
+            object value = given.FirstOrDefault(type.IsInstanceOfType);
+            if (value != null)
+                return value;
+            try
+            {
+                return CompositionRoot.Instance.Resolve(type, false);
+            }
+            catch (Exception)
+            {
+                _standIns.Add(type.Name);
+            }
+            try
+            {
+                var mock = (Mock)Activator.CreateInstance(typeof(Mock<>).MakeGenericType(type));
+                mock.DefaultValue = DefaultValue.Mock;
+                mock.As<IHaveDefaultState>();
+                return mock.Object;
+            }
+            catch (Exception)
+            {
+                _standIns.Add("(none: " + type.Name + ")"); // its members name WPF types: no stand-in loads either
+                return null;
+            }
+        }
+
+        private T Make<T>(params object[] given)
+        {
+            ConstructorInfo ctor = typeof(T).GetConstructors().Single();
+            return (T)ctor.Invoke(ctor.GetParameters().Select(p => Part(p.ParameterType, given)).ToArray());
+        }
+
+        private T Kernel<T>()
+        {
+            return (T)CompositionRoot.Instance.Resolve(typeof(T), false);
+        }
+
+        [SetUp]
+        public void SetUp()
+        {
+            _standIns.Clear();
+            _savedGetInstance = IoC.GetInstance;
+            IoC.GetInstance = new CompositionRootContainer().GetInstance; // as the bootstrapper sets it
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+
+            var login = new Mock<ISystemFunctions>();
+            login.Setup(s => s.AuthenticateAndChangeUser(AuthenticationMode.FullAccess)).Returns(AuthenticationResult.SUCCESS);
+            var files = new Mock<IFileFactory>();
+            // The devices' view models on the venue's surface are WPF: the reader puts stand-ins there.
+            var deviceViews = new Mock<IVenueViewModelFactory>();
+            deviceViews.Setup(f => f.Create(It.IsAny<IVenueItem>(), It.IsAny<ISurface>())).Returns((IVenueItem model, ISurface surface) =>
+            {
+                var view = new Mock<IVenueObject>();
+                view.Setup(v => v.Key).Returns(model.Key);
+                return view.Object;
+            });
+            files.Setup(f => f.CreateFileReader(It.IsAny<string>(), It.IsAny<IScreen>()))
+                .Returns((string name, IScreen view) => Make<VenueFileReader>(name, view, login.Object, deviceViews.Object));
+            _io = Make<VenueFileIO>(files.Object, Make<CleanupDependencies>());
+            var venueView = new Mock<Utilities.ViewModels.Surface<IVenueObject>>();
+            venueView.As<IVenueViewModel>();
+            _io.Items = new BindableCollection<IScreen> { venueView.Object };
+            TestContext.Progress.WriteLine("stand-ins: " + string.Join(", ", _standIns.Distinct()));
+            _io.ClearAllData();
+            _path = Path.GetTempFileName();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            _io.ClearAllData();
+            IoC.GetInstance = _savedGetInstance;
+            File.Delete(_path);
+        }
+
+        /// <summary>
+        /// Writes the venue as VenueFileIO.WriteVenueFile does, the file version given in place of the program's.
+        /// </summary>
+        private void Save(string fileVersion = null)
+        {
+            VenueFileWriter writer = fileVersion == null ? (VenueFileWriter)Kernel<IFileFactory>().CreateFileWriter(_path, _io.GetVenueEntryCount())
+                : Make<WriterOfVersion>(_path, _io.GetVenueEntryCount());
+            try
+            {
+                writer.WriteVenueHeader();
+                writer.WriteVenueRecalls();
+                writer.WriteAccessControl();
+                writer.WriteScheduler();
+                writer.WriteLogicStatements(Kernel<IRuleEngine>().RuleStatements);
+                writer.WriteDeviceGroupsCB(NodeCollectionManager.Instance.GetNodeCollectionList());
+                writer.WriteDevices();
+                writer.WriteImageLibrarianCB(null, null, null);
+                writer.WriteOpenedWindows(new List<FormStateCollection> { new FormStateCollection("Window Set 1") });
+                writer.WriteVenueViews(new List<IVenueViewInfo>());
+                writer.WriteVenueModel(null);
+                writer.WriteVenueInfoStore();
+                writer.WriteLinks();
+                if (fileVersion == null)
+                    writer.WriteVenuePreferences(Kernel<ITimeZoneSettings>(), Kernel<IFileVersionSettings>(), (ILogicSimulation)Part(typeof(ILogicSimulation), new object[0]));
+                else
+                    ((WriterOfVersion)writer).WriteFileVersion(fileVersion);
+                writer.WriteBLULinkBus(Kernel<IBLULinkBusManager>());
+                writer.WriteAVBStreams();
+                writer.WriteRoomCombine();
+            }
+            finally
+            {
+                writer.Close();
+            }
+        }
+
+        private FileOperationResult Read()
+        {
+            return (FileOperationResult)typeof(VenueFileIO).GetMethod("ReadVenueFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_io, new object[] { _path });
+        }
+
+        [Test]
+        public void AVenueIsReadBackAsItWasSaved()
+        {
+            var venue = NodeCollectionManager.Instance;
+            venue.CreateProduct("Stage left", "DSi", 11, null);
+            venue.CreateProduct("Hub", "HUB4000Q", 12, null);
+            var session = new Session { IsAccessControlEnabled = true };
+            session.AddUser("operator", "secret");
+            session.AddRole(11, RoleIndex.ReadWrite, "Stage", "stagepw");
+            session.AddUserToRole(11, RoleIndex.ReadWrite, session.FindUserByName("operator"));
+            CheckPoint.CurrentSession = session;
+            var doors = new Appointment(new DateTime(2026, 12, 18, 19, 30, 0), new DateTime(2026, 12, 18, 20, 0, 0)) { Subject = "Doors" };
+            doors.Recurrence = new AppointmentRecurrence { PatternFrequency = RecurrencePatternFrequency.Weekly, PatternDaysOfWeek = RecurrencePatternDaysOfWeek.Friday, RangeStartDate = doors.StartDateTime.Date };
+            var actions = new OrderedActions(Guid.NewGuid());
+            actions.ActionList.Add(new VenueRecallAction { RecallNumber = 3, RecallName = "Evening" });
+            doors.Tag = actions;
+            ScheduleCalendar.Appointments.Add(doors);
+
+            Save();
+            _io.ClearAllData(); // File > New: the cleanup empties the venue, its access control and its events
+            Assert.That(venue.NodesAddressOrderedCollection, Is.Empty);
+            Assert.That(ScheduleCalendar.Appointments, Is.Empty);
+            Assert.That(AccessControlManager.CurrentSession.FindUserByName("operator"), Is.Null);
+
+            Assert.AreEqual(FileOperationResult.Succeeded, Read());
+
+            CollectionAssert.AreEqual(new[] { "Stage left 11 DSi", "Hub 12 HUB4000Q" },
+                venue.NodesAddressOrderedCollection.Select(n => n.Name + " " + n.Address + " " + n.ProductName));
+            Session read = AccessControlManager.CurrentSession;
+            Assert.IsTrue(read.IsAccessControlEnabled);
+            Assert.That(read.GetDeviceRoleByDeviceAndRole(11, RoleIndex.ReadWrite).UserList, Is.EquivalentTo(new[] { "operator" }));
+            Appointment readDoors = ScheduleCalendar.Appointments.Single();
+            Assert.AreEqual(new object[] { "Doors", doors.StartDateTime, RecurrencePatternDaysOfWeek.Friday },
+                new object[] { readDoors.Subject, readDoors.StartDateTime, readDoors.Recurrence.PatternDaysOfWeek });
+            Assert.That(ScheduleCalendar.EventsOn(new DateTime(2026, 12, 25)), Is.EquivalentTo(new[] { readDoors }));
+            var recall = (VenueRecallAction)((OrderedActions)readDoors.Tag).ActionList.Single();
+            Assert.AreEqual(new object[] { actions.EventId, 3, "Evening" }, new object[] { ((OrderedActions)readDoors.Tag).EventId, (int)recall.RecallNumber, recall.RecallName });
+        }
+
+        /// <summary>
+        /// The program's version is major.minor; a file of a newer one stops at the "newer version" dialog before
+        /// anything of it is read (the dialog is WPF: under Mono it can't open, so the read ends Aborted where the
+        /// program's ends Cancelled); one of this version with another build loads.
+        /// </summary>
+        [Test]
+        public void AFileOfANewerVersionIsNotReadAndOneOfThisVersionLoads()
+        {
+            Version program = Version.Parse(System.Windows.Forms.Application.ProductVersion);
+            NodeCollectionManager.Instance.CreateProduct("Stage left", "DSi", 11, null);
+
+            Save(new Version(program.Major, program.Minor + 1).ToString());
+            _io.ClearAllData();
+            Assert.AreNotEqual(FileOperationResult.Succeeded, Read());
+            Assert.That(NodeCollectionManager.Instance.NodesAddressOrderedCollection, Is.Empty);
+
+            NodeCollectionManager.Instance.CreateProduct("Stage left", "DSi", 11, null);
+            Save(new Version(program.Major, program.Minor, program.Build + 5).ToString());
+            _io.ClearAllData();
+            Assert.AreEqual(FileOperationResult.Succeeded, Read());
+            Assert.AreEqual("Stage left", NodeCollectionManager.Instance.GetNodeByAddress(11).Name);
+        }
+    }
+
+    [TestFixture]
+    public class ControlPanelFactoryTests
+    {
+        /// <summary>
+        /// A device's panel is its node's main form, shown by the panel display.
+        /// </summary>
+        [Test]
+        public void ADevicePanelIsItsNodesMainFormInThePanelDisplay()
+        {
+            var kernel = CompositionRoot.Instance;
+            if (((ProductInfoCollection)kernel.Resolve(typeof(ProductInfoCollection), false)).FindProductName("DSi") == null)
+                ((Utilities.Products.DllLoader)kernel.Resolve(typeof(Utilities.Products.DllLoader), false)).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp rack", "VT4888DP-AN", 21, null);
+            var display = new Mock<IDisplayPanel>();
+            FormProxy shown = null;
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
+            try
+            {
+                new ControlPanelFactory(display.Object).LaunchDevicePanel(node);
+                Assert.IsNotNull(shown);
+                Assert.AreEqual(new FormId(21, 0, 0), shown.FormId);
+            }
+            finally
+            {
+                if (shown != null)
+                    shown.Form.Dispose();
+                NodeCollectionManager.Instance.RemoveNode(node);
+            }
+        }
+    }
+}
