@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
 
@@ -8,9 +9,12 @@ namespace Shell
 {
     /// <summary>
     /// The current venue file: its name, and loading and saving it through the venue file I/O.
+    /// Where no file name is given, the user chooses the file in a file dialog.
     /// </summary>
     public class VenueFile : IVenueFile
     {
+        private const string FILE_FILTER = TeltaNexStrings.APP_NAME + "|*.audioarchitect";
+
         private readonly IVenueFileIO _fileIO;
 
         public VenueFile(IVenueFileIO fileIO)
@@ -30,12 +34,12 @@ namespace Shell
         public string FileName { get; set; }
 
         /// <summary>
-        /// Reads the file (the current one when no name is given); a file that was read becomes the
-        /// current one unless setFileActive is false.
+        /// Reads the file (the one the user opens when no name is given); a file that was read
+        /// becomes the current one unless setFileActive is false.
         /// </summary>
         public bool Load(string filename = null, bool setFileActive = true)
         {
-            var name = filename ?? FileName;
+            var name = filename ?? ChooseFile(new OpenFileDialog(), null);
             if (string.IsNullOrEmpty(name) || _fileIO.Read(name, false) != FileOperationResult.Success)
             {
                 return false;
@@ -48,25 +52,45 @@ namespace Shell
         }
 
         /// <summary>
-        /// Writes the venue to the file given, else to the current one; false when there is none.
+        /// Writes the venue to the file given, else to the current one; a venue without a file is
+        /// saved as the file the user chooses.
         /// </summary>
         public bool Save(string filename = null)
         {
             var name = filename ?? FileName;
-            return !string.IsNullOrEmpty(name) && _fileIO.Write(name) == FileOperationResult.Success;
+            if (string.IsNullOrEmpty(name))
+            {
+                return SaveAs();
+            }
+            return _fileIO.Write(name) == FileOperationResult.Success;
         }
 
         /// <summary>
-        /// Writes the venue to the file given, which becomes the current one once it is written.
+        /// Writes the venue to the file the user chooses, offering the name given (else the current
+        /// one); the file becomes the current one once it is written.
         /// </summary>
         public bool SaveAs(string filename = null)
         {
-            if (!Save(filename))
+            var name = ChooseFile(new SaveFileDialog(), filename ?? FileName);
+            if (name == null || _fileIO.Write(name) != FileOperationResult.Success)
             {
                 return false;
             }
-            FileName = filename ?? FileName;
+            FileName = name;
             return true;
+        }
+
+        /// <summary>
+        /// The venue file the user picks in the dialog, or null when it is cancelled.
+        /// </summary>
+        private static string ChooseFile(FileDialog dialog, string offeredName)
+        {
+            using (dialog)
+            {
+                dialog.Filter = FILE_FILTER;
+                dialog.FileName = offeredName ?? string.Empty;
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+            }
         }
 
         /// <summary>
