@@ -82,6 +82,15 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
+        /// The object of the primary item (null when the control has no item).
+        /// </summary>
+        [Browsable(false)]
+        public Storage.Object Object
+        {
+            get { return _stateVariableItems.Length == 0 ? null : _stateVariableItems[0].OBJ; }
+        }
+
+        /// <summary>
         /// The primary item's state variable ID (setting it makes the item if there is none). An
         /// attached control moves to the state variable of that ID and shows it.
         /// </summary>
