@@ -3,9 +3,9 @@
 namespace PrinoMex
 {
     /// <summary>
-    /// AlberoPIPFormELNERIO4 class for the ELNERIO series.
+    /// CrownPIPFormELNERIO4 class for the ELNERIO series.
     /// </summary>
-    sealed partial class AlberoPIPFormELNERIO4
+    sealed partial class CrownPIPFormELNERIO4
     {
 
         #region VisualStudio supplied part.
@@ -13,7 +13,7 @@ namespace PrinoMex
         private void InitializeComponentPart5()
         {
             System.ComponentModel.ComponentResourceManager resources =
-                new System.ComponentModel.ComponentResourceManager(typeof(AlberoPIPFormELNERIO4));
+                new System.ComponentModel.ComponentResourceManager(typeof(CrownPIPFormELNERIO4));
             TELTANEX.VALRIBEX.Controls.StateVariableItem stateVariableItem2053 = new TELTANEX.VALRIBEX.Controls.StateVariableItem();
             TELTANEX.VALRIBEX.Controls.MinMaxImg minMaxImg54 = new TELTANEX.VALRIBEX.Controls.MinMaxImg();
             TELTANEX.VALRIBEX.Controls.MinMaxImg minMaxImg55 = new TELTANEX.VALRIBEX.Controls.MinMaxImg();

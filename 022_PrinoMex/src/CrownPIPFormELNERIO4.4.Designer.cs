@@ -2,15 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CyriTix;
-using CyriTix.Controls;
-using CyriTix.Controls.Action;
-using CyriTix.Controls.Control;
-using CyriTix.Controls.SummaryPage;
-using CyriTix.Forms.SubPages;
 using PrinoMex.Properties;
-using TELTANEX.VALRIBEX.Comm;
-using TELTANEX.VALRIBEX.Comm.Ascii;
-using TELTANEX.VALRIBEX.Comm.Modem;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace PrinoMex

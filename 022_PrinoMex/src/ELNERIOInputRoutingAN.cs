@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using Raize.CodeSite;
 
 namespace PrinoMex
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Serialization;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
-using GalveVio.Multichannel;
 using System.Drawing;
-using CrownContexts;
 
 namespace PrinoMex
 {

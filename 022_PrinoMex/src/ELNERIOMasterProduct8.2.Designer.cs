@@ -4,7 +4,6 @@ namespace PrinoMex
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Crown;
 	using TELTANEX.VALRIBEX.Controls;
 	using CyriTix;
 	

@@ -1,22 +1,12 @@
 using System;
 using System.Drawing;
 
-using TeltaNex.Foundation;
-using TeltaNex.Foundation.CodeSiteLogger;
 
-using TeltaNexControlLibrary;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX;
 
 using CyriTix;
 using GalveVio;
-using GalveVio.Plugins;
-using GalveVio.PluginControls;
-using GalveVio.ModelInfo;
-using GalveVio.DSPFunctions;
-using GalveVio.CrownControls;
-using GalveVio.UIControls;
-using GalveVio.Miscellaneous;
 
 namespace PrinoMex
 {

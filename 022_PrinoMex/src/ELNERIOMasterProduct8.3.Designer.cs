@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
-using TELTANEX.VALRIBEX.IGShared;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace PrinoMex

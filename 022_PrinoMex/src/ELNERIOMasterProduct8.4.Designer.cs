@@ -5,8 +5,6 @@ namespace PrinoMex
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using CyriTix;
-	using GalveVio.ClipTracks;
-	using TeltaNexControlLibrary;
 	
 	public partial class ELNERIOMasterProduct8 : CyriTix.DraraRa
 	{

@@ -11,7 +11,7 @@ namespace PrinoMex
     /// Signal generator window: binds noise, sine and two-filter controls to state variables of
     /// three objects on the node, and keeps filter fields and Q step in step with their settings.
     /// </summary>
-    internal sealed class ELNERIOSigGenForm : AlberoControlFormELNERIO
+    internal sealed class ELNERIOSigGenForm : CrownControlFormELNERIO
     {
         /// <summary>
         /// Holds whichever object was fetched last; after construction this is the filter object.
@@ -75,7 +75,7 @@ namespace PrinoMex
             ConvertingQBandwidth(null);
 
             // we add the necessary subscribe 
-            this.obj = (this.node as AlberoMCBase).GetObject(8, 0x36, 0x00);
+            this.obj = (this.node as CrownMCBase).GetObject(8, 0x36, 0x00);
             // Indexes 5 and 11 are cbF1Type and cbF2Type in InitSVIDs; change them together.
             this.obj.StateVariables[5].SvChanged += new SvChangeHandler(this.Filter1_SvChanged);
             this.obj.StateVariables[11].SvChanged += new SvChangeHandler(this.Filter2_SvChanged);
@@ -102,7 +102,7 @@ namespace PrinoMex
         {
             // Fetches the filter object again instead of using this.obj; the null check skips
             // unsubscribing when the lookup returns nothing.
-            this.obj = (this.node as AlberoMCBase).GetObject(8, 0x36, 0x00);
+            this.obj = (this.node as CrownMCBase).GetObject(8, 0x36, 0x00);
             if(this.obj != null)
             {
                 // A new delegate with the same target and method removes the one added in the
@@ -147,17 +147,17 @@ namespace PrinoMex
         /// </summary>
         private void InitSVIDs()
         {
-            this.obj = (this.node as AlberoMCBase).GetObject(8, 0x033, 0x00);
+            this.obj = (this.node as CrownMCBase).GetObject(8, 0x033, 0x00);
             base.InitializeControl((TeltaNexSVControl)this.btnNoiseGenEnable, this.obj, 0);
             base.InitializeControl((TeltaNexSVControl)this.rbNoiseType, this.obj, 1);
             base.InitializeControl((TeltaNexSVControl)this.slNoiseLevel, this.obj, 2);
 
-            this.obj = (this.node as AlberoMCBase).GetObject(8, 0x032, 0x00);
+            this.obj = (this.node as CrownMCBase).GetObject(8, 0x032, 0x00);
             base.InitializeControl((TeltaNexSVControl)this.btnSineGenEnable, this.obj, 0);
             base.InitializeControl((TeltaNexSVControl)this.slSineLevel, this.obj, 1);
             base.InitializeControl((TeltaNexSVControl)this.spSineGenFreq, this.obj, 2);
 
-            this.obj = (this.node as AlberoMCBase).GetObject(8, 0x036, 0x00);
+            this.obj = (this.node as CrownMCBase).GetObject(8, 0x036, 0x00);
             base.InitializeControl((TeltaNexSVControl)this.btnF1Enable, this.obj, 0);
             base.InitializeControl((TeltaNexSVControl)this.spF1Freq, this.obj, 1);
             base.InitializeControl((TeltaNexSVControl)this.spF1Q, this.obj, 2);

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Foundation;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
-using TELTANEX.VALRIBEX.JetComponents;
 using TELTANEX.VALRIBEX.Controls;
-using Crown;
 
 namespace PrinoMex
 {
@@ -149,7 +147,7 @@ namespace PrinoMex
 			this.slSine.SVMin = min;
 		}
 
-		public override void InitializeChangeHandlers()
+		protected override void InitializeChangeHandlers()
 		{
 			byte b = Convert.ToByte(this.selChannel);
 			base.InitializeChangeHandlers();
@@ -160,7 +158,7 @@ namespace PrinoMex
 			this.obj.StateVariables[(ushort)this.tbChannelLabel.SVID].SvChanged += new SvChangeHandler(this.HandleSVChanged);
 		}
 
-		public override void UnInitializeChangeHandlers()
+		protected override void UnInitializeChangeHandlers()
 		{
 			byte b = Convert.ToByte(this.selChannel);
 			base.UnInitializeChangeHandlers();

@@ -7,7 +7,6 @@ namespace PrinoMex
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Raize.CodeSiteLogging;
-	using TELTANEX.Fmwk.Utility;
 	using TELTANEX.VALRIBEX.Controls;
 
 	#endregion Using Directives

@@ -10,7 +10,7 @@ namespace PrinoMex {
 
 
 
-    sealed partial class ZenvoLin : AlberoProductFormELNERIO {
+    sealed partial class ZenvoLin : CrownProductFormELNERIO {
         private void InitializeComponentPart5()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenvoLin));

@@ -5,16 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
-using TELTANEX.VALRIBEX.Logging;
 
 using CyriTix;
-using GalveVio.Xml;
-using CyriTix.CrownProgIcon;
 using GalveVio;
-using GalveVio.BinAscii;
-using GalveVio.CommonClasses;
-using GalveVio.UDP;
 
 #endregion
 

@@ -1,6 +1,6 @@
 namespace PrinoMex
 {
-    internal sealed partial class ZenvoLin : AlberoProductFormELNERIO
+    internal sealed partial class ZenvoLin : CrownProductFormELNERIO
     {
         private void InitializeComponentPart6(){
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenvoLin));

@@ -1,6 +1,6 @@
 namespace PrinoMex
 {
-    sealed partial class ZenvoLin : SyriBex
+    sealed partial class ZenvoLin : CrownProductFormELNERIO
     {
         private void InitializeComponentPart9() 
         {

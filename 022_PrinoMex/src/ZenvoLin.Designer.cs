@@ -1,6 +1,6 @@
 namespace PrinoMex
 {
-	sealed partial class ZenvoLin : PrinoMex.AlberoProductFormELNERIO
+	sealed partial class ZenvoLin : CrownProductFormELNERIO
 	{
 		// ZenvoLin
 		// NOTE:  The following procedure is required by the Windows Form Designer.

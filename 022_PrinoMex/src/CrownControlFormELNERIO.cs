@@ -1,0 +1,186 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Foundation;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace PrinoMex
+{
+    /// <summary>
+    /// Base of the PIP card's windows of one function (amp settings, load supervision, source
+    /// routing, signal generator, foldback, input routing, general settings): a Crown control form
+    /// of the card's node, on one channel (selChannel, from 1) or on the whole card, titled with
+    /// its titleText once it opens.
+    /// </summary>
+    public class CrownControlFormELNERIO : GalveVio.CrownControlForm
+    {
+        protected byte selChannel;
+        protected string titleText;
+
+        public CrownControlFormELNERIO()
+        {
+        }
+
+        public CrownControlFormELNERIO(Node node)
+            : base(node)
+        {
+        }
+
+        public CrownControlFormELNERIO(Node node, int channel)
+            : base(node, channel)
+        {
+            selChannel = Convert.ToByte(channel);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!DesignMode)
+            {
+                UpdateLabelTitleText();
+            }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Titles the window: the device, the function and, on a channel, the channel.
+        /// </summary>
+        protected void UpdateLabelTitleText()
+        {
+            CyriTix.CrownUtils.SetupTitles(node, this, lblTitle, titleText, selChannel == 0 ? null : "Channel " + selChannel, selChannel);
+        }
+    }
+
+    /// <summary>
+    /// Base of the PIP card's main panels (ZenvoLin for eight channels, CrownPIPFormELNERIO4 for
+    /// four), the ITHD4's product form kind: the card's node in the layout it was opened in. Its
+    /// program icons open the card's window of their function and channel through the node's
+    /// FormFactory, as the program shows a node's panels.
+    /// </summary>
+    public class CrownProductFormELNERIO : NortaVia.ProductFormELNERIO
+    {
+        /// <summary>
+        /// Set once the form closes: a change that comes in while its handlers are let go of
+        /// leaves the controls alone.
+        /// </summary>
+        protected bool formClosing;
+
+        public CrownProductFormELNERIO()
+        {
+        }
+
+        public CrownProductFormELNERIO(Node node, FormTypes formType)
+            : base(node, formType)
+        {
+        }
+
+        /// <summary>
+        /// The layout the panel was opened in (Main follows the user's preference).
+        /// </summary>
+        protected FormTypes FormType
+        {
+            get { return formType; }
+        }
+
+        /// <summary>
+        /// Shows text on the label in the largest font of its family that fits its width.
+        /// </summary>
+        protected void SetTextAndFontSize(Control label, string text)
+        {
+            label.Text = text;
+            using (Graphics g = label.CreateGraphics())
+            {
+                float size = label.Font.Size;
+                while (size > 6 && g.MeasureString(text, new Font(label.Font.FontFamily, size, label.Font.Style)).Width > label.Width)
+                {
+                    size -= 0.5f;
+                }
+                label.Font = new Font(label.Font.FontFamily, size, label.Font.Style);
+            }
+        }
+
+        /// <summary>
+        /// Opens the node's window of the object at panel, function and channel.
+        /// </summary>
+        protected void OpenPanel(byte panel, byte function, byte channel)
+        {
+            if (node == null)
+            {
+                return;
+            }
+            FormProxy proxy = node.FormFactory(new FormId(node.Address, 0, CyriTix.CrownUtils.MakeObjectAddress(panel, function, channel)), TeltaNexApplication.ControlFormDisplayMode);
+            if (proxy != null)
+            {
+                TeltaNexApplication.IDisplayPanel.DisplayPanel(proxy);
+            }
+        }
+
+        /// <summary>
+        /// The channel of a channel's program icon: the number its name ends in (piAmp3 is
+        /// channel 3).
+        /// </summary>
+        internal static byte IconChannel(object sender)
+        {
+            string name = ((Control)sender).Name;
+            int start = name.Length;
+            while (start > 0 && char.IsDigit(name[start - 1]))
+            {
+                start--;
+            }
+            return start == name.Length ? (byte)0 : byte.Parse(name.Substring(start));
+        }
+
+        protected void piAmp_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(DeviceType.CONTROL, FunctionType.AMPLIFIER_GAIN_PARAMETERS, IconChannel(sender));
+        }
+
+        protected void piLoad_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(CrownMCBase.LoadPanel, CrownMCBase.LoadSupervision, IconChannel(sender));
+        }
+
+        protected void piSource_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(Crown.DSP.INPUT, (byte)Crown.DSPChannel.INPUT_TYPE, IconChannel(sender));
+        }
+
+        protected void piSigGen_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(CrownMCBase.SignalGeneratorPanel, CrownMCBase.SignalGenerator, 0);
+        }
+
+        protected void piFoldback_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(CrownMCBase.FoldbackPanel, CrownMCBase.Foldback, 0);
+        }
+
+        protected void piGeneral_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel((byte)CrownMCO.fGlobal, (byte)CrownMCI.fCNetInterface, 0);
+        }
+
+        protected void piInputAN_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(CrownMCBase.AnalogInputPanel, CrownMCBase.AnalogInputRouting, 0);
+        }
+
+        protected void piInputCN_DoubleClick(object sender, EventArgs e)
+        {
+            OpenPanel(CrownMCBase.CobraNetInputPanel, CrownMCBase.CobraNetInputRouting, 0);
+        }
+
+        /// <summary>
+        /// The input processing (compressor, delay, EQ) and speaker processing (crossover, EQ,
+        /// delay, limiter) icons: their windows are in no part (the speaker processing window's
+        /// designer is missing), so they open nothing.
+        /// </summary>
+        protected void piInputEQ_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        protected void piSpkrProc_DoubleClick(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using Foundation;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+
+namespace PrinoMex
+{
+    /// <summary>
+    /// The eight-channel card's main panel on its node: laid out, its meters and faders ranged,
+    /// its bridge indicators and each channel's output fader and mute bound, and the ALL MUTED
+    /// banner shown as the card's mute-on states stand.
+    /// </summary>
+    internal sealed partial class ZenvoLin
+    {
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// The CPU panel's top while the ALL MUTED banner shows (its designed place).
+        /// </summary>
+        private readonly int pnlCPUUsageTOP;
+
+        public ZenvoLin(Node node, FormTypes formType)
+            : base(node, formType)
+        {
+            InitializeComponent();
+            pnlCPUUsageTOP = pnlCPUUsage.Top;
+            Text = node.Name;
+            SetIsDragable();
+            SetMeters();
+            SetSliders();
+            SetFormLayout();
+            SetupBridgeMonoLEDs();
+            InitSVIDs();
+            SetupAllMuteLabel();
+        }
+
+        protected override void InitSVIDs()
+        {
+            TeltaNexSliderV[] faders = { slOutput1, slOutput2, slOutput3, slOutput4, slOutput5, slOutput6, slOutput7, slOutput8 };
+            TeltaNexOnOffButton[] mutes = { btnMute1, btnMute2, btnMute3, btnMute4, btnMute5, btnMute6, btnMute7, btnMute8 };
+            for (int ch = 1; ch <= faders.Length; ch++)
+            {
+                TELTANEX.VALRIBEX.Storage.Object output = ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, (byte)ch);
+                InitializeControl(faders[ch - 1], output, VarIDs.VAR_OUTPUT_ATTENUATION);
+                InitializeControl(mutes[ch - 1], output, VarIDs.VAR_OUTPUT_MUTE);
+            }
+        }
+
+        private void piMouseLeave(object sender, EventArgs e)
+        {
+            lblHelp.Text = "";
+        }
+    }
+}
