@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+
+namespace PrinoMex.Tests
+{
+    /// <summary>
+    /// The PIP-card plug-in as the program joins it: DllLoader registers its products, the
+    /// NodeCollectionManager makes an offline node, and the node's FormFactory opens its panels.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class PrinoMexTest
+    {
+        private ProductInfoCollection _products;
+        private readonly List<Form> _shown = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+
+        [SetUp]
+        public void SetUp()
+        {
+            _products = new ProductInfoCollection();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(m => m.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(_masterPanels.Add);
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            // The program's panel display shows each panel a panel opens.
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { _shown.Add(p.Form); p.Form.Show(); });
+            TeltaNexApplication.IDisplayPanel = display.Object;
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            foreach (Form f in _shown)
+            {
+                f.Close();
+                f.Dispose();
+            }
+            _shown.Clear();
+            _masterPanels.Clear();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private static void DoubleClick(Control c)
+        {
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        private Form ShowMainPanel(Node node)
+        {
+            FormProxy main = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal);
+            _shown.Add(main.Form);
+            main.Form.Show();
+            Application.DoEvents();
+            return main.Form;
+        }
+
+        private static StateVariable OutputSV(Node node, byte channel, ushort svid)
+        {
+            return ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, channel).StateVariables[svid];
+        }
+
+        /// <summary>
+        /// The eight-channel card's main panel: a channel's mute follows and sets that channel's
+        /// output mute; the bridge indicator of channels 1-2 follows the pair's actual and
+        /// pending bridge modes.
+        /// </summary>
+        [Test]
+        public void MainPanelFollowsAndSetsTheOutputMute()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
+            Form main = ShowMainPanel(node);
+            Assert.AreEqual("ZenvoLin", main.GetType().Name);
+
+            var mute = (TeltaNexOnOffButton)main.Controls.Find("btnMute3", true).Single();
+            StateVariable sv = OutputSV(node, 3, VarIDs.VAR_OUTPUT_MUTE);
+            sv.SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+
+            var bridge = (TeltaNexSVControl)main.Controls.Find("ilBridge1", true).Single();
+            TELTANEX.VALRIBEX.Storage.Object mode = ((CrownMCBase)node).GetObject(DeviceType.CONFIG, FunctionType.BRIDGE_MODE, 0);
+            mode.StateVariables[VarIDs.VAR_BRIDGE_MODE_PENDING_A1].SetValue(null, 1);
+            mode.StateVariables[VarIDs.VAR_BRIDGE_MODE_ACTUAL_A1].SetValue(null, 2);
+            Assert.AreEqual(new[] { VarIDs.VAR_BRIDGE_MODE_PENDING_A1, VarIDs.VAR_BRIDGE_MODE_ACTUAL_A1 }, bridge.StateVariableItems.Select(i => i.SV.ID).ToArray());
+        }
+
+        /// <summary>
+        /// The four-channel card's amp icon of channel 2 opens the amp settings of channel 2,
+        /// whose output enable follows and sets the channel's state variable.
+        /// </summary>
+        [Test]
+        public void AmpIconOpensTheAmpSettingsOfItsChannel()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
+            Form main = ShowMainPanel(node);
+            Assert.AreEqual("CrownPIPFormELNERIO4", main.GetType().Name);
+
+            DoubleClick(main.Controls.Find("piAmp2", true).Single());
+            Form amp = _shown.Single(f => f.GetType().Name == "ELNERIOAmpForm");
+            Application.DoEvents();
+
+            var enable = (TeltaNexOnOffButton)amp.Controls.Find("btnOutputEnable", true).Single();
+            StateVariable sv = ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.AMPLIFIER_GAIN_PARAMETERS, 2).StateVariables[VarIDs.VAR_AMP_ENABLE];
+            sv.SetValue(null, 0);
+            Assert.AreEqual(0, Convert.ToInt32(enable.SVValue));
+            enable.SVValue = 1;
+            Assert.AreEqual(1, Convert.ToInt32(sv.Value));
+        }
+
+        /// <summary>
+        /// The master panel registered for the eight-channel card opens over two cards as the
+        /// Shell makes it; a channel's mute follows the first card and sets both, and its amp
+        /// icon opens the first card's amp settings of that channel.
+        /// </summary>
+        [Test]
+        public void MasterPanelOverTwoCardsSetsBoth()
+        {
+            var nodes = new[] { "Amp 1", "Amp 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "CTs 8200USPCN", 0, null)).ToList();
+            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(136));
+            var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
+            Assert.IsInstanceOf<ELNERIOMasterProduct8>(master);
+            _shown.Add(master);
+            master.Show();
+            Application.DoEvents();
+
+            var mute = (TeltaNexOnOffButton)master.Controls.Find("btnMute2", true).Single();
+            StateVariable[] svs = nodes.Select(n => OutputSV(n, 2, VarIDs.VAR_OUTPUT_MUTE)).ToArray();
+            svs[0].SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
+            mute.SVValue = 0;
+            Assert.AreEqual(new[] { 0, 0 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+
+            DoubleClick(master.Controls.Find("piAmp5", true).Single());
+            Form amp = _shown.Single(f => f.GetType().Name == "ELNERIOAmpForm");
+            Assert.AreEqual(nodes[0].Name + ": Amplifier Settings - Channel 5", amp.Text);
+        }
+    }
+}
