@@ -119,20 +119,20 @@ namespace PrinoMex
         }
     }
 
-    [ProductDefinitionNode((ushort)136, "CTs 8200USPCN", "Crown", "Crown CTs 8200USPCN", "images.ELNERIOToolbox.png", "", "", "")]
+    [ProductDefinitionNode((ushort)144, "CTs 8200USPCN", "Crown", "Crown CTs 8200USPCN", "images.ELNERIOToolbox.png", "", "", "")]
     public class ELNERIO8 : CrownMCBase
     {
         public ELNERIO8(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public ELNERIO8(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
-        protected override ushort ProductClassID { get { return 136; } }
+        protected override ushort ProductClassID { get { return 144; } }
     }
 
-    [ProductDefinitionNode((ushort)137, "CTs 4200USPCN", "Crown", "Crown CTs 4200USPCN", "images.ELNERIOToolbox.png", "", "", "")]
+    [ProductDefinitionNode((ushort)145, "CTs 4200USPCN", "Crown", "Crown CTs 4200USPCN", "images.ELNERIOToolbox.png", "", "", "")]
     public class ELNERIO4 : CrownMCBase
     {
         public ELNERIO4(ushort address, bool online, IQMessaging msg) : base(address, online, msg) { }
         public ELNERIO4(ushort address, bool online, IQMessaging msg, XmlTextReader r) : base(address, online, msg, r) { }
-        protected override ushort ProductClassID { get { return 137; } }
+        protected override ushort ProductClassID { get { return 145; } }
         public override int NumChannels { get { return 4; } }
     }
 }

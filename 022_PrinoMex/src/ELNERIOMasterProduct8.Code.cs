@@ -14,7 +14,7 @@ namespace PrinoMex
     /// channel's output on the first card and set it on every card of the panel; its program
     /// icons open the first card's window of their function and channel as the panel's child.
     /// </summary>
-    [SupportedNodes(new ushort[] { 136 }, "CTs 8200USPCN Factory Master", PanelGenus.Product)]
+    [SupportedNodes(new ushort[] { 144 }, "CTs 8200USPCN Factory Master", PanelGenus.Product)]
     public partial class ELNERIOMasterProduct8
     {
         private CrownMCBase cNode;

@@ -134,7 +134,7 @@ namespace PrinoMex.Tests
         public void MasterPanelOverTwoCardsSetsBoth()
         {
             var nodes = new[] { "Amp 1", "Amp 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "CTs 8200USPCN", 0, null)).ToList();
-            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(136));
+            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(144));
             var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
             Assert.IsInstanceOf<ELNERIOMasterProduct8>(master);
             _shown.Add(master);
