@@ -126,6 +126,24 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// The signal generator icon opens the generator, which hides what an all-pass filter
+        /// lacks as the filter's type stands: an all-pass 1 has no Q, slope or gain, a
+        /// parametric all three.
+        /// </summary>
+        [Test]
+        public void SignalGeneratorHidesWhatAnAllPassFilterLacks()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
+            ((CrownMCBase)node).GetObject(CrownMCBase.SignalGeneratorPanel, CrownMCBase.SignalGenerator, 0).StateVariables[5].SetValue(null, 5);
+            Form main = ShowMainPanel(node);
+
+            DoubleClick(main.Controls.Find("piSigGen", true).Single());
+            Form sigGen = _shown.Single(f => f.GetType().Name == "ELNERIOSigGenForm");
+            Assert.AreEqual(new[] { false, false, false }, new[] { "spF1Q", "spF1Slope", "spF1Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
+            Assert.AreEqual(new[] { true, true, true }, new[] { "spF2Q", "spF2Slope", "spF2Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
+        }
+
+        /// <summary>
         /// The master panel registered for the eight-channel card opens over two cards as the
         /// Shell makes it; a channel's mute follows the first card and sets both, and its amp
         /// icon opens the first card's amp settings of that channel.
