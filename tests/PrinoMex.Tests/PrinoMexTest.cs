@@ -103,7 +103,8 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
-        /// The four-channel card's amp icon of channel 2 opens the amp settings of channel 2,
+        /// The four-channel card's main panel: a channel's fader follows and sets that channel's
+        /// output attenuation; its amp icon of channel 2 opens the amp settings of channel 2,
         /// whose output enable follows and sets the channel's state variable.
         /// </summary>
         [Test]
@@ -112,6 +113,12 @@ namespace PrinoMex.Tests
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
             Form main = ShowMainPanel(node);
             Assert.AreEqual("CrownPIPFormELNERIO4", main.GetType().Name);
+            var fader = (TeltaNexSliderV)main.Controls.Find("slOutput4", true).Single();
+            StateVariable attenuation = OutputSV(node, 4, VarIDs.VAR_OUTPUT_ATTENUATION);
+            attenuation.SetValue(null, -12.0);
+            Assert.AreEqual(-12.0, Convert.ToDouble(fader.SVValue));
+            fader.SVValue = -30.0;
+            Assert.AreEqual(-30.0, attenuation.UnitValue);
 
             DoubleClick(main.Controls.Find("piAmp2", true).Single());
             Form amp = _shown.Single(f => f.GetType().Name == "ELNERIOAmpForm");
