@@ -190,7 +190,7 @@ namespace Foundation
         AppMin = 6,
         ApplicationChange = 7,
         Batch = 8,
-        Change = 9,
+        Change = Value,
         ChangeReserved = 10,
         ChangeStatusLed = 11,
         Changer = 12,

@@ -141,13 +141,18 @@ namespace PrinoMex.Tests
         public void SignalGeneratorHidesWhatAnAllPassFilterLacks()
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
-            ((CrownMCBase)node).GetObject(CrownMCBase.SignalGeneratorPanel, CrownMCBase.SignalGenerator, 0).StateVariables[5].SetValue(null, 5);
+            var generator = ((CrownMCBase)node).GetObject(CrownMCBase.SignalGeneratorPanel, CrownMCBase.SignalGenerator, 0);
+            generator.StateVariables[11].SetValue(null, 5);
             Form main = ShowMainPanel(node);
 
             DoubleClick(main.Controls.Find("piSigGen", true).Single());
             Form sigGen = _shown.Single(f => f.GetType().Name == "ELNERIOSigGenForm");
+            Assert.AreEqual(new[] { true, true, true }, new[] { "spF1Q", "spF1Slope", "spF1Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
+            Assert.AreEqual(new[] { false, false, false }, new[] { "spF2Q", "spF2Slope", "spF2Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
+
+            // A filter set to all-pass while the window is open hides them too.
+            generator.StateVariables[5].SetValue(null, 5);
             Assert.AreEqual(new[] { false, false, false }, new[] { "spF1Q", "spF1Slope", "spF1Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
-            Assert.AreEqual(new[] { true, true, true }, new[] { "spF2Q", "spF2Slope", "spF2Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
         }
 
         /// <summary>
