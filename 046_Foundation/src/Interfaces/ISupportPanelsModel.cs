@@ -10,6 +10,11 @@ namespace Foundation.Interfaces
     {
         List<string> MasterPanelIds { get; }
 
+        /// <summary>
+        /// The master panel types offered, as added.
+        /// </summary>
+        IEnumerable<IMasterControlPanelType> MasterPanels { get; }
+
 
         /// <summary>
         /// Adds one master panel of the given panel type.
