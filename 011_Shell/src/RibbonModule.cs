@@ -28,6 +28,7 @@ namespace Shell
             this.Bind<IDebugToolsViewModel>().To<DebugToolsViewModel>().InSingletonScope();
             this.Bind<ICustomPanelGallery>().To<CustomPanelGalleryViewModel>().InSingletonScope();
             this.Bind<IPanelGallaryViewModel>().To<PanelGallaryViewModel>().InSingletonScope();
+            this.Bind<IMasterPanelGalleryViewModel>().To<MasterPanelGalleryViewModel>().InSingletonScope();
             this.Bind<IModeToRibbonCache>().To<ModeToRibbonCache>().InSingletonScope();
             this.Bind<IGroupVisibilityBinder>().To<GroupVisibilityBinder>().InSingletonScope();
 
