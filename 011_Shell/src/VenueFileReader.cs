@@ -600,16 +600,21 @@ namespace Shell
             }
         }
 
-        public void ReadMasterControlPanels()
+        /// <summary>
+        /// The master panels of the file, for the master panel gallery.
+        /// </summary>
+        public List<IGalleryHandle> ReadMasterControlPanels()
         {
             List<MemoryStream> streams = FileHelper.GetStreamsFromEntry(EntryType.MasterPanel, _venueFile, _tableOfContents);
             // Add Master Panels
             ResolvePanelConflicts(ref streams, EntryType.MasterPanel);
+            var panels = new List<IGalleryHandle>();
             foreach (var stream in streams)
             {
                 stream.Seek(0, SeekOrigin.Begin);
-                _panelDesignerFactory.CreateMasterPanelDesigner(stream);
+                panels.Add(_panelDesignerFactory.CreateMasterPanelDesigner(stream));
             }
+            return panels;
         }
 
         public List<FormStateCollection> ReadOpenedWindows()

@@ -575,7 +575,8 @@ namespace Shell
                 
                 venueReader.ReadVenueRecalls();
                 venueReader.ReadCustomControlPanels();
-                venueReader.ReadMasterControlPanels();
+                foreach (IGalleryHandle masterPanel in venueReader.ReadMasterControlPanels())
+                    _masterPanelGallery.AddMasterPanel(masterPanel, false, false, PanelGenus.CONTROL);
                 var logicEntries = new List<LogicStatement>();
                 venueReader.ReadLogicStatements(ref logicEntries);
                 // The rules join those already in the engine, which ClearAllData just emptied. The

@@ -52,6 +52,8 @@ namespace Shell.Tests
         private readonly List<string> _standIns = new List<string>();
         private Func<Type, string, object> _savedGetInstance;
         private VenueFileIO _io;
+        private RibbonViewModels.MasterPanelGalleryViewModel _masterPanels;
+        private readonly List<IGalleryHandle> _masterPanelsAdded = new List<IGalleryHandle>();
         private string _path;
 
         /// <summary>
@@ -100,6 +102,7 @@ namespace Shell.Tests
         public void SetUp()
         {
             _standIns.Clear();
+            _masterPanelsAdded.Clear();
             _savedGetInstance = IoC.GetInstance;
             IoC.GetInstance = new CompositionRootContainer().GetInstance; // as the bootstrapper sets it
             if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
@@ -118,7 +121,14 @@ namespace Shell.Tests
             });
             files.Setup(f => f.CreateFileReader(It.IsAny<string>(), It.IsAny<IScreen>()))
                 .Returns((string name, IScreen view) => Make<VenueFileReader>(name, view, login.Object, deviceViews.Object));
-            _io = Make<VenueFileIO>(files.Object, Make<CleanupDependencies>());
+            // A master panel gallery item is WPF (its image): under Mono none loads, so the gallery's factory of them
+            // records the panel's handle and stops there; its designers are the kernel's.
+            var designers = new Mock<IPanelDesignerFactory>();
+            designers.Setup(f => f.CreateMasterPanelDesigner(It.IsAny<Stream>())).Returns((Stream s) => Kernel<IPanelDesignerFactory>().CreateMasterPanelDesigner(s));
+            designers.Setup(f => f.CreateMasterGalleryItemModel(It.IsAny<IGalleryHandle>(), It.IsAny<bool>(), It.IsAny<PanelGenus>()))
+                .Callback((IGalleryHandle handle, bool channels, PanelGenus genus) => _masterPanelsAdded.Add(handle)).Throws(new NotSupportedException("WPF"));
+            _masterPanels = Make<RibbonViewModels.MasterPanelGalleryViewModel>(designers.Object);
+            _io = Make<VenueFileIO>(files.Object, Make<CleanupDependencies>(_masterPanels), _masterPanels);
             var venueView = new Mock<Utilities.ViewModels.Surface<IVenueObject>>();
             venueView.As<IVenueViewModel>();
             _io.Items = new BindableCollection<IScreen> { venueView.Object };
@@ -138,7 +148,7 @@ namespace Shell.Tests
         /// <summary>
         /// Writes the venue as VenueFileIO.WriteVenueFile does, the file version given in place of the program's.
         /// </summary>
-        private void Save(string fileVersion = null)
+        private void Save(string fileVersion = null, List<FormId> masterPanels = null)
         {
             VenueFileWriter writer = fileVersion == null ? (VenueFileWriter)Kernel<IFileFactory>().CreateFileWriter(_path, _io.GetVenueEntryCount())
                 : Make<WriterOfVersion>(_path, _io.GetVenueEntryCount());
@@ -151,6 +161,7 @@ namespace Shell.Tests
                 writer.WriteLogicStatements(Kernel<IRuleEngine>().RuleStatements);
                 writer.WriteDeviceGroupsCB(NodeCollectionManager.Instance.GetNodeCollectionList());
                 writer.WriteDevices();
+                writer.WriteMasterControlPanels(masterPanels ?? new List<FormId>()); // as WriteMasterControlPanels(names) does on the UI thread
                 writer.WriteImageLibrarianCB(null, null, null);
                 writer.WriteOpenedWindows(new List<FormStateCollection> { new FormStateCollection("Window Set 1") });
                 writer.WriteVenueViews(new List<IVenueViewInfo>());
@@ -236,6 +247,48 @@ namespace Shell.Tests
             _io.ClearAllData();
             Assert.AreEqual(FileOperationResult.Succeeded, Read());
             Assert.AreEqual("Stage left", NodeCollectionManager.Instance.GetNodeByAddress(11).Name);
+        }
+
+        /// <summary>
+        /// Two amplifiers of a class whose master panel a plug-in offers give that panel type (a user denied new panels
+        /// is offered none); its menu item makes the panel over both for the gallery, and the panel saved in the venue
+        /// file is read back into the gallery. Under Mono the gallery item (WPF) is where each stops.
+        /// </summary>
+        [Test]
+        public void AMasterPanelOfTheSelectedDevicesIsMadeForTheGalleryAndReadBackIntoIt()
+        {
+            var amps = new[] { 21, 22 }.Select(a => NodeCollectionManager.Instance.CreateProduct("Amp " + a, "VT4888DP-AN", (ushort)a, null))
+                .Select(n => Mock.Of<IDeviceViewModel>(d => d.Model == n)).ToList();
+            _masterPanels.SelectedDevices = amps;
+            IMasterControlPanelType type = _masterPanels.GetMasterControlPanelTypes(amps).Single();
+            Assert.AreEqual("DRADETIA VT4888DP-AN Master Panel", type.Name);
+            Assert.That(_masterPanels.PanelsMenuItems, Is.EquivalentTo(new[] { type }));
+            var hub = Mock.Of<IDeviceViewModel>(d => d.Model == NodeCollectionManager.Instance.CreateProduct("Hub", "HUB4000Q", 12, null));
+            Assert.That(_masterPanels.GetMasterControlPanelTypes(amps.Concat(new[] { hub }).ToList()), Is.Empty);
+
+            var session = new Session { IsAccessControlEnabled = true };
+            session.AddUser("operator", "secret");
+            session.CurrentUser = session.FindUserByName("operator");
+            session.CurrentUser.SetGuiFunction(GuiFunctionIndexes.New_Custom_Or_Master_Panel, false);
+            CheckPoint.CurrentSession = session;
+            Kernel<IEventAggregator>().Publish(new SessionChangedMessage());
+            Assert.That(_masterPanels.PanelsMenuItems, Is.Empty);
+            CheckPoint.CurrentSession = new Session();
+            Kernel<IEventAggregator>().Publish(new SessionChangedMessage());
+
+            Assert.Throws<NotSupportedException>(() => _masterPanels.PanelsMenuItems.Single().CreateCommand.Execute());
+            var made = (ControlPanels.MasterPanelDesignerViewModel)_masterPanelsAdded.Single();
+            Assert.AreEqual(new object[] { "DPMasterVT4888AN", type.Name, new FormId(0, (byte)eFormOBJTypes.MasterOBJType, 1) },
+                new object[] { made.Panel.GetType().Name, made.GalleryLabel, made.FormID });
+            CollectionAssert.AreEqual(new[] { 21, 22 }, made.Panel.NodeList.Select(n => (int)n.Address));
+
+            Save(masterPanels: new List<FormId> { made.FormID });
+            _io.ClearAllData();
+            Read();
+            var read = (ControlPanels.MasterPanelDesignerViewModel)_masterPanelsAdded.Last();
+            Assert.AreNotSame(made, read);
+            Assert.AreEqual(new object[] { "DPMasterVT4888AN", type.Name, made.FormID }, new object[] { read.Panel.GetType().Name, read.GalleryLabel, read.FormID });
+            CollectionAssert.AreEqual(new[] { 21, 22 }, read.Panel.NodeList.Select(n => (int)n.Address));
         }
     }
 
