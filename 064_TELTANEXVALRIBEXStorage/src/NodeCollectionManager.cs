@@ -219,11 +219,18 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
+        /// The program's own node, holding the venue's function state variables (a preset group's
+        /// recall among them): no device of the venue, but its state variables are found by address.
+        /// </summary>
+        public Node ApplicationNode { get; set; }
+
+        /// <summary>
         /// The state variable at this address, or null when the venue holds none.
         /// </summary>
         public StateVariable FindSV(StateVariableAddress address)
         {
-            Node node = GetNodeByAddress(address.ObjectAddress.node);
+            Node node = GetNodeByAddress(address.ObjectAddress.node)
+                ?? (ApplicationNode != null && ApplicationNode.Address == address.ObjectAddress.node ? ApplicationNode : null);
             Object obj = node == null ? null : node.FindObjectByAddressLegacy(address.ObjectAddress);
             return obj == null ? null : obj.StateVariables[address.SVID];
         }

@@ -11,7 +11,7 @@ using Object = TELTANEX.VALRIBEX.Storage.Object;
 namespace Storage.Models
 {
     /// <summary>
-    /// The venue's own node (at the application's HiQnet address) and its function state variables: each made
+    /// The venue's own node (at the application's HiQnet address; the venue finds its variables by address) and its function state variables: each made
     /// with the next free id in the node's function object, found by key, readdressed with the node, and kept
     /// in the venue file with its functions.
     /// </summary>
@@ -53,6 +53,10 @@ namespace Storage.Models
             else
             {
                 _venueNode.Address = address;
+            }
+            if (NodeCollectionManager.Instance != null)
+            {
+                NodeCollectionManager.Instance.ApplicationNode = _venueNode;
             }
         }
 

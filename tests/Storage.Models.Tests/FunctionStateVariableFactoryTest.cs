@@ -4,6 +4,7 @@ using Foundation.Interfaces;
 using Moq;
 using NUnit.Framework;
 using Storage.Models;
+using TELTANEX.VALRIBEX.Storage;
 
 namespace Storage.Models.Tests
 {
@@ -41,6 +42,33 @@ namespace Storage.Models.Tests
             Assert.AreEqual(fsv.ID, back.ID);
             Assert.AreEqual("Scene 1", back.Functions[0].Name);
             Assert.AreEqual(1000, reread.ApplicationAddress);
+        }
+
+        /// <summary>
+        /// A preset group keeps its recall variable's address and finds it through the venue, also once the venue
+        /// node has moved to another address (a new venue, a load), when its old address finds nothing.
+        /// </summary>
+        [Test]
+        public void TheVenueFindsTheVariablesByAddress()
+        {
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs());
+            try
+            {
+                var factory = new FunctionStateVariableFactory(null, new SVFunctionFactory());
+                factory.InitializeVenueNode(1000);
+                IFunctionStateVariable fsv = factory.FindFSV(factory.MakeFunctionSV(105, "PresetGroupFunctionSV", new List<ISVFunction>(),
+                    FunctionSVMode.SINGLE_FIRE, FSVPathLabelBehaviorType.DefaultFSVPathLabel));
+                Assert.AreSame(fsv, NodeCollectionManager.Instance.FindSV(fsv.Address));
+
+                factory.InitializeVenueNode(1001);
+                Assert.AreSame(fsv, NodeCollectionManager.Instance.FindSV(fsv.Address));
+                Assert.AreEqual(1001, fsv.Address.ObjectAddress.node);
+                Assert.IsNull(NodeCollectionManager.Instance.FindSV(new StateVariableAddress(new Utilities.IQNetAddress(1000, 0, 1), fsv.Address.SVID)));
+            }
+            finally
+            {
+                NodeCollectionManager.DestroyInstance();
+            }
         }
     }
 }
