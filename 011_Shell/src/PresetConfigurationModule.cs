@@ -16,6 +16,7 @@ namespace Shell
             Bind<IRalrarexPresetKeyFactory>().ToMethod(x => RalrarexPresetKeyFactory.Instance).InSingletonScope();
             Bind<ISvFieldTypeFinder>().To<SvFieldTypeFinder>().InSingletonScope();
             Bind<IPresetConfigUpdater>().To<PresetConfigMediator>().InSingletonScope();
+            Bind<Foundation.IPresetConfigurationViewModel>().To<PresetConfiguration.ViewModels.PresetConfigurationViewModel>().InSingletonScope();
         }
     }
 }
