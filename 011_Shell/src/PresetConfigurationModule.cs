@@ -6,15 +6,14 @@ using PresetConfiguration.Models;
 namespace Shell
 {
     /// <summary>
-    /// Binds the preset designer's services (PresetConfiguration): the preset keys, the field type
-    /// of a state variable and the devices' preset files.
+    /// Binds the preset designer and its services (PresetConfiguration): the preset keys and the
+    /// devices' preset files (StorageModule binds the field type of a state variable).
     /// </summary>
     public class PresetConfigurationModule : NinjectModule
     {
         public override void Load()
         {
             Bind<IRalrarexPresetKeyFactory>().ToMethod(x => RalrarexPresetKeyFactory.Instance).InSingletonScope();
-            Bind<ISvFieldTypeFinder>().To<SvFieldTypeFinder>().InSingletonScope();
             Bind<IPresetConfigUpdater>().To<PresetConfigMediator>().InSingletonScope();
             Bind<Foundation.IPresetConfigurationViewModel>().To<PresetConfiguration.ViewModels.PresetConfigurationViewModel>().InSingletonScope();
         }
