@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Foundation;
 using Foundation.Interfaces;
@@ -39,9 +40,39 @@ namespace Storage.Models
             _functions = functions ?? new List<ISVFunction>();
         }
 
+        /// <summary>
+        /// Told when the variable is disposed.
+        /// </summary>
+        internal event Action<FunctionStateVariable> Disposed;
+
+        /// <summary>
+        /// The venue node's object finds the variable under its new id.
+        /// </summary>
         public void ChangeID(ushort id)
         {
+            bool held = Object != null && Object.StateVariables[ID] == this;
+            if (held)
+            {
+                Object.StateVariables.Remove(this);
+            }
             ID = id;
+            if (held)
+            {
+                Object.StateVariables.Add(this);
+            }
+        }
+
+        /// <summary>
+        /// A disposed variable (a preset group's, replaced or gone with its group) leaves the venue node.
+        /// </summary>
+        public override void Dispose()
+        {
+            if (Object != null)
+            {
+                Object.StateVariables.Remove(this);
+            }
+            Disposed?.Invoke(this);
+            base.Dispose();
         }
 
         public override void SetValue(object sender, object value)

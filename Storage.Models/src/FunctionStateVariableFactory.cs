@@ -98,6 +98,8 @@ namespace Storage.Models
             fsv.ProvideNewFunctionList(functions);
             _functionObject.StateVariables.Add(fsv);
             _fsvs[fsv.Key] = fsv;
+            // A disposed variable goes from the factory, unless another has taken its key since.
+            fsv.Disposed += gone => ((ICollection<KeyValuePair<IVenueElementKey, FunctionStateVariable>>)_fsvs).Remove(new KeyValuePair<IVenueElementKey, FunctionStateVariable>(gone.Key, gone));
             return fsv.Key;
         }
 
@@ -124,7 +126,7 @@ namespace Storage.Models
 
         public void Cleanup()
         {
-            foreach (FunctionStateVariable fsv in _fsvs.Values)
+            foreach (FunctionStateVariable fsv in _fsvs.Values.ToList())
             {
                 _functionObject.StateVariables.Remove(fsv);
                 fsv.Dispose();

@@ -46,7 +46,8 @@ namespace Storage.Models.Tests
 
         /// <summary>
         /// A preset group keeps its recall variable's address and finds it through the venue, also once the venue
-        /// node has moved to another address (a new venue, a load), when its old address finds nothing.
+        /// node has moved to another address (a new venue, a load), when its old address finds nothing, and once
+        /// the variable has taken another id; a disposed variable leaves the venue node and its file section.
         /// </summary>
         [Test]
         public void TheVenueFindsTheVariablesByAddress()
@@ -64,6 +65,15 @@ namespace Storage.Models.Tests
                 Assert.AreSame(fsv, NodeCollectionManager.Instance.FindSV(fsv.Address));
                 Assert.AreEqual(1001, fsv.Address.ObjectAddress.node);
                 Assert.IsNull(NodeCollectionManager.Instance.FindSV(new StateVariableAddress(new Utilities.IQNetAddress(1000, 0, 1), fsv.Address.SVID)));
+
+                // A group read back from a file gives its new variable the saved id; a group that goes disposes it.
+                StateVariableAddress before = fsv.Address;
+                fsv.ChangeID(7);
+                Assert.AreSame(fsv, NodeCollectionManager.Instance.FindSV(fsv.Address));
+                Assert.IsNull(NodeCollectionManager.Instance.FindSV(before));
+                fsv.Dispose();
+                Assert.IsNull(NodeCollectionManager.Instance.FindSV(fsv.Address));
+                Assert.IsEmpty(factory.ToXml().Elements("FSV"));
             }
             finally
             {
