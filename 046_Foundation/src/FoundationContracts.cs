@@ -355,5 +355,7 @@ namespace Foundation
         VEQ6 = OrP,
         Low_Level = OrP,
         Pulse1 = OrP,
+        // The DCi product form's ready lamps, beside the equation "Or(P)".
+        Generic6 = OrP,
     }
 }
