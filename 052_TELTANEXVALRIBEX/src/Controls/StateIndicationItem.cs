@@ -37,6 +37,17 @@ namespace TELTANEX.VALRIBEX.Controls
             ObsoleteStateValue = obsoleteStateValue;
         }
 
+        /// <summary>
+        /// A state as the DCi panels' designers write it: its name and value, backing image and
+        /// colour, label text and colour, and whether the state may use its image and its colour.
+        /// </summary>
+        public StateIndicationItem(string stateName, string obsoleteStateValue, Image backingImage, Color backingColor, bool canBackingImage, string labelText, Color labelColor, bool canBackingColor)
+            : this(backingImage, labelText, backingColor, labelColor, stateName, obsoleteStateValue)
+        {
+            CanBackingImage = canBackingImage;
+            CanBackingColor = canBackingColor;
+        }
+
         public string StateName { get; set; }
 
         /// <summary>
