@@ -647,7 +647,7 @@ namespace CalnoRo
             this.btnNetworkMute8.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.btnNetworkMute8.TabIndex = 182;
             this.btnNetworkMute8.TextOffset = new System.Drawing.Point(7, 3);
-            this.btnNetworkMute8.TimerInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.HOOTimerIntervalEnum.TimeIntervalNone;
+            this.btnNetworkMute8.TimerInterval = (TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum)TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.HOOTimerIntervalEnum.TimeIntervalNone;
             this.btnNetworkMute8.ToolTipText = null;
             // 
             // btnNetworkPolarity8
@@ -672,7 +672,7 @@ namespace CalnoRo
             this.btnNetworkPolarity8.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.btnNetworkPolarity8.TabIndex = 183;
             this.btnNetworkPolarity8.TextOffset = new System.Drawing.Point(7, 1);
-            this.btnNetworkPolarity8.TimerInterval = TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.HOOTimerIntervalEnum.TimeIntervalNone;
+            this.btnNetworkPolarity8.TimerInterval = (TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.TimerIntervalEnum)TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton.HOOTimerIntervalEnum.TimeIntervalNone;
             this.btnNetworkPolarity8.ToolTipText = null;
             // 
             // gmNetworkRMS8

@@ -9,12 +9,8 @@ using System.Drawing.Design;
 using TELTANEX.VALRIBEX.Controls;
 using CalnoRo;
 using GalveVio;
-using GalveVio.Plugins;
-using GalveVio.Apps.DCi;
 using ZenreVo;
-using TeltaNexControlLibrary;
 
-using RouteAudioComponents.Common;
 
 namespace CalnoRo
 {

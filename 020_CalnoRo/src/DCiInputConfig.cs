@@ -1,18 +1,10 @@
 using System;
 using System.Windows.Forms;
 using ZenreVo;
-using GalveVio.DSP;
-using GalveVio.IGMPControl;
-using DataTypes;
-using AudioEngine;
-using Interfaces;
-using Configuration;
-using DeviceStorage;
 using EventLog;
 using CalnoRo.Properties;
 using TELTANEX.VALRIBEX.Controls;
 using System.Drawing;
-using NetworkInterface;
 
 namespace CalnoRo
 {

@@ -1,31 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GalveVio.Analysis;
-using GalveVio.AnalysisResults;
-using GalveVio.DCiAmplifiers;
 using TELTANEX.VALRIBEX.Controls;
-using GalveVio.Analysis.AnalysisResultsTools;
-using GalveVio.Historical;
 using ZenreVo;
 using GalveVio;
-using GalveVio.UserInterface;
-using TELTANEX.VALRIBEX.HostCommands;
-using TurboDecisionSolution.TurboStorage;
-using GalveVio.ANetAmplifiers.Dante;
 using CyriTix;
-using GalveVio.Licensing;
 using System.ComponentModel;
 using System.Drawing.Printing;
-using TeltaNex.SDIG.Controls;
 using Steema.TeeChart.Drawing;
 using Steema.TeeChart.Tools;
-using Crown.CrownRouteAudio;
-using GalveVio.Supplemental;
-using Steema.TeeChart.Themes;
 using Steema.TeeChart.Styles;
-using GalveVio.Compliance.MSMU;
-using ZenreVo.Licensing;
 
 namespace CalnoRo
 {

@@ -5,7 +5,6 @@ namespace CalnoRo
     using System.ComponentModel;
     using System.Drawing;
     using System.Reflection;
-    using TELTANEX.VALRIBEX.WPANEL;
     using TELTANEX.VALRIBEX;
     using TELTANEX.VALRIBEX.Controls;
     partial class DCiSLM

@@ -5,10 +5,7 @@ using System.Drawing.Printing;
 using Steema.TeeChart;
 using Steema.TeeChart.Styles;
 using Utilities;
-using GalveVio.UIControls;
 using ZenreVo;
-using GalveVio.CyriTix;
-using GalveVio.Plugins;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace CalnoRo

@@ -5,29 +5,16 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using Storage;
-using UserControlLibrary;
-using TeltaNexControlLibrary;
-using ControlLibrary;    
 using Controls;
-using Shared;
 
 using TELTANEX.VALRIBEX;
-using TELTANEX.VALRIBEX.Interfaces;
 using TELTANEX.VALRIBEX.Controls;
 using Foundation;
-using Ralteria.GalveVio.CrownClasses;
 using ZenreVo;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using TELTANEX.VALRIBEX.Objects.Generics.Interfaces;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Objects.System;
-using TELTANEX.VALRIBEX.MenuSelectionItems;
-using CalnoRo.Dialogs;
 using System.Collections.Concurrent;
-using RouteAudioComponents.EventLog;
 using System.IO.Ports;
-using CalnoRo.Delegates;
-using CalnoRo.External_IO;
 using System.Runtime.CompilerServices;
 
 namespace CalnoRo

@@ -733,7 +733,7 @@ namespace CalnoRo
       // 
       // pnlBackground
       // 
-      ((System.Windows.Forms.Panel)this.pnlBackground).AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+      this.pnlBackground.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
       ((System.Windows.Forms.Control)this.pnlBackground).BackColor = System.Drawing.Color.FromArgb(0, 54, 77);
       ((System.Windows.Forms.Control)this.pnlBackground).BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
       this.pnlBackground.Border3DStyle = System.Windows.Forms.Border3DStyle.Adjust;

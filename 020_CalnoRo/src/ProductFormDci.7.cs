@@ -1,8 +1,6 @@
 using Caliburn.Micro;
 using ZenreVo;
 using GalveVio;
-using GalveVio.BenFrame;
-using GalveVio.BenSystem;
 using Utilities;
 
 namespace CalnoRo

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Xml.Serialization;
 using TELTANEX.VALRIBEX.Controls;
-using Crown.Foundation;
-using RouteAudioComponents.Source;
-using RouteAudioComponents.Source.Enums;
 
 
 namespace CalnoRo

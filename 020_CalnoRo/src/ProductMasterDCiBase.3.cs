@@ -3,25 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Caliburn.Micro;
 using CyriTix;
-using CalnoRo.BLL;
-using CalnoRo.BLL.Controller;
-using CalnoRo.BLL.DAL.ACM;
-using CalnoRo.Dialogs;
-using CalnoRo.FileIO;
-using CalnoRo.Handlers;
 using CalnoRo.Properties;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Editors;
-using TeltaNexControlLibrary;
 using GalveVio;
-using GalveVio.Extensions;
-using GalveVio.OLH;
-using GalveVio.Printing;
-using GalveVio.ProductAuthorization;
-using GalveVio.Publics;
-using GalveVio.Supports;
-using Zenrevo.Windows.Forms.Controls.Extensions;
-using GalveVio.Entities;
 
 namespace CalnoRo
 {
