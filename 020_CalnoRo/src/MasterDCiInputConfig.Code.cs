@@ -22,8 +22,17 @@ namespace CalnoRo
         {
             InitializeComponent();
             titleText = "Input Configuration";
-            DCiPanels.BindInputs(this, Devices);
             ReadStreams();
+        }
+
+        /// <summary>
+        /// The inputs are bound once the form has loaded: the master form's loading attaches every
+        /// control's state variables to the first device of the panel.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            DCiPanels.BindInputs(this, Devices);
         }
 
         private List<CalnoRoBase> Devices

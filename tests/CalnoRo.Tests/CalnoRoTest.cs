@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+using ZenreVo;
+
+namespace CalnoRo.Tests
+{
+    /// <summary>
+    /// The DCi plug-in as the program joins it: DllLoader registers the product and its master,
+    /// the NodeCollectionManager makes offline nodes of it, the node's FormFactory opens its main
+    /// panel, and the panels open their sub-panels through TeltaNexApplication.IDisplayPanel.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class CalnoRoTest
+    {
+        private ProductInfoCollection _products;
+        private CalnoRoBase _node;
+        private readonly List<Form> _forms = new List<Form>();
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
+
+        [SetUp]
+        public void SetUp()
+        {
+            _products = new ProductInfoCollection();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
+            _masters.Clear();
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _node = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 1", "DCi-4N", 0, null);
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { if (p != null) Show(p); });
+            TeltaNexApplication.IDisplayPanel = display.Object;
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            foreach (Form f in _forms)
+            {
+                f.Close();
+                f.Dispose();
+            }
+            _forms.Clear();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private Form Show(FormProxy proxy)
+        {
+            _forms.Add(proxy.Form);
+            proxy.Form.Show();
+            Application.DoEvents();
+            return proxy.Form;
+        }
+
+        private Form ShowProductForm()
+        {
+            return Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return form.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        private static void Click(Control c)
+        {
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            }
+        }
+
+        private static void Raise(Control c, string handler)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        [Test]
+        public void ProductFormMuteFollowsItsStateVariableAndFaderSetsIt()
+        {
+            Form form = ShowProductForm();
+            Assert.IsInstanceOf<ProductFormDCi>(form);
+            StateVariable mute = _node.ObjInputRouter[2].StateVariables[ITHDSVs.InputRouter.Mute];
+            mute.SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMute3").State);
+
+            StateVariable fader = _node.ObjInputRouter[2].StateVariables[ITHDSVs.InputRouter.Fader];
+            fader.SetValue(null, -20f);
+            Find<TeltaNexSliderV>(form, "slFader3").Bump(1);
+            Assert.Greater(Convert.ToSingle(fader.Value), -20f);
+        }
+
+        /// <summary>
+        /// The DCi-4N has four channels: the strips and icons of channels 5 to 8 are hidden, and
+        /// the bridged label of channel 2 shows only while 1-2 is bridged.
+        /// </summary>
+        [Test]
+        public void ProductFormHidesTheChannelsTheModelLacksAndShowsBridging()
+        {
+            Form form = ShowProductForm();
+            Assert.IsTrue(Find<Control>(form, "pnlAttenuator4").Visible);
+            Assert.IsFalse(Find<Control>(form, "pnlAttenuator5").Visible);
+            Assert.IsFalse(Find<Control>(form, "pnlChannel8PI").Visible);
+            Assert.IsFalse(Find<Control>(form, "lblBridged2").Visible);
+            Assert.IsFalse(Find<Control>(form, "lblBridged6").Visible);
+        }
+
+        /// <summary>
+        /// A channel's input icon opens the input configuration through the node; its network
+        /// input's mute follows its state variable and sets it.
+        /// </summary>
+        [Test]
+        public void InputIconOpensTheInputConfigurationThroughTheNode()
+        {
+            Form form = ShowProductForm();
+            Raise(Find<Control>(form, "piInput2"), "OnDoubleClick");
+            Form input = _forms.Last();
+            Assert.IsInstanceOf<DCiInputConfig>(input);
+
+            StateVariable mute = _node.ObjNetworkInput[6].StateVariables[DCiSVs.Input.Mute];
+            mute.SetValue(null, (byte)1);
+            TeltaNexOnOffButton button = Find<TeltaNexOnOffButton>(input, "btnNetworkMute7");
+            Assert.IsTrue(button.State);
+            Click(button);
+            Assert.AreEqual(0.0, mute.UnitValue);
+            Assert.IsFalse(Find<Control>(input, "pnlAnalogInput5").Visible);
+        }
+
+        /// <summary>
+        /// The SLM icon opens the sweep load monitoring; a curve button toggles its channel's
+        /// curve, and closing the window aborts a sweep in progress.
+        /// </summary>
+        [Test]
+        public void SlmIconOpensSweepLoadMonitoringWhoseClosingAbortsTheSweep()
+        {
+            Form form = ShowProductForm();
+            Raise(Find<Control>(form, "piLoad1"), "OnDoubleClick");
+            Form slm = _forms.Last();
+            Assert.IsInstanceOf<DCiSLM>(slm);
+            var chart = slm.Controls.Find("tChartFreq3", true).OfType<Steema.TeeChart.TChart>().Single();
+            Raise(Find<Control>(slm, "btnDisplayFreqRef3"), "OnClick");
+            Assert.IsFalse(chart.Series[1].Active);
+            Assert.IsTrue(chart.Series[0].Active);
+
+            _node.ObjCommonSLM.StateVariables[ITHDSVs.CommonSlm.Testinprogress].SetValue(null, (byte)1);
+            slm.Close();
+            Assert.AreEqual((byte)1, _node.ObjCommonSLM.StateVariables[ITHDSVs.CommonSlm.AbortSweep].Value);
+        }
+
+        /// <summary>
+        /// The DCi master, as the loader registers it and the program makes it over two nodes: a
+        /// channel's mute sets it on both and follows the first; the input icon opens the master
+        /// input configuration, whose controls set the input on both.
+        /// </summary>
+        [Test]
+        public void MasterOverTwoNodesSetsBothAndOpensTheMasterInputConfiguration()
+        {
+            var second = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 2", "DCi-4N", 0, null);
+            IMasterControlPanelType type = _masters.Single(t => t.Name == "DCi-4N Master");
+            CollectionAssert.Contains(type.SupportedNodes, (ushort)164);
+            var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName),
+                new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+            Show(new FormProxy(master, new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+
+            TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(master, "btnMute2");
+            Click(mute2);
+            Assert.AreEqual(1.0, _node.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.Mute].UnitValue);
+            Assert.AreEqual(1.0, second.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.Mute].UnitValue);
+            _node.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.Mute].SetValue(null, (byte)0);
+            Assert.IsFalse(mute2.State);
+
+            Raise(Find<Control>(master, "piInput1"), "OnDoubleClick");
+            Form input = _forms.Last();
+            Assert.IsInstanceOf<MasterDCiInputConfig>(input);
+            Click(Find<TeltaNexOnOffButton>(input, "btnAnalogPolarity3"));
+            Assert.AreEqual(1.0, _node.ObjAnalogInput[2].StateVariables[DCiSVs.Input.Polarity].UnitValue);
+            Assert.AreEqual(1.0, second.ObjAnalogInput[2].StateVariables[DCiSVs.Input.Polarity].UnitValue);
+        }
+
+        /// <summary>
+        /// The advanced stream settings are edited in plain controls: Apply writes them to the
+        /// listener stream (on every device of a master), Cancel puts back what the stream holds.
+        /// </summary>
+        [Test]
+        public void StreamSettingsApplyWritesThemAndCancelReadsThemBack()
+        {
+            var second = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 2", "DCi-4N", 0, null);
+            Form input = Show(new FormProxy(new MasterDCiInputConfig(new List<PanelNode> { new PanelNode(_node), new PanelNode(second) }),
+                new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+            TextBox id = Find<TextBox>(input, "txtStreamID4");
+            NumericUpDown channels = Find<NumericUpDown>(input, "spStreamChannels4");
+            id.Text = "00:1C:AB:02";
+            channels.Value = 2;
+            Raise(Find<Control>(input, "btnApply"), "OnClick");
+            foreach (CalnoRoBase dci in new[] { _node, second })
+            {
+                Assert.AreEqual("00:1C:AB:02", dci.ObjListenerStream[3].StateVariables[DCiSVs.Stream.StreamID].Value);
+                Assert.AreEqual((byte)2, dci.ObjListenerStream[3].StateVariables[DCiSVs.Stream.Channels].Value);
+            }
+
+            id.Text = "edited";
+            Raise(Find<Control>(input, "btnCancel"), "OnClick");
+            Assert.AreEqual("00:1C:AB:02", id.Text);
+        }
+
+        /// <summary>
+        /// The output configuration opens from the input configuration's routing button; a
+        /// talker stream's outputs are its check boxes, one bit a network output, which Apply
+        /// writes and the form reads back.
+        /// </summary>
+        [Test]
+        public void OutputRoutingWritesTheOutputsEachStreamCarries()
+        {
+            Form input = Show(_node.ObjAnalogInput[0].Edit(FormTypes.Normal));
+            Raise(Find<Control>(input, "btnNetworkRouting"), "OnClick");
+            Form output = _forms.Last();
+            Assert.IsInstanceOf<DCiOutputConfig>(output);
+            Assert.IsTrue(Find<CheckBox>(output, "chkStream2Output2").Checked);
+
+            Find<CheckBox>(output, "chkStream2Output2").Checked = false;
+            Find<CheckBox>(output, "chkStream2Output5").Checked = true;
+            Find<CheckBox>(output, "chkStream2Output8").Checked = true;
+            Raise(Find<Control>(output, "btnApply"), "OnClick");
+            Assert.AreEqual((byte)0x90, _node.ObjTalkerStream[1].StateVariables[DCiSVs.Stream.Outputs].Value);
+        }
+    }
+}
