@@ -26,53 +26,22 @@ namespace CalnoRo
             }
         }
 
-        private void btnApply_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ApplyStreams(this, new[] { ((CalnoRoBase)node).ObjListenerStream });
-        }
+        private void btnApply_Click(object sender, EventArgs e) => DCiPanels.ApplyStreams(this, new[] { ((CalnoRoBase)node).ObjListenerStream });
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ReadStreams(this, ((CalnoRoBase)node).ObjListenerStream);
-        }
+        private void btnCancel_Click(object sender, EventArgs e) => DCiPanels.ReadStreams(this, ((CalnoRoBase)node).ObjListenerStream);
 
-        private void btnExpand_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-        }
+        private void btnExpand_Click(object sender, EventArgs e) => DCiPanels.ToggleAdvanced(this, pnlAdvanced);
 
         /// <summary>
         /// The advanced settings are the stream settings of the advanced panel, shown if hidden.
         /// </summary>
-        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e)
-        {
-            if (!pnlAdvanced.Visible)
-            {
-                DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-            }
-        }
+        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e) => DCiPanels.ShowAdvanced(this, pnlAdvanced);
 
         /// <summary>
         /// The audio routing of the network outputs: the output configuration, through the node.
         /// </summary>
-        private void btnNetworkRouting_Click(object sender, EventArgs e)
-        {
-            TeltaNexApplication.IDisplayPanel.DisplayPanel(node.FormFactory(new FormId(node.Address, 0, (uint)DCIHInstances.BLULink), FormTypes.Default));
-        }
+        private void btnNetworkRouting_Click(object sender, EventArgs e) => DCiPanels.OpenEditor(node, (uint)DCIHInstances.BLULink, FormTypes.Default);
 
-        /// <summary>
-        /// Shift, Ctrl and Alt held together open the device browser of the device, as the ITHD4
-        /// product form's background does.
-        /// </summary>
-        private void pnlAdvanced_Click(object sender, EventArgs e)
-        {
-            if (ModifierKeys == (Keys.Shift | Keys.Control | Keys.Alt))
-            {
-                using (var frm = new GalveVio.DeviceBrowserForm(new List<Node> { node }))
-                {
-                    frm.ShowDialog();
-                }
-            }
-        }
+        private void pnlAdvanced_Click(object sender, EventArgs e) => DCiPanels.BrowseDevices(new[] { node });
     }
 }

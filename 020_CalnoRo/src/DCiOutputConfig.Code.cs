@@ -38,46 +38,19 @@ namespace CalnoRo
             DCiPanels.ReadStreams(this, dci.ObjTalkerStream);
         }
 
-        private void btnApply_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ApplyStreams(this, new[] { ((CalnoRoBase)node).ObjTalkerStream });
-        }
+        private void btnApply_Click(object sender, EventArgs e) => DCiPanels.ApplyStreams(this, new[] { ((CalnoRoBase)node).ObjTalkerStream });
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ReadStreams(this, ((CalnoRoBase)node).ObjTalkerStream);
-        }
+        private void btnCancel_Click(object sender, EventArgs e) => DCiPanels.ReadStreams(this, ((CalnoRoBase)node).ObjTalkerStream);
 
-        private void btnExpand_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-        }
+        private void btnExpand_Click(object sender, EventArgs e) => DCiPanels.ToggleAdvanced(this, pnlAdvanced);
 
-        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e)
-        {
-            if (!pnlAdvanced.Visible)
-            {
-                DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-            }
-        }
+        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e) => DCiPanels.ShowAdvanced(this, pnlAdvanced);
 
         /// <summary>
         /// The audio routing of the network inputs: the input configuration, through the node.
         /// </summary>
-        private void btnNetworkRouting_Click(object sender, EventArgs e)
-        {
-            TeltaNexApplication.IDisplayPanel.DisplayPanel(node.FormFactory(new FormId(node.Address, 0, (uint)DCIHInstances.Ch1BluLinkInput), FormTypes.Default));
-        }
+        private void btnNetworkRouting_Click(object sender, EventArgs e) => DCiPanels.OpenEditor(node, (uint)DCIHInstances.Ch1BluLinkInput, FormTypes.Default);
 
-        private void pnlAdvanced_Click(object sender, EventArgs e)
-        {
-            if (ModifierKeys == (Keys.Shift | Keys.Control | Keys.Alt))
-            {
-                using (var frm = new GalveVio.DeviceBrowserForm(new List<Node> { node }))
-                {
-                    frm.ShowDialog();
-                }
-            }
-        }
+        private void pnlAdvanced_Click(object sender, EventArgs e) => DCiPanels.BrowseDevices(new[] { node });
     }
 }

@@ -183,6 +183,44 @@ namespace CalnoRo
             form.ClientSize = new System.Drawing.Size(pnlAdvanced.Visible ? pnlAdvanced.Right + 3 : pnlAdvanced.Left, form.ClientSize.Height);
         }
 
+        /// <summary>
+        /// The advanced settings button shows the advanced panel if it is hidden.
+        /// </summary>
+        public static void ShowAdvanced(Form form, Control pnlAdvanced)
+        {
+            if (!pnlAdvanced.Visible)
+            {
+                ToggleAdvanced(form, pnlAdvanced);
+            }
+        }
+
+        /// <summary>
+        /// Shift, Ctrl and Alt held together open the device browser of the devices, as the ITHD4
+        /// product form's background does.
+        /// </summary>
+        public static void BrowseDevices(IEnumerable<TELTANEX.VALRIBEX.Storage.Node> nodes)
+        {
+            if (Control.ModifierKeys == (Keys.Shift | Keys.Control | Keys.Alt))
+            {
+                using (var frm = new GalveVio.DeviceBrowserForm(nodes.ToList()))
+                {
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows the editor of the device's object at the address, which the device's form factory
+        /// makes (nothing for an object the device lacks).
+        /// </summary>
+        public static void OpenEditor(TELTANEX.VALRIBEX.Storage.Node node, uint address, Foundation.FormTypes formType)
+        {
+            if (node != null)
+            {
+                Utilities.TeltaNexApplication.IDisplayPanel.DisplayPanel(node.FormFactory(new Utilities.FormId(node.Address, 0, address), formType));
+            }
+        }
+
         private static object Value(Object o, ushort svid)
         {
             return o.StateVariables.Contains(svid) ? o.StateVariables[svid].Value : null;

@@ -49,50 +49,19 @@ namespace CalnoRo
             }
         }
 
-        private void btnApply_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ApplyStreams(this, Devices.Select(d => (IList<CrownBaseObj>)d.ObjListenerStream));
-        }
+        private void btnApply_Click(object sender, EventArgs e) => DCiPanels.ApplyStreams(this, Devices.Select(d => (IList<CrownBaseObj>)d.ObjListenerStream));
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            ReadStreams();
-        }
+        private void btnCancel_Click(object sender, EventArgs e) => ReadStreams();
 
-        private void btnExpand_Click(object sender, EventArgs e)
-        {
-            DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-        }
+        private void btnExpand_Click(object sender, EventArgs e) => DCiPanels.ToggleAdvanced(this, pnlAdvanced);
 
-        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e)
-        {
-            if (!pnlAdvanced.Visible)
-            {
-                DCiPanels.ToggleAdvanced(this, pnlAdvanced);
-            }
-        }
+        private void btnAdvancedNetworkSettings_Click(object sender, EventArgs e) => DCiPanels.ShowAdvanced(this, pnlAdvanced);
 
         /// <summary>
         /// The audio routing of the first device's network outputs, through its node.
         /// </summary>
-        private void btnNetworkRouting_Click(object sender, EventArgs e)
-        {
-            Node first = CrownUtils.GetFirstValidNode(_NodeList);
-            if (first != null)
-            {
-                TeltaNexApplication.IDisplayPanel.DisplayPanel(first.FormFactory(new FormId(first.Address, 0, (uint)DCIHInstances.BLULink), FormTypes.Master));
-            }
-        }
+        private void btnNetworkRouting_Click(object sender, EventArgs e) => DCiPanels.OpenEditor(CrownUtils.GetFirstValidNode(_NodeList), (uint)DCIHInstances.BLULink, FormTypes.Master);
 
-        private void pnlAdvanced_Click(object sender, EventArgs e)
-        {
-            if (ModifierKeys == (Keys.Shift | Keys.Control | Keys.Alt))
-            {
-                using (var frm = new GalveVio.DeviceBrowserForm(Devices.Cast<Node>().ToList()))
-                {
-                    frm.ShowDialog();
-                }
-            }
-        }
+        private void pnlAdvanced_Click(object sender, EventArgs e) => DCiPanels.BrowseDevices(Devices);
     }
 }

@@ -63,13 +63,7 @@ namespace CalnoRo
         /// </summary>
         private void pi_ClickHandler(object sender, DCIHInstances instance, bool perChannel = true)
         {
-            Control icon = sender as Control;
-            if (icon == null || node == null)
-            {
-                return;
-            }
-            uint address = (uint)instance + (perChannel ? Convert.ToUInt32(icon.Tag) - 1 : 0);
-            TeltaNexApplication.IDisplayPanel.DisplayPanel(node.FormFactory(new FormId(node.Address, 0, address), FormTypes.Default));
+            DCiPanels.OpenEditor(node, (uint)instance + (perChannel ? Convert.ToUInt32(((Control)sender).Tag) - 1 : 0), FormTypes.Default);
         }
 
         private void Input_DoubleClick(object sender, EventArgs e) => pi_ClickHandler(sender, DCIHInstances.Ch1InputRouter);
@@ -131,15 +125,6 @@ namespace CalnoRo
         /// <summary>
         /// Shift, Ctrl and Alt held together open the device browser of the device.
         /// </summary>
-        private void lblLogo_DoubleClick(object sender, EventArgs e)
-        {
-            if (ModifierKeys == (Keys.Shift | Keys.Control | Keys.Alt))
-            {
-                using (var frm = new GalveVio.DeviceBrowserForm(new System.Collections.Generic.List<Node> { node }))
-                {
-                    frm.ShowDialog();
-                }
-            }
-        }
+        private void lblLogo_DoubleClick(object sender, EventArgs e) => DCiPanels.BrowseDevices(new[] { node });
     }
 }

@@ -68,14 +68,7 @@ namespace CalnoRo
         /// </summary>
         private void pi_ClickHandler(object sender, DCIHInstances instance, bool perChannel = true)
         {
-            Node first = CrownUtils.GetFirstValidNode(_NodeList);
-            Control icon = sender as Control;
-            if (first == null || icon == null)
-            {
-                return;
-            }
-            uint address = (uint)instance + (perChannel ? Convert.ToUInt32(icon.Tag) - 1 : 0);
-            TeltaNexApplication.IDisplayPanel.DisplayPanel(first.FormFactory(new FormId(first.Address, 0, address), FormTypes.Master));
+            DCiPanels.OpenEditor(CrownUtils.GetFirstValidNode(_NodeList), (uint)instance + (perChannel ? Convert.ToUInt32(((Control)sender).Tag) - 1 : 0), FormTypes.Master);
         }
 
         /// <summary>
