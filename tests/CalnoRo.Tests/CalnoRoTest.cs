@@ -124,7 +124,8 @@ namespace CalnoRo.Tests
 
         /// <summary>
         /// A channel's input icon opens the input configuration through the node; its network
-        /// input's mute follows its state variable and sets it.
+        /// input's mute follows its state variable and sets it; the analog inputs the DCi-4N
+        /// lacks are hidden.
         /// </summary>
         [Test]
         public void InputIconOpensTheInputConfigurationThroughTheNode()
@@ -141,6 +142,8 @@ namespace CalnoRo.Tests
             Click(button);
             Assert.AreEqual(0.0, mute.UnitValue);
             Assert.IsFalse(Find<Control>(input, "pnlAnalogInput5").Visible);
+            // The gain mode and the inputs 7 and 8 are laid out by the part of its layout no piece held.
+            Assert.AreSame(Find<Control>(input, "pnlAnalogInputs"), Find<Control>(input, "rbGainMode").Parent);
         }
 
         /// <summary>
