@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Sockets;
+using System.Threading;
 
 namespace HiQnetServerMonitor
 {
@@ -13,12 +14,15 @@ namespace HiQnetServerMonitor
         private IMonitor _monitor;
         private IHandleTelnet _api;
         private ServerConnection _server;
+        // Set once the constructor has run: the base starts reading lines before it does.
+        private readonly ManualResetEvent _constructed = new ManualResetEvent(false);
 
         public MonitorSession(ISessionParserM parser, TcpClient client, IMonitor monitor, IHandleTelnet api)
             : base(parser, client)
         {
             _monitor = monitor;
             _api = api;
+            _constructed.Set();
         }
 
         /// <summary>
@@ -37,6 +41,7 @@ namespace HiQnetServerMonitor
 
         protected override bool ParseCommand(List<string> parameters)
         {
+            _constructed.WaitOne();
             if (parameters.Count == 0)
             {
                 Write(">");
