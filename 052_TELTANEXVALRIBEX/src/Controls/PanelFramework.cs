@@ -408,23 +408,43 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// Points each state variable item of the control at the first compatible device of the
-        /// panel, then attaches the control.
+        /// Points each state variable item of the control that is on none of the panel's devices
+        /// at the first compatible one; a control whose items are then all on one device stands
+        /// for the same state variables on each of the panel's devices, so it gets a copy of them
+        /// on every other compatible device (a control bound per device or channel is left as it
+        /// is, and so are a graph's curves, which carry their own parameters). Then attaches the
+        /// control. A container's controls are attached in turn.
         /// </summary>
         protected virtual void AttachNodeSVsToControl(Control ctrl)
         {
             TeltaNexSVControl svCtrl = ctrl as TeltaNexSVControl;
             if (svCtrl == null)
             {
+                foreach (Control child in ctrl.Controls)
+                {
+                    AttachNodeSVsToControl(child);
+                }
                 return;
             }
-            foreach (StateVariableItem svi in svCtrl.StateVariableItems)
+            List<Node> devices = _NodeList.Select(pn => pn.GetNode()).Where(n => n != null).ToList();
+            foreach (StateVariableItem svi in svCtrl.StateVariableItems.Where(svi => svi.SV == null || devices.All(n => n.Address != svi.NodeAddr)))
             {
-                Node node = _NodeList.Select(pn => pn.GetNode()).FirstOrDefault(n => n != null && IsCompatibleNode(svi, n));
+                Node node = devices.FirstOrDefault(n => IsCompatibleNode(svi, n));
                 if (node != null)
                 {
                     SetStateVariableItemToNode(svi, node);
                 }
+            }
+            StateVariableItem[] items = svCtrl.StateVariableItems;
+            if (!(svCtrl is TELTANEX.VALRIBEX.Graphs.TeltaNexEQCurve) && items.Length > 0 && items.All(svi => svi.SV != null && svi.NodeAddr == items[0].NodeAddr))
+            {
+                svCtrl.StateVariableItems = items.Concat(devices.Where(n => n.Address != items[0].NodeAddr)
+                    .SelectMany(n => items.Where(svi => IsCompatibleNode(svi, n)).Select(svi =>
+                    {
+                        StateVariableItem copy = new StateVariableItem(svi);
+                        SetStateVariableItemToNode(copy, n);
+                        return copy;
+                    }))).Where(svi => svi.SV != null).ToArray();
             }
             svCtrl.Attach();
         }

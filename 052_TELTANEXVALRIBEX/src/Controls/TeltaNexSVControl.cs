@@ -38,7 +38,9 @@ namespace TELTANEX.VALRIBEX.Controls
                 {
                     svi.UnsubscribeSvChangedEvents(_svChangeHandler);
                 }
-                _stateVariableItems = value ?? new StateVariableItem[0];
+                // A master over several devices leaves empty slots for the channels a device
+                // lacks (a bridged amplifier's second output); the control holds the others.
+                _stateVariableItems = (value ?? new StateVariableItem[0]).Where(svi => svi != null).ToArray();
                 foreach (StateVariableItem svi in _stateVariableItems)
                 {
                     svi.SubscribeSvChangedEvents(_svChangeHandler);
@@ -366,7 +368,11 @@ namespace TELTANEX.VALRIBEX.Controls
             StateVariable sv = GetPrimarySV();
             if (sv != null && sv.IsWriteable)
             {
-                sv.SetUnitString(sv.UnitType, text);
+                // As SetSVValue: a master panel's control sets its state variable on every device.
+                foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
+                {
+                    target.SetUnitString(target.UnitType, text);
+                }
             }
         }
 
@@ -419,7 +425,12 @@ namespace TELTANEX.VALRIBEX.Controls
                 if (sv != null && sv.IsWriteable)
                 {
                     double v = System.Math.Max(0, System.Math.Min(1, value));
-                    sv.UnitValue = RangeMin + v * (RangeMax - RangeMin);
+                    double unitValue = RangeMin + v * (RangeMax - RangeMin);
+                    // As SetSVValue: a master panel's fader sets its state variable on every device.
+                    foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
+                    {
+                        target.UnitValue = unitValue;
+                    }
                     OnValueChanged();
                 }
             }

@@ -52,7 +52,13 @@ namespace TELTANEX.VALRIBEX.Graphs
         {
             Color = Color.White;
             Active = true;
+            IsVisible = true;
         }
+
+        /// <summary>
+        /// Whether the graph draws the curve and counts it in its channel's sum.
+        /// </summary>
+        public bool IsVisible { get; set; }
 
         public Color Color { get; set; }
         public string CurveLabel { get; set; }
@@ -246,7 +252,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// </summary>
         public double ComputeSumDB(double frequency)
         {
-            return _curves.Where(c => c != null).Sum(c => c.ComputeGainDB(frequency));
+            return _curves.Where(c => c != null && c.IsVisible).Sum(c => c.ComputeGainDB(frequency));
         }
 
         public IEnumerator GetEnumerator()
@@ -592,7 +598,7 @@ namespace TELTANEX.VALRIBEX.Graphs
             }
             foreach (EQChannel ch in VisibleChannels)
             {
-                TeltaNexEQCurve[] curves = ch.Curves.Where(c => c != null).ToArray();
+                TeltaNexEQCurve[] curves = ch.Curves.Where(c => c != null && c.IsVisible).ToArray();
                 if (ChannelVisibility != ChannelVisibility.Composite)
                 {
                     for (int i = 0; i < curves.Length; i++)

@@ -27,6 +27,15 @@ namespace TELTANEX.VALRIBEX.Graphs
         public TeltaNexSelectorButton SelectedButton { get; private set; }
 
         /// <summary>
+        /// The place of the selected button among the panel's buttons (of a panel of channel
+        /// buttons, its channel from 0), -1 when none is selected.
+        /// </summary>
+        public int SelectedChannelNumber
+        {
+            get { return Buttons.IndexOf(SelectedButton); }
+        }
+
+        /// <summary>
         /// Selects the button and deselects the panel's other buttons.
         /// </summary>
         public void Select(TeltaNexSelectorButton button)
