@@ -12,6 +12,15 @@ namespace CyriTix
     public delegate void CrownProgIconHandler(CrownProgIcon progIcon);
 
     /// <summary>
+    /// The kinds of a block's state variables that its program icon can follow, by their class
+    /// ID: CONFIG the block's switches (enables).
+    /// </summary>
+    public enum SVClasses : ushort
+    {
+        CONFIG = 113
+    }
+
+    /// <summary>
     /// Alignment of a scale's ticks and labels (MibeRio) and of the panels' labels.
     /// </summary>
     public enum allignment
@@ -53,7 +62,7 @@ namespace CyriTix
             Logical,
             // The spellings the panels use.
             NotLocked = None, NoLock = None, NoLocks = None, LockNone = None, Unlocked = None, NONE = None, none = None,
-            lt = None, Both = DisableWithOverlay, SimpleBox = DisableWithOverlay, HardCoded = CustomImage,
+            lt = None, lt_Unlocked = None, AllDisable = Disable, Both = DisableWithOverlay, SimpleBox = DisableWithOverlay, HardCoded = CustomImage,
             Module = Logical, PasswordAndGUIOnly = Logical, AllowMouseOutside = Disable, NoDraggingPlease = Disable
         }
 
@@ -96,6 +105,20 @@ namespace CyriTix
             if (o != null && o.StateVariables[svid] != null)
             {
                 StateVariableItems = (StateVariableItems ?? new StateVariableItem[0]).Concat(new[] { new StateVariableItem(o, svid, 0) }).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Adds the object's state variables of the given class to those the icon follows.
+        /// </summary>
+        public void AddIconSVs(Object o, SVClasses svClass)
+        {
+            if (o != null)
+            {
+                foreach (StateVariable sv in o.StateVariables.IDOrderedCollection.Cast<StateVariable>().Where(sv => sv.ClassID == (ushort)svClass))
+                {
+                    AddMonitorSV(o, sv.ID);
+                }
             }
         }
 
