@@ -5,12 +5,10 @@ using System.Drawing;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.DL;
 
 using GarveFen;
 using CyriTix;
 using GalveVio;
-using GalveVio.Support;
 
 namespace PrineRio
 {

@@ -7,7 +7,6 @@ using TELTANEX.VALRIBEX.Storage;
 
 using Foundation;
 
-using GalveVio.Support;
 using GarveFen;
 using CyriTix;
 
@@ -88,7 +87,7 @@ namespace PrineRio
         }
 
         // --------------------------------------------------------------------
-        private void BridgeMonoStatusChanged(Object Sender, StateVariable sv, Foundation.eSvChangeType type)
+        private void BridgeMonoStatusChanged(object Sender, StateVariable sv, Foundation.eSvChangeType type)
         {
         }
 

@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.Constants;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.PEQ;
 using TELTANEX.VALRIBEX.Storage;
 
 using Utilities;
 
-using GalveVio.XTC;
 
 using CyriTix;
 
-using CrownXTiCDiDSi;
 
 namespace PrineRio
 {

@@ -278,7 +278,7 @@ namespace PrineRio
             {
                 // Tag is "1" or "2", as set in the designer. A Tag that is not numeric makes
                 // Convert.ToByte throw.
-                byte chan = Convert.ToByte((sender as LorlaLin).Tag);
+                byte chan = Convert.ToByte((sender as CrownProgIcon).Tag);
                 XTi2MasterLimiterForm f = new XTi2MasterLimiterForm(_NodeList, chan);
                 LaunchForm(f, (int)Utilities.FormId.IID_OUTPUT_LIMITER, 1);
             }
@@ -288,7 +288,7 @@ namespace PrineRio
         {
             if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                byte chan = Convert.ToByte((sender as LorlaLin).Tag);
+                byte chan = Convert.ToByte((sender as CrownProgIcon).Tag);
                 XTi2MasterInputEQForm f = new XTi2MasterInputEQForm(_NodeList, chan);
                 LaunchForm(f, (int)Utilities.FormId.IID_INPUT_EQ, chan);
             }
@@ -307,7 +307,7 @@ namespace PrineRio
         {
             if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                byte chan = Convert.ToByte((sender as LorlaLin).Tag);
+                byte chan = Convert.ToByte((sender as CrownProgIcon).Tag);
                 XTi2MasterOutputEQForm f = new XTi2MasterOutputEQForm(_NodeList, chan);
                 LaunchForm(f, (int)Utilities.FormId.IID_OUTPUT_EQ, chan);
             }
@@ -317,7 +317,7 @@ namespace PrineRio
         {
             if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                byte chan = Convert.ToByte((sender as LorlaLin).Tag);
+                byte chan = Convert.ToByte((sender as CrownProgIcon).Tag);
                 XTi2MasterSubSynthForm f = new XTi2MasterSubSynthForm(_NodeList, chan);
                 LaunchForm(f, (int)Utilities.FormId.IID_SUBSYNTH, chan);
             }

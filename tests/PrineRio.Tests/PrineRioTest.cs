@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Utilities.Products;
+
+namespace PrineRio.Tests
+{
+    /// <summary>
+    /// The XTi 2 plug-in as the program joins it (examples/OpenPanel's path): DllLoader registers
+    /// the XTi 2 product and its master panels from the assembly beside the tests, the node
+    /// collection manager makes offline XTi 2 nodes, a master panel of their class opens over two
+    /// of them, and its icons open their windows through the application's panel display.
+    /// </summary>
+    [TestFixture]
+    [Apartment(System.Threading.ApartmentState.STA)]
+    public class PrineRioTest
+    {
+        private ProductInfoCollection _products;
+        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
+        private readonly List<Form> _forms = new List<Form>();
+        private XTi2 _amp1, _amp2;
+
+        [SetUp]
+        public void SetUp()
+        {
+            _products = new ProductInfoCollection();
+            _masters.Clear();
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
+            var host = new Mock<IProductHost>();
+            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
+            var panels = new Mock<ISupportPanelsModel>();
+            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
+            var types = new Mock<IMasterControlPanelTypeFactory>();
+            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() =>
+            {
+                var type = new Mock<IMasterControlPanelType>();
+                type.SetupAllProperties();
+                return type.Object;
+            });
+            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var display = new Mock<IDisplayPanel>();
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
+            TeltaNexApplication.IDisplayPanel = display.Object;
+            _amp1 = (XTi2)NodeCollectionManager.Instance.CreateProduct("Amp 1", "XTi 2", 0, null);
+            _amp2 = (XTi2)NodeCollectionManager.Instance.CreateProduct("Amp 2", "XTi 2", 0, null);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            foreach (Form form in _forms.AsEnumerable().Reverse())
+            {
+                form.Close();
+                form.Dispose();
+            }
+            _forms.Clear();
+            NodeCollectionManager.DestroyInstance();
+        }
+
+        private Form Show(Form form)
+        {
+            _forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// The registered master panel of the given name over both amplifiers (whole devices, or
+        /// the given output channels of each), made as the program makes it from its type.
+        /// </summary>
+        private Form OpenMaster(string panelName, params Channel[] channels)
+        {
+            IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
+            Assert.IsTrue(type.SupportedNodes.Contains(_amp1.ClassID));
+            object nodes = channels.Length == 0
+                ? (object)new List<PanelNode> { new PanelNode(_amp1), new PanelNode(_amp2) }
+                : new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, channels), new PanelNodeChannel(_amp2, channels) };
+            return Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Double-clicks the panel's icon, as the user opens a window, and returns the form the
+        /// panel hands to the display.
+        /// </summary>
+        private T OpenFrom<T>(Control panel, string icon) where T : Form
+        {
+            int open = _forms.Count;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(panel, icon), new object[] { EventArgs.Empty });
+            Assert.AreEqual(open + 1, _forms.Count);
+            return (T)_forms.Last();
+        }
+
+        private static float Level(XTi2 amp, int output)
+        {
+            return Convert.ToSingle(amp.objAmpOutput[output].StateVariables[(ushort)AMP_OUTPUT.LEVEL].Value);
+        }
+
+        /// <summary>
+        /// The master product panel over two amplifiers: output 1's fader follows the first
+        /// amplifier's output level and sets both amplifiers', the mute likewise.
+        /// </summary>
+        [Test]
+        public void MasterFollowsAndSetsTheOutputs()
+        {
+            Form panel = OpenMaster("XTi 2 Master");
+
+            var fader = Find<TeltaNexMVSliderV>(panel, "slInputFader1");
+            _amp1.objAmpOutput[0].StateVariables[(ushort)AMP_OUTPUT.LEVEL].SetValue(null, -20f);
+            StringAssert.StartsWith("-20", fader.ValueText);
+            fader.Bump(1);
+            Assert.Greater(Level(_amp1, 0), -20f);
+            Assert.AreEqual(Level(_amp1, 0), Level(_amp2, 0), 0.01f);
+            Assert.AreEqual(0f, Level(_amp2, 1), 0.01f);
+
+            Find<TeltaNexOnOffButton>(panel, "btnMute2").ToogleButtonState();
+            foreach (XTi2 amp in new[] { _amp1, _amp2 })
+            {
+                Assert.AreEqual((byte)1, amp.objAmpOutput[1].StateVariables[(ushort)AMP_OUTPUT.MUTE].Value);
+            }
+        }
+
+        /// <summary>
+        /// The channel master over outputs 1 and 2 of both amplifiers, the second bridged: its
+        /// one fader drives every output but the bridged amplifier's second.
+        /// </summary>
+        [Test]
+        public void ChannelMasterSkipsTheSecondOutputOfABridgedAmp()
+        {
+            _amp2.objStereoMono.StateVariables[(ushort)STEREO_MONO.MODE].SetValue(null, (byte)1);
+            Form panel = OpenMaster("XTi 2 Channel Master", new Channel("Output1", 1, eChannelType.Output), new Channel("Output2", 2, eChannelType.Output));
+
+            var fader = Find<TeltaNexMVSliderV>(panel, "slInputFader");
+            fader.Bump(-2);
+            Assert.Less(Level(_amp1, 0), 0f);
+            Assert.AreEqual(Level(_amp1, 0), Level(_amp1, 1), 0.01f);
+            Assert.AreEqual(Level(_amp1, 0), Level(_amp2, 0), 0.01f);
+            Assert.AreEqual(0f, Level(_amp2, 1), 0.01f);
+        }
+
+        /// <summary>
+        /// The master's delay icon opens the master delay window, whose output 1 delay follows the
+        /// first amplifier and sets both; the panel makes the same window again from its form ID.
+        /// </summary>
+        [Test]
+        public void DelayIconOpensTheMasterDelay()
+        {
+            var panel = (MasterControlPanel)OpenMaster("XTi 2 Master");
+            Form delay = OpenFrom<XTi2MasterDelayForm>(panel, "piOutDelay1");
+
+            var ms = Find<TeltaNexSpinner>(delay, "spDelayMs1");
+            _amp1.objDelay[0].StateVariables[(ushort)DELAY.DELAY].SetValue(null, 0.01f);
+            StringAssert.StartsWith("0.01", ms.ValueText);
+            ms.Bump(1);
+            float set = Convert.ToSingle(_amp1.objDelay[0].StateVariables[(ushort)DELAY.DELAY].Value);
+            Assert.Greater(set, 0.01f);
+            Assert.AreEqual(set, Convert.ToSingle(_amp2.objDelay[0].StateVariables[(ushort)DELAY.DELAY].Value), 1e-6);
+
+            Assert.IsInstanceOf<XTi2MasterDelayForm>(panel.FormFactory(new FormId(0, 0, FormId.IID_OUTPUT_DELAY + (1 << 8))));
+        }
+
+        /// <summary>
+        /// Output 2's EQ icon opens the master output EQ of channel 2: a band's frequency follows
+        /// the first amplifier's output 2 EQ and sets both amplifiers', and the graph's curve of
+        /// that band on the second channel is the band's filter.
+        /// </summary>
+        [Test]
+        public void OutputEQIconOpensTheChannelsBands()
+        {
+            Form eq = OpenFrom<XTi2MasterOutputEQForm>(OpenMaster("XTi 2 Master"), "piOutEQ2");
+
+            var freq3 = Find<TeltaNexSpinner>(eq, "spEQFreq3");
+            StateVariable band3 = _amp1.objOutputEQ[1].StateVariables[11];
+            band3.SetValue(null, 300f);
+            StringAssert.StartsWith("300", freq3.ValueText);
+            freq3.Bump(1);
+            Assert.Greater(Convert.ToSingle(band3.Value), 300f);
+            Assert.AreEqual(Convert.ToSingle(band3.Value), Convert.ToSingle(_amp2.objOutputEQ[1].StateVariables[11].Value), 1e-3);
+            Assert.AreEqual(250f, Convert.ToSingle(_amp1.objOutputEQ[0].StateVariables[11].Value), 1e-3);
+
+            var curve = (TELTANEX.VALRIBEX.Graphs.TeltaNexParametricEQCurve)Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(eq, "theGraph").Channels[1].Curves[2];
+            Assert.AreSame(band3, ((TELTANEX.VALRIBEX.Graphs.PEQ_Params[])curve.Parameters)[0]._FrequencySVI.SV);
+        }
+    }
+}
