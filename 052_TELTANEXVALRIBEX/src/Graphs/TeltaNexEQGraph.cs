@@ -73,19 +73,37 @@ namespace TELTANEX.VALRIBEX.Graphs
 
         /// <summary>
         /// The parameter sets the curve draws; setting PEQ parameters links the curve to their
-        /// state variable items (nubs 1 to 6) and attaches them.
+        /// state variable items (nubs 1 to 6), band-pass ones to theirs that are bound (nubs 21 to
+        /// 27), and attaches them. A crossover curve bound by its items alone gives them as its
+        /// band-pass parameters.
         /// </summary>
         public GraphParamBase[] Parameters
         {
-            get { return _parameters; }
+            get
+            {
+                if (_parameters.Length == 0 && this is TeltaNexCrossoverCurve && StateVariableItems.Length > 0)
+                {
+                    Func<int, StateVariableItem> nub = n => StateVariableItems.FirstOrDefault(i => i.NubID == n);
+                    return new[] { new Bandpass_Params { _BandpassGainSVI = nub(21), _HighpassEnabledSVI = nub(22), _HighpassFrequencySVI = nub(23), _HighpassSlopeTypeSVI = nub(24),
+                        _LowpassEnabledSVI = nub(25), _LowpassFrequencySVI = nub(26), _LowpassSlopeTypeSVI = nub(27) } };
+                }
+                return _parameters;
+            }
             set
             {
                 _parameters = value ?? new GraphParamBase[0];
                 PEQ_Params peq = _parameters.OfType<PEQ_Params>().FirstOrDefault();
+                Bandpass_Params bp = _parameters.OfType<Bandpass_Params>().FirstOrDefault();
                 if (peq != null)
                 {
                     StateVariableItems = new[] { peq._ActiveSVI, peq._FrequencySVI, peq._GainSVI, peq._QSVI, peq._SlopeSVI, peq._FilterTypeSVI }
                         .Where(i => i != null).ToArray();
+                    Attach();
+                }
+                else if (bp != null)
+                {
+                    StateVariableItems = new[] { bp._BandpassGainSVI, bp._HighpassEnabledSVI, bp._HighpassFrequencySVI, bp._HighpassSlopeTypeSVI, bp._LowpassEnabledSVI, bp._LowpassFrequencySVI, bp._LowpassSlopeTypeSVI }
+                        .Where(i => i != null && i.SV != null).ToArray();
                     Attach();
                 }
             }
