@@ -44,7 +44,8 @@ namespace PrineRio
         /// </summary>
         private void PositionControl(Form form, Control ctrl)
         {
-            if ((ctrl.Name != "pnlBackground") && !ctrl.Name.StartsWith("lblMasterPanel"))
+            // Under Mono a combo box holds inner controls with no name, which Find refuses.
+            if (ctrl.Name != "" && (ctrl.Name != "pnlBackground") && !ctrl.Name.StartsWith("lblMasterPanel"))
             {
                 var found = form.Controls.Find(ctrl.Name, true);
                 if (found.Length > 0)

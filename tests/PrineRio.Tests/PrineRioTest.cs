@@ -195,5 +195,26 @@ namespace PrineRio.Tests
             var curve = (TELTANEX.VALRIBEX.Graphs.TeltaNexParametricEQCurve)Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(eq, "theGraph").Channels[1].Curves[2];
             Assert.AreSame(band3, ((TELTANEX.VALRIBEX.Graphs.PEQ_Params[])curve.Parameters)[0]._FrequencySVI.SV);
         }
+
+        /// <summary>
+        /// The crossover icon opens the master crossover (its controls placed, an unnamed inner
+        /// control of a combo box passed over): output 1's high-pass frequency sets both
+        /// amplifiers, and the graph's crossover curve of output 1 holds the band-pass
+        /// parameters of each.
+        /// </summary>
+        [Test]
+        public void CrossoverIconOpensTheMasterCrossover()
+        {
+            Form xover = OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1");
+
+            Find<TeltaNexSpinner>(xover, "spFreqHP1").Bump(1);
+            float set = Convert.ToSingle(_amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_FREQUENCY].Value);
+            Assert.Greater(set, 20f);
+            Assert.AreEqual(set, Convert.ToSingle(_amp2.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_FREQUENCY].Value), 1e-3);
+
+            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(xover, "theGraph").Channels[0].Curves[0];
+            CollectionAssert.AreEqual(new[] { _amp1.objXOver[0], _amp2.objXOver[0] },
+                ((TELTANEX.VALRIBEX.Graphs.Bandpass_Params[])curve.Parameters).Select(p => p._HighpassFrequencySVI.OBJ).ToArray());
+        }
     }
 }
