@@ -121,45 +121,45 @@ namespace PrineRio
             XTi2EQLayout.SetupChannelLabels(lblChannel, ChannelSelectorPanel, selChannel);
         }
 
+        /// <summary>
+        /// A shelf's column: its enable button, frequency and gain (in the Q's place); no fader.
+        /// </summary>
+        private void Shelf(int index, string label, string name, out TeltaNexOnOffButton enable, out TeltaNexSpinner freq, out TeltaNexSpinner gain)
+        {
+            TeltaNexSliderV unused;
+            XTi2EQLayout.Band(pnlBackground, index, label, out enable, out freq, out gain, out unused);
+            unused.Visible = false;
+            enable.Name = "btn" + name + "Enable";
+            freq.Name = "sp" + name + "Freq";
+            gain.Name = "sp" + name + "Gain";
+        }
+
         private void InitializeComponent(int graphChannels)
         {
             components = new System.ComponentModel.Container();
             XTi2EQLayout.Create(this, "INPUT EQ", graphChannels, 8, out pnlBackground, out theGraph, out ChannelSelectorPanel, out btnShowAllChannels, out lblChannel);
             btnShowAllChannels.Visible = false;
             ChannelSelectorPanel.SelectionChanged += btnCHSelect_Click;
-            TeltaNexSliderV unused;
-            TeltaNexSpinner noQ;
-            XTi2EQLayout.Band(pnlBackground, 0, "LF", out btnLSEnable, out spLSFreq, out noQ, out unused);
-            spLSGain = noQ;
-            btnLSEnable.Name = "btnLSEnable";
-            spLSFreq.Name = "spLSFreq";
-            spLSGain.Name = "spLSGain";
-            unused.Visible = false;
-            XTi2EQLayout.Band(pnlBackground, 1, "HF", out btnHSEnable, out spHSFreq, out noQ, out unused);
-            spHSGain = noQ;
-            btnHSEnable.Name = "btnHSEnable";
-            spHSFreq.Name = "spHSFreq";
-            spHSGain.Name = "spHSGain";
-            unused.Visible = false;
-            TeltaNexOnOffButton noEnable;
-            XTi2EQLayout.Band(pnlBackground, 2, "1", out noEnable, out spEQFreq1, out spEQQ1, out slEQGain1);
-            btnEQEnable = noEnable;
+            Shelf(0, "LF", "LS", out btnLSEnable, out spLSFreq, out spLSGain);
+            Shelf(1, "HF", "HS", out btnHSEnable, out spHSFreq, out spHSGain);
+            // The first three parametric bands' buttons are the EQ enable and the two bypasses;
+            // the others have none.
+            XTi2EQLayout.Band(pnlBackground, 2, "1", out btnEQEnable, out spEQFreq1, out spEQQ1, out slEQGain1);
+            XTi2EQLayout.Band(pnlBackground, 3, "2", out btnEQBypass1, out spEQFreq2, out spEQQ2, out slEQGain2);
+            XTi2EQLayout.Band(pnlBackground, 4, "3", out btnEQBypass2, out spEQFreq3, out spEQQ3, out slEQGain3);
+            TeltaNexOnOffButton none;
+            XTi2EQLayout.Band(pnlBackground, 5, "4", out none, out spEQFreq4, out spEQQ4, out slEQGain4);
+            none.Visible = false;
+            XTi2EQLayout.Band(pnlBackground, 6, "5", out none, out spEQFreq5, out spEQQ5, out slEQGain5);
+            none.Visible = false;
+            XTi2EQLayout.Band(pnlBackground, 7, "6", out none, out spEQFreq6, out spEQQ6, out slEQGain6);
+            none.Visible = false;
             btnEQEnable.Name = "btnEQEnable";
             btnEQEnable.Text = "EQ";
-            XTi2EQLayout.Band(pnlBackground, 3, "2", out noEnable, out spEQFreq2, out spEQQ2, out slEQGain2);
-            btnEQBypass1 = noEnable;
             btnEQBypass1.Name = "btnEQBypass1";
             btnEQBypass1.Text = "BYP 1";
-            XTi2EQLayout.Band(pnlBackground, 4, "3", out noEnable, out spEQFreq3, out spEQQ3, out slEQGain3);
-            btnEQBypass2 = noEnable;
             btnEQBypass2.Name = "btnEQBypass2";
             btnEQBypass2.Text = "BYP 2";
-            XTi2EQLayout.Band(pnlBackground, 5, "4", out noEnable, out spEQFreq4, out spEQQ4, out slEQGain4);
-            noEnable.Visible = false;
-            XTi2EQLayout.Band(pnlBackground, 6, "5", out noEnable, out spEQFreq5, out spEQQ5, out slEQGain5);
-            noEnable.Visible = false;
-            XTi2EQLayout.Band(pnlBackground, 7, "6", out noEnable, out spEQFreq6, out spEQQ6, out slEQGain6);
-            noEnable.Visible = false;
         }
     }
 }
