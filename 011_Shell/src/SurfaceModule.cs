@@ -40,6 +40,8 @@ namespace Shell
             this.Bind<IFrameModel>().To<FrameModel>().InTransientScope();
             this.Bind<INoteModel>().To<NoteModel>().InTransientScope();
             this.Bind<ITextModel>().To<TextModel>().InTransientScope();
+            // One properties grid: the one the main window shows and the venue's cleanup reverts.
+            this.Bind<IPropertiesGrid>().To<PropertiesGridViewModel>().InSingletonScope();
         }
     }
 }
