@@ -42,6 +42,7 @@ namespace Shell
             this.Bind<IGenericExplorerItemFactory>().To<GenericExplorerItemFactory>().InSingletonScope();
             this.Bind<IBehaviorStore>().To<Utilities.BehaviorStore>().InSingletonScope();
             this.Bind<IFSVExplorerService>().To<FSVExplorerService>().InSingletonScope();
+            this.Bind<IAudioChannelExplorerViewModel>().To<AudioChannelExplorerViewModel>().InSingletonScope();
         }
     }
 }
