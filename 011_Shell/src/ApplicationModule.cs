@@ -43,6 +43,8 @@ namespace Shell
             Bind<IParameterlessScreenFactory>().To<Factories.ParameterlessScreenFactory>().InSingletonScope();
             Bind<IPropertiesSnapShotFactory>().To<Factories.PropertiesSnapShotFactory>().InSingletonScope();
             Bind<IPreferencesSettingsFactory>().To<PreferencesSettingsFactory>().InSingletonScope();
+            // The application's close, save-as and access-control login (TeltaNexApplication.SystemFunctions).
+            Bind<ISystemFunctions>().To<SystemFunctions>().InSingletonScope();
         }
     }
 }
