@@ -45,6 +45,8 @@ namespace Shell
             Bind<IPreferencesSettingsFactory>().To<PreferencesSettingsFactory>().InSingletonScope();
             // The application's close, save-as and access-control login (TeltaNexApplication.SystemFunctions).
             Bind<ISystemFunctions>().To<SystemFunctions>().InSingletonScope();
+            Bind<ISocketServer>().To<HiQnetLite.SocketServer>().InSingletonScope();
+            Bind<AccessControl.IDevicePasswordApplier>().To<AccessControl.DevicePasswordApplier>().InSingletonScope();
         }
     }
 }

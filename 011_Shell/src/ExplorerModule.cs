@@ -43,6 +43,8 @@ namespace Shell
             this.Bind<IBehaviorStore>().To<Utilities.BehaviorStore>().InSingletonScope();
             this.Bind<IFSVExplorerService>().To<FSVExplorerService>().InSingletonScope();
             this.Bind<IAudioChannelExplorerViewModel>().To<AudioChannelExplorerViewModel>().InSingletonScope();
+            // The venue's device counts together, and the synchronized count the venue's nodes feed.
+            this.Bind<INotifyOfDeviceCount, INotifyOfSyncedDeviceCount>().To<DeviceCountNotifier>().InSingletonScope();
         }
     }
 }

@@ -148,6 +148,10 @@ namespace Shell
             Bind<ISvFieldTypeFinder>().To<PresetConfiguration.Models.SvFieldTypeFinder>().InSingletonScope();
 
             Bind<IStateVariableStringValidator>().To<ThirdPartyController.StateVariableStringValidator>().InSingletonScope();
+
+            // Who waits for a state variable or an object at an address hears of its coming and going.
+            Bind<ISVNotificationProvider>().To<SVNotificationProvider>().InSingletonScope();
+            Bind<IObjectNotificationProvider>().To<ObjectNotificationProvider>().InSingletonScope();
         }
 
         #endregion
