@@ -17,6 +17,9 @@ namespace Shell
             Bind<ICommonRemoteFactory>().To<CommonRemoteFactory>().InSingletonScope();
             Bind<IExampleScreenFactory>().To<ExampleScreenFactory>().InSingletonScope();
             Bind<ISupportSchedulerIO>().To<TELTANEX.VALRIBEX.Scheduler.SchedulerIO>().InSingletonScope();
+            // The main window's tools, and the scheduler and event log opened from elsewhere through them.
+            Bind<Foundation.IToolsViewModel>().To<ViewModels.ToolsViewModel>().InSingletonScope();
+            Bind<ILaunchPanelFunctions>().To<LaunchPanelFunctions>().InSingletonScope();
         }
     }
 }
