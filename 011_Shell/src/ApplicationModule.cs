@@ -47,6 +47,7 @@ namespace Shell
             Bind<ISystemFunctions>().To<SystemFunctions>().InSingletonScope();
             Bind<ISocketServer>().To<HiQnetLite.SocketServer>().InSingletonScope();
             Bind<AccessControl.IDevicePasswordApplier>().To<AccessControl.DevicePasswordApplier>().InSingletonScope();
+            Bind<IClipboardWrapper>().To<ClipboardWrapper>().InSingletonScope();
         }
     }
 }
