@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Xml.Serialization;
 using Foundation;
+using Foundation.Events;
 using Foundation.Interfaces;
 using Utilities;
 
@@ -18,7 +19,7 @@ namespace TELTANEX.VALRIBEX.Storage
     /// venue view, panels, HiQnet strings, general settings, auto-save, sorting, wiring, the event
     /// log and device synchronisation. Proxies and static routes are kept in files of their own.
     /// </summary>
-    public class Preferences : IPreferences
+    public class Preferences : IPreferences, IAutoSave
     {
         private const ushort MaxAutoSaveFiles = 10;
         private Timer _autoSaveTimer;
@@ -324,6 +325,50 @@ namespace TELTANEX.VALRIBEX.Storage
                 CurrentlyLoadedVenueFileName = file;
             }
             return file;
+        }
+
+        /// <summary>
+        /// The auto-save runs with the program while it is enabled.
+        /// </summary>
+        public void Start()
+        {
+            if (EnableAutoSave)
+            {
+                StartAutoSave();
+            }
+        }
+
+        public void Stop()
+        {
+            StopAutoSave();
+        }
+
+        public void Dispose()
+        {
+            StopAutoSave();
+        }
+
+        /// <summary>
+        /// The options were changed: the auto-save follows its setting and interval.
+        /// </summary>
+        public void Handle(ApplicationPreferencesEvent message)
+        {
+            if (EnableAutoSave)
+            {
+                StartAutoSave();
+            }
+            else
+            {
+                StopAutoSave();
+            }
+        }
+
+        /// <summary>
+        /// A new venue has no file to copy until it is saved.
+        /// </summary>
+        public void Handle(FileNewEvent message)
+        {
+            CurrentlyLoadedVenueFileName = null;
         }
         #endregion
 
