@@ -152,6 +152,10 @@ namespace Shell
             // Who waits for a state variable or an object at an address hears of its coming and going.
             Bind<ISVNotificationProvider>().To<SVNotificationProvider>().InSingletonScope();
             Bind<IObjectNotificationProvider>().To<ObjectNotificationProvider>().InSingletonScope();
+
+            // The preferences copy the loaded venue file aside now and then (their auto-save).
+            Bind<IAutoSave>().ToMethod(x => prefs).InSingletonScope();
+            Kernel.Get<Caliburn.Micro.IEventAggregator>().Subscribe(prefs);
         }
 
         #endregion
