@@ -15,6 +15,8 @@ namespace Shell
             Bind<IDisplayPanel>().To<PanelDisplay>().InSingletonScope();
             Bind<IWindowGovernor>().To<WindowGovernor>().InSingletonScope();
             Bind<IDeviceWindowHelper>().To<DeviceWindowHelper>().InSingletonScope();
+            // The devices' and wiring surfaces' screens, one per key.
+            Bind<IWpfDeviceScreenManager>().To<WpfDeviceScreenManager>().InSingletonScope();
         }
     }
 }
