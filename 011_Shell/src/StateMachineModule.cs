@@ -41,6 +41,8 @@ namespace Shell
             this.Bind<BasicRestriction>().ToSelf().InTransientScope();
             this.Bind<AdvancedRestriction>().ToSelf().InTransientScope();
             this.Bind<IModeTransitionManager>().To<ModeTransitionManager>().InSingletonScope();
+            // The workflow modes the logged-in user may enter.
+            this.Bind<IValidModeEnforcer>().To<ValidModeEnforcer>().InSingletonScope();
         }
     }
 }
