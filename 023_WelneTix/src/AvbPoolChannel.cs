@@ -1,5 +1,4 @@
 using TELTANEX.VALRIBEX.Storage.Interfaces;
-using AvbDeviceViewModel = TELTANEX.VALRIBEX.Storage.AVB.AvbDeviceViewModelBase;
 
 namespace WelneTix
 {

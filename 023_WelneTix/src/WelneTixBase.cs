@@ -52,7 +52,7 @@ namespace WelneTix
 
         public override VirtualDevice VirtualDeviceFactory(byte index)
         {
-            classId = 135;
+            classId = ProductClassId;
             xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("WelneTix.oif.USP4.xml");
             presetXMLStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("WelneTix.oif.USP4Presets.xml");
             VirtualDevice vd = base.VirtualDeviceFactory(index);
@@ -69,6 +69,14 @@ namespace WelneTix
                 ObjFirFilter = new[] { Find(vd, USP4CNInstances.Ch1FIRFilter), Find(vd, USP4CNInstances.Ch2FIRFilter) };
             }
             return vd;
+        }
+
+        /// <summary>
+        /// The class of the node's product: the CN card's, the AVB card's for that card's node.
+        /// </summary>
+        protected virtual ushort ProductClassId
+        {
+            get { return 135; }
         }
 
         private static CrownBaseObj Find(VirtualDevice vd, USP4CNInstances address)

@@ -11,6 +11,8 @@ using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
+using TELTANEX.VALRIBEX.Storage.AVB;
+using TELTANEX.VALRIBEX.Storage.Interfaces;
 using Utilities;
 using Utilities.Products;
 using WelneTix;
@@ -82,11 +84,12 @@ namespace WelneTix.Tests
         /// The registered master panel of the given name over both amplifiers, made as the
         /// program makes it from its type.
         /// </summary>
-        private MasterProductBase OpenMaster(string panelName)
+        private MasterProductBase OpenMaster(string panelName, params WelneTixBase[] amps)
         {
+            amps = amps.Length > 0 ? amps : new[] { _amp1, _amp2 };
             IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
-            Assert.IsTrue(type.SupportedNodes.Contains(_amp1.ClassID));
-            var nodes = new List<PanelNode> { new PanelNode(_amp1), new PanelNode(_amp2) };
+            Assert.IsTrue(type.SupportedNodes.Contains(amps[0].ClassID));
+            var nodes = amps.Select(a => new PanelNode(a)).ToList();
             return (MasterProductBase)Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
         }
 
@@ -269,6 +272,71 @@ namespace WelneTix.Tests
             // Picked back to IIR, output 1's high pass follows its IIR filter again.
             _amp1.ObjProcessingOutput[0].StateVariables[(ushort)eEnchancedXoverPOparameters.HighpassFilterFamily].SetValue(null, (byte)FilterFamilies.IIR);
             StringAssert.StartsWith("500", highPass1.ValueText);
+        }
+    
+        /// <summary>
+        /// The AVB card's node (class 136) is built from the USP4 definition and its AVB objects;
+        /// its AVB view model puts a signal on a free talker stream as the program asks it
+        /// (TryProduceAudio: the stream's configuration state variable names the signal's slot),
+        /// asked again gives the same stream and position; a second card takes that stream on a
+        /// listener stream into its first free pool slot and routes its network input to it
+        /// (TryConsumeAudio), and the pool channel then names the talker's signal.
+        /// </summary>
+        [Test]
+        public void AvbCardSendsASignalThatASecondCardReceives()
+        {
+            var talker = (WelneTixAVB)NodeCollectionManager.Instance.CreateProduct("AVB 1", "USP4AVB", 31, null);
+            var listener = (WelneTixAVB)NodeCollectionManager.Instance.CreateProduct("AVB 2", "USP4AVB", 32, null);
+            Assert.AreEqual(136, talker.ClassID);
+            Assert.IsNotNull(talker.ObjProcessingOutput[1]);
+            var sending = (AvbDeviceViewModelBase)talker.EthernetAVB;
+            var receiving = (AvbDeviceViewModelBase)listener.EthernetAVB;
+            Assert.IsEmpty(sending.ConfiguredTalkerStreams);
+
+            TELTANEX.VALRIBEX.Storage.Interfaces.IEthernetAVBSignal input2 = sending.Signals.Single(s => s.Name == "Ch2 Input");
+            IAvbTalkerStream stream;
+            ushort index;
+            Assert.IsTrue(sending.TryProduceAudio(input2, out stream, out index));
+            Assert.AreEqual(new object[] { "00000000001F0001", (ushort)0 }, new object[] { stream.StreamIDWithType, index });
+            Assert.AreEqual("stream= 00000000001F0001@0 inputs=2", (string)stream.StreamConfigurationSV.Value);
+            Assert.AreSame(stream, sending.ConfiguredTalkerStreams.Single());
+            IAvbTalkerStream again;
+            Assert.IsTrue(sending.TryProduceAudio(input2, out again, out index));
+            Assert.AreSame(stream, again);
+
+            IEthernetAVBChannel network1 = receiving.Channels.First();
+            Assert.IsFalse(network1.IsRoutedToAvb);
+            Assert.IsTrue(receiving.TryConsumeAudio(stream, index, talker.Address, network1));
+            IAvbListenerStream received = receiving.ConfiguredListenerStreams.Single();
+            Assert.AreEqual(new object[] { stream.StreamIDWithType, (ushort)31 }, new object[] { received.StreamIDWithType, received.TalkerNodeId });
+            Assert.AreEqual((ushort)0, Value(listener.NodeManager.Objects[0x222801], USP4AVBSVs.HiQnetSignal.Index));
+            Assert.IsTrue(network1.IsRoutedToAvb);
+            IEthernetAVBPoolChannel slot0 = receiving._poolChannels[0];
+            Assert.IsTrue(slot0.IsAssigned);
+            Assert.IsFalse(receiving._poolChannels[1].IsAssigned);
+            Assert.AreEqual("31 : AVB 1 : Ch2 Input", slot0.Name);
+        }
+
+        /// <summary>
+        /// The AVB master over two AVB cards, registered for their class and made as the program
+        /// makes it: its label names the card, and its source icon opens the master source routing,
+        /// whose preset routes that output of both cards.
+        /// </summary>
+        [Test]
+        public void AvbMasterRoutesBothCards()
+        {
+            var avb1 = (WelneTixAVB)NodeCollectionManager.Instance.CreateProduct("AVB 1", "USP4AVB", 0, null);
+            var avb2 = (WelneTixAVB)NodeCollectionManager.Instance.CreateProduct("AVB 2", "USP4AVB", 0, null);
+            MasterProductBase panel = OpenMaster("CTs 3000 AVB Master", avb1, avb2);
+            Assert.AreEqual("CTs 3000 AVB Master", Find<TeltaNexLabel>(panel, "lblModelName").Text);
+
+            MasterSourceRouting routing = OpenFrom<MasterSourceRouting>(panel, "piSource1");
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(routing, "btnAESwithANbackup"),
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            foreach (WelneTixBase avb in new[] { avb1, avb2 })
+            {
+                Assert.AreEqual((byte)4, Value(avb.ObjInputRouter[0], USP4AVBSVs.InputRouter.HighPriorityInput));
+            }
         }
     }
 }
