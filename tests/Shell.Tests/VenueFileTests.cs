@@ -193,6 +193,12 @@ namespace Shell.Tests
             var venue = NodeCollectionManager.Instance;
             venue.CreateProduct("Stage left", "DSi", 11, null);
             venue.CreateProduct("Hub", "HUB4000Q", 12, null);
+            // An AVB card sending its first signal on a talker stream that the stage amplifier's object takes.
+            var avb = (TELTANEX.VALRIBEX.Storage.AVB.AvbDeviceViewModelBase)((Node)venue.CreateProduct("Amp AVB", "USP4AVB", 13, null)).EthernetAVB;
+            TELTANEX.VALRIBEX.Storage.Interfaces.IAvbTalkerStream stream;
+            ushort index;
+            Assert.IsTrue(avb.TryProduceAudio(avb.Signals[0], out stream, out index));
+            stream.AddToTalkerMap(11, new IQNetAddress(11, 0x123));
             var session = new Session { IsAccessControlEnabled = true };
             session.AddUser("operator", "secret");
             session.AddRole(11, RoleIndex.ReadWrite, "Stage", "stagepw");
@@ -213,8 +219,11 @@ namespace Shell.Tests
 
             Assert.AreEqual(FileOperationResult.Succeeded, Read());
 
-            CollectionAssert.AreEqual(new[] { "Stage left 11 DSi", "Hub 12 HUB4000Q" },
+            CollectionAssert.AreEqual(new[] { "Stage left 11 DSi", "Hub 12 HUB4000Q", "Amp AVB 13 USP4AVB" },
                 venue.NodesAddressOrderedCollection.Select(n => n.Name + " " + n.Address + " " + n.ProductName));
+            var readStream = venue.GetNodeByAddress(13).EthernetAVB.ConfiguredTalkerStreams.Single();
+            Assert.AreEqual(new object[] { stream.StreamIDWithType, 0 }, new object[] { readStream.StreamIDWithType, (int)readStream.SlotMap.Single() });
+            Assert.AreEqual(new IQNetAddress(11, 0x123), readStream.ListenerNodeIDObjectIdMap[11].Single());
             Session read = AccessControlManager.CurrentSession;
             Assert.IsTrue(read.IsAccessControlEnabled);
             Assert.That(read.GetDeviceRoleByDeviceAndRole(11, RoleIndex.ReadWrite).UserList, Is.EquivalentTo(new[] { "operator" }));
