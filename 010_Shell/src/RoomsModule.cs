@@ -60,6 +60,7 @@ namespace Shell
 			Bind<IRoomRelationshipChangeNotificationService>().To<Rooms.RoomRelationshipChangeNotificationService>().InSingletonScope();
 			Bind<IConglomeratePanelChangeService>().To<ConglomeratePanelChangeService>().InSingletonScope();
 			Bind<IVenueItemAdoptionService>().To<VenueItemAdoptionService>().InSingletonScope();
+			Bind<IRoomPanelPresenter>().To<RoomPanelPresenter>().InSingletonScope();
 		}
 	}
 }
