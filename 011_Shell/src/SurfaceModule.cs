@@ -42,6 +42,8 @@ namespace Shell
             this.Bind<ITextModel>().To<TextModel>().InTransientScope();
             // One properties grid: the one the main window shows and the venue's cleanup reverts.
             this.Bind<IPropertiesGrid>().To<PropertiesGridViewModel>().InSingletonScope();
+            // One compiler report: the main window's pane, the startup dependencies' and the VoIP blocks'.
+            this.Bind<ICompilerReport>().To<CompilerReportViewModel>().InSingletonScope();
         }
     }
 }

@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace Controls.Views
+{
+    public partial class CompilerReportView : UserControl
+    {
+        public CompilerReportView()
+        {
+            InitializeComponent();
+        }
+    }
+}
