@@ -44,6 +44,8 @@ namespace Shell
             this.Bind<IPropertiesGrid>().To<PropertiesGridViewModel>().InSingletonScope();
             // One compiler report: the main window's pane, the startup dependencies' and the VoIP blocks'.
             this.Bind<ICompilerReport>().To<CompilerReportViewModel>().InSingletonScope();
+            // A kiosk browser for each that asks (the shell, the surface factory).
+            this.Bind<IBrowser>().To<BrowserBarViewModel>().InTransientScope();
         }
     }
 }
