@@ -22,9 +22,10 @@ namespace Shell
     /// window's documents (the shell's Items) and, when its settings select it, makes it the active pane;
     /// hiding it collapses the pane and takes the view model out of the documents; closing it asks the
     /// view model, closes it and drops the pane, or hides it when the view model refuses. Dialogs are
-    /// shown modal in a window of their own over the main window.
+    /// shown modal in a window of their own over the main window. It is the pane finder that the
+    /// startup dependencies start and stop, which needs nothing started or stopped.
     /// </summary>
-    public class WindowGovernor : IWindowGovernor
+    public class WindowGovernor : IWindowGovernor, IPaneFinder
     {
         private readonly List<MobilePane> _panes = new List<MobilePane>();
 
@@ -206,6 +207,14 @@ namespace Shell
             return _panes.Where(p => p.Visibility == Visibility.Visible)
                 .OrderBy(p => items.Contains(p.ViewModel) ? items.IndexOf(p.ViewModel) : items.Count)
                 .Cast<ContentPane>().ToList();
+        }
+
+        public void Start()
+        {
+        }
+
+        public void Stop()
+        {
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using Foundation.Interfaces;
+using Ninject;
 using Utilities;
 using Ninject.Modules;
 
@@ -17,6 +18,8 @@ namespace Shell
             Bind<IDeviceWindowHelper>().To<DeviceWindowHelper>().InSingletonScope();
             // The devices' and wiring surfaces' screens, one per key.
             Bind<IWpfDeviceScreenManager>().To<WpfDeviceScreenManager>().InSingletonScope();
+            // The window governor finds the main window's panes.
+            Bind<IPaneFinder>().ToMethod(x => (IPaneFinder)x.Kernel.Get<IWindowGovernor>()).InSingletonScope();
         }
     }
 }
