@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
 using NUnit.Framework;
@@ -41,6 +42,26 @@ namespace Storage.Tests
             Assert.AreEqual(1, first.Address);
             Assert.IsTrue(_ncm.ReaddressDevice(1, 3, false));
             Assert.AreSame(first, _ncm.GetNodeByAddress(3));
+        }
+
+        [Test]
+        public void ReaddressingDevicesOntoTheirOwnBlockGivesEachItsNewAddress()
+        {
+            var nodes = new[] { new MockNode(1), new MockNode(2), new MockNode(3) };
+            foreach (var node in nodes)
+            {
+                _ncm.AddNode(node);
+            }
+            var addresser = new DeviceAddresser(new List<ushort> { 1, 2, 3 });
+            addresser.Shown += (sender, e) =>
+            {
+                ((ReaddressDevicesControl)addresser.Controls[0]).StartAddress = 2;
+                addresser.AcceptButton.PerformClick();
+            };
+
+            addresser.Readdress();
+
+            CollectionAssert.AreEqual(new ushort[] { 2, 3, 4 }, nodes.Select(n => n.Address));
         }
 
         [Test]
