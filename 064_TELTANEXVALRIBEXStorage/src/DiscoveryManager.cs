@@ -13,10 +13,53 @@ namespace TELTANEX.VALRIBEX.Storage
     {
         private readonly Dictionary<ushort, OnlineNode> _onlineNodeList = new Dictionary<ushort, OnlineNode>();
 
+        private IIQMessaging _netMessaging;
+
         /// <summary>
-        /// The application's HiQnet messaging, set when messaging starts.
+        /// The application's HiQnet messaging, set when messaging starts: a device that answers
+        /// discovery through it is online until it says goodbye.
         /// </summary>
-        public IIQMessaging NetMessaging { get; set; }
+        public IIQMessaging NetMessaging
+        {
+            get { return _netMessaging; }
+            set
+            {
+                if (_netMessaging != null)
+                {
+                    _netMessaging.ReceiveDisco -= NodeFound;
+                    _netMessaging.ReceiveDiscoInfo -= NodeFound;
+                    _netMessaging.ReceiveGoodbye -= NodeGone;
+                }
+                _netMessaging = value;
+                if (value != null)
+                {
+                    value.ReceiveDisco += NodeFound;
+                    value.ReceiveDiscoInfo += NodeFound;
+                    value.ReceiveGoodbye += NodeGone;
+                }
+            }
+        }
+
+        private void NodeFound(ushort node, byte cost, GUID_BLOCK_TYPE guid, uint maxMessageSize, byte networkID, IQNetAddress dest, IQNetAddress src, ushort flags, INetInfo netInfo)
+        {
+            lock (_onlineNodeList)
+            {
+                if (!_onlineNodeList.ContainsKey(node))
+                {
+                    DetectedNode detected = new DetectedNode(node, guid);
+                    detected.SetNetInfo(netInfo, networkID);
+                    _onlineNodeList.Add(node, new OnlineNode(detected));
+                }
+            }
+        }
+
+        private void NodeGone(IQNetAddress dest, IQNetAddress src, ushort flags)
+        {
+            lock (_onlineNodeList)
+            {
+                _onlineNodeList.Remove(src.node);
+            }
+        }
 
         /// <summary>
         /// The device found at the address; null when none is.
