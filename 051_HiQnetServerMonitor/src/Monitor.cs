@@ -211,8 +211,9 @@ namespace HiQnetServerMonitor
         private void StartServer()
         {
             List<string> command = new List<string>();
-            new CommandLineParser().ParseLine(_settings.ServerCommand, ref command);
-            ProcessStartInfo info = new ProcessStartInfo(command[0], string.Join(" ", command.GetRange(1, command.Count - 1)));
+            CommandLineParser parser = new CommandLineParser();
+            parser.ParseLine(_settings.ServerCommand, ref command);
+            ProcessStartInfo info = new ProcessStartInfo(command[0], parser.FormatReply(command.GetRange(1, command.Count - 1).ToArray()));
             info.UseShellExecute = false;
             _serverProcess = Process.Start(info);
             _startTime = DateTime.Now;

@@ -110,5 +110,26 @@ namespace HiQnetServerMonitor.Tests
                 Assert.AreEqual("echo get a b\r\n>", telnet.ReadUntil(">"));
             }
         }
+
+        /// <summary>
+        /// An argument that the server command's setting quotes reaches the server as one argument.
+        /// </summary>
+        [Test]
+        public void AQuotedArgumentOfTheServerCommandReachesTheServerWhole()
+        {
+            string output = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            _monitor = new Monitor(new MonitorSettings
+            {
+                TelnetPort = LineClient.FreePort(),
+                ServerPort = LineClient.FreePort(),
+                ServerCommand = "/bin/sh -c \"echo started > " + output + "\"",
+            });
+            _monitor.RunStateMachine(); // Start
+            _monitor.RunStateMachine(); // Starting: runs the command
+            for (int i = 0; i < 50 && !File.Exists(output); i++)
+                Thread.Sleep(100);
+            Assert.IsTrue(File.Exists(output));
+            File.Delete(output);
+        }
     }
 }
