@@ -222,11 +222,11 @@ namespace DPDA.Tests
 
         /// <summary>
         /// Over two VT4888s, the master panel of their model: its delay icon opens the master
-        /// input delay, and its input mute follows and sets the first speaker's (the panel's
-        /// controls attach to the first device that holds their object).
+        /// input delay, which sets both speakers, and its input mute follows the first speaker's
+        /// and sets both.
         /// </summary>
         [Test]
-        public void MasterPanelOverTwoSpeakersFollowsAndSetsTheFirst()
+        public void MasterPanelOverTwoSpeakersFollowsTheFirstAndSetsBoth()
         {
             DPDABase a = Speaker("VT4888DP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
             IMasterControlPanelType type = _masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
@@ -237,13 +237,16 @@ namespace DPDA.Tests
             DPDAMasterInputDelay delay = _shown.OfType<DPDAMasterInputDelay>().Single();
             Find<TeltaNexSpinner>(delay, "spSeconds").SVValue = 0.125;
             Assert.AreEqual(0.125, Convert.ToDouble(a.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse].Value), 1e-6);
+            Assert.AreEqual(0.125, Convert.ToDouble(b.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse].Value), 1e-6);
 
             var mute = Find<TeltaNexOnOffButton>(panel, "muteExt");
             StateVariable sv = a.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute];
             sv.SetValue(null, 1);
+            b.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute].SetValue(null, 1);
             Assert.AreEqual(1, Convert.ToInt32(mute.SVValue));
             mute.SVValue = 0;
             Assert.AreEqual(0, Convert.ToInt32(sv.Value));
+            Assert.AreEqual(0, Convert.ToInt32(b.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute].Value));
         }
 
         /// <summary>
