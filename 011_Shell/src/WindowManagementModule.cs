@@ -1,5 +1,4 @@
 using Foundation.Interfaces;
-using Ninject;
 using Utilities;
 using Ninject.Modules;
 
@@ -14,12 +13,11 @@ namespace Shell
         public override void Load()
         {
             Bind<IDisplayPanel>().To<PanelDisplay>().InSingletonScope();
-            Bind<IWindowGovernor>().To<WindowGovernor>().InSingletonScope();
+            // The window governor is also the pane finder that finds the main window's panes.
+            Bind<IWindowGovernor, IPaneFinder>().To<WindowGovernor>().InSingletonScope();
             Bind<IDeviceWindowHelper>().To<DeviceWindowHelper>().InSingletonScope();
             // The devices' and wiring surfaces' screens, one per key.
             Bind<IWpfDeviceScreenManager>().To<WpfDeviceScreenManager>().InSingletonScope();
-            // The window governor finds the main window's panes.
-            Bind<IPaneFinder>().ToMethod(x => (IPaneFinder)x.Kernel.Get<IWindowGovernor>()).InSingletonScope();
         }
     }
 }
