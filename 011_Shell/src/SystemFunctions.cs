@@ -37,7 +37,7 @@ namespace Shell
             _applicationMenu = applicationMenu;
 
             _notifyIcon = new NotifyIcon { Icon = SystemIcons.Application, Text = TeltaNexStrings.APP_NAME, Visible = false };
-            _notifyIcon.Click += (sender, e) => LoginFromTrayIcon();
+            _notifyIcon.Click += (sender, e) => LoginAndRestore(AuthenticationMode.FromIcon);
             TeltaNexApplication.SystemFunctions = this;
         }
 
@@ -69,10 +69,7 @@ namespace Shell
         public void SwitchUser()
         {
             Logout(AccessControlLogOutReason.ByUser);
-            if (AuthenticateAndChangeUser(AuthenticationMode.Logout) == AuthenticationResult.SUCCESS)
-            {
-                _events.Publish(new SystemEvents(SystemAction.Restore));
-            }
+            LoginAndRestore(AuthenticationMode.Logout);
         }
 
         public void AutoLogoutUser(AccessControlLogOutReason logOutReason)
@@ -132,9 +129,12 @@ namespace Shell
             _events.Publish(new SystemEvents(SystemAction.Minimize));
         }
 
-        private void LoginFromTrayIcon()
+        /// <summary>
+        /// The main window comes back after a login the session accepts.
+        /// </summary>
+        private void LoginAndRestore(AuthenticationMode authMode)
         {
-            if (AuthenticateAndChangeUser(AuthenticationMode.FromIcon) == AuthenticationResult.SUCCESS)
+            if (AuthenticateAndChangeUser(authMode) == AuthenticationResult.SUCCESS)
             {
                 _events.Publish(new SystemEvents(SystemAction.Restore));
             }
