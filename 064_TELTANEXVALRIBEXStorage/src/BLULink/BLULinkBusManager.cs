@@ -18,7 +18,7 @@ namespace TELTANEX.VALRIBEX.Storage.BLULink
         {
             _nodeEvents = nodeEvents;
             BluLinkBusList = new ObservableCollection<IBLULinkBus>();
-            AddBluLinkBus(new BLULinkBus { Id = 1, Name = "Bus 1" });
+            RevertToDefault();
             _nodeEvents.ElementRemoved += OnElementRemoved;
         }
 
