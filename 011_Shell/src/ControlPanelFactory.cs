@@ -50,8 +50,7 @@ namespace Shell
 
         public void HostForm(FormState formState)
         {
-            Node node = NodeCollectionManager.Instance.GetNodeByAddress(formState.FormId.node);
-            HostForm(node == null ? null : node.FormFactory(formState.FormId, formState.FormType));
+            _display.Float(formState.FormId, formState.FormType);
         }
 
         public void HostForm(FormId formToDisplay, bool isConvertiblePanel = false, Point? startLocation = null)
