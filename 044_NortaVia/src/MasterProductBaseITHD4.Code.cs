@@ -31,17 +31,6 @@ namespace NortaVia
         }
 
         /// <summary>
-        /// Binds the control to the state variable of the object on every ITHD4 of the panel, so
-        /// that it follows each and a change sets them all (the panel's framework binds an item to
-        /// the first device only).
-        /// </summary>
-        private void InitializeControlOnAll(TeltaNexSVControl ctrl, Func<CrownITHD4, TELTANEX.VALRIBEX.Storage.Object> obj, ushort svid)
-        {
-            ctrl.StateVariableItems = _NodeList.Select(pn => pn.GetNode()).OfType<CrownITHD4>()
-                .Select(n => new StateVariableItem(obj(n), svid, 0)).ToArray();
-        }
-
-        /// <summary>
         /// Shows the strips of channels 2 and 4 only while their pair is not bridged, and spans
         /// the link-all indicator to the pair links, as the product form does.
         /// </summary>

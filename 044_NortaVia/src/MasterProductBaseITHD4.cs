@@ -196,14 +196,14 @@ namespace NortaVia
                 // being at most 4.
                 for (int ch = 0; ch < cNode.OutputChannels; ch++)
                 {
-                    InitializeControlOnAll(sliderArray[ch], n => n.ObjProcessingOutput[ch], (ushort)SelectObject.OutputGain);
-                    InitializeControlOnAll(btnMuteArray[ch], n => n.ObjProcessingOutput[ch], (ushort)SelectObject.OutputMute);
+                    InitializeControl(sliderArray[ch], cNode.ObjProcessingOutput[ch], (ushort)SelectObject.OutputGain);
+                    InitializeControl(btnMuteArray[ch], cNode.ObjProcessingOutput[ch], (ushort)SelectObject.OutputMute);
                 }
 
-                InitializeControlOnAll(btnLinkAll, n => n.ObjAmpGlobal, (ushort)SelectObject.BridgeLink1234);
+                InitializeControl(btnLinkAll, cNode.ObjAmpGlobal, (ushort)SelectObject.BridgeLink1234);
                 InitializeControl(ilLinkAll, cNode.ObjAmpGlobal, (ushort)SelectObject.BridgeLink1234);
 
-                InitializeControlOnAll(btnLink12, n => n.ObjAmpGlobal, (ushort)SelectObject.BridgeLink12);
+                InitializeControl(btnLink12, cNode.ObjAmpGlobal, (ushort)SelectObject.BridgeLink12);
                 // The link 1-2 image list watches both the pair link and the all-channel link, so
                 // it sees either bridge state.
                 ilLink12.AddStateVariables(new List<StateVariableItem>()
@@ -212,7 +212,7 @@ namespace NortaVia
                     new StateVariableItem(cNode.ObjAmpGlobal.StateVariables[(ushort)SelectObject.BridgeLink1234])
                 });
 
-                InitializeControlOnAll(btnLink34, n => n.ObjAmpGlobal, (ushort)SelectObject.BridgeLink34);
+                InitializeControl(btnLink34, cNode.ObjAmpGlobal, (ushort)SelectObject.BridgeLink34);
                 // As with link 1-2, this image list watches both the pair link and the all-channel
                 // link.
                 ilLink34.AddStateVariables(new List<StateVariableItem>()
