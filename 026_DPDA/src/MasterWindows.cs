@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
@@ -30,27 +29,6 @@ namespace DPDA
             Controls.Add(new TeltaNexLabel { Name = "lblTitle", Dock = DockStyle.Top, Height = 23, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White });
             Object o = ((DPDABase)firstValidNode).GetObject((byte)panel, (byte)objClass, channel);
             ControlFormBase.AddObjectRows(this, new[] { o }, (ctrl, obj, svid) => InitializeControl(ctrl, obj, svid));
-        }
-
-        /// <summary>
-        /// The control's item becomes one item a speaker, the first speaker's first, as a master
-        /// custom panel spreads a template item over its devices.
-        /// </summary>
-        protected override void AttachNodeSVsToControl(Control ctrl)
-        {
-            TeltaNexSVControl svCtrl = ctrl as TeltaNexSVControl;
-            if (svCtrl == null || svCtrl.StateVariableItems.Length == 0)
-            {
-                return;
-            }
-            StateVariableItem template = svCtrl.StateVariableItems[0];
-            svCtrl.StateVariableItems = _NodeList.Select(pn => pn.GetNode()).Where(n => n != null && IsCompatibleNode(template, n)).Select(n =>
-            {
-                StateVariableItem item = new StateVariableItem(template);
-                SetStateVariableItemToNode(item, n);
-                return item;
-            }).ToArray();
-            svCtrl.Attach();
         }
     }
 
