@@ -21,18 +21,9 @@ namespace CalnoRo
             : base(nodes)
         {
             InitializeComponent();
+            DCiPanels.BindInputs(this, Devices);
             titleText = "Input Configuration";
             ReadStreams();
-        }
-
-        /// <summary>
-        /// The inputs are bound once the form has loaded: the master form's loading attaches every
-        /// control's state variables to the first device of the panel.
-        /// </summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            DCiPanels.BindInputs(this, Devices);
         }
 
         private List<CalnoRoBase> Devices
