@@ -102,7 +102,7 @@ namespace PrineRio
                     enableSVs[ch * 6 + band] = eqs[ch] == null ? null : new StateVariableItem(eqs[ch], first, 0);
                 }
             }
-            btnEQEnable.StateVariableItems = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(enableSVs, i => i != null));
+            btnEQEnable.StateVariableItems = enableSVs;
             btnEQEnable.Attach();
             AttachNodeSVsToGraph(nodes, enableSVs, XTi2EQLayout.Items(eqs, 0), XTi2EQLayout.Items(eqs, 5));
         }
