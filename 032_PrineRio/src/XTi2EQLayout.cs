@@ -119,7 +119,7 @@ namespace PrineRio
         public static void SetupChannelLabels(TeltaNexAnnotation lblChannel, TeltaNexSelectorPanel channelSelector, byte channel)
         {
             lblChannel.TextLines = new[] { "CHANNEL " + channel };
-            if (channel >= 1 && channel <= channelSelector.Buttons.Count && channelSelector.SelectedChannelNumber != channel - 1)
+            if (channel >= 1 && channel <= channelSelector.Buttons.Count)
             {
                 channelSelector.Select(channelSelector.Buttons[channel - 1]);
             }
