@@ -69,17 +69,13 @@ namespace PrinoMex
         {
         }
 
+        /// <summary>
+        /// The panel's FormType is the layout it was opened in (Main follows the user's preference).
+        /// </summary>
         public CrownProductFormELNERIO(Node node, FormTypes formType)
             : base(node, formType)
         {
-        }
-
-        /// <summary>
-        /// The layout the panel was opened in (Main follows the user's preference).
-        /// </summary>
-        protected FormTypes FormType
-        {
-            get { return formType; }
+            FormType = formType;
         }
 
         /// <summary>
