@@ -29,11 +29,6 @@ namespace PrinoMex
         /// A channel's output: its attenuator and mute (the main panel's fader and mute).
         /// </summary>
         public const byte OUTPUT_ATTENUATOR = 7;
-
-        /// <summary>
-        /// The card's performance: its mute-on states, which the ALL MUTED banner shows.
-        /// </summary>
-        public const byte GLOBAL_PERFORMANCE = 44;
     }
 
     /// <summary>
