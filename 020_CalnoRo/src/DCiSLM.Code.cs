@@ -20,12 +20,10 @@ namespace CalnoRo
             {
                 return;
             }
-            TeltaNexSVControl[] common = { cbSweepResolution, spSweepStartFreq, spSweepStopFreq, ilSweepInProgress };
-            ushort[] commonSvids = { ITHDSVs.CommonSlm.SweepResolution, ITHDSVs.CommonSlm.SweepStartFreq, ITHDSVs.CommonSlm.SweepStopFreq, ITHDSVs.CommonSlm.Testinprogress };
-            for (int i = 0; i < common.Length; i++)
-            {
-                InitializeControl(common[i], cNode.ObjCommonSLM, commonSvids[i]);
-            }
+            InitializeControl(cbSweepResolution, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.SweepResolution);
+            InitializeControl(spSweepStartFreq, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.SweepStartFreq);
+            InitializeControl(spSweepStopFreq, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.SweepStopFreq);
+            InitializeControl(ilSweepInProgress, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.Testinprogress);
             InitializeControl(spImpTestTolerance, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.ImpedanceTestTolerance);
             InitializeControl(spFreqTestTolerance, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.FrequencyResponseTestTolerance);
             InitializeControl(btnStartSweep, cNode.ObjCommonSLM, ITHDSVs.CommonSlm.StartSweep);
