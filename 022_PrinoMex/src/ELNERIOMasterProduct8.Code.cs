@@ -53,9 +53,8 @@ namespace PrinoMex
         /// </summary>
         private static void AttachToCards(TeltaNexSVControl ctrl, CrownMCBase[] cards, byte channel, ushort svid)
         {
-            ctrl.StateVariableItems = cards.Select(c => c.GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, channel)).Where(o => o != null)
-                .Select(o => new StateVariableItem(o, svid, 0)).ToArray();
-            ctrl.Attach(ctrl.StateVariableItems);
+            ctrl.Attach(cards.Select(c => c.GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, channel)).Where(o => o != null)
+                .Select(o => new StateVariableItem(o, svid, 0)).ToArray());
         }
 
         /// <summary>
