@@ -96,6 +96,20 @@ namespace PrinoMex
         }
 
         /// <summary>
+        /// Binds each channel's fader and mute (the first of each is channel 1) to the output
+        /// attenuation and mute of that channel's output.
+        /// </summary>
+        protected void BindOutputs(TELTANEX.VALRIBEX.Controls.TeltaNexSVControl[] faders, TELTANEX.VALRIBEX.Controls.TeltaNexSVControl[] mutes)
+        {
+            for (int ch = 1; ch <= faders.Length; ch++)
+            {
+                TELTANEX.VALRIBEX.Storage.Object output = ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, (byte)ch);
+                InitializeControl(faders[ch - 1], output, VarIDs.VAR_OUTPUT_ATTENUATION);
+                InitializeControl(mutes[ch - 1], output, VarIDs.VAR_OUTPUT_MUTE);
+            }
+        }
+
+        /// <summary>
         /// Opens the node's window of the object at panel, function and channel.
         /// </summary>
         protected void OpenPanel(byte panel, byte function, byte channel)

@@ -25,14 +25,7 @@ namespace PrinoMex
 
         protected override void InitSVIDs()
         {
-            TeltaNexSliderV[] faders = { slOutput1, slOutput2, slOutput3, slOutput4 };
-            TeltaNexOnOffButton[] mutes = { btnCh1Mute, btnCh2Mute, btnCh3Mute, btnCh4Mute };
-            for (int ch = 1; ch <= faders.Length; ch++)
-            {
-                TELTANEX.VALRIBEX.Storage.Object output = ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, (byte)ch);
-                InitializeControl(faders[ch - 1], output, VarIDs.VAR_OUTPUT_ATTENUATION);
-                InitializeControl(mutes[ch - 1], output, VarIDs.VAR_OUTPUT_MUTE);
-            }
+            BindOutputs(new TeltaNexSVControl[] { slOutput1, slOutput2, slOutput3, slOutput4 }, new TeltaNexSVControl[] { btnCh1Mute, btnCh2Mute, btnCh3Mute, btnCh4Mute });
         }
 
         private void piMouseLeave(object sender, EventArgs e)

@@ -36,14 +36,7 @@ namespace PrinoMex
 
         protected override void InitSVIDs()
         {
-            TeltaNexSliderV[] faders = { slOutput1, slOutput2, slOutput3, slOutput4, slOutput5, slOutput6, slOutput7, slOutput8 };
-            TeltaNexOnOffButton[] mutes = { btnMute1, btnMute2, btnMute3, btnMute4, btnMute5, btnMute6, btnMute7, btnMute8 };
-            for (int ch = 1; ch <= faders.Length; ch++)
-            {
-                TELTANEX.VALRIBEX.Storage.Object output = ((CrownMCBase)node).GetObject(DeviceType.CONTROL, FunctionType.OUTPUT_ATTENUATOR, (byte)ch);
-                InitializeControl(faders[ch - 1], output, VarIDs.VAR_OUTPUT_ATTENUATION);
-                InitializeControl(mutes[ch - 1], output, VarIDs.VAR_OUTPUT_MUTE);
-            }
+            BindOutputs(new TeltaNexSVControl[] { slOutput1, slOutput2, slOutput3, slOutput4, slOutput5, slOutput6, slOutput7, slOutput8 }, new TeltaNexSVControl[] { btnMute1, btnMute2, btnMute3, btnMute4, btnMute5, btnMute6, btnMute7, btnMute8 });
         }
 
         private void piMouseLeave(object sender, EventArgs e)
