@@ -5,13 +5,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
 using ZenreVo;
+using static Tests.Common.PluginPanels;
 
 namespace CalnoRo.Tests
 {
@@ -24,58 +24,25 @@ namespace CalnoRo.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class CalnoRoTest
     {
-        private ProductInfoCollection _products;
+        private PluginPanels _plugins;
         private CalnoRoBase _node;
-        private readonly List<Form> _forms = new List<Form>();
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            _masters.Clear();
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _plugins = new PluginPanels();
             _node = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 1", "DCi-4N", 0, null);
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { if (p != null) Show(p); });
-            TeltaNexApplication.IDisplayPanel = display.Object;
         }
 
         [TearDown]
         public void TearDown()
         {
-            foreach (Form f in _forms)
-            {
-                f.Close();
-                f.Dispose();
-            }
-            _forms.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private Form Show(FormProxy proxy)
-        {
-            _forms.Add(proxy.Form);
-            proxy.Form.Show();
-            Application.DoEvents();
-            return proxy.Form;
+            _plugins.Close();
         }
 
         private Form ShowProductForm()
         {
-            return Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return form.Controls.Find(name, true).OfType<T>().Single();
+            return _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
         }
 
         private static void Click(Control c)
@@ -132,7 +99,7 @@ namespace CalnoRo.Tests
         {
             Form form = ShowProductForm();
             Raise(Find<Control>(form, "piInput2"), "OnDoubleClick");
-            Form input = _forms.Last();
+            Form input = _plugins.Forms.Last();
             Assert.IsInstanceOf<DCiInputConfig>(input);
 
             StateVariable mute = _node.ObjNetworkInput[6].StateVariables[DCiSVs.Input.Mute];
@@ -155,7 +122,7 @@ namespace CalnoRo.Tests
         {
             Form form = ShowProductForm();
             Raise(Find<Control>(form, "piLoad1"), "OnDoubleClick");
-            Form slm = _forms.Last();
+            Form slm = _plugins.Forms.Last();
             Assert.IsInstanceOf<DCiSLM>(slm);
             var chart = slm.Controls.Find("tChartFreq3", true).OfType<Steema.TeeChart.TChart>().Single();
             Raise(Find<Control>(slm, "btnDisplayFreqRef3"), "OnClick");
@@ -176,11 +143,9 @@ namespace CalnoRo.Tests
         public void MasterOverTwoNodesSetsBothAndOpensTheMasterInputConfiguration()
         {
             var second = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 2", "DCi-4N", 0, null);
-            IMasterControlPanelType type = _masters.Single(t => t.Name == "DCi-4N Master");
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "DCi-4N Master");
             CollectionAssert.Contains(type.SupportedNodes, (ushort)164);
-            var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName),
-                new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
-            Show(new FormProxy(master, new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
 
             TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(master, "btnMute2");
             Click(mute2);
@@ -190,7 +155,7 @@ namespace CalnoRo.Tests
             Assert.IsFalse(mute2.State);
 
             Raise(Find<Control>(master, "piInput1"), "OnDoubleClick");
-            Form input = _forms.Last();
+            Form input = _plugins.Forms.Last();
             Assert.IsInstanceOf<MasterDCiInputConfig>(input);
             Click(Find<TeltaNexOnOffButton>(input, "btnAnalogPolarity3"));
             Assert.AreEqual(1.0, _node.ObjAnalogInput[2].StateVariables[DCiSVs.Input.Polarity].UnitValue);
@@ -205,7 +170,7 @@ namespace CalnoRo.Tests
         public void StreamSettingsApplyWritesThemAndCancelReadsThemBack()
         {
             var second = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 2", "DCi-4N", 0, null);
-            Form input = Show(new FormProxy(new MasterDCiInputConfig(new List<PanelNode> { new PanelNode(_node), new PanelNode(second) }),
+            Form input = _plugins.Show(new FormProxy(new MasterDCiInputConfig(new List<PanelNode> { new PanelNode(_node), new PanelNode(second) }),
                 new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
             TextBox id = Find<TextBox>(input, "txtStreamID4");
             NumericUpDown channels = Find<NumericUpDown>(input, "spStreamChannels4");
@@ -231,9 +196,9 @@ namespace CalnoRo.Tests
         [Test]
         public void OutputRoutingWritesTheOutputsEachStreamCarries()
         {
-            Form input = Show(_node.ObjAnalogInput[0].Edit(FormTypes.Normal));
+            Form input = _plugins.Show(_node.ObjAnalogInput[0].Edit(FormTypes.Normal));
             Raise(Find<Control>(input, "btnNetworkRouting"), "OnClick");
-            Form output = _forms.Last();
+            Form output = _plugins.Forms.Last();
             Assert.IsInstanceOf<DCiOutputConfig>(output);
             Assert.IsTrue(Find<CheckBox>(output, "chkStream2Output2").Checked);
 

@@ -6,12 +6,12 @@ using System.Windows.Forms;
 using CyriTix;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace DPDA.Tests
@@ -25,57 +25,23 @@ namespace DPDA.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class DPDATest
     {
-        private ProductInfoCollection _products;
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
-        private readonly List<Form> _shown = new List<Form>();
+        private PluginPanels _plugins;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            // The program's panel display shows each panel a panel opens.
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
-            TeltaNexApplication.IDisplayPanel = display.Object;
+            _plugins = new PluginPanels();
         }
 
         [TearDown]
         public void TearDown()
         {
-            foreach (Form f in _shown)
-            {
-                f.Close();
-                f.Dispose();
-            }
-            _shown.Clear();
-            _masters.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private T Show<T>(T form) where T : Form
-        {
-            _shown.Add(form);
-            form.Show();
-            Application.DoEvents();
-            return form;
+            _plugins.Close();
         }
 
         private static DPDABase Speaker(string product)
         {
             return (DPDABase)NodeCollectionManager.Instance.CreateProduct(product + " 1", product, 0, null);
-        }
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
         }
 
         private static Form Window(DPDABase node, byte panel, byte objClass, byte channel = 0)
@@ -93,7 +59,7 @@ namespace DPDA.Tests
         {
             DPDABase node = Speaker("VT4880ADP-DA");
             Assert.AreEqual(151, node.ClassID);
-            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
             Assert.IsInstanceOf<DPDAProductForm>(form);
 
             StateVariable mute = node.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute];
@@ -116,9 +82,9 @@ namespace DPDA.Tests
         public void ProgramIconOpensTheInputDelayWindow()
         {
             DPDABase node = Speaker("VT4881ADP-DA");
-            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(form, "piInDelay1"), new object[] { EventArgs.Empty });
-            InputDelay delay = _shown.OfType<InputDelay>().Single();
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            DoubleClick(Find<CrownProgIcon>(form, "piInDelay1"));
+            InputDelay delay = _plugins.Forms.OfType<InputDelay>().Single();
             Application.DoEvents();
 
             StateVariable coarse = node.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse];
@@ -138,7 +104,7 @@ namespace DPDA.Tests
         {
             DPDABase sub = Speaker("VT4880ADP-DA");
             Assert.IsTrue(sub.isSub);
-            Form factory = Show(Window(sub, 1, (byte)DPDAObjects.FactoryMode));
+            Form factory = _plugins.Show(Window(sub, 1, (byte)DPDAObjects.FactoryMode));
             Assert.AreEqual("DPDA.DPDAFactoryForm", factory.GetType().FullName);
 
             var gain = Find<TeltaNexSpinner>(factory, "spFilterGain2Ch2");
@@ -158,8 +124,8 @@ namespace DPDA.Tests
         public void GeneralPanelObjectsOpenTheirWindows()
         {
             DPDABase node = Speaker("VT4888DP-DA");
-            Assert.IsInstanceOf<GalveVio.PresetManager>(Show(Window(node, 1, (byte)DPDAObjects.Presets)));
-            Assert.IsInstanceOf<InputDelay>(Show(Window(node, 6, 15)));
+            Assert.IsInstanceOf<GalveVio.PresetManager>(_plugins.Show(Window(node, 1, (byte)DPDAObjects.Presets)));
+            Assert.IsInstanceOf<InputDelay>(_plugins.Show(Window(node, 6, 15)));
         }
 
         /// <summary>
@@ -210,7 +176,7 @@ namespace DPDA.Tests
         public void EqIconCopiesTheGuestEqAndTheCompressorTabHasItsHelp()
         {
             DPDABase node = Speaker("VT4887ADP-DA");
-            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
             CrownProgIcon eqIcon = Find<CrownProgIcon>(form, "piInEQ1");
             Assert.AreEqual("GuestEqFilters", eqIcon.CopyPasteObjects[1].Name);
             CollectionAssert.AreEqual(new[] { node.GetObject(7, 29, 0), node.GetObject(8, 29, (byte)DPDAInputChannel.GUEST) }, eqIcon.CopyPasteObjects);
@@ -229,12 +195,12 @@ namespace DPDA.Tests
         public void MasterPanelOverTwoSpeakersFollowsTheFirstAndSetsBoth()
         {
             DPDABase a = Speaker("VT4888DP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
-            IMasterControlPanelType type = _masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
-            var panel = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
-            Assert.IsInstanceOf<DPDAMasterProductForm>(Show(panel));
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
+            Form panel = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            Assert.IsInstanceOf<DPDAMasterProductForm>(panel);
 
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(panel, "piInDelay1"), new object[] { EventArgs.Empty });
-            DPDAMasterInputDelay delay = _shown.OfType<DPDAMasterInputDelay>().Single();
+            DoubleClick(Find<CrownProgIcon>(panel, "piInDelay1"));
+            DPDAMasterInputDelay delay = _plugins.Forms.OfType<DPDAMasterInputDelay>().Single();
             Find<TeltaNexSpinner>(delay, "spSeconds").SVValue = 0.125;
             Assert.AreEqual(0.125, Convert.ToDouble(a.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse].Value), 1e-6);
             Assert.AreEqual(0.125, Convert.ToDouble(b.GetObject(6, 15, 0).StateVariables[DPDASVs.SignalDelay.Coarse].Value), 1e-6);
@@ -259,7 +225,7 @@ namespace DPDA.Tests
             DPDABase node = Speaker("VT4882DP-DA");
             StateVariable gain = node.GetObject(12, 28, 1).StateVariables[DPDASVs.EqFilters8.Gain2];
             gain.SetValue(null, 3.0);
-            Form factory = Show(Window(node, 1, (byte)DPDAObjects.FactoryMode));
+            Form factory = _plugins.Show(Window(node, 1, (byte)DPDAObjects.FactoryMode));
             Button flat = Find<Button>(factory, "btnFlat"), restore = Find<Button>(factory, "btnRestore");
             Assert.IsTrue(flat.Enabled);
 
@@ -281,7 +247,7 @@ namespace DPDA.Tests
             DPDABase node = Speaker("VT4880ADP-DA");
             StateVariable coeffs = node.GetObject(11, 31, 1).StateVariables[DPDASVs.FirFilter.Coeffs];
             coeffs.SetValue(null, "0.25,0.5");
-            var window = Show(new ArbitraryCoefficients(node));
+            var window = _plugins.Show(new ArbitraryCoefficients(node));
             var text = Find<TextBox>(window, "txtCoefficients");
             CollectionAssert.AreEqual(new[] { "0.25", "0.5" }, text.Lines);
             text.Lines = new[] { "1", "-0.125", "" };
@@ -297,7 +263,7 @@ namespace DPDA.Tests
         public void InputEqWindowEditsTheChosenFilterOfEitherBank()
         {
             DPDABase node = Speaker("VT4881ADP-DA");
-            Form eq = Show(Window(node, 7, 29));
+            Form eq = _plugins.Show(Window(node, 7, 29));
             Assert.IsInstanceOf<InputEQ>(eq);
             Find<ComboBox>(eq, "cbBand").SelectedIndex = 1;
             Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = 4.0;
@@ -319,17 +285,17 @@ namespace DPDA.Tests
         public void ProgramIconsOpenTheInputCompressorCrossoverAndAmpWindows()
         {
             DPDABase node = Speaker("VT4889ADP-DA");
-            Form form = Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
             foreach (string icon in new[] { "piInput1", "piComp1", "piXOver1", "piAmpInfo" })
             {
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(form, icon), new object[] { EventArgs.Empty });
+                DoubleClick(Find<CrownProgIcon>(form, icon));
             }
-            CollectionAssert.AreEqual(new[] { typeof(SourceRouting), typeof(Compressor), typeof(InputXover), typeof(AmpInfo) }, _shown.Skip(1).Select(f => f.GetType()));
-            Find<TeltaNexOnOffButton>(_shown[2], "Enable").SVValue = 1;
+            CollectionAssert.AreEqual(new[] { typeof(SourceRouting), typeof(Compressor), typeof(InputXover), typeof(AmpInfo) }, _plugins.Forms.Skip(1).Select(f => f.GetType()));
+            Find<TeltaNexOnOffButton>(_plugins.Forms[2], "Enable").SVValue = 1;
             Assert.AreEqual(1, Convert.ToInt32(node.GetObject(5, 9, 0).StateVariables[DPDASVs.InputCompressor.Enable].Value));
 
             StateVariable highpass = node.GetObject(10, 30, 2).StateVariables[DPDASVs.IirCrossoverFilters.HighpassFrequency];
-            var frequency = Find<TeltaNexSpinner>(_shown[3], "HighpassFrequency2");
+            var frequency = Find<TeltaNexSpinner>(_plugins.Forms[3], "HighpassFrequency2");
             highpass.SetValue(null, 250.0);
             Assert.AreEqual(250.0, Convert.ToDouble(frequency.SVValue), 1e-6);
             frequency.SVValue = 1200.0;
@@ -345,17 +311,17 @@ namespace DPDA.Tests
         public void ArrayMasterIconsOpenWindowsThatSetEverySpeaker()
         {
             DPDABase a = Speaker("VT4880ADP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
-            IMasterControlPanelType type = _masters.Single(t => t.SupportedNodes.Contains(151) && t.SupportedNodes.Contains(155));
-            var panel = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
-            Assert.IsInstanceOf<DPDAArrayForm>(Show(panel));
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(151) && t.SupportedNodes.Contains(155));
+            Form panel = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            Assert.IsInstanceOf<DPDAArrayForm>(panel);
             foreach (string icon in new[] { "piSigGen", "piAmpInfo", "piInEQ1" })
             {
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CrownProgIcon>(panel, icon), new object[] { EventArgs.Empty });
+                DoubleClick(Find<CrownProgIcon>(panel, icon));
             }
-            CollectionAssert.AreEqual(new[] { typeof(DPDAMasterSingalGenerator), typeof(DPDAArrayAmpInfo), typeof(DPDAArrayEQ) }, _shown.Skip(1).Select(f => f.GetType()));
+            CollectionAssert.AreEqual(new[] { typeof(DPDAMasterSingalGenerator), typeof(DPDAArrayAmpInfo), typeof(DPDAArrayEQ) }, _plugins.Forms.Skip(1).Select(f => f.GetType()));
 
             StateVariable gainA = a.GetObject(9, 27).StateVariables[DPDASVs.EqFilters6.Gain2], gainB = b.GetObject(9, 27).StateVariables[DPDASVs.EqFilters6.Gain2];
-            var gain = Find<TeltaNexSpinner>(_shown[3], "Band2Gain");
+            var gain = Find<TeltaNexSpinner>(_plugins.Forms[3], "Band2Gain");
             gainA.SetValue(null, 2.0);
             Assert.AreEqual(2.0, Convert.ToDouble(gain.SVValue), 1e-6);
             gain.SVValue = -4.0;

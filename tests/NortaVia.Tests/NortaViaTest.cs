@@ -8,14 +8,14 @@ using System.Windows.Forms;
 using CyriTix;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NortaVia;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 
 namespace NortaVia.Tests
 {
@@ -28,50 +28,20 @@ namespace NortaVia.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class NortaViaTest
     {
-        private ProductInfoCollection _products;
+        private PluginPanels _plugins;
         private CrownITHD4 _node;
-        private readonly List<Form> _forms = new List<Form>();
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            _masters.Clear();
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _plugins = new PluginPanels();
             _node = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 1", "Crown ITHD4", 0, null);
         }
 
         [TearDown]
         public void TearDown()
         {
-            foreach (Form f in _forms)
-            {
-                f.Close();
-                f.Dispose();
-            }
-            _forms.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private Form Show(FormProxy proxy)
-        {
-            _forms.Add(proxy.Form);
-            proxy.Form.Show();
-            Application.DoEvents();
-            return proxy.Form;
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return form.Controls.Find(name, true).OfType<T>().Single();
+            _plugins.Close();
         }
 
         private static void Click(Control c)
@@ -86,7 +56,7 @@ namespace NortaVia.Tests
         [Test]
         public void ProductFormMuteFollowsItsStateVariableAndSetsIt()
         {
-            Form form = Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
             Assert.IsInstanceOf<ProductFormITHD4>(form);
             TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(form, "btnMute2");
             StateVariable sv = _node.ObjProcessingOutput[1].StateVariables[2];
@@ -106,11 +76,9 @@ namespace NortaVia.Tests
         public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
         {
             var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
-            IMasterControlPanelType type = _masters.Single(t => t.Name == "ITHD4 Master");
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
             CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
-            var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName),
-                new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
-            Show(new FormProxy(master, new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master));
+            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
             TeltaNexOnOffButton mute3 = Find<TeltaNexOnOffButton>(master, "btnMute3");
 
             Click(mute3);
@@ -121,12 +89,8 @@ namespace NortaVia.Tests
             Assert.IsFalse(mute3.State);
 
             // The source icon opens the master source configuration over the devices.
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p));
-            TeltaNexApplication.IDisplayPanel = display.Object;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Find<Control>(master, "piInput2"), new object[] { EventArgs.Empty });
-            Form sources = _forms.Last();
+            DoubleClick(Find<Control>(master, "piInput2"));
+            Form sources = _plugins.Forms.Last();
             Assert.IsInstanceOf<MasterSourceConfigITHD4>(sources);
             _node.ObjAnalogInputs.StateVariables[4].SetValue(null, (byte)1);
             Assert.IsTrue(Find<TeltaNexOnOffButton>(sources, "btnMuteAnalogIN1").State);
@@ -139,7 +103,7 @@ namespace NortaVia.Tests
         [Test]
         public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
         {
-            Form form = Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
+            Form form = _plugins.Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
             Assert.IsInstanceOf<ITHD4SourceConfiguration>(form);
             _node.ObjAnalogInputs.StateVariables[10].SetValue(null, (byte)1);
             Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMuteAnalogIN2").State);
@@ -157,7 +121,7 @@ namespace NortaVia.Tests
         [Test]
         public void SlmCurveButtonTogglesItsCurveAndClosingAbortsTheSweep()
         {
-            Form form = Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
+            Form form = _plugins.Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
             Assert.IsInstanceOf<ITHD4SLM>(form);
             var charts = form.Controls.Find("tChartImp2", true).OfType<Steema.TeeChart.TChart>().Single();
             Steema.TeeChart.Styles.Series reference = charts.Series[1];
@@ -188,7 +152,7 @@ namespace NortaVia.Tests
         [Test]
         public void TabbedLayoutOpensTheTabbedFormWithItsFirstPanel()
         {
-            Form form = Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.OptimalELNERIOStatistica));
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.OptimalELNERIOStatistica));
             Assert.IsInstanceOf<ProductFormITHD4Tabs>(form);
             Assert.IsNotEmpty(form.Controls.Find("pnlFilter1", true));
         }
@@ -246,7 +210,7 @@ namespace NortaVia.Tests
         public void MeqBandSelectionBindsTheBandsFilter()
         {
             CrownBaseObj meq = _node.ObjMeqFilters[1];
-            Form form = Show(_node.FormFactory(new FormId(_node.Address, 0, meq.Address), FormTypes.Normal));
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, meq.Address), FormTypes.Normal));
             TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(form, "eqGraph");
 
             graph.SetSelectedCurve(3, graph.SelectedChannelNumber, null);
