@@ -7,13 +7,13 @@ using CyriTix;
 using DrivePack;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 
 namespace DrivePack.Tests
 {
@@ -25,39 +25,18 @@ namespace DrivePack.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class DrivePackTest
     {
-        private ProductInfoCollection _products;
-        private readonly List<Form> _shown = new List<Form>();
-        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+        private PluginPanels _plugins;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(m => m.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(_masterPanels.Add);
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            // The program's panel display shows each panel a panel opens.
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { _shown.Add(p.Form); p.Form.Show(); });
-            TeltaNexApplication.IDisplayPanel = display.Object;
+            _plugins = new PluginPanels();
         }
 
         [TearDown]
         public void TearDown()
         {
-            foreach (Form f in _shown)
-            {
-                f.Close();
-                f.Dispose();
-            }
-            _shown.Clear();
-            _masterPanels.Clear();
-            NodeCollectionManager.DestroyInstance();
+            _plugins.Close();
         }
 
         /// <summary>
@@ -72,12 +51,11 @@ namespace DrivePack.Tests
             Assert.AreEqual(34, node.ClassID);
             FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
             Assert.IsInstanceOf<DPFlowForm>(flow.Form);
-            _shown.Add(flow.Form);
-            flow.Form.Show();
+            _plugins.Show(flow.Form);
 
             Control ampIcon = flow.Form.Controls.Find("piAmp1", true).Single();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ampIcon, new object[] { EventArgs.Empty });
-            DPAmpForm amp = _shown.OfType<DPAmpForm>().Single();
+            DoubleClick(ampIcon);
+            DPAmpForm amp = _plugins.Forms.OfType<DPAmpForm>().Single();
             Application.DoEvents();
 
             var enable = (TeltaNexOnOffButton)amp.Controls.Find("btnAmpOutputEnable", true).Single();
@@ -98,13 +76,10 @@ namespace DrivePack.Tests
         public void MasterPanelOverTwoDevicesFollowsAndSetsTheirStateVariable()
         {
             var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
-            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(34));
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(34));
             Assert.AreEqual(PanelGenus.Product, type.PanelGenus);
-            var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
+            Form master = _plugins.ShowMaster(type, nodes.Select(n => new PanelNode(n)).ToList());
             Assert.IsInstanceOf<DPMasterBasicForm>(master);
-            _shown.Add(master);
-            master.Show();
-            Application.DoEvents();
 
             var mute = (TeltaNexOnOffButton)master.Controls.Find("btnInMute", true).Single();
             StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputMuteEnable]).ToArray();
@@ -117,8 +92,8 @@ namespace DrivePack.Tests
 
             // Its crossover icon opens the speaker processing of the first output over both.
             Control icon = master.Controls.Find("piXOver1", true).Single();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
-            var peak = (TeltaNexOnOffButton)_shown.OfType<DPMasterSpkrProcForm>().Single().Controls.Find("btnPeakEnable", true).Single();
+            DoubleClick(icon);
+            var peak = (TeltaNexOnOffButton)_plugins.Forms.OfType<DPMasterSpkrProcForm>().Single().Controls.Find("btnPeakEnable", true).Single();
             peak.SVValue = 1;
             Assert.IsTrue(nodes.All(n => Convert.ToInt32(n.NodeManager.StateVariables[JBLSVIDs.LFPeakOutputLimiterEnable].Value) == 1));
         }
@@ -134,12 +109,11 @@ namespace DrivePack.Tests
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
             FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
-            _shown.Add(flow.Form);
-            flow.Form.Show();
+            _plugins.Show(flow.Form);
 
             Control icon = flow.Form.Controls.Find("piXOver1", true).Single();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
-            DPSpkrProcForm proc = _shown.OfType<DPSpkrProcForm>().Single();
+            DoubleClick(icon);
+            DPSpkrProcForm proc = _plugins.Forms.OfType<DPSpkrProcForm>().Single();
             Application.DoEvents();
 
             var peak = (TeltaNexOnOffButton)proc.Controls.Find("btnPeakEnable", true).Single();
@@ -161,10 +135,9 @@ namespace DrivePack.Tests
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
             FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
-            _shown.Add(flow.Form);
-            flow.Form.Show();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(flow.Form.Controls.Find("piXOver1", true).Single(), new object[] { EventArgs.Empty });
-            DPSpkrProcForm proc = _shown.OfType<DPSpkrProcForm>().Single();
+            _plugins.Show(flow.Form);
+            DoubleClick(flow.Form.Controls.Find("piXOver1", true).Single());
+            DPSpkrProcForm proc = _plugins.Forms.OfType<DPSpkrProcForm>().Single();
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(proc.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(12.0, node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Slope].UnitValue);
             Assert.IsTrue(proc.FilterIsDefault(JBLSVIDs.LFEQFilter1Enable, 0, 0));
@@ -179,12 +152,11 @@ namespace DrivePack.Tests
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
             FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
-            _shown.Add(flow.Form);
-            flow.Form.Show();
+            _plugins.Show(flow.Form);
 
             Control icon = flow.Form.Controls.Find("piXOver2", true).Single();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
-            TeltaNexEQGraph graph = (TeltaNexEQGraph)_shown.OfType<DPSpkrProcForm>().Single().Controls.Find("teltaNexFiltersGraph", true).Single();
+            DoubleClick(icon);
+            TeltaNexEQGraph graph = (TeltaNexEQGraph)_plugins.Forms.OfType<DPSpkrProcForm>().Single().Controls.Find("teltaNexFiltersGraph", true).Single();
 
             Assert.AreEqual(1, graph.SelectedChannelNumber);
             Assert.AreEqual(0, graph.SelectedCurveIndex);
@@ -200,11 +172,9 @@ namespace DrivePack.Tests
         {
             var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
             var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
-            _shown.Add(master);
-            master.Show();
+            _plugins.Show(master);
             var eq = (DPMasterInputEQForm)master.FormFactory(new FormId(0, 0, 70));
-            _shown.Add(eq);
-            eq.Show();
+            _plugins.Show(eq);
             StateVariable[] freqs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputEQFilter1Enable + 1]).ToArray();
             foreach (StateVariable sv in freqs)
             {
@@ -227,11 +197,9 @@ namespace DrivePack.Tests
         {
             var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
             var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
-            _shown.Add(master);
-            master.Show();
+            _plugins.Show(master);
             var proc = (DPMasterSpkrProcForm)master.FormFactory(new FormId(0, 0, 72));
-            _shown.Add(proc);
-            proc.Show();
+            _plugins.Show(proc);
             StateVariable[] types = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Type]).ToArray();
             foreach (StateVariable sv in types)
             {
@@ -254,11 +222,9 @@ namespace DrivePack.Tests
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
             FormProxy flow = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default);
-            _shown.Add(flow.Form);
-            flow.Form.Show();
-            MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            doubleClick.Invoke(flow.Form.Controls.Find("piTable", true).Single(), new object[] { EventArgs.Empty });
-            DPTableForm table = _shown.OfType<DPTableForm>().Single();
+            _plugins.Show(flow.Form);
+            DoubleClick(flow.Form.Controls.Find("piTable", true).Single());
+            DPTableForm table = _plugins.Forms.OfType<DPTableForm>().Single();
             Application.DoEvents();
 
             var enable = (TeltaNexOnOffButton)table.Controls.Find("btnLFEQ1Enable", true).Single();
@@ -288,9 +254,7 @@ namespace DrivePack.Tests
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
             FormProxy basic = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Basic);
             Assert.IsInstanceOf<DPBasicForm>(basic.Form);
-            _shown.Add(basic.Form);
-            basic.Form.Show();
-            Application.DoEvents();
+            _plugins.Show(basic.Form);
 
             var mute = (TeltaNexOnOffButton)basic.Form.Controls.Find("btnInMute", true).Single();
             StateVariable sv = node.NodeManager.StateVariables[JBLSVIDs.InputMuteEnable];

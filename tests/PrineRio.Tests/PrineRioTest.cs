@@ -5,12 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 
 namespace PrineRio.Tests
 {
@@ -24,32 +24,13 @@ namespace PrineRio.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class PrineRioTest
     {
-        private ProductInfoCollection _products;
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
-        private readonly List<Form> _forms = new List<Form>();
+        private PluginPanels _plugins;
         private XTi2 _amp1, _amp2;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            _masters.Clear();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() =>
-            {
-                var type = new Mock<IMasterControlPanelType>();
-                type.SetupAllProperties();
-                return type.Object;
-            });
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
-            TeltaNexApplication.IDisplayPanel = display.Object;
+            _plugins = new PluginPanels();
             _amp1 = (XTi2)NodeCollectionManager.Instance.CreateProduct("Amp 1", "XTi 2", 0, null);
             _amp2 = (XTi2)NodeCollectionManager.Instance.CreateProduct("Amp 2", "XTi 2", 0, null);
         }
@@ -57,21 +38,7 @@ namespace PrineRio.Tests
         [TearDown]
         public void TearDown()
         {
-            foreach (Form form in _forms.AsEnumerable().Reverse())
-            {
-                form.Close();
-                form.Dispose();
-            }
-            _forms.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private Form Show(Form form)
-        {
-            _forms.Add(form);
-            form.Show();
-            Application.DoEvents();
-            return form;
+            _plugins.Close();
         }
 
         /// <summary>
@@ -80,17 +47,12 @@ namespace PrineRio.Tests
         /// </summary>
         private Form OpenMaster(string panelName, params Channel[] channels)
         {
-            IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == panelName);
             Assert.IsTrue(type.SupportedNodes.Contains(_amp1.ClassID));
             object nodes = channels.Length == 0
                 ? (object)new List<PanelNode> { new PanelNode(_amp1), new PanelNode(_amp2) }
                 : new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, channels), new PanelNodeChannel(_amp2, channels) };
-            return Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
+            return _plugins.ShowMaster(type, nodes);
         }
 
         /// <summary>
@@ -99,10 +61,10 @@ namespace PrineRio.Tests
         /// </summary>
         private T OpenFrom<T>(Control panel, string icon) where T : Form
         {
-            int open = _forms.Count;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(panel, icon), new object[] { EventArgs.Empty });
-            Assert.AreEqual(open + 1, _forms.Count);
-            return (T)_forms.Last();
+            int open = _plugins.Forms.Count;
+            DoubleClick(Find<Control>(panel, icon));
+            Assert.AreEqual(open + 1, _plugins.Forms.Count);
+            return (T)_plugins.Forms.Last();
         }
 
         private static float Level(XTi2 amp, int output)

@@ -5,12 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 
 namespace PrinoMex.Tests
 {
@@ -22,53 +22,23 @@ namespace PrinoMex.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class PrinoMexTest
     {
-        private ProductInfoCollection _products;
-        private readonly List<Form> _shown = new List<Form>();
-        private readonly List<IMasterControlPanelType> _masterPanels = new List<IMasterControlPanelType>();
+        private PluginPanels _plugins;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(m => m.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(_masterPanels.Add);
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            // The program's panel display shows each panel a panel opens.
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => { _shown.Add(p.Form); p.Form.Show(); });
-            TeltaNexApplication.IDisplayPanel = display.Object;
+            _plugins = new PluginPanels();
         }
 
         [TearDown]
         public void TearDown()
         {
-            foreach (Form f in _shown)
-            {
-                f.Close();
-                f.Dispose();
-            }
-            _shown.Clear();
-            _masterPanels.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private static void DoubleClick(Control c)
-        {
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            _plugins.Close();
         }
 
         private Form ShowMainPanel(Node node)
         {
-            FormProxy main = node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal);
-            _shown.Add(main.Form);
-            main.Form.Show();
-            Application.DoEvents();
-            return main.Form;
+            return _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal));
         }
 
         private static StateVariable OutputSV(Node node, byte channel, ushort svid)
@@ -121,7 +91,7 @@ namespace PrinoMex.Tests
             Assert.AreEqual(-30.0, attenuation.UnitValue);
 
             DoubleClick(main.Controls.Find("piAmp2", true).Single());
-            Form amp = _shown.Single(f => f.GetType().Name == "ELNERIOAmpForm");
+            Form amp = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOAmpForm");
             Application.DoEvents();
 
             var enable = (TeltaNexOnOffButton)amp.Controls.Find("btnOutputEnable", true).Single();
@@ -146,7 +116,7 @@ namespace PrinoMex.Tests
             Form main = ShowMainPanel(node);
 
             DoubleClick(main.Controls.Find("piSigGen", true).Single());
-            Form sigGen = _shown.Single(f => f.GetType().Name == "ELNERIOSigGenForm");
+            Form sigGen = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOSigGenForm");
             Assert.AreEqual(new[] { true, true, true }, new[] { "spF1Q", "spF1Slope", "spF1Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
             Assert.AreEqual(new[] { false, false, false }, new[] { "spF2Q", "spF2Slope", "spF2Gain" }.Select(n => sigGen.Controls.Find(n, true).Single().Visible).ToArray());
 
@@ -164,12 +134,9 @@ namespace PrinoMex.Tests
         public void MasterPanelOverTwoCardsSetsBoth()
         {
             var nodes = new[] { "Amp 1", "Amp 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "CTs 8200USPCN", 0, null)).ToList();
-            IMasterControlPanelType type = _masterPanels.Single(t => t.SupportedNodes.Contains(144));
-            var master = (MasterControlPanel)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(144));
+            Form master = _plugins.ShowMaster(type, nodes.Select(n => new PanelNode(n)).ToList());
             Assert.IsInstanceOf<ELNERIOMasterProduct8>(master);
-            _shown.Add(master);
-            master.Show();
-            Application.DoEvents();
 
             var mute = (TeltaNexOnOffButton)master.Controls.Find("btnMute2", true).Single();
             StateVariable[] svs = nodes.Select(n => OutputSV(n, 2, VarIDs.VAR_OUTPUT_MUTE)).ToArray();
@@ -179,7 +146,7 @@ namespace PrinoMex.Tests
             Assert.AreEqual(new[] { 0, 0 }, svs.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
 
             DoubleClick(master.Controls.Find("piAmp5", true).Single());
-            Form amp = _shown.Single(f => f.GetType().Name == "ELNERIOAmpForm");
+            Form amp = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOAmpForm");
             Assert.AreEqual(nodes[0].Name + ": Amplifier Settings - Channel 5", amp.Text);
         }
     }

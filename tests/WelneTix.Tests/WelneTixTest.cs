@@ -6,15 +6,15 @@ using System.Windows.Forms;
 using Foundation;
 using GalveVio;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Storage.AVB;
 using TELTANEX.VALRIBEX.Storage.Interfaces;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
+using static Tests.Common.PluginPanels;
 using WelneTix;
 
 namespace WelneTix.Tests
@@ -30,32 +30,13 @@ namespace WelneTix.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class WelneTixTest
     {
-        private ProductInfoCollection _products;
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
-        private readonly List<Form> _forms = new List<Form>();
+        private PluginPanels _plugins;
         private WelneTixBase _amp1, _amp2;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            _masters.Clear();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() =>
-            {
-                var type = new Mock<IMasterControlPanelType>();
-                type.SetupAllProperties();
-                return type.Object;
-            });
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var display = new Mock<IDisplayPanel>();
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback<FormProxy>(p => Show(p.Form));
-            TeltaNexApplication.IDisplayPanel = display.Object;
+            _plugins = new PluginPanels();
             _amp1 = (WelneTixBase)NodeCollectionManager.Instance.CreateProduct("Amp 1", "USP4CN", 0, null);
             _amp2 = (WelneTixBase)NodeCollectionManager.Instance.CreateProduct("Amp 2", "USP4CN", 0, null);
         }
@@ -63,21 +44,7 @@ namespace WelneTix.Tests
         [TearDown]
         public void TearDown()
         {
-            foreach (Form form in _forms.AsEnumerable().Reverse())
-            {
-                form.Close();
-                form.Dispose();
-            }
-            _forms.Clear();
-            NodeCollectionManager.DestroyInstance();
-        }
-
-        private Form Show(Form form)
-        {
-            _forms.Add(form);
-            form.Show();
-            Application.DoEvents();
-            return form;
+            _plugins.Close();
         }
 
         /// <summary>
@@ -87,15 +54,10 @@ namespace WelneTix.Tests
         private MasterProductBase OpenMaster(string panelName, params WelneTixBase[] amps)
         {
             amps = amps.Length > 0 ? amps : new[] { _amp1, _amp2 };
-            IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == panelName);
             Assert.IsTrue(type.SupportedNodes.Contains(amps[0].ClassID));
             var nodes = amps.Select(a => new PanelNode(a)).ToList();
-            return (MasterProductBase)Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
+            return (MasterProductBase)_plugins.ShowMaster(type, nodes);
         }
 
         /// <summary>
@@ -104,10 +66,10 @@ namespace WelneTix.Tests
         /// </summary>
         private T OpenFrom<T>(Control panel, string icon) where T : Form
         {
-            int open = _forms.Count;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(panel, icon), new object[] { EventArgs.Empty });
-            Assert.AreEqual(open + 1, _forms.Count);
-            return (T)_forms.Last();
+            int open = _plugins.Forms.Count;
+            DoubleClick(Find<Control>(panel, icon));
+            Assert.AreEqual(open + 1, _plugins.Forms.Count);
+            return (T)_plugins.Forms.Last();
         }
 
         private static object Value(TELTANEX.VALRIBEX.Storage.Object obj, ushort svid)
@@ -122,10 +84,10 @@ namespace WelneTix.Tests
         [Test]
         public void LoaderRegistersTheUsp4()
         {
-            IProductInfo usp4 = _products.FindProductName("USP4CN");
+            IProductInfo usp4 = _plugins.Products.FindProductName("USP4CN");
             Assert.AreEqual(typeof(WelneTixBase).FullName, usp4.AssemblyClassName);
             Assert.AreEqual(135, usp4.NodeClassID);
-            CollectionAssert.IsSubsetOf(new[] { "CTs Series + PIP-USP4/CN Master", "CTs 3000 AVB Master", "CTs Series + PIP-USP4/CN Channel Master", "CTs 3000 AVB Channel Master" }, _masters.Select(t => t.Name).ToList());
+            CollectionAssert.IsSubsetOf(new[] { "CTs Series + PIP-USP4/CN Master", "CTs 3000 AVB Master", "CTs Series + PIP-USP4/CN Channel Master", "CTs 3000 AVB Channel Master" }, _plugins.Masters.Select(t => t.Name).ToList());
 
             Assert.AreEqual((uint)USP4CNInstances.Ch2FIRFilter, _amp1.ObjFirFilter[1].Address);
             Assert.AreEqual("Preset 3", _amp1.GetPresetNames()[2]);
@@ -165,10 +127,10 @@ namespace WelneTix.Tests
         [Test]
         public void ChannelMasterDrivesTheChosenChannels()
         {
-            IMasterControlPanelType type = _masters.Single(t => t.Name == "CTs Series + PIP-USP4/CN Channel Master");
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "CTs Series + PIP-USP4/CN Channel Master");
             var output2 = new[] { new Channel("Output2", 2, eChannelType.Output) };
             var nodes = new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, output2), new PanelNodeChannel(_amp2, output2) };
-            var panel = (CHMasterProductBase)Show((Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes));
+            var panel = (CHMasterProductBase)_plugins.ShowMaster(type, nodes);
 
             Assert.AreEqual("CTs Series + USP4/CN Channel Master", Find<TeltaNexLabel>(panel, "lblModelName").Text);
             Assert.IsFalse(Find<Control>(panel, "slFader2").Visible);
@@ -251,7 +213,7 @@ namespace WelneTix.Tests
         public void CrossoverWindowFollowsAndQuickSets()
         {
             FormProxy proxy = _amp1.FormFactory(new FormId(_amp1.Address, 0, _amp1.ObjIirCrossoverFilters[0].Address), FormTypes.Default);
-            Form xover = Show(proxy.Form);
+            Form xover = _plugins.Show(proxy.Form);
 
             TeltaNexSpinner highPass1 = Find<TeltaNexSpinner>(xover, "spHighPassFrequency1");
             StateVariable iirHighPass = _amp1.ObjIirCrossoverFilters[0].StateVariables[USP4AVBSVs.IirCrossoverFilters.HighpassFrequency];
