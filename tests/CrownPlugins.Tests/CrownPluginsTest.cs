@@ -8,13 +8,13 @@ using CyriTix;
 using Foundation.Interfaces;
 using GarteDor;
 using GarveFen;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
-using Utilities.Products;
+using Tests.Common;
+using static Tests.Common.PluginPanels;
 
 namespace CrownPlugins.Tests
 {
@@ -39,39 +39,18 @@ namespace CrownPlugins.Tests
     [Apartment(System.Threading.ApartmentState.STA)]
     public class CrownPluginsTest
     {
-        private ProductInfoCollection _products;
-        private readonly List<IMasterControlPanelType> _masters = new List<IMasterControlPanelType>();
-        private Form _panel;
+        private PluginPanels _plugins;
 
         [SetUp]
         public void SetUp()
         {
-            _products = new ProductInfoCollection();
-            _masters.Clear();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = _products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => _products.Add(p));
-            var panels = new Mock<ISupportPanelsModel>();
-            panels.Setup(p => p.AddMasterPanel(It.IsAny<IMasterControlPanelType>())).Callback<IMasterControlPanelType>(t => _masters.Add(t));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() =>
-            {
-                var type = new Mock<IMasterControlPanelType>();
-                type.SetupAllProperties();
-                return type.Object;
-            });
-            new DllLoader(host.Object, panels.Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _plugins = new PluginPanels();
         }
 
         [TearDown]
         public void TearDown()
         {
-            if (_panel != null)
-            {
-                _panel.Close();
-                _panel.Dispose();
-            }
-            NodeCollectionManager.DestroyInstance();
+            _plugins.Close();
         }
 
         private T Create<T>(string name, string product) where T : Node
@@ -85,17 +64,9 @@ namespace CrownPlugins.Tests
         /// </summary>
         private T Open<T>(string panelName, params Node[] nodes) where T : Form
         {
-            IMasterControlPanelType type = _masters.Single(t => t.Name == panelName);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == panelName);
             Assert.IsTrue(nodes.All(n => type.SupportedNodes.Contains(n.ClassID)));
-            _panel = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes.Select(n => new PanelNode(n)).ToList());
-            _panel.Show();
-            Application.DoEvents();
-            return (T)_panel;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
+            return (T)_plugins.ShowMaster(type, nodes.Select(n => new PanelNode(n)).ToList());
         }
 
         /// <summary>
@@ -106,16 +77,16 @@ namespace CrownPlugins.Tests
         [Test]
         public void LoaderRegistersThePlugins()
         {
-            List<string> names = _products.Select(p => p.ProductName).ToList();
+            List<string> names = _plugins.Products.Select(p => p.ProductName).ToList();
             CollectionAssert.IsSubsetOf(new[] { "DSi", "Si Performer 1", "PellenorPerformer2", "PellenorPerformer3", "Si Expression 1", "Si Expression 2", "Si Expression 3" }, names);
             CollectionAssert.DoesNotContain(names, "No Image Amp");
-            IProductInfo dsi = _products.FindProductName("DSi");
+            IProductInfo dsi = _plugins.Products.FindProductName("DSi");
             Assert.AreEqual(typeof(IxnoNia.IxnoNia).FullName, dsi.AssemblyClassName);
             Assert.AreEqual(142, dsi.NodeClassID);
 
             CollectionAssert.IsSubsetOf(new[] { "XTi Factory Master", "CDi Factory Master", "DSi Factory Master", "CNi Factory Master", "Crown Monitor Panel", "Crown Meter Panel", "Crown Level Mute Panel", "Crown EQ Panel" },
-                _masters.Select(t => t.Name).ToList());
-            IMasterControlPanelType eq = _masters.Single(t => t.Name == "Crown EQ Panel");
+                _plugins.Masters.Select(t => t.Name).ToList());
+            IMasterControlPanelType eq = _plugins.Masters.Single(t => t.Name == "Crown EQ Panel");
             Assert.AreEqual(Foundation.PanelGenus.CONTROL, eq.PanelGenus);
             CollectionAssert.DoesNotContain(eq.SupportedNodes, (ushort)75);
         }

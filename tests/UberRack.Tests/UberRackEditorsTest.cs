@@ -4,13 +4,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
+using Tests.Common;
 using Utilities;
-using Utilities.Products;
 using VALVAVEL.telvero.UberRack;
 
 namespace UberRack.Tests
@@ -23,30 +22,21 @@ namespace UberRack.Tests
     [TestFixture]
     public class UberRackEditorsTest
     {
+        private PluginPanels _plugins;
         private Node _node;
         private Form _editor;
 
         [SetUp]
         public void SetUp()
         {
-            var products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => products.Add(p));
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, new Mock<IMasterControlPanelTypeFactory>().Object)
-                .LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _plugins = new PluginPanels();
             _node = (Node)NodeCollectionManager.Instance.CreateProduct("Rack 1", "UberRack", 0, null);
         }
 
         [TearDown]
         public void TearDown()
         {
-            if (_editor != null)
-            {
-                _editor.Close();
-                _editor.Dispose();
-            }
-            NodeCollectionManager.DestroyInstance();
+            _plugins.Close();
         }
 
         private UberRackObject Object(string name)
@@ -60,10 +50,7 @@ namespace UberRack.Tests
         private Form Open(string name, FormTypes layout)
         {
             UberRackObject o = Object(name);
-            _editor = _node.FormFactory(new FormId(_node.Address, o.VirtualDevice.Index, o.Address), layout).Form;
-            _editor.Show();
-            Application.DoEvents();
-            return _editor;
+            return _editor = _plugins.Show(_node.FormFactory(new FormId(_node.Address, o.VirtualDevice.Index, o.Address), layout).Form);
         }
 
         private T Control<T>(string name) where T : Control

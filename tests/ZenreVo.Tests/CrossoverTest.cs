@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using static Tests.Common.PluginPanels;
 
 namespace ZenreVo.Tests
 {

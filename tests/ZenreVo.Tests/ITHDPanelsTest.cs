@@ -2,6 +2,7 @@ using System.Linq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using static Tests.Common.PluginPanels;
 
 namespace ZenreVo.Tests
 {

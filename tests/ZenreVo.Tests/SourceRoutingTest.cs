@@ -1,6 +1,7 @@
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using static Tests.Common.PluginPanels;
 
 namespace ZenreVo.Tests
 {

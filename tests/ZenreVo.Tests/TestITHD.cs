@@ -2,13 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Foundation.Interfaces;
-using Moq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
-using Utilities.Products;
+using Tests.Common;
 
 namespace ZenreVo.Tests
 {
@@ -40,18 +38,13 @@ namespace ZenreVo.Tests
     public abstract class ITHDTestBase
     {
         protected TestITHD amp;
+        private PluginPanels _plugins;
         private Form _panel;
 
         [SetUp]
         public void SetUpNode()
         {
-            var products = new ProductInfoCollection();
-            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = products, networkPrefs = new Preferences() });
-            var host = new Mock<IProductHost>();
-            host.Setup(h => h.AddProduct(It.IsAny<IProductInfo>())).Callback<IProductInfo>(p => products.Add(p));
-            var types = new Mock<IMasterControlPanelTypeFactory>();
-            types.Setup(f => f.CreateMasterControlPanelType()).Returns(() => new Mock<IMasterControlPanelType>().SetupAllProperties().Object);
-            new DllLoader(host.Object, new Mock<ISupportPanelsModel>().Object, types.Object).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _plugins = new PluginPanels();
             amp = (TestITHD)NodeCollectionManager.Instance.CreateProduct("Amp 1", "Test ITHD", 0, null);
         }
 
@@ -59,7 +52,7 @@ namespace ZenreVo.Tests
         public void TearDownNode()
         {
             ClosePanel();
-            NodeCollectionManager.DestroyInstance();
+            _plugins.Close();
         }
 
         private void ClosePanel()
@@ -82,11 +75,6 @@ namespace ZenreVo.Tests
             panel.Show();
             Application.DoEvents();
             return panel;
-        }
-
-        protected static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
         }
 
         /// <summary>
