@@ -181,16 +181,20 @@ namespace PrinoMex
         }
 
         /// <summary>
-        /// The input processing (compressor, delay, EQ) and speaker processing (crossover, EQ,
-        /// delay, limiter) icons: their windows are in no part (the speaker processing window's
-        /// designer is missing), so they open nothing.
+        /// The input processing (compressor, delay, EQ) icons: their window is in no part, so
+        /// they open nothing.
         /// </summary>
         protected void piInputEQ_DoubleClick(object sender, EventArgs e)
         {
         }
 
+        /// <summary>
+        /// The speaker processing icons (crossover, output EQ, delay, limiter) open the speaker
+        /// processing window of their channel.
+        /// </summary>
         protected void piSpkrProc_DoubleClick(object sender, EventArgs e)
         {
+            OpenPanel(Crown.DSP.OUTPUT, (byte)Crown.DSPOutputChannel.SPEAKER_PROCESSING, IconChannel(sender));
         }
     }
 }

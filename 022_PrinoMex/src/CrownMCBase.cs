@@ -115,6 +115,10 @@ namespace PrinoMex
             {
                 return new ELNERIOInputRoutingCN(this);
             }
+            if (panel == Crown.DSP.OUTPUT && function == (byte)Crown.DSPOutputChannel.SPEAKER_PROCESSING)
+            {
+                return new ELNERIOSpkrProcForm(this, channel);
+            }
             return null;
         }
     }

@@ -96,7 +96,7 @@ namespace PrinoMex
         }
 
         /// <summary>
-        /// The input and speaker processing icons: their windows are in no part.
+        /// The input processing icons: their window is in no part.
         /// </summary>
         private void InputEQ_DoubleClick(object sender, EventArgs e)
         {
@@ -104,6 +104,7 @@ namespace PrinoMex
 
         private void SpkrProc_DoubleClick(object sender, EventArgs e)
         {
+            Launch(sender, Crown.DSP.OUTPUT, (byte)Crown.DSPOutputChannel.SPEAKER_PROCESSING);
         }
 
         private void mouseEnter(object sender, EventArgs e)

@@ -164,6 +164,11 @@ namespace Crown
     public static class DSP
     {
         public const byte INPUT = 1;
+
+        /// <summary>
+        /// The speaker processing of the channels' outputs.
+        /// </summary>
+        public const byte OUTPUT = 3;
     }
 
     /// <summary>
@@ -194,6 +199,46 @@ namespace Crown
         InputClipIndication,
         InputNoiseRoute,
         InputSineRoute,
+    }
+
+    /// <summary>
+    /// The object classes of the DSP output panel.
+    /// </summary>
+    public enum DSPOutputChannel : byte
+    {
+        SPEAKER_PROCESSING = 80,
+    }
+
+    /// <summary>
+    /// The state variables of a channel's speaker processing (SPEAKER_PROCESSING) object: four
+    /// output EQ bands of five each (band n's from (n - 1) * 5 on), the band pass, the driver
+    /// delay (s), the peak-voltage and RMS-power limiters and the processor output.
+    /// </summary>
+    public enum SpkrProcFunction : ushort
+    {
+        EQEnable = 0,
+        EQFrequency,
+        EQQ,
+        EQGain,
+        EQType,
+        HighpassEnable = 20,
+        HighpassFrequency,
+        HighpassType,
+        LowpassEnable,
+        LowpassFrequency,
+        LowpassType,
+        Delay,
+        PeakLimiterEnable,
+        PeakThreshold,
+        PeakAttack,
+        PeakRelease,
+        RMSLimiterEnable,
+        RMSThreshold,
+        RMSAttack,
+        RMSRelease,
+        OutputGain,
+        OutputMute,
+        OutputPolarity,
     }
 
     public static class DSPDataEnumerations

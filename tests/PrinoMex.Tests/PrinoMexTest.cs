@@ -126,6 +126,42 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// A speaker processing icon opens the speaker processing window of its channel, whose
+        /// delay sets that channel's delay alone; a click on the channel selector's button 3
+        /// binds the window to channel 3; the master panel's limiter icon opens the first card's.
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingIconOpensItsChannelAndTheSelectorRebindsIt()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
+            Func<byte, Crown.SpkrProcFunction, StateVariable> sv = (ch, id) =>
+                ((CrownMCBase)node).GetObject(Crown.DSP.OUTPUT, (byte)Crown.DSPOutputChannel.SPEAKER_PROCESSING, ch).StateVariables[(ushort)id];
+            Form main = ShowMainPanel(node);
+
+            DoubleClick(main.Controls.Find("piOutDelay2", true).Single());
+            Form spkr = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOSpkrProcForm");
+            Application.DoEvents();
+            Assert.AreEqual(node.Name + ": Speaker Processing - Channel 2", spkr.Text);
+            var delay = Find<TeltaNexSpinner>(spkr, "spDelayMs");
+            delay.SVValue = 0.25;
+            Assert.AreEqual(new[] { 0.0, 0.25 }, new[] { sv(1, Crown.SpkrProcFunction.Delay).UnitValue, sv(2, Crown.SpkrProcFunction.Delay).UnitValue });
+            Assert.AreEqual(0.25, Convert.ToDouble(Find<TeltaNexSpinner>(spkr, "spDelayFt").SVValue));
+
+            Control ch3 = Find<Control>(spkr, "btnCH3");
+            var click = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+            foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ch3, new object[] { click });
+            }
+            Assert.AreEqual(node.Name + ": Speaker Processing - Channel 3", spkr.Text);
+            var limiter = Find<TeltaNexOnOffButton>(spkr, "btnPeakEnable");
+            limiter.SVValue = 1;
+            Assert.AreEqual(new[] { 0, 1 }, new[] { sv(2, Crown.SpkrProcFunction.PeakLimiterEnable), sv(3, Crown.SpkrProcFunction.PeakLimiterEnable) }.Select(s => Convert.ToInt32(s.Value)).ToArray());
+            sv(3, Crown.SpkrProcFunction.Delay).SetValue(null, 0.125);
+            Assert.AreEqual(0.125, Convert.ToDouble(delay.SVValue));
+        }
+
+        /// <summary>
         /// The master panel registered for the eight-channel card opens over two cards as the
         /// Shell makes it; a channel's mute follows the first card and sets both, and its amp
         /// icon opens the first card's amp settings of that channel.
@@ -148,6 +184,10 @@ namespace PrinoMex.Tests
             DoubleClick(master.Controls.Find("piAmp5", true).Single());
             Form amp = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOAmpForm");
             Assert.AreEqual(nodes[0].Name + ": Amplifier Settings - Channel 5", amp.Text);
+
+            DoubleClick(master.Controls.Find("piLimit7", true).Single());
+            Form spkr = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOSpkrProcForm");
+            Assert.AreEqual(nodes[0].Name + ": Speaker Processing - Channel 7", spkr.Text);
         }
     }
 }
