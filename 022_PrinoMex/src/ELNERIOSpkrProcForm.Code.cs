@@ -44,7 +44,6 @@ namespace PrinoMex
             bmpProcessorOutput = lblProcessorOutput.BackgroundImage;
             CrownUtilsGraphs.InitializeGraphDefaults(teltaNexFiltersGraph);
             CrownUtilsGraphs.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, 1, EQBands, 1);
-            ((TeltaNexCrossoverCurve)teltaNexFiltersGraph.Channels[0].Curves[EQBands]).Type = FilterType.BANDPASS_FIR;
             SetVisible();
             ChannelSelector.Select(ChannelSelector.Buttons[selChannel - 1]);
             InitSVIDs(selChannel);

@@ -272,5 +272,26 @@ namespace TeltaNexControlLibrary.Tests
             on.SetValue(this, 0f);
             Assert.AreEqual(0.0, curve.ComputeGainDB(100), 1e-6);
         }
+    
+
+        /// <summary>
+        /// A crossover curve given band-pass parameters, as a speaker processing window binds its
+        /// band pass, draws a band pass: with the low-pass on at 20 kHz it passes 4 kHz.
+        /// </summary>
+        [Test]
+        public void CrossoverCurveGivenBandpassParametersDrawsABandpass()
+        {
+            StateVariable on = _node.Find(TestDeviceNode.InputObject, TestDeviceNode.MuteSV);
+            StateVariable freq = _node.Find(TestDeviceNode.OutputObject, TestDeviceNode.LevelSV);
+            freq.Max = 20000f;
+            freq.Min = 20f;
+            freq.SetValue(this, 20000f);
+            on.SetValue(this, 1f);
+            TeltaNexCrossoverCurve curve = new TeltaNexCrossoverCurve();
+            curve.Parameters = new GraphParamBase[] { new Bandpass_Params { _LowpassEnabledSVI = new StateVariableItem(on) { NubID = 25 }, _LowpassFrequencySVI = new StateVariableItem(freq) { NubID = 26 } } };
+
+            Assert.AreEqual(0.0, curve.ComputeGainDB(4000), 0.1);
+            Assert.AreEqual(-6.0, curve.ComputeGainDB(20000), 0.1);
+        }
     }
 }

@@ -74,8 +74,8 @@ namespace TELTANEX.VALRIBEX.Graphs
         /// <summary>
         /// The parameter sets the curve draws; setting PEQ parameters links the curve to their
         /// state variable items (nubs 1 to 6), band-pass ones to theirs that are bound (nubs 21 to
-        /// 27), and attaches them. A crossover curve bound by its items alone gives them as its
-        /// band-pass parameters.
+        /// 27), making a crossover curve a band pass, and attaches them. A crossover curve bound by
+        /// its items alone gives them as its band-pass parameters.
         /// </summary>
         public GraphParamBase[] Parameters
         {
@@ -104,6 +104,10 @@ namespace TELTANEX.VALRIBEX.Graphs
                 {
                     StateVariableItems = new[] { bp._BandpassGainSVI, bp._HighpassEnabledSVI, bp._HighpassFrequencySVI, bp._HighpassSlopeTypeSVI, bp._LowpassEnabledSVI, bp._LowpassFrequencySVI, bp._LowpassSlopeTypeSVI }
                         .Where(i => i != null && i.SV != null).ToArray();
+                    if (this is TeltaNexCrossoverCurve)
+                    {
+                        ((TeltaNexCrossoverCurve)this).Type = FilterType.BANDPASS_FIR;
+                    }
                     Attach();
                 }
             }
