@@ -12,9 +12,6 @@ using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using EventLog;
-using FirmwareUpdate.FirmwareUpdateBundle;
-using ControlPanels.ControlPanelBundle;
-using AudioArchitect;
 
 namespace LoadSimApp
 {
@@ -843,7 +840,7 @@ namespace LoadSimApp
 		
 		#region Router Event Handlers...
 
-		private void _router_NetworkNodeAddressConflict(ushort Address)
+		private void _router_NetworkNodeAddressConflict(ushort Address, GUID_BLOCK_TYPE guid)
 		{
 			TeltaNexLog.Log(Address, logType.eError, logCategory.eException, logPriority.eMedium, DateTime.Now,
 				"_router_NetworkNodeAddressConflict",
@@ -1022,7 +1019,7 @@ namespace LoadSimApp
 			bool networkingIsUp = false;
 			try
 			{
-				_messaging.Start(_meterSubscriptionRate, 0, 0);
+				_messaging.Start(_meterSubscriptionRate);
 				// Set as soon as messaging runs, before connections open, so StopNetworking can
 				// tear down after a partial start.
 				_networkingStarted = true;
@@ -1241,7 +1238,7 @@ namespace LoadSimApp
 				// Nodes and venue file entries are paired by index. A node with no matching entry
 				// gets null loading data.
 				var nodeDataForLoading = (venueFileNodes.Length > i ? venueFileNodes[i] : null);
-                node.NodeManager.SerialNumber = Guid.NewGuid().ToByteArray();
+                node.NodeManager.SerialNumber = new GUID_BLOCK_TYPE(Guid.NewGuid().ToByteArray()).ToString();
 
 			    ushort maxPacketSize = 65535;
 			    string maxVersion = "0.0.0";
@@ -1251,7 +1248,7 @@ namespace LoadSimApp
 			    if (TeltaNexCommon.IsRalrarexDevice(node.ClassID))
 			    {
 			        bundles = FirmwareUpdate.FirmwareUpdateBundle.FirmwareUpdate.FindDevicesBundles(detectedNode, null,
-			                                                                                       ref ipAddress);
+			                                                                                       out ipAddress, out _);
 			    }
 			    else
 			    {

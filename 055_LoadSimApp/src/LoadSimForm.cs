@@ -12,7 +12,6 @@ using TELTANEX.VALRIBEX.Networking;
 using Utilities.Products;
 using System.IO;
 using EventLog;
-using LoadSimApp.Properties;
 using FirmwareUpdate;
 
 namespace LoadSimApp
@@ -81,7 +80,7 @@ namespace LoadSimApp
             args.BLUFirmwareHelper = new RALRAREX.Firmware.Firmware(); 
 
             NodeCollectionManager.CreateInstance(args);
-            AccessControlManager.CreateInstance();
+            AccessControlManager.CreateInstance(new Caliburn.Micro.EventAggregator(), NodeCollectionManager.Instance);
             TELTANEX.VALRIBEX.Storage.BLULink.BLULinkBusManager.CreateInstance(NodeCollectionManager.Instance);
 
             NodeAggregator = NodeCollectionManager.Instance;
@@ -104,6 +103,11 @@ namespace LoadSimApp
         public List<string> MasterPanelIds
         {
             get { return new List<string>(); }
+        }
+
+        public IEnumerable<IMasterControlPanelType> MasterPanels
+        {
+            get { return new IMasterControlPanelType[0]; }
         }
 
         public void AddMasterPanel(IMasterControlPanelType panelType)
@@ -557,7 +561,7 @@ namespace LoadSimApp
 
         static private string MakeNodeBotItem(Node n)
         {
-            return string.Format("{0}\t{1}\t{2}", MakeNodeBotKey(n), n.ClassName, n.LoadSimName);
+            return string.Format("{0}\t{1}\t{2}", MakeNodeBotKey(n), n.ClassName, n.Name);
         }
 
         /// <summary>
@@ -758,7 +762,7 @@ namespace LoadSimApp
                         swriter.WriteLine(1.ToString() + "," + 
                             ((int)_dpdaContainerSize.Value).ToString());
                         swriter.WriteLine(";NodeID,ContainerID1,ContainerID2,ContainerPos1,ContainerPos2,MacAddrPos");
-                        LoadSim.DPDAInfo[] dpdaInfos = _loadSim.GetAllDPDAInfos();
+                        IEnumerable<LoadSim.DPDAInfo> dpdaInfos = _loadSim.GetAllDPDAInfos();
                         foreach (LoadSim.DPDAInfo dpdaInfo in dpdaInfos)
                             swriter.WriteLine(dpdaInfo.ToString());
                     }

@@ -5,14 +5,13 @@ using System.Text;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Networking.Router;
+using static TELTANEX.VALRIBEX.Networking.Router;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Utilities;
 using EventLog;
 using Foundation;
 using Foundation.Interfaces;
 using AccessControl;
-using LoadSim;
+using static LoadSimApp.LoadSim;
 using Utilities;
 
 namespace LoadSimApp
@@ -435,7 +434,7 @@ namespace LoadSimApp
             {
                 lock (this)
                 {
-                    return _node.NodeManager.SerialNumber;
+                    return new GUID_BLOCK_TYPE(_node.NodeManager.SerialNumber).Data;
                 }
             }
         }
@@ -497,19 +496,19 @@ namespace LoadSimApp
                         // Encoder values the device lacks keep the defaults of DPDAInfo.
                         if (dpdaVD.StateVariables.Contains((UInt16)Dynamic.DSPControl.MechAddrRotaryEnc1SVID))
                         {
-                            di.DPDAMechAddrRotaryEnc1SVID = (byte)dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc1SVID].Value;
+                            di.DPDAMechAddrRotaryEnc1SVID = Convert.ToByte(dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc1SVID].Value);
                         }
                         if (dpdaVD.StateVariables.Contains((UInt16)Dynamic.DSPControl.MechAddrRotaryEnc2SVID))
                         {
-                            di.DPDAMechAddrRotaryEnc2SVID = (byte)dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc2SVID].Value;
+                            di.DPDAMechAddrRotaryEnc2SVID = Convert.ToByte(dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc2SVID].Value);
                         }
                         if (dpdaVD.StateVariables.Contains((UInt16)Dynamic.DSPControl.MechAddrRotaryEnc3SVID))
                         {
-                            di.DPDAMechAddrRotaryEnc3SVID = (byte)dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc3SVID].Value;
+                            di.DPDAMechAddrRotaryEnc3SVID = Convert.ToByte(dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc3SVID].Value);
                         }
                         if (dpdaVD.StateVariables.Contains((UInt16)Dynamic.DSPControl.MechAddrRotaryEnc4SVID))
                         {
-                            di.DPDAMechAddrRotaryEnc4SVID = (byte)dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc4SVID].Value;
+                            di.DPDAMechAddrRotaryEnc4SVID = Convert.ToByte(dpdaVD.StateVariables[(UInt16)Dynamic.DSPControl.MechAddrRotaryEnc4SVID].Value);
                         }
                     }
                     return di;
@@ -542,7 +541,7 @@ namespace LoadSimApp
                     disco.MaxMessageSize = (uint)((this.MaxMessageSize != 0) ? this.MaxMessageSize : ushort.MaxValue);
                     // The serial number must hold at least 16 bytes, or BlockCopy throws
                     // ArgumentException.
-                    Buffer.BlockCopy(Device.NodeManager.SerialNumber, 0, disco.Guid.Guid, 0, 16);
+                    Buffer.BlockCopy(SerialNumber, 0, disco.Guid.Guid, 0, 16);
                     disco.NetworkID = 0x1; // use 1 for most devices
                     if (this.Device.ClassName.Equals("Crown USP4AVB"))
                     {
@@ -680,7 +679,7 @@ namespace LoadSimApp
             {
                 lock (this)
                 {
-                    return _node.NodeManager.DeviceState;
+                    return (uint)_node.NodeManager.DeviceState;
                 }
             }
             // Marking the attribute dirty makes the next DoStateMachine push the new state to
@@ -689,7 +688,7 @@ namespace LoadSimApp
             {
                 lock (this)
                 {
-                    _node.NodeManager.DeviceState = value;
+                    _node.NodeManager.DeviceState = (enDeviceState)value;
                     _dirtyAttributes[(UInt16)eNmAttributes.ATTRIB_DEVICE_STATE] = true;
                 }
             }
@@ -1306,7 +1305,7 @@ namespace LoadSimApp
             if (!gNodeGuid.Equals(new GUID_BLOCK_TYPE(this.SerialNumber)))
                 return;
 
-            _node.AddressSetAndFireNotification = nodeAddress;
+            _node.Address = nodeAddress;
         }
 
         internal void ReceiveReset(GUID_BLOCK_TYPE Guid, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
@@ -1697,8 +1696,9 @@ namespace LoadSimApp
                 // Requests from controllers that have not sent a hello query are ignored.
                 if (_hiQnetAppState.TryGetValue(Src.node, out app))
                 {
-                    foreach (SUBSCRIBE_DATA s in List)
+                    foreach (SUBSCRIBE_DATA item in List)
                     {
+                        SUBSCRIBE_DATA s = item;
                         TELTANEX.VALRIBEX.Storage.Object obj = _node.FindObjectByAddressLegacy(Dest);
                         if (obj != null)
                         {

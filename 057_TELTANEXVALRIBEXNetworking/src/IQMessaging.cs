@@ -122,6 +122,12 @@ namespace TELTANEX.VALRIBEX.Networking
         public void Start(int meterSubscriptionRate)
         {
             MeterSubscriptionRate = meterSubscriptionRate;
+            // A start after Stop hears the connection again.
+            if (_connection != null)
+            {
+                _connection.FrameReceived -= FrameReceived;
+                _connection.FrameReceived += FrameReceived;
+            }
         }
 
         public void Stop()

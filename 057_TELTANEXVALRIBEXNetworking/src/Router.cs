@@ -15,7 +15,7 @@ namespace TELTANEX.VALRIBEX.Networking
     /// last came from, or at a route added for it, and broadcasts go to every known route and to
     /// the static routes.
     /// </summary>
-    public class Router
+    public partial class Router
     {
         public delegate void NetworkConnectionActiveHandler(ushort ConnectionNum, GUID_BLOCK_TYPE guid);
         public delegate void NetworkConnectionInactiveHandler(ushort ConnectionNum, GUID_BLOCK_TYPE guid);
@@ -151,6 +151,53 @@ namespace TELTANEX.VALRIBEX.Networking
             }
 
             /// <summary>
+            /// A connection with no socket of its own: its frames go out and come in through the
+            /// HiQnet application connections the router opens for it (the load simulator's).
+            /// </summary>
+            internal GUIConnection(ushort nodeAddress)
+            {
+                NodeAddress = nodeAddress;
+            }
+
+            private readonly Dictionary<ushort, HiQnetAppProtocol> _via = new Dictionary<ushort, HiQnetAppProtocol>();
+
+            /// <summary>
+            /// A frame that came in from an application connection: its source node is answered
+            /// where it came from, through that connection.
+            /// </summary>
+            internal void Deliver(byte[] frame, IPEndPoint from, HiQnetAppProtocol via)
+            {
+                ushort source = (ushort)((frame[6] << 8) | frame[7]);
+                AddRoute(source, from);
+                lock (_routes)
+                {
+                    _via[source] = via;
+                }
+                FrameReceived?.Invoke(frame);
+            }
+
+            /// <summary>
+            /// Sends a frame of which the header names the destination.
+            /// </summary>
+            public void SendFrame(IQFRAME frame)
+            {
+                Send(frame.Header.Dest.node, IQMessaging.FrameToByteArray(frame));
+            }
+
+            private void SendTo(ushort node, byte[] frame, IPEndPoint target)
+            {
+                HiQnetAppProtocol via;
+                if (_via.TryGetValue(node, out via) && via != null)
+                {
+                    via.Send(frame, target);
+                }
+                else if (_udp != null)
+                {
+                    _udp.Send(frame, frame.Length, target);
+                }
+            }
+
+            /// <summary>
             /// Sends frames for node to endPoint.
             /// </summary>
             public void AddRoute(ushort node, IPEndPoint endPoint)
@@ -167,22 +214,22 @@ namespace TELTANEX.VALRIBEX.Networking
             /// </summary>
             internal bool Send(ushort node, byte[] frame)
             {
-                List<IPEndPoint> targets = new List<IPEndPoint>();
+                List<KeyValuePair<ushort, IPEndPoint>> targets = new List<KeyValuePair<ushort, IPEndPoint>>();
                 lock (_routes)
                 {
                     if (node == 0xFFFF)
                     {
-                        targets.AddRange(_routes.Values);
-                        targets.AddRange(StaticRouteCollection.GetInstance().GetStaticRouteList());
+                        targets.AddRange(_routes);
+                        targets.AddRange(StaticRouteCollection.GetInstance().GetStaticRouteList().Select(r => new KeyValuePair<ushort, IPEndPoint>(0xFFFF, r)));
                     }
                     else if (_routes.ContainsKey(node))
                     {
-                        targets.Add(_routes[node]);
+                        targets.Add(new KeyValuePair<ushort, IPEndPoint>(node, _routes[node]));
                     }
-                }
-                foreach (IPEndPoint target in targets)
-                {
-                    _udp.Send(frame, frame.Length, target);
+                    foreach (KeyValuePair<ushort, IPEndPoint> target in targets)
+                    {
+                        SendTo(target.Key, frame, target.Value);
+                    }
                 }
                 return targets.Count > 0;
             }
@@ -206,19 +253,14 @@ namespace TELTANEX.VALRIBEX.Networking
                 if (frame != null && frame.Length >= 25)
                 {
                     // The source node (bytes 6 and 7) is answered where its frame came from.
-                    AddRoute((ushort)((frame[6] << 8) | frame[7]), from);
-                    Action<byte[]> handler = FrameReceived;
-                    if (handler != null)
-                    {
-                        handler(frame);
-                    }
+                    Deliver(frame, from, null);
                 }
                 _udp.BeginReceive(Received, null);
             }
 
             public void Dispose()
             {
-                _udp.Close();
+                _udp?.Close();
             }
         }
     }

@@ -155,6 +155,25 @@ namespace TELTANEX.VALRIBEX.Storage
         }
         #endregion
 
+        /// <summary>
+        /// The load simulator's messaging: its devices answer through it.
+        /// </summary>
+        public static IQMessaging AltMessaging { get; set; }
+
+        /// <summary>
+        /// The products the load simulator loaded.
+        /// </summary>
+        public static ProductInfoCollection ProductSet { get; set; }
+
+        /// <summary>
+        /// Loads the firmware bundles the load simulator's devices report their versions from.
+        /// </summary>
+        public void LoadSimStartFWUPDBundleThreads()
+        {
+            _args.FirmwareBundleHelper.ThreadLoadPackages();
+            _args.BLUFirmwareHelper.ThreadLoadPackages(true);
+        }
+
         public ProductInfoCollection Products
         {
             get { return _args.products; }

@@ -279,6 +279,14 @@ namespace TELTANEX.VALRIBEX.Storage
             set { _value = Limit(value); }
         }
 
+        /// <summary>
+        /// The load simulator's meters: the byte stored as it is, with no limit or notification.
+        /// </summary>
+        public void LoadSimFastSetValueByte(byte value)
+        {
+            _value = value;
+        }
+
         public object DefaultValue
         {
             get { return _defaultValue; }

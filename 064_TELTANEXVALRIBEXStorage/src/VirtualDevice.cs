@@ -16,6 +16,16 @@ namespace TELTANEX.VALRIBEX.Storage
     public class VirtualDevice : Object
     {
         private static IVenueElementKeyFactory _keyFactory = new VenueElementKeyFactory();
+
+        /// <summary>
+        /// The addresses (shifted by 8, an object address) of the DPDA speakers' blocks the load
+        /// simulator sets: the MAC address table's (AmpGlobal) and the rotary encoders' (AmpInfo).
+        /// </summary>
+        public static class VirtualDeviceAddresses
+        {
+            public const uint DSPControl = 0x0100;
+            public const uint DynamicDigitalProcessingArray = 0x0101;
+        }
         private Node _node;
 
         public VirtualDevice(ushort classID, byte index, Node node, IVenueElementKey key = null)

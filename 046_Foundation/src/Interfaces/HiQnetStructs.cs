@@ -44,6 +44,22 @@ namespace Foundation.Interfaces
     {
         public byte[] Data;
 
+        /// <summary>
+        /// The serial number's bytes, under a device's name for them.
+        /// </summary>
+        public byte[] Guid
+        {
+            get { return Data; }
+        }
+
+        /// <summary>
+        /// The bytes of a serial number written as ToString writes them ("0A 1B ...").
+        /// </summary>
+        public GUID_BLOCK_TYPE(string text)
+            : this(string.IsNullOrEmpty(text) ? new byte[0] : Array.ConvertAll(text.Split(' '), b => Convert.ToByte(b, 16)))
+        {
+        }
+
         public GUID_BLOCK_TYPE(byte[] data)
         {
             Data = data;
@@ -92,6 +108,10 @@ namespace Foundation.Interfaces
     /// </summary>
     public struct IQNetHeader
     {
+        /// <summary>
+        /// The header version (frames are written in version 2).
+        /// </summary>
+        public byte Version;
         public IQNetAddress Src;
         public IQNetAddress Dest;
         /// <summary>

@@ -29,6 +29,8 @@ namespace Foundation.Interfaces
         /// <summary>
         /// Names the Shell uses: other names of the members above, and the members it adds.
         /// </summary>
-        SystemOperation = Application
+        SystemOperation = Application,
+
+        Hardware = FromDevice
     }
 }

@@ -17,6 +17,8 @@ namespace Foundation.Interfaces
         /// <summary>
         /// send every message - only high and medium should be displayed
         /// </summary>
-        Low
+        Low,
+
+        Major = High
     }
 }

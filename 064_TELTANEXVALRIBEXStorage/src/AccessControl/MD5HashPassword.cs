@@ -31,6 +31,8 @@ namespace AccessControl
         /// <summary>
         /// The MD5 hash of the password; no bytes for no password.
         /// </summary>
+        public static readonly byte[] EmptyPasswordHash = hashPassword(string.Empty);
+
         public static byte[] hashPassword(string password)
         {
             if (string.IsNullOrEmpty(password))

@@ -30,6 +30,16 @@ namespace Utilities.Products
         }
 
         /// <summary>
+        /// The load simulator's loading: the products of the plug-ins beside the program go to
+        /// the host (which adds them to its product collection); no master panels are offered.
+        /// </summary>
+        public static void LoadProductsForLoadSim(IProductFactory aggregator, ProductInfoCollection products, ControlPanels.ControlAttributeFactory controlAttributes,
+            IProductHost host, ISupportPanelsModel panels, IMasterControlPanelTypeFactory panelTypes)
+        {
+            new DllLoader(host, panels, null).LoadProducts(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        /// <summary>
         /// Loads the plug-ins of the program's folder.
         /// </summary>
         public void Start()
@@ -110,7 +120,7 @@ namespace Utilities.Products
         private void AddMasterPanel(Type type)
         {
             var supported = (SupportedNodesAttribute)type.GetCustomAttributes(typeof(SupportedNodesAttribute), false).FirstOrDefault();
-            if (supported == null || type.IsAbstract)
+            if (supported == null || type.IsAbstract || _panelTypes == null)
             {
                 return;
             }

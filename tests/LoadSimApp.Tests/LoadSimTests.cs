@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using LoadSimApp;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace LoadSimApp.Tests
+{
+    /// <summary>
+    /// The load simulator's jobs through its form: a venue written by the Shell's writer is opened
+    /// and its devices listed; on 127.0.0.1 a HiQnet controller (057's IQMessaging on its own
+    /// connection) finds them and gets, sets and subscribes; the DPDA settings are saved and
+    /// loaded; the recent files are kept.
+    /// </summary>
+    [SetUpFixture]
+    public class Simulator
+    {
+        public static LoadSimForm Form;
+        public static string Venue;
+
+        /// <summary>
+        /// One simulator a run, as the program has one (its form's close ends the shared timers):
+        /// two DPDA speakers written as the Shell writes a venue's devices, opened by the form.
+        /// </summary>
+        [OneTimeSetUp]
+        public void OpenFormAndVenue()
+        {
+            Venue = Path.Combine(Path.GetTempPath(), "loadsim" + Guid.NewGuid().ToString("N") + ".venue");
+            Form = new LoadSimForm();
+            Form.Show();
+            Application.DoEvents();
+            var devices = new List<IVenueDevice>
+            {
+                NodeCollectionManager.Instance.CreateProduct("Left", "VT4888DP-DA", 12, null),
+                NodeCollectionManager.Instance.CreateProduct("Right", "VT4880ADP-DA", 13, null)
+            };
+            var writer = new Shell.VenueFileWriter(Venue, 4, new Mock<TELTANEX.VALRIBEX.Storage.Interfaces.IVenuePresetRecall>().Object,
+                new Mock<ISupportSchedulerIO>().Object, new Mock<INodeAggregator>().Object, new Mock<IVenueModel>().Object, new Mock<IExplorer>().Object);
+            writer.WriteVenueHeader();
+            writer.WriteDevices(devices);
+            writer.Close();
+            typeof(LoadSimForm).GetMethod("LoadFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Venue, null, null });
+        }
+
+        [OneTimeTearDown]
+        public void Close()
+        {
+            Form.Close();
+            File.Delete(Venue);
+        }
+    }
+
+    [TestFixture]
+    public class LoadSimTests
+    {
+        private LoadSimForm _form => Simulator.Form;
+        private string _venue => Simulator.Venue;
+
+        private object Field(string name) => typeof(LoadSimForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+
+        [Test]
+        public void VenueFileLoadedListsItsDevices()
+        {
+            var items = ((ListBox)Field("_nodeBotList")).Items.Cast<string>().ToArray();
+            Assert.That(items, Is.EqualTo(new[] { "   12\tVT4888DP-DA\tLeft", "   13\tVT4880ADP-DA\tRight" }));
+        }
+
+        [Test]
+        public void DPDASettingsSavedAndLoaded()
+        {
+            // A settings line as the CSV holds it goes to the speaker's encoders and position,
+            // and the speaker's line is what the CSV is saved from.
+            var sim = (LoadSim)Field("_loadSim");
+            sim.UpdateDPDAInfo(new LoadSim.DPDAInfo("12,1,2,3,4,5"));
+            Assert.That(sim.GetAllDPDAInfos().Select(i => i.ToString()), Is.EqualTo(new[] { "12,1,2,3,4,5", "13,0,0,0,0,0" }));
+            object[] header = { "1,12", 0, 0 };
+            typeof(LoadSimForm).GetMethod("ReadFirstLineDPDASettings", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, header);
+            Assert.That(new[] { header[1], header[2] }, Is.EqualTo(new object[] { 1, 12 }));
+        }
+
+        [Test]
+        public void RecentFilesKeptAndReopened()
+        {
+            var recents = (List<string>)Field("_recentFiles");
+            Assert.That(recents.Last(), Is.EqualTo(_venue));
+            var menu = (ToolStripMenuItem)Field("fileToolStripMenuItem");
+            ToolStripItem recent = menu.DropDownItems.Cast<ToolStripItem>().Single(i => ("" + i.Tag).StartsWith("Recent:"));
+            Assert.That(recent.Text, Is.EqualTo(Path.GetFileName(_venue)));
+            recent.PerformClick();
+            Assert.That(((ListBox)Field("_nodeBotList")).Items.Count, Is.EqualTo(2));
+        }
+
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Foundation;
+using Foundation.Interfaces;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+
+namespace LoadSimApp.Tests
+{
+    /// <summary>
+    /// Networking started on 127.0.0.1 from the form's menu; a controller on its own connection
+    /// (another port of the loopback) finds the devices, gets a device's attributes, sets a state
+    /// variable and reads it back, and subscribes to it.
+    /// </summary>
+    [TestFixture]
+    public class NetworkingTests
+    {
+        private const ushort Controller = 0xF001;
+        private LoadSimForm _form;
+        private Router.GUIConnection _connection;
+        private IQMessaging _controller;
+        private readonly List<ushort> _found = new List<ushort>();
+
+        [OneTimeSetUp]
+        public void StartNetworking()
+        {
+            _form = Simulator.Form;
+            var network = (ToolStripMenuItem)typeof(LoadSimForm).GetField("networkToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+            network.DropDownItems.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().Single(i => i.Text == "127.0.0.1").Checked = true;
+            typeof(LoadSimForm).GetMethod("_normalStart_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, new object[] { null, EventArgs.Empty });
+            Assert.That(_form.NetworkingStarted, Is.True);
+
+            _connection = new Router.GUIConnection(Controller, new IPEndPoint(IPAddress.Loopback, 0));
+            _connection.AddRoute(0xFFFF, new IPEndPoint(IPAddress.Loopback, Router.HiQnetPort));
+            _controller = new IQMessaging(null, _connection);
+            _controller.ReceiveDiscoInfo += (node, cost, guid, size, net, dest, src, flags, info) => { lock (_found) _found.Add(node); };
+            _controller.SendDisco(new IQNetAddress(0xFFFF), 10000);
+            Wait(() => _found.Count >= 2);
+        }
+
+        [OneTimeTearDown]
+        public void Stop()
+        {
+            _connection.Dispose();
+        }
+
+        private static void Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        [Test]
+        public void DevicesFound()
+        {
+            Assert.That(_found.Distinct().OrderBy(n => n), Is.EqualTo(new ushort[] { 12, 13 }));
+        }
+
+        [Test]
+        public void AttributesOfADevice()
+        {
+            ATTRIB_DATA[] got = null;
+            _controller.ReceiveGetAttributesInfo += (attributes, dest, src, flags) => { if (src.node == 13 && dest.node == Controller) got = attributes; };
+            _controller.SendGetAttributes(new[] { (ushort)eNmAttributes.ClassName, (ushort)eNmAttributes.Name }, new IQNetAddress(13));
+            Wait(() => got != null);
+            Assert.That(got.Select(a => a.Val), Is.EqualTo(new object[] { "VP7212/95DPDA", "\\Right" }));
+        }
+
+        [Test]
+        public void StateVariableSetGotAndSubscribed()
+        {
+            // AmpInfo's first rotary encoder of the speaker at 12.
+            var amp = new IQNetAddress(12, 0x010100);
+            var changes = new List<object>();
+            _controller.ReceiveMultiSvSet += (svs, dest, src, flags) => { if (src.node == 12) lock (changes) changes.AddRange(svs.Select(s => s.Val)); };
+            object got = null;
+            _controller.ReceiveMultiSvGetInfo += (svs, dest, src, flags) => { if (src.node == 12) got = svs[0].Val; };
+            _controller.SendHello(new IQNetAddress(12), 1);
+            Thread.Sleep(200);
+
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 3f) }, amp);
+            _controller.SendMultiSvGet(new ushort[] { 14 }, amp);
+            Wait(() => got != null);
+            Assert.That(got, Is.EqualTo(3f));
+
+            _controller.SendMultiSvSubscribe(new[] { new SUBSCRIBE_DATA { SubscribeeID = 14, SubscriberAddr = new IQNetAddress(Controller) } }, amp);
+            Wait(() => changes.Count >= 1);
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 5f) }, amp);
+            Wait(() => changes.Count >= 2);
+            Assert.That(changes, Is.EqualTo(new object[] { 3f, 5f }));
+        }
+    }
+}
