@@ -381,7 +381,7 @@ namespace TELTANEX.VALRIBEX.Networking
         public bool SendGetAttributes(ushort[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags) => Send(METHODS.IQMSG_GETATTRIBUTES, Dest, Src, Flags, Ids(Attributes));
         public bool SendGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest) => SendGetAttributesInfo(Attributes, Dest, null, Info);
         public bool SendGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src) => SendGetAttributesInfo(Attributes, Dest, Src, Info);
-        public bool SendGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags) => Send(METHODS.IQMSG_GETATTRIBUTES, Dest, Src, Flags, AttributeValues(Attributes));
+        public bool SendGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags) => Send(METHODS.IQMSG_GETATTRIBUTES, Dest, Src, (ushort)(Flags | Info), AttributeValues(Attributes));
 
         /// <summary>
         /// The GUID, then the count of network infos and each one's bytes.
