@@ -1489,7 +1489,7 @@ namespace LoadSimApp
                     foreach (HiQnetAppState app in _hiQnetAppState.Values)
                     {
                         // Targets the same virtual device and object at the subscriber's node.
-                        IQNetAddress iqna = new IQNetAddress(app.SubscribeAll.SubscriberAddress.node, Dest.vd, Dest.obj);
+                        IQNetAddress iqna = new IQNetAddress(app.NodeID, Dest.vd, Dest.obj);
                         if (app.SubscribeAll.IsActive && app.SubscribeAll.SubscriberAddress.node != Src.node
                             && (app.SubscribeAll.ChangeType & (byte)SV_FLAGS.SVFLAG_STATE) == (byte)SV_FLAGS.SVFLAG_STATE) 
                         {
@@ -1719,7 +1719,7 @@ namespace LoadSimApp
                                 SV_DATA_VAL sdv = new SV_DATA_VAL(s.SubscribeeID, sv.DataType, sv.Value);
                                 SV_DATA_VAL[] svs = new SV_DATA_VAL[1];
                                 svs[0] = sdv;
-                                IQNetAddress to = new IQNetAddress(app.SubscribeAll.SubscriberAddress.node, Dest.vd, Dest.obj);
+                                IQNetAddress to = new IQNetAddress(app.NodeID, Dest.vd, Dest.obj);
                                 _messaging.SendMultiSvSet(svs, to, Dest, (ushort)FLAGS.IQMSGFLAG_GUARANTEED);
                             }
                         }

@@ -719,9 +719,11 @@ namespace TELTANEX.VALRIBEX.Networking
                     ReceiveGoodbye?.Invoke(dest, src, flags);
                     break;
                 case METHODS.IQMSG_HELLO:
-                    ushort session = r.U16();
-                    ushort mask = r.U16();
-                    ((flags & FLAGS.IQMSGFLAG_ERROR) != 0 ? ReceiveHelloError : info ? ReceiveHelloInfo : ReceiveHelloQuery)?.Invoke(dest, src, flags, session, mask);
+                    // A hello refused (the error flag, as a device with no sessions answers) carries no payload.
+                    bool refused = (flags & FLAGS.IQMSGFLAG_ERROR) != 0;
+                    ushort session = refused ? (ushort)0 : r.U16();
+                    ushort mask = refused ? (ushort)0 : r.U16();
+                    (refused ? ReceiveHelloError : info ? ReceiveHelloInfo : ReceiveHelloQuery)?.Invoke(dest, src, flags, session, mask);
                     break;
                 case METHODS.IQMSG_HIQNET_BRIDGING:
                     ushort bridgeTime = r.U16();

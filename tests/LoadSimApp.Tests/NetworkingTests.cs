@@ -18,7 +18,8 @@ namespace LoadSimApp.Tests
 {
     /// <summary>
     /// Networking started on 127.0.0.1 from the form's menu; a controller on its own connection
-    /// (another port of the loopback) finds the devices, and gets a device's attributes.
+    /// (another port of the loopback) finds the devices, gets a device's attributes, sets a state
+    /// variable and reads it back, and subscribes to it.
     /// </summary>
     [TestFixture]
     public class NetworkingTests
@@ -75,6 +76,30 @@ namespace LoadSimApp.Tests
             _controller.SendGetAttributes(new[] { (ushort)eNmAttributes.ClassName, (ushort)eNmAttributes.Name }, new IQNetAddress(13));
             Wait(() => got != null);
             Assert.That(got[0].Val, Is.EqualTo("VT4880ADP-DA"));
+        }
+
+        [Test]
+        public void StateVariableSetGotAndSubscribed()
+        {
+            // AmpInfo's first rotary encoder of the speaker at 12.
+            var amp = new IQNetAddress(12, 0x010100);
+            var changes = new List<object>();
+            _controller.ReceiveMultiSvSet += (svs, dest, src, flags) => { if (src.node == 12) lock (changes) changes.AddRange(svs.Select(s => s.Val)); };
+            object got = null;
+            _controller.ReceiveMultiSvGetInfo += (svs, dest, src, flags) => { if (src.node == 12) got = svs[0].Val; };
+            _controller.SendHello(new IQNetAddress(12), 1);
+            Thread.Sleep(200);
+
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 3f) }, amp);
+            _controller.SendMultiSvGet(new ushort[] { 14 }, amp);
+            Wait(() => got != null);
+            Assert.That(got, Is.EqualTo(3f));
+
+            _controller.SendMultiSvSubscribe(new[] { new SUBSCRIBE_DATA { SubscribeeID = 14, SubscriberAddr = new IQNetAddress(Controller) } }, amp);
+            Wait(() => changes.Count >= 1);
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 5f) }, amp);
+            Wait(() => changes.Count >= 2);
+            Assert.That(changes, Is.EqualTo(new object[] { 3f, 5f }));
         }
     }
 }
