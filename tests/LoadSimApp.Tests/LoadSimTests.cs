@@ -79,15 +79,44 @@ namespace LoadSimApp.Tests
         [Test]
         public void DPDASettingsSavedAndLoaded()
         {
-            // A settings line as the CSV holds it goes to the speaker's encoders and position,
-            // and the speaker's line is what the CSV is saved from.
+            // Saved from File's Save DPDA Settings, changed, and loaded back from its Load DPDA Settings.
             var sim = (LoadSim)Field("_loadSim");
             sim.UpdateDPDAInfo(new LoadSim.DPDAInfo("12,1,2,3,4,5"));
-            Assert.That(sim.GetAllDPDAInfos().Select(i => i.ToString()), Is.EqualTo(new[] { "12,1,2,3,4,5", "13,0,0,0,0,0" }));
-            object[] header = { "1,12", 0, 0 };
-            typeof(LoadSimForm).GetMethod("ReadFirstLineDPDASettings", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, header);
-            Assert.That(new[] { header[1], header[2] }, Is.EqualTo(new object[] { 1, 12 }));
+            string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            AnswerFileDialog(csv, "_saveDPDASettings");
+            Assert.That(File.ReadAllLines(csv).Skip(3), Is.EqualTo(new[] { "12,1,2,3,4,5", "13,0,0,0,0,0" }));
+
+            sim.UpdateDPDAInfo(new LoadSim.DPDAInfo("12,0,0,0,0,0"));
+            AnswerFileDialog(csv, "_loadDPDASettings");
+            File.Delete(csv);
+            Assert.That(sim.GetDPDAInfo(12).ToString(), Is.EqualTo("12,1,2,3,4,5"));
         }
+
+        /// <summary>
+        /// Clicks the File menu's item, and puts the file into the dialog it opens (its file name
+        /// box, then its Open or Save button).
+        /// </summary>
+        private void AnswerFileDialog(string file, string item)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != _form && f.Visible);
+                if (dialog == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                var controls = All(dialog).ToList();
+                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            ((ToolStripMenuItem)Field(item)).PerformClick();
+        }
+
+        private static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         [Test]
         public void RecentFilesKeptAndReopened()
