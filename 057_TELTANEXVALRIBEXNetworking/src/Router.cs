@@ -236,21 +236,13 @@ namespace TELTANEX.VALRIBEX.Networking
 
             private void Received(IAsyncResult result)
             {
-                IPEndPoint from = null;
                 byte[] frame;
-                try
-                {
-                    frame = _udp.EndReceive(result, ref from);
-                }
-                catch (ObjectDisposedException)
+                IPEndPoint from;
+                if (!ReceiveFrame(_udp, result, out frame, out from))
                 {
                     return;
                 }
-                catch (SocketException)
-                {
-                    frame = null;
-                }
-                if (frame != null && frame.Length >= 25)
+                if (frame != null)
                 {
                     // The source node (bytes 6 and 7) is answered where its frame came from.
                     Deliver(frame, from, null);

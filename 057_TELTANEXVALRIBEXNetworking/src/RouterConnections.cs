@@ -142,6 +142,33 @@ namespace TELTANEX.VALRIBEX.Networking
             Interlocked.Increment(ref received ? ref _framesReceived : ref _framesSent);
         }
 
+        /// <summary>
+        /// Ends a receive on the socket: the whole HiQnet frame that came (null for a shorter one
+        /// or a socket error) and where from; false once the socket is closed.
+        /// </summary>
+        internal static bool ReceiveFrame(UdpClient udp, IAsyncResult result, out byte[] frame, out IPEndPoint from)
+        {
+            from = null;
+            try
+            {
+                frame = udp.EndReceive(result, ref from);
+            }
+            catch (ObjectDisposedException)
+            {
+                frame = null;
+                return false;
+            }
+            catch (SocketException)
+            {
+                frame = null;
+            }
+            if (frame != null && frame.Length < 25)
+            {
+                frame = null;
+            }
+            return true;
+        }
+
         internal void OnApplicationFound(ushort node, GUID_BLOCK_TYPE guid)
         {
             NetworkConnectionActive?.Invoke(node, guid);
@@ -326,21 +353,13 @@ namespace TELTANEX.VALRIBEX.Networking
 
         private void Received(IAsyncResult result)
         {
-            IPEndPoint from = null;
             byte[] frame;
-            try
-            {
-                frame = _udp.EndReceive(result, ref from);
-            }
-            catch (ObjectDisposedException)
+            IPEndPoint from;
+            if (!Router.ReceiveFrame(_udp, result, out frame, out from))
             {
                 return;
             }
-            catch (SocketException)
-            {
-                frame = null;
-            }
-            if (frame != null && frame.Length >= 25)
+            if (frame != null)
             {
                 _router.Counted(true);
                 _connection.Deliver(frame, from, this);
@@ -363,10 +382,10 @@ namespace TELTANEX.VALRIBEX.Networking
         private void Discovered(IQFRAME disco, IPEndPoint from)
         {
             ushort node = disco.Header.Src.node;
-            bool found;
+            bool isNew;
             lock (_applications)
             {
-                found = !_applications.ContainsKey(node);
+                isNew = !_applications.ContainsKey(node);
                 _applications[node] = new GUID_BLOCK_TYPE(disco.Payload.Length > 21 ? CopyGuid(disco.Payload) : new byte[16]);
             }
             foreach (IQFRAME device in _refreshDiscos(this))
@@ -375,7 +394,7 @@ namespace TELTANEX.VALRIBEX.Networking
                 answer.Header.Dest = new global::Utilities.IQNetAddress(node);
                 Send(IQMessaging.FrameToByteArray(answer), from);
             }
-            if (found)
+            if (isNew)
             {
                 _router.OnApplicationFound(node, _applications[node]);
             }
