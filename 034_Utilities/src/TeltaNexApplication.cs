@@ -11,10 +11,8 @@ namespace Utilities
         /// <summary>
         /// The class IDs of the DRADETIA DP powered speakers (the DPDA plug-in's nodes).
         /// </summary>
-        public static readonly System.Collections.Generic.List<ushort> DPDAClassIDs = new System.Collections.Generic.List<ushort>
-        {
-            151, 152, 153, 154, 155, 156, 157, 158, 159, 160, 161, 162, 163
-        };
+        public static readonly System.Collections.Generic.List<ushort> DPDAClassIDs =
+            System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<ushort>(System.Enum.GetValues(typeof(DPDANodeIDs))));
 
         /// <summary>
         /// The application's name; set by the shell when it starts.

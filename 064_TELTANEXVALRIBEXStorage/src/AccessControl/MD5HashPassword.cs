@@ -29,10 +29,13 @@ namespace AccessControl
         public byte[] PasswordHash { get; set; }
 
         /// <summary>
-        /// The MD5 hash of the password; no bytes for no password.
+        /// The hash of no password.
         /// </summary>
         public static readonly byte[] EmptyPasswordHash = hashPassword(string.Empty);
 
+        /// <summary>
+        /// The MD5 hash of the password; no bytes for no password.
+        /// </summary>
         public static byte[] hashPassword(string password)
         {
             if (string.IsNullOrEmpty(password))
