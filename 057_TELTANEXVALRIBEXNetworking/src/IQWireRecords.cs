@@ -50,12 +50,13 @@ namespace TELTANEX.VALRIBEX.Networking
     }
 
     /// <summary>
-    /// The kinds of change a subscribe-all asks for (its type's bits).
+    /// The kinds of change a subscribe-all asks for (its type's bits): eSubscriptionType's
+    /// non-sensor (state) and sensor values.
     /// </summary>
     public enum SV_FLAGS : byte
     {
-        SVFLAG_STATE = 0x01,
-        SVFLAG_SENSOR = 0x02
+        SVFLAG_STATE = eSubscriptionType.SUBSCRIBE_NON_SENSOR,
+        SVFLAG_SENSOR = eSubscriptionType.SUBSCRIBE_SENSOR
     }
 
     /// <summary>
