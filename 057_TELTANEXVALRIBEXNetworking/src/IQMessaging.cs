@@ -231,7 +231,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
         private bool SendFrame(IQFRAME frame)
         {
-            return _connection != null && _connection.Send(frame.Header.Dest.node, FrameToByteArray(frame));
+            return _connection != null && _connection.SendFrame(frame);
         }
 
         private static HiQnetWriter W()

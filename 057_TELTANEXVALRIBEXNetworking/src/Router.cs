@@ -177,11 +177,12 @@ namespace TELTANEX.VALRIBEX.Networking
             }
 
             /// <summary>
-            /// Sends a frame of which the header names the destination.
+            /// Sends a frame of which the header names the destination; false when no route to it
+            /// is known.
             /// </summary>
-            public void SendFrame(IQFRAME frame)
+            public bool SendFrame(IQFRAME frame)
             {
-                Send(frame.Header.Dest.node, IQMessaging.FrameToByteArray(frame));
+                return Send(frame.Header.Dest.node, IQMessaging.FrameToByteArray(frame));
             }
 
             private void SendTo(ushort node, byte[] frame, IPEndPoint target)
