@@ -10,7 +10,7 @@ using Foundation.Interfaces;
 namespace TELTANEX.VALRIBEX.Networking
 {
     /// <summary>
-    /// The router's connections (IRouter's Connections): the devices a protocol connects to the
+    /// The router's connections: the devices a protocol connects to the
     /// router, and the HiQnet applications that reach them over UDP on the addresses opened.
     /// </summary>
     public partial class Router
@@ -47,11 +47,6 @@ namespace TELTANEX.VALRIBEX.Networking
         /// <summary>
         /// The connection items (IConnectionItem), by connection number.
         /// </summary>
-        public ArrayList Connections
-        {
-            get { return _connections; }
-        }
-
         public ArrayList _Connections
         {
             get { return _connections; }
