@@ -110,8 +110,9 @@ namespace TELTANEX.VALRIBEX.Networking
     }
 
     /// <summary>
-    /// A venue table answer: the count of mappings and whether local recalls are named by
-    /// string (network byte order, as M_IQDATA_DISCO).
+    /// A venue table answer: the count of mappings (network byte order, as M_IQDATA_DISCO). As
+    /// HiQnetLib's VenueTableMap writes it, each mapping's value carries the local recall's type,
+    /// so whether local recalls are named by string takes no byte of its own.
     /// </summary>
     public class M_IQINFO_GETVENUETABLE
     {
@@ -125,7 +126,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
         public byte[] ToByteArray()
         {
-            return new HiQnetWriter().U16(numMappings).U8(_localRecallDataTypeIsString ? 1 : 0).ToArray();
+            return new HiQnetWriter().U16(numMappings).ToArray();
         }
     }
 
