@@ -23,12 +23,12 @@ namespace TELTANEX.VALRIBEX.Networking
         public const byte IQNET_CURRENT_VERSION = 2;
 
         /// <summary>
-        /// The network IDs a device reports (NETWORK_ID's TCP/IP is 1).
+        /// The network IDs a device reports (NETWORK_ID's TCP/IP and Ethernet AVB).
         /// </summary>
         public enum IQnetNetType : byte
         {
             TCP_IP_4_Byte = NETWORK_ID.TCPIP,
-            EtherNet_2_Byte_GuaranteedLatency = 7
+            EtherNet_2_Byte_GuaranteedLatency = NETWORK_ID.ETHERNET_AVB
         }
     }
 
