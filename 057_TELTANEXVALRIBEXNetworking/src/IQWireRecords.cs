@@ -37,7 +37,7 @@ namespace TELTANEX.VALRIBEX.Networking
         public enum SpecialAddresses : ushort
         {
             DefaultAddress = 0xFFFE,
-            BroadcastAddress = 0xFFFF
+            BroadcastAddress = HiQnetLib.Packet.HiQPacket.DESTADDR_BROADCAST
         }
     }
 
