@@ -184,7 +184,7 @@ namespace TELTANEX.VALRIBEX.Networking
             byte[] extra = optional.ToArray();
             byte[] payload = frame.Payload ?? new byte[0];
             int headerLength = 25 + extra.Length;
-            return new HiQnetWriter().U8(2).U8(headerLength).U32((uint)(headerLength + payload.Length))
+            return new HiQnetWriter().U8(IQTCP.IQNET_CURRENT_VERSION).U8(headerLength).U32((uint)(headerLength + payload.Length))
                 .Address(h.Src).Address(h.Dest).U16(h.Method).U16(h.Flags).U8(h.HopCount).U16(h.SequenceNum)
                 .Bytes(extra).Bytes(payload).ToArray();
         }
