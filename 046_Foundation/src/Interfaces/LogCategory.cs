@@ -31,6 +31,6 @@ namespace Foundation.Interfaces
         /// </summary>
         SystemOperation = Application,
 
-        Hardware = FromDevice
+        Hardware = Device
     }
 }
