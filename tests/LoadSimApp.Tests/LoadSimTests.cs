@@ -98,6 +98,9 @@ namespace LoadSimApp.Tests
         /// </summary>
         private void AnswerFileDialog(string file, string item)
         {
+            // Mono's dialog opens in the folder it showed last, or on the Desktop when that folder
+            // is gone, and then refuses to save while the Desktop folder doesn't exist.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
