@@ -272,9 +272,16 @@ namespace TELTANEX.VALRIBEX.Storage
             get { return Info == null ? 0 : Info.RackWidthUnits; }
         }
 
+        private bool? _isPassive;
+
+        /// <summary>
+        /// Passive by its deviceInfo, or as DllLoader sets it for a product whose node class is a
+        /// passive, non-HiQnet device.
+        /// </summary>
         public bool IsPassive
         {
-            get { return Info != null && Info.IsPassive; }
+            get { return _isPassive ?? (Info != null && Info.IsPassive); }
+            set { _isPassive = value; }
         }
 
         public bool ImplementsVenueData

@@ -107,6 +107,7 @@ namespace Utilities.Products
                     pi.SecondaryClassNames = attribute.SecondaryClassNames;
                     pi.TreeViewImages = attribute.TreeViewImages;
                     pi.GroupName = attribute.Group;
+                    pi.IsPassive = typeof(PassiveDevice).IsAssignableFrom(type) && typeof(INonHiQnetDevice).IsAssignableFrom(type);
                     pi.ToolBoxImage = image;
                     productInfos.Add(pi);
                 }
