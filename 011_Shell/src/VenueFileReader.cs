@@ -916,6 +916,7 @@ namespace Shell
                     // import the current state into the device node 
                     var deviceLinq = collection as ILinqXml;
                     deviceLinq.FromXml(element);
+                    _venueModel.Add(collection);
                     surface.AddElementFromStream(collection);
                 }
                 // if it's a room, create an appropriate room with the current type and compositeid.
@@ -941,6 +942,7 @@ namespace Shell
                             // import the current state into the device node 
                             var deviceLinq = collection as ILinqXml;
                             deviceLinq.FromXml(element);
+                            _venueModel.Add(collection);
                             surface.AddElementFromStream(collection);
                             // Rooms always record an old-to-new key mapping, even without a
                             // conflict. Dictionary.Add throws if the same old key arrives a second

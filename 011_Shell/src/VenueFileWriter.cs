@@ -217,6 +217,7 @@ namespace Shell
             foreach (NodeCollection nc in nodeCollections)
             {
                 LegacyXmlHelpers.ToXml(nc, writer);
+                writer.Flush();
                 FileHelper.CreateVenueFileEntry(EntryType.Collection, memoryStream, true,
                     _venueFile, _tableOfContents);
             }

@@ -10,7 +10,8 @@ namespace TELTANEX.VALRIBEX.Storage
 {
     /// <summary>
     /// The venue's access control as the venue file keeps it: whether it is on, the admin
-    /// password, the users (password, default user, startup panel) and each device's roles (name,
+    /// password, the users (password, default user, startup panel, the application functions denied them, the
+    /// custom panels they may open and change) and each device's roles (name,
     /// password, users). Passwords are kept as their MD5 hashes.
     /// </summary>
     public partial class AccessControlManager : IHaveDefaultState
@@ -49,7 +50,12 @@ namespace TELTANEX.VALRIBEX.Storage
                     new XAttribute("Name", u.UserName),
                     new XAttribute("Password", ToHex(u.UserPassword)),
                     new XAttribute("IsDefaultUser", u.IsDefaultUser),
-                    new XAttribute("StartupPanel", u.StartupPanel ?? string.Empty))),
+                    new XAttribute("StartupPanel", u.StartupPanel ?? string.Empty),
+                    Enum.GetValues(typeof(GuiFunctionIndexes)).Cast<GuiFunctionIndexes>().Distinct().Where(f => !u.CanUserDoGuiFunction(f))
+                        .Select(f => new XElement("Denied", new XAttribute("Function", f))),
+                    u.CustomPanel.AllowedCustomPanels.Keys.Cast<string>().Union(u.CustomPanel.ModifiableCustomPanels.Keys.Cast<string>())
+                        .Select(id => new XElement("CustomPanel", new XAttribute("FormId", id),
+                            new XAttribute("Access", u.CustomPanel.GetCustomPanelAccess(id)), new XAttribute("Modify", u.CustomPanel.GetCustomPanelModify(id)))))),
                 session.RoleList.SelectMany(r => r.DeviceList.Select(d => new XElement("Role",
                     new XAttribute("Index", r.DeviceIndex),
                     new XAttribute("Device", d.Key),
@@ -74,6 +80,15 @@ namespace TELTANEX.VALRIBEX.Storage
                     IsDefaultUser = (bool)userElement.Attribute("IsDefaultUser"),
                     StartupPanel = (string)userElement.Attribute("StartupPanel")
                 };
+                foreach (XElement denied in userElement.Elements("Denied"))
+                {
+                    user.SetGuiFunction((GuiFunctionIndexes)Enum.Parse(typeof(GuiFunctionIndexes), (string)denied.Attribute("Function")), false);
+                }
+                foreach (XElement panel in userElement.Elements("CustomPanel"))
+                {
+                    user.CustomPanel.SetCustomPanelAccess((string)panel.Attribute("FormId"), (bool)panel.Attribute("Access"));
+                    user.CustomPanel.SetCustomPanelModify((string)panel.Attribute("FormId"), (bool)panel.Attribute("Modify"));
+                }
                 session.UserList.Add(user);
             }
             foreach (XElement roleElement in element.Elements("Role"))

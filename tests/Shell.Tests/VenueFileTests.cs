@@ -259,6 +259,39 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// A rack holding a device, and an operator denied Save and given one custom panel, come back as they were
+        /// saved: the rack into the node collection manager with the device in it, the denied function and the panel.
+        /// </summary>
+        [Test]
+        public void ARackWithItsDeviceAndAUsersDeniedFunctionsAreReadBack()
+        {
+            var venueModel = Kernel<IVenueModel>();
+            INodeCollection rack = venueModel.CreateAndAdd(DeviceContainerType.Rack, name: "Rack A");
+            venueModel.CreateAndInsertDevice(Kernel<ProductInfoCollection>().FindProductName("DSi"), rack.Key, nodeAddr: 11, name: "In rack");
+            var session = new Session { IsAccessControlEnabled = true };
+            session.AddUser("operator", "secret");
+            ISessionUser user = session.FindUserByName("operator");
+            user.SetGuiFunction(GuiFunctionIndexes.FileMenu_Save, false);
+            user.CustomPanel.SetCustomPanelAccess("Lobby", true);
+            user.CustomPanel.SetCustomPanelModify("Lobby", true);
+            CheckPoint.CurrentSession = session;
+
+            Save();
+            _io.ClearAllData();
+            Assert.AreEqual(FileOperationResult.Succeeded, Read());
+
+            var readRack = NodeCollectionManager.Instance.GetNodeCollectionList().Single();
+            Assert.AreEqual(new object[] { "Rack A", rack.Key }, new object[] { readRack.Name, readRack.Key });
+            Assert.AreSame(readRack, NodeCollectionManager.Instance.GetNodeByAddress(11).Parent);
+            session = AccessControlManager.CurrentSession;
+            session.CurrentUser = session.FindUserByName("operator");
+            Assert.IsFalse(session.IsAllowedGuiFunction(GuiFunctionIndexes.FileMenu_Save));
+            Assert.IsTrue(session.IsAllowedGuiFunction(GuiFunctionIndexes.Open_Venue_File));
+            Assert.AreEqual(new[] { true, true, false }, new[] { session.IsAllowedCustomPanelAccess("Lobby"),
+                session.IsAllowedCustomPanelModify("Lobby"), session.IsAllowedCustomPanelAccess("Stage") });
+        }
+
+        /// <summary>
         /// Two amplifiers of a class whose master panel a plug-in offers give that panel type (a user denied new panels
         /// is offered none); its menu item makes the panel over both for the gallery, and the panel saved in the venue
         /// file is read back into the gallery. Under Mono the gallery item (WPF) is where each stops.
