@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Windows;
 using System.Windows.Input;
 using Caliburn.Micro;
 using Foundation;
@@ -9,10 +11,12 @@ namespace Venue.ViewModels
 {
     /// <summary>
     /// A device on a venue surface: its model's name, class and address, the state its state
-    /// mediator works out, and the device panel it opens. The view model lives while its device is
-    /// in the venue; disposing it (the device removed) disposes the mediator.
+    /// mediator works out, and the device panel it opens. It is the device's object on the venue
+    /// surface: found by the device's key, standing where the device stands, selected and
+    /// moved there. The view model lives while its device is in the venue; disposing it (the
+    /// device removed) disposes the mediator.
     /// </summary>
-    public class DeviceViewModel : PropertyChangedBase, IDeviceViewModel, IDisposable
+    public class DeviceViewModel : PropertyChangedBase, IDeviceViewModel, IVenueObject
     {
         protected readonly IVenueDevice _model;
         protected readonly ISurface _parent;
@@ -111,6 +115,72 @@ namespace Venue.ViewModels
         {
             _deviceStateMediator.Dispose();
         }
+
+        #region On the venue surface
+        private bool _isSelected;
+        private readonly ArrayList _noProperties = new ArrayList();
+
+        public IVenueElementKey Key
+        {
+            get { return _model.Key; }
+        }
+
+        public Point Location
+        {
+            get { return new Point(_model.LocationHint.X, _model.LocationHint.Y); }
+            set
+            {
+                _model.LocationHint = new System.Drawing.Point((int)value.X, (int)value.Y);
+                NotifyOfPropertyChange(() => Location);
+            }
+        }
+
+        public Point DoLocationChange(Point newLocation)
+        {
+            Location = newLocation;
+            return Location;
+        }
+
+        public bool IsSelected
+        {
+            get { return _isSelected; }
+            set { _isSelected = value; NotifyOfPropertyChange(() => IsSelected); }
+        }
+
+        public bool IsSelectable { get { return true; } }
+        public int ExclusiveSelectionPriority { get { return 0; } }
+        public Rect RectangleBounds { get { return new Rect(Location, new Size(1, 1)); } }
+        public Rect ExtendedRectangleBounds { get { return RectangleBounds; } }
+        public bool IsVisible { get { return _model.IsVisible; } set { _model.IsVisible = value; } }
+        public int ZIndex { get { return _model.ZIndex; } set { _model.ZIndex = value; } }
+        public bool CanMove { get { return true; } }
+        public bool CanDelete { get { return true; } }
+        public bool CanCutAndCopy { get { return true; } }
+        public double SurfaceScale { get; set; } = 1;
+        public DeviceContainerType ContainerType { get { return DeviceContainerType.None; } }
+        public IVenueDisplayOptions DisplayOptions { get { return DisplayOptionsProxy; } }
+        public ArrayList HiddenProperties { get { return _noProperties; } }
+        public ArrayList FactoryHiddenProperties { get { return _noProperties; } }
+        public ArrayList DynamicHiddenProperties { get { return _noProperties; } }
+
+        public bool IsHiddenProperty(string propertyName)
+        {
+            return false;
+        }
+
+        public void ResetContextMenu()
+        {
+        }
+
+        public virtual void Handle(IModeChangedMessage message)
+        {
+        }
+
+        public bool Equals(IVenueObject other)
+        {
+            return other != null && Equals(Key, other.Key);
+        }
+        #endregion
     }
 
     /// <summary>

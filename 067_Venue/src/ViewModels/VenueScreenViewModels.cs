@@ -61,6 +61,23 @@ namespace Venue.ViewModels
             }
         }
 
+        /// <summary>
+        /// What is dropped on the venue at the point: a product (the products pane's drag data) becomes a device of the
+        /// venue there, shown by its view model.
+        /// </summary>
+        public void Drop(object data, System.Windows.Point position)
+        {
+            var product = data as IProductInfo;
+            if (product != null)
+            {
+                IVenueDevice device = _venue.CreateAndInsertDevice(product, null, new System.Drawing.Point((int)position.X, (int)position.Y));
+                if (device != null)
+                {
+                    AddElementFromStream(device);
+                }
+            }
+        }
+
         public void FileLoaded()
         {
             Refresh();

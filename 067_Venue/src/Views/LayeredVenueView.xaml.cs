@@ -1,0 +1,38 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Foundation.Interfaces;
+using Venue.ViewModels;
+
+namespace Venue.Views
+{
+    /// <summary>
+    /// The venue's view: a drop hands the products pane's drag data and the drop point to the venue's view model, a
+    /// double click on a device hands the click to the device's view model.
+    /// </summary>
+    public partial class LayeredVenueView : UserControl
+    {
+        public LayeredVenueView()
+        {
+            InitializeComponent();
+        }
+
+        private void OnDrop(object sender, DragEventArgs e)
+        {
+            var venue = DataContext as LayeredVenueViewModel;
+            if (venue != null && e.Data.GetDataPresent(typeof(IProductInfo)))
+            {
+                venue.Drop(e.Data.GetData(typeof(IProductInfo)), e.GetPosition(Items));
+            }
+        }
+
+        private void OnDeviceMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            var device = ((FrameworkElement)sender).DataContext as DeviceViewModel;
+            if (device != null && e.ClickCount == 2)
+            {
+                device.HandleDoubleClick(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using Foundation;
+using Foundation.Interfaces;
+using Caliburn.Micro;
+using Moq;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Venue.ViewModels;
+
+namespace Shell.Tests
+{
+    /// <summary>
+    /// The main window's venue and products panes as the kernel builds them; their views (WPF) hand the drop and the
+    /// double click to these view models.
+    /// </summary>
+    [TestFixture]
+    public class VenueDevicesTests
+    {
+        private static T Kernel<T>()
+        {
+            return (T)CompositionRoot.Instance.Resolve(typeof(T), false);
+        }
+
+        /// <summary>
+        /// A product dragged from the products pane and dropped on the venue becomes a device of the venue where it was
+        /// dropped (its explorer item, WPF, is the venue explorer mediator's on the device's adding), with its view model
+        /// on the venue; a double click on that view model opens the device's main panel in the panel display.
+        /// </summary>
+        [Test]
+        public void AProductDroppedOnTheVenueIsADeviceThereWhosePanelOpens()
+        {
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var display = new Mock<IDisplayPanel>();
+            FormProxy shown = null;
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
+            CompositionRoot.Instance.RebindToConstant<IControlPanelFactory>(false, new ControlPanelFactory(display.Object));
+            // The route-audio helper takes WPF's drag events: under Mono the device view models get none.
+            typeof(CompositionRoot).GetMethod("RebindToConstant").MakeGenericMethod(Type.GetType("Foundation.Interfaces.IRouteAudioDeviceHelper, Foundation"))
+                .Invoke(CompositionRoot.Instance, new object[] { false, null });
+            var products = Kernel<IProducts>();
+            products.GetModels(Kernel<ProductInfoCollection>());
+            var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
+            IVenueDevice device = null;
+            try
+            {
+                var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "VT4888DP-AN");
+                venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(120, 80));
+
+                device = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
+                Assert.AreEqual(new object[] { "VT4888DP-AN", new System.Drawing.Point(120, 80) }, new object[] { device.ProductInfo.ProductName, device.LocationHint });
+                var onVenue = (DeviceViewModel)venue.Find(device.Key);
+                Assert.AreSame(device, onVenue.Model);
+
+                Assert.IsNotNull(onVenue, "on the venue");
+                onVenue.LaunchPanel(); // what the venue view's double click on it calls (HandleDoubleClick: WPF's mouse event)
+                Assert.IsNotNull(shown, "shown");
+                Assert.AreEqual(new FormId(((Node)device).Address, 0, 0), shown.FormId);
+            }
+            finally
+            {
+                shown?.Form.Dispose();
+                venue.RemoveAllElements();
+                if (device != null)
+                    NodeCollectionManager.Instance.RemoveNode((Node)device);
+            }
+        }
+    }
+}
