@@ -99,7 +99,14 @@ namespace Infragistics.Windows.Controls
         /// Content shown after the tab headers, in the header row (the Shell puts its event log and help
         /// buttons there).
         /// </summary>
-        public object PostTabItemContent { get; set; }
+        public object PostTabItemContent
+        {
+            get { return GetValue(PostTabItemContentProperty); }
+            set { SetValue(PostTabItemContentProperty, value); }
+        }
+
+        public static readonly System.Windows.DependencyProperty PostTabItemContentProperty = System.Windows.DependencyProperty.Register(
+            "PostTabItemContent", typeof(object), typeof(XamTabControl));
     }
 }
 

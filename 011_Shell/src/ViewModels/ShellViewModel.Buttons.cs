@@ -1,14 +1,24 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using Foundation;
 
 namespace Shell.ViewModels
 {
     /// <summary>
-    /// The buttons the main window shows beside the ribbon's tabs.
+    /// The buttons the main window shows beside the ribbon's tabs, and its tools.
     /// </summary>
     public partial class ShellViewModel
     {
+        /// <summary>
+        /// The tools the main window's view offers (the event log, rule editor, scheduler, venue
+        /// recalls and firmware update).
+        /// </summary>
+        public IToolsViewModel Tools
+        {
+            get { return _toolsViewModel; }
+        }
+
         /// <summary>
         /// Opens the event log; enabled while it can be shown. EventLogButtonUpdater shows the
         /// log's newest entries' priority on it.

@@ -1358,7 +1358,7 @@ namespace Shell.ViewModels
                 DeskTopCollection.CreateInstance();
             }
 
-            DeskTopCollection.Instance["HelpNameSpace"] =
+            DeskTopCollection.Instance["HelpNameSpace"] = TeltaNexApplication.HelpNameSpace =
                 System.Windows.Forms.Application.StartupPath + @"\Help\AudioArchitectHelp.chm";
         }
 
