@@ -36,5 +36,24 @@ namespace TELTANEXVELROVEL.Tests
                 Assert.IsEmpty(hub.Handled);
             }
         }
+
+        [Test]
+        public void ProgrammingSendsBothChannelsOfADSR700()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                VD_DSR700 vd = (VD_DSR700)hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                int encryptionSent = 0;
+                vd.Obj_DSR_Tx_CH1.SV_Encrypted_Transmittion_CH1.SvChanged += (sender, sv, type) => encryptionSent++;
+                AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+
+                wizard.RunSearch();
+                wizard.ProgramDevices();
+
+                // channel 1's settings go out to its end, the encryption state last
+                Assert.IsEmpty(hub.Handled);
+                Assert.Greater(encryptionSent, 0);
+            }
+        }
     }
 }

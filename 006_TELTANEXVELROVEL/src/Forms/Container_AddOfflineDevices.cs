@@ -175,7 +175,7 @@ namespace TELTANEX.VELROVEL.Forms
                     break;
                 case VD_DSR700.CLASS_ID:
                     vd = new VD_DSR700(slot, node);
-                    new Device_DSR700_CH1((VD_DSR700)vd);
+                    new Device_DSR700_CH1((VD_DSR700)vd).RFPower = new Power_DSR700();
                     foreach (VELROVELDevice device in vd.Devices)
                     {
                         device.RFPreset = new Presets_DSR7x0(image, 0, Presets_SST4Base.enumSST4EEPROMPart.All, 0);
