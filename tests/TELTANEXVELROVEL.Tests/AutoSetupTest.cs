@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using NUnit.Framework;
 using TELTANEX.VELROVEL.Forms;
 using TELTANEX.VELROVEL.Storage;
@@ -53,6 +54,35 @@ namespace TELTANEXVELROVEL.Tests
                 // channel 1's settings go out to its end, the encryption state last
                 Assert.IsEmpty(hub.Handled);
                 Assert.Greater(encryptionSent, 0);
+            }
+        }
+
+        [Test]
+        public void TheAutoSetupSaysHowManyDevicesItProgrammed()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                // eight channels in a band narrowed to half a megahertz
+                for (byte slot = 1; slot <= 4; slot++)
+                {
+                    foreach (VELROVELDevice device in hub.Add(slot, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band).Devices)
+                    {
+                        foreach (VELROVELBand.FreqLimitBlock block in device.RFPreset.Band.FreqLimitBlocks)
+                        {
+                            block.MaxFreq = block.MinFreq + 0.5;
+                        }
+                    }
+                }
+                AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+                Label status = wizard.Controls.OfType<Label>().Single();
+
+                wizard.RunSearch();
+                SearchItem item = wizard.SearchItems.Single();
+                Assert.AreEqual(8, item.NrOfFreqToSearch);
+                Assert.Less(item.NrOfFreqFound, 8);
+                wizard.ProgramDevices();
+
+                Assert.AreEqual(item.NrOfFreqFound + " of 8 devices programmed", status.Text);
             }
         }
     }

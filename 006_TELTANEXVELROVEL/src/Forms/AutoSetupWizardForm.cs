@@ -150,12 +150,13 @@ namespace TELTANEX.VELROVEL.Forms
 
         /// <summary>
         /// Gives each device of a band the frequency found for it (tuned by frequency) and
-        /// programs the band's devices.
+        /// programs the band's devices; says how many of the devices got a frequency.
         /// </summary>
         public void ProgramDevices()
         {
             try
             {
+                int tuned = 0;
                 foreach (SearchItem item in m_searchItems)
                 {
                     List<McfsSearchResultFrequency> found;
@@ -170,8 +171,9 @@ namespace TELTANEX.VELROVEL.Forms
                         item.Devices[i].ToSV_RFFrequency();
                     }
                     item.ProgrammAllDevices();
+                    tuned += Math.Min(item.Devices.Count, found.Count);
                 }
-                m_lblStatus.Text = "Devices programmed";
+                m_lblStatus.Text = string.Format("{0} of {1} devices programmed", tuned, m_searchItems.Sum(i => i.NrOfFreqToSearch));
             }
             catch (Exception ex)
             {
