@@ -4,6 +4,7 @@ using Foundation;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using NUnit.Framework;
+using TELTANEX.VELROVEL.ControlsLib;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VELROVEL.DSR700;
 using TELTANEX.VELROVEL.Forms;
@@ -97,6 +98,38 @@ namespace TELTANEXVELROVEL.Tests
                 finally
                 {
                     form.Close();
+                }
+            }
+        }
+
+        private static RFMonitorControl OpenRFMonitor(OfflineHub hub)
+        {
+            RFMonitor monitor = (RFMonitor)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 13), FormTypes.Master).Form;
+            monitor.Show();
+            Application.DoEvents();
+            return Find<RFMonitorControl>(monitor);
+        }
+
+        [Test]
+        public void TheRFMonitorStopsWhenTheUserStopsIt()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                hub.Add(1, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                RFMonitorControl rf = OpenRFMonitor(hub);
+                try
+                {
+                    Find<Button>(rf, b => b.Text == "Start").PerformClick();
+                    Assert.AreEqual(RehearsalGraphNew.enumState.Running, rf.Graph.State);
+                    Find<Button>(rf, b => b.Text == "Stop").PerformClick();
+
+                    Assert.AreEqual(RehearsalGraphNew.enumState.StoppedByUser, rf.Graph.State);
+                    Assert.AreEqual("Stopped by user!", rf.Graph.InfoString);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    rf.FindForm().Close();
                 }
             }
         }

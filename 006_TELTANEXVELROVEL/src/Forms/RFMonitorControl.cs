@@ -40,7 +40,15 @@ namespace TELTANEX.VELROVEL.Forms
             m_lbDevices.DisplayMember = "Name";
             m_lbDevices.SelectedIndexChanged += (s, e) => ShowDevice(m_lbDevices.SelectedItem as VELROVELDevice);
             m_btnStart.Click += (s, e) => { if (m_graph != null) m_graph.Start(); };
-            m_btnStop.Click += (s, e) => { if (m_graph != null) m_graph.Stop(); };
+            m_btnStop.Click += (s, e) =>
+            {
+                if (m_graph != null)
+                {
+                    // The graph's Stop ends the sampling; its State says why it stopped.
+                    m_graph.Stop();
+                    m_graph.State = RehearsalGraphNew.enumState.StoppedByUser;
+                }
+            };
             foreach (VELROVELNode node in m_nodeList)
             {
                 node.evVDReady += Node_evVDReady;
