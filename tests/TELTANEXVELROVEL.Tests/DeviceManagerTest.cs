@@ -133,5 +133,32 @@ namespace TELTANEXVELROVEL.Tests
                 }
             }
         }
+
+        [Test]
+        public void AReceiverRemovedFromTheHubLeavesTheRFMonitor()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                VELROVELVirtualDevice dsr = hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                VELROVELVirtualDevice sr = hub.Add(2, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                RFMonitorControl rf = OpenRFMonitor(hub);
+                try
+                {
+                    hub.Node.RemoveVirtualDevice(dsr);
+                    CollectionAssert.AreEqual(sr.Devices, rf.Devices.ToArray());
+                    Assert.AreSame(sr.Devices[0], Find<ListBox>(rf).SelectedItem);
+
+                    // with none left, Start has no device to run on
+                    hub.Node.RemoveVirtualDevice(sr);
+                    CollectionAssert.IsEmpty(rf.Devices);
+                    Assert.IsNull(rf.Graph);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    rf.FindForm().Close();
+                }
+            }
+        }
     }
 }

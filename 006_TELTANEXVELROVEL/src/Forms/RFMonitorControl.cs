@@ -52,13 +52,14 @@ namespace TELTANEX.VELROVEL.Forms
             foreach (VELROVELNode node in m_nodeList)
             {
                 node.evVDReady += Node_evVDReady;
+                node.evVDRemoved += Node_evVDReady;
             }
             UpdateDevices();
         }
 
         /// <summary>
         /// Lists the receivers of the hubs' slots (those with RF and presets), keeping the one
-        /// chosen; the first is chosen when none was.
+        /// chosen; the first is chosen when none was. With none left, the graph goes.
         /// </summary>
         public void UpdateDevices()
         {
@@ -75,6 +76,12 @@ namespace TELTANEX.VELROVEL.Forms
             else if (m_lbDevices.Items.Count > 0)
             {
                 m_lbDevices.SelectedIndex = 0;
+            }
+            else if (m_graph != null)
+            {
+                // The device shown is gone: no graph runs on it.
+                m_graph.Dispose();
+                m_graph = null;
             }
         }
 
@@ -103,6 +110,7 @@ namespace TELTANEX.VELROVEL.Forms
                 foreach (VELROVELNode node in m_nodeList)
                 {
                     node.evVDReady -= Node_evVDReady;
+                    node.evVDRemoved -= Node_evVDReady;
                 }
             }
             base.Dispose(disposing);

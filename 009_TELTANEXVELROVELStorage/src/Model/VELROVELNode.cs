@@ -26,8 +26,8 @@ namespace TELTANEX.VELROVEL.Storage
     /// <summary>
     /// A node whose device is a hub of wireless devices: virtual device 0 is the hub itself, each
     /// slot's device is a virtual device of its own (VDs). It tells the stripes when a slot's
-    /// device is ready and when the hub shows where it is (locate), and its form manager opens the
-    /// hub's forms.
+    /// device is ready and when the hub shows where it is (locate), the RF monitor also when a
+    /// slot's device is removed, and its form manager opens the hub's forms.
     /// </summary>
     public class VELROVELNode : Node
     {
@@ -36,6 +36,7 @@ namespace TELTANEX.VELROVEL.Storage
 
         public event dgtLocateHighlight evLocateHighlight;
         public event dgtVDReady evVDReady;
+        public event dgtVDReady evVDRemoved;
 
         public VELROVELNode(ushort address, bool online, IQMessaging msg)
             : base(address, online, msg)
@@ -77,7 +78,8 @@ namespace TELTANEX.VELROVEL.Storage
         }
 
         /// <summary>
-        /// Takes the virtual device of a slot (and its devices) out of the node.
+        /// Takes the virtual device of a slot (and its devices) out of the node and tells the
+        /// followers it is gone.
         /// </summary>
         public void RemoveVirtualDevice(VELROVELVirtualDevice vd)
         {
@@ -87,6 +89,7 @@ namespace TELTANEX.VELROVEL.Storage
                 device.Dispose();
             }
             vd.Devices.Clear();
+            evVDRemoved?.Invoke(this, vd);
         }
 
         /// <summary>
