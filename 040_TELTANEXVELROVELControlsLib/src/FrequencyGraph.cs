@@ -3252,6 +3252,12 @@ namespace TELTANEX.VELROVEL.ControlsLib
                         UpdateZoomRegion(e);
                     }
                 }
+                else
+                {
+                    // The dragged selector's frequency goes to the listeners, which tune its
+                    // device and set the selector there.
+                    FireEvSelectorFreqMoved(m_selectorDeviceMarker.Device, PixelInFrequency(e.Location.X - m_mouseMoveOffset));
+                }
                 // Scan-only graphs always show the default cursor.
                 if (m_isScanGraphOnly == true)
                 {

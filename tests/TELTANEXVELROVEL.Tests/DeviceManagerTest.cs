@@ -1,4 +1,6 @@
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using TELTANEX.VALRIBEX.Storage;
@@ -93,6 +95,54 @@ namespace TELTANEXVELROVEL.Tests
                     RFMonitorControl rf = Find<RFMonitorControl>(monitor);
                     CollectionAssert.AreEqual(hub.Node.VDs.SelectMany(vd => vd.Devices).ToArray(), rf.Devices.ToArray());
                     CollectionAssert.AreEqual(new[] { "DSR700 CH1", "DSR700 CH2", "SR4x00" }, rf.Devices.Select(d => d.Name).ToArray());
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        private static void Mouse(Control control, string what, Point at)
+        {
+            typeof(Control).GetMethod("On" + what, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+        }
+
+        [Test]
+        public void AMarkerDraggedOnTheEnvironmentScanTunesItsDeviceWithinItsBand()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                DeviceManagerForm form = (DeviceManagerForm)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 0), FormTypes.Master).Form;
+                form.Show();
+                Application.DoEvents();
+                try
+                {
+                    VD_DSR700 vd = (VD_DSR700)hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                    VELROVELDevice ch1 = vd.Devices[0];
+                    AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+                    wizard.RunSearch();
+                    wizard.ProgramDevices();
+                    form.DeviceManagerCtrl.ShowControl(enumControl.EnvironmentScan);
+                    FrequencyGraph graph = Find<FrequencyGraph>(Find<Container_EnvironmentScan>(form));
+                    DeviceMarker marker = graph.DeviceMarkers.Single(m => m.Device == ch1);
+                    Point line = new Point(marker.Line.X, marker.Line.Y + marker.Line.Height / 2);
+
+                    // clicked, the marker becomes the selector; dragged past the band's end, its
+                    // channel is tuned to the band's highest frequency
+                    Mouse(graph, "MouseDown", line);
+                    Mouse(graph, "MouseUp", line);
+                    Assert.AreSame(marker, graph.SelectorDeviceMarker);
+                    graph.Refresh();
+                    Mouse(graph, "MouseDown", line);
+                    Mouse(graph, "MouseMove", new Point(graph.Width - 1, line.Y));
+                    Mouse(graph, "MouseUp", new Point(graph.Width - 1, line.Y));
+
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, ch1.RF.RFFrequencyActual);
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq * 1E6, vd.Obj_DSR_RF_CH1.SV_RF_Frequency_CH1.UnitValue, 1);
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, marker.Freq);
                     Assert.IsEmpty(hub.Handled);
                 }
                 finally
