@@ -1,9 +1,12 @@
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using NUnit.Framework;
+using TELTANEX.VELROVEL.ControlsLib;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VELROVEL.DSR700;
 using TELTANEX.VELROVEL.Forms;
@@ -97,6 +100,113 @@ namespace TELTANEXVELROVEL.Tests
                 finally
                 {
                     form.Close();
+                }
+            }
+        }
+
+        private static void Mouse(Control control, string what, Point at)
+        {
+            typeof(Control).GetMethod("On" + what, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+        }
+
+        [Test]
+        public void AMarkerDraggedOnTheEnvironmentScanTunesItsDeviceWithinItsBand()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                DeviceManagerForm form = (DeviceManagerForm)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 0), FormTypes.Master).Form;
+                form.Show();
+                Application.DoEvents();
+                try
+                {
+                    VD_DSR700 vd = (VD_DSR700)hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                    VELROVELDevice ch1 = vd.Devices[0];
+                    AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+                    wizard.RunSearch();
+                    wizard.ProgramDevices();
+                    form.DeviceManagerCtrl.ShowControl(enumControl.EnvironmentScan);
+                    FrequencyGraph graph = Find<FrequencyGraph>(Find<Container_EnvironmentScan>(form));
+                    DeviceMarker marker = graph.DeviceMarkers.Single(m => m.Device == ch1);
+                    Point line = new Point(marker.Line.X, marker.Line.Y + marker.Line.Height / 2);
+
+                    // clicked, the marker becomes the selector; dragged past the band's end, its
+                    // channel is tuned to the band's highest frequency
+                    Mouse(graph, "MouseDown", line);
+                    Mouse(graph, "MouseUp", line);
+                    Assert.AreSame(marker, graph.SelectorDeviceMarker);
+                    graph.Refresh();
+                    Mouse(graph, "MouseDown", line);
+                    Mouse(graph, "MouseMove", new Point(graph.Width - 1, line.Y));
+                    Mouse(graph, "MouseUp", new Point(graph.Width - 1, line.Y));
+
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, ch1.RF.RFFrequencyActual);
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq * 1E6, vd.Obj_DSR_RF_CH1.SV_RF_Frequency_CH1.UnitValue, 1);
+                    Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, marker.Freq);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        private static RFMonitorControl OpenRFMonitor(OfflineHub hub)
+        {
+            RFMonitor monitor = (RFMonitor)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 13), FormTypes.Master).Form;
+            monitor.Show();
+            Application.DoEvents();
+            return Find<RFMonitorControl>(monitor);
+        }
+
+        [Test]
+        public void TheRFMonitorStopsWhenTheUserStopsIt()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                hub.Add(1, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                RFMonitorControl rf = OpenRFMonitor(hub);
+                try
+                {
+                    Find<Button>(rf, b => b.Text == "Start").PerformClick();
+                    Assert.AreEqual(RehearsalGraphNew.enumState.Running, rf.Graph.State);
+                    Find<Button>(rf, b => b.Text == "Stop").PerformClick();
+
+                    Assert.AreEqual(RehearsalGraphNew.enumState.StoppedByUser, rf.Graph.State);
+                    Assert.AreEqual("Stopped by user!", rf.Graph.InfoString);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    rf.FindForm().Close();
+                }
+            }
+        }
+
+        [Test]
+        public void AReceiverRemovedFromTheHubLeavesTheRFMonitor()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                VELROVELVirtualDevice dsr = hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
+                VELROVELVirtualDevice sr = hub.Add(2, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band);
+                RFMonitorControl rf = OpenRFMonitor(hub);
+                try
+                {
+                    hub.Node.RemoveVirtualDevice(dsr);
+                    CollectionAssert.AreEqual(sr.Devices, rf.Devices.ToArray());
+                    Assert.AreSame(sr.Devices[0], Find<ListBox>(rf).SelectedItem);
+
+                    // with none left, Start has no device to run on
+                    hub.Node.RemoveVirtualDevice(sr);
+                    CollectionAssert.IsEmpty(rf.Devices);
+                    Assert.IsNull(rf.Graph);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    rf.FindForm().Close();
                 }
             }
         }

@@ -40,17 +40,26 @@ namespace TELTANEX.VELROVEL.Forms
             m_lbDevices.DisplayMember = "Name";
             m_lbDevices.SelectedIndexChanged += (s, e) => ShowDevice(m_lbDevices.SelectedItem as VELROVELDevice);
             m_btnStart.Click += (s, e) => { if (m_graph != null) m_graph.Start(); };
-            m_btnStop.Click += (s, e) => { if (m_graph != null) m_graph.Stop(); };
+            m_btnStop.Click += (s, e) =>
+            {
+                if (m_graph != null)
+                {
+                    // The graph's Stop ends the sampling; its State says why it stopped.
+                    m_graph.Stop();
+                    m_graph.State = RehearsalGraphNew.enumState.StoppedByUser;
+                }
+            };
             foreach (VELROVELNode node in m_nodeList)
             {
                 node.evVDReady += Node_evVDReady;
+                node.evVDRemoved += Node_evVDReady;
             }
             UpdateDevices();
         }
 
         /// <summary>
         /// Lists the receivers of the hubs' slots (those with RF and presets), keeping the one
-        /// chosen; the first is chosen when none was.
+        /// chosen; the first is chosen when none was. With none left, the graph goes.
         /// </summary>
         public void UpdateDevices()
         {
@@ -67,6 +76,12 @@ namespace TELTANEX.VELROVEL.Forms
             else if (m_lbDevices.Items.Count > 0)
             {
                 m_lbDevices.SelectedIndex = 0;
+            }
+            else if (m_graph != null)
+            {
+                // The device shown is gone: no graph runs on it.
+                m_graph.Dispose();
+                m_graph = null;
             }
         }
 
@@ -95,6 +110,7 @@ namespace TELTANEX.VELROVEL.Forms
                 foreach (VELROVELNode node in m_nodeList)
                 {
                     node.evVDReady -= Node_evVDReady;
+                    node.evVDRemoved -= Node_evVDReady;
                 }
             }
             base.Dispose(disposing);
