@@ -10,20 +10,25 @@ namespace NetworkSynchronization
     /// <summary>
     /// Keeps the synchronization state machine of each device (by address), collection and
     /// non-network item (by key), and answers for them all: whether anyone is synchronizing,
-    /// cancelling, and which devices' compiles are under way or failed. Leaving the online modes or
+    /// cancelling, and which devices' compiles are under way or failed. Entering the venue's
+    /// synchronization sends each matched device its configuration; leaving the online modes or
     /// changing user cancels what is under way.
     /// </summary>
     public class NetworkSynchronizationMediator : INetworkSynchronizationMediator
     {
         private readonly INodeAggregator _nodes;
+        private readonly IEventAggregator _events;
         private readonly Dictionary<ushort, SynchronizationStateMachine> _devices = new Dictionary<ushort, SynchronizationStateMachine>();
         private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _collections = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
         private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _nonNetwork = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
 
-        public NetworkSynchronizationMediator(INodeAggregator nodes, IEventAggregator events)
+        public NetworkSynchronizationMediator(INodeAggregator nodes, IEventAggregator events, IStateMachine stateMachine)
         {
             _nodes = nodes;
+            _events = events;
             events.Subscribe(this);
+            stateMachine.Subscribe(this, Online.Sync);
+            stateMachine.Subscribe(this, MainWorkflow.Online);
         }
 
         private IEnumerable<SynchronizationStateMachine> Machines
@@ -86,8 +91,21 @@ namespace NetworkSynchronization
             return false;
         }
 
+        /// <summary>
+        /// Synchronize: each matched device is loaded where it needs it and sent its configuration;
+        /// then the shell is told that all are synchronized.
+        /// </summary>
         public void Handle(IModeEnteredMessage message)
         {
+            if (!Equals(message.CallingMode, Online.Sync))
+                return;
+            foreach (INode node in _nodes.VenueNodes.Where(n => n.IsMatched))
+            {
+                var machine = FindOrCreate(_devices, node.Address);
+                machine.Load();
+                machine.Send();
+            }
+            _events.Publish(new SynchronizationMessage(SynchronizationState.AllSynchronized));
         }
 
         /// <summary>

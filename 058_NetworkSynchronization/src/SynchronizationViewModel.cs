@@ -86,7 +86,7 @@ namespace NetworkSynchronization
         /// Green when synchronized, blue while loading, sending or receiving, amber while something
         /// waits to be loaded or synchronized, red on an error or a missing device.
         /// </summary>
-        public virtual Brush BackgroundColor
+        public Brush BackgroundColor
         {
             get
             {

@@ -155,15 +155,5 @@ namespace NetworkSynchronization
         protected override void SetUpAllSyncs()
         {
         }
-
-        /// <summary>
-        /// Gets the proper background color for this ViewModel object based on its currentState
-        /// </summary>
-        public override Brush BackgroundColor
-        {
-            // Transparent instead of a state-based colour, so the placeholder adds no status tint
-            // to whatever it sits on.
-            get { return Brushes.Transparent; }
-        }
     }
 }
