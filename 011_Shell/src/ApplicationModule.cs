@@ -46,6 +46,7 @@ namespace Shell
             // The application's close, save-as and access-control login (TeltaNexApplication.SystemFunctions).
             Bind<ISystemFunctions>().To<SystemFunctions>().InSingletonScope();
             Bind<ISocketServer>().To<HiQnetLite.SocketServer>().InSingletonScope();
+            Bind<INetworkSwitchMonitor>().To<NetworkSwitch.NetworkSwitchMonitor>().InSingletonScope();
             Bind<AccessControl.IDevicePasswordApplier>().To<AccessControl.DevicePasswordApplier>().InSingletonScope();
             Bind<IClipboardWrapper>().To<ClipboardWrapper>().InSingletonScope();
         }

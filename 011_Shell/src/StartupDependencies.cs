@@ -50,6 +50,7 @@ namespace Shell
             IDevicePasswordApplier passwordDeviceApplier,
             IObjectNotificationProvider objectNotification,
             ISocketServer socketServer,
+            INetworkSwitchMonitor networkSwitchMonitor,
             ISignalFollowingEngine signalFollowing,
             IValidModeEnforcer validModeEnforcer,
             IAutoSave autosave)
@@ -85,6 +86,7 @@ namespace Shell
                     passwordDeviceApplier,
                     objectNotification,
                     socketServer,
+                    networkSwitchMonitor,
                     signalFollowing,
                     validModeEnforcer,
                     autosave

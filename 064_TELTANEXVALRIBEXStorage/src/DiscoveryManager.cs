@@ -7,7 +7,7 @@ using Utilities;
 namespace TELTANEX.VALRIBEX.Storage
 {
     /// <summary>
-    /// The devices found on the network, by node address.
+    /// The devices found on the network, by node address, each asked for its class name and name.
     /// </summary>
     public class DiscoveryManager : IDiscoveryManager
     {
@@ -29,6 +29,7 @@ namespace TELTANEX.VALRIBEX.Storage
                     _netMessaging.ReceiveDisco -= NodeFound;
                     _netMessaging.ReceiveDiscoInfo -= NodeFound;
                     _netMessaging.ReceiveGoodbye -= NodeGone;
+                    _netMessaging.ReceiveGetAttributesInfo -= AttributesFound;
                 }
                 _netMessaging = value;
                 if (value != null)
@@ -36,6 +37,7 @@ namespace TELTANEX.VALRIBEX.Storage
                     value.ReceiveDisco += NodeFound;
                     value.ReceiveDiscoInfo += NodeFound;
                     value.ReceiveGoodbye += NodeGone;
+                    value.ReceiveGetAttributesInfo += AttributesFound;
                 }
             }
         }
@@ -49,7 +51,27 @@ namespace TELTANEX.VALRIBEX.Storage
                     DetectedNode detected = new DetectedNode(node, guid);
                     detected.SetNetInfo(netInfo, networkID);
                     _onlineNodeList.Add(node, new OnlineNode(detected));
+                    _netMessaging.SendGetAttributes(new[] { (ushort)eNmAttributes.ClassName, (ushort)eNmAttributes.Name }, new IQNetAddress(node));
                 }
+            }
+        }
+
+        /// <summary>
+        /// A found device's answer to the attributes asked of it: its class name and name, and the
+        /// class of its product.
+        /// </summary>
+        private void AttributesFound(ATTRIB_DATA[] attributes, IQNetAddress dest, IQNetAddress src, ushort flags)
+        {
+            DetectedNode detected = GetOnlineNode(src.node)?.Detected as DetectedNode;
+            if (detected == null)
+            {
+                return;
+            }
+            detected.AddAttributes(attributes);
+            IProductInfo product = detected.ProductInfo;
+            if (product != null)
+            {
+                detected.ClassID = product.NodeClassID;
             }
         }
 

@@ -152,5 +152,12 @@ namespace Shell.Tests
             dependencies.Stop();
             CollectionAssert.AreEqual(order.Select(i => "stop " + i), log);
         }
+
+        [Test]
+        public void TheNetworkSwitchMonitorIsBoundAndAStartupDependency()
+        {
+            Assert.IsInstanceOf<NetworkSwitch.NetworkSwitchMonitor>(CompositionRoot.Instance.Resolve(typeof(INetworkSwitchMonitor), false));
+            CollectionAssert.Contains(typeof(StartupDependencies).GetConstructors().Single().GetParameters().Select(p => p.ParameterType), typeof(INetworkSwitchMonitor));
+        }
     }
 }

@@ -388,6 +388,15 @@ namespace Foundation.Interfaces
 
     public interface IDiscoveredDeviceInfo
     {
+        /// <summary>
+        /// The node address of the device found; 0 when none was.
+        /// </summary>
+        ushort NodeAddress { get; }
+
+        /// <summary>
+        /// The name of the device found; empty when none was.
+        /// </summary>
+        string DeviceName { get; }
     }
 
     public interface IDiscoveryManager
