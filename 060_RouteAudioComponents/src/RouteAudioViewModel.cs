@@ -8,10 +8,11 @@ using Foundation.Interfaces;
 namespace RouteAudioComponents
 {
     /// <summary>
-    /// Route audio: opens the offline routing of the venue, and highlights the devices that carry a planned
-    /// route until each highlight is taken off.
+    /// Route audio: opens the offline routing of the venue, and while it is open highlights the devices that
+    /// carry a planned route until each highlight is taken off.
     /// </summary>
-    public class RouteAudioViewModel : PropertyChangedBase, IRouteAudioViewModel
+    public class RouteAudioViewModel : PropertyChangedBase, IRouteAudioViewModel,
+        IHandleModeChanged<IModeEnteredMessage>, IHandleModeChanged<IModeLeftMessage>
     {
         private readonly IStateMachine _stateMachine;
         private readonly IOfflineRouteAudioViewModel _offlineRoutes;
@@ -35,11 +36,26 @@ namespace RouteAudioComponents
 
         public void Start()
         {
+            _stateMachine.Subscribe(this, Offline.RouteAudio);
         }
 
         public void Stop()
         {
+            _stateMachine.Unsubscribe(this, Offline.RouteAudio);
             _highlighted.Clear();
+        }
+
+        public void Handle(IModeEnteredMessage message)
+        {
+            HighlightAllRoutedDevice();
+        }
+
+        public void Handle(IModeLeftMessage message)
+        {
+            foreach (IVenueElementKey key in _highlighted.ToList())
+            {
+                RemoveHighlightFromDevice(key);
+            }
         }
 
         public void ShowOfflineRouteAudio()

@@ -9,9 +9,9 @@ namespace RouteAudioComponents.ViewModels
     /// <summary>
     /// The screen on which the channels of a BLU link block are assigned to the slots of a BLU link
     /// bus. The selected block is the one whose channels are assigned; a change of the assignment
-    /// is recorded for undo by the device's own assignment screen.
+    /// is recorded for undo (a device's own assignment screen records it its way).
     /// </summary>
-    public abstract class BLULinkBusAssignmentViewModel : Screen, IBLULinkBusAssignment
+    public class BLULinkBusAssignmentViewModel : Screen, IBLULinkBusAssignment
     {
         protected readonly IEventAggregator _events;
         protected readonly IWindowGovernor _windowGovernor;
@@ -31,7 +31,7 @@ namespace RouteAudioComponents.ViewModels
 
         private uint _poType;
 
-        protected BLULinkBusAssignmentViewModel(IEventAggregator events, IWindowGovernor windowGovernor, ISetProperties setProperties,
+        public BLULinkBusAssignmentViewModel(IEventAggregator events, IWindowGovernor windowGovernor, ISetProperties setProperties,
             IViewModelUndoStore viewModelUndoStore, IBLULinkBusManager bluLinkBusManager)
         {
             _events = events;
@@ -80,15 +80,24 @@ namespace RouteAudioComponents.ViewModels
         }
 
         /// <summary>
-        /// Shows the help page of the assignment.
+        /// Shows the help page of the assignment: of an input block (PO type 25) or an output block.
         /// </summary>
-        public abstract void HelpExecuted();
+        public virtual void HelpExecuted()
+        {
+            System.Windows.Forms.Help.ShowHelp(null, Utilities.TeltaNexApplication.HelpNameSpace, PoType == 25
+                ? "/Workflow/BLU_Link_Input_Channel_Assignment.htm"
+                : "/Workflow/BLU_Link_Output_Channel_Assignment.htm");
+        }
 
         /// <summary>
         /// Records the change of the block's channels, from the initial to the final ones, for undo.
         /// </summary>
-        public abstract void SetUndoChannels(List<IBLULinkChannel> initialOutputsChannels, List<IBLULinkChannel> finalOutputsChannels,
-            List<IBLULinkChannel> initialInputChannels, List<IBLULinkChannel> finalInputsChannels);
+        public virtual void SetUndoChannels(List<IBLULinkChannel> initialOutputsChannels, List<IBLULinkChannel> finalOutputsChannels,
+            List<IBLULinkChannel> initialInputChannels, List<IBLULinkChannel> finalInputsChannels)
+        {
+            Caretaker.Instance.Add(new UndoModifyChannels(_viewModelUndoStore, _bluLinkBusManager, _poVM.Key, _busId,
+                initialOutputsChannels, finalOutputsChannels, initialInputChannels, finalInputsChannels));
+        }
     }
 
     /// <summary>
@@ -96,7 +105,7 @@ namespace RouteAudioComponents.ViewModels
     /// key each time, and its routing is set to the bus slots of the final channels (redo) or the
     /// initial ones (undo), one id per channel.
     /// </summary>
-    public abstract class UndoModifyChannels : ICommand
+    public class UndoModifyChannels : ICommand
     {
         protected readonly IViewModelUndoStore _viewModelUndoStore;
         protected readonly IBLULinkBusManager _bluLinkBusManager;
@@ -107,7 +116,7 @@ namespace RouteAudioComponents.ViewModels
         private readonly List<IBLULinkChannel> _initialInputChannels;
         private readonly List<IBLULinkChannel> _finalInputChannels;
 
-        protected UndoModifyChannels(IViewModelUndoStore viewModelUndoStore, IBLULinkBusManager bluLinkBusManager, IVenueElementKey poKey, ushort busId,
+        public UndoModifyChannels(IViewModelUndoStore viewModelUndoStore, IBLULinkBusManager bluLinkBusManager, IVenueElementKey poKey, ushort busId,
             List<IBLULinkChannel> initialOutputChannels, List<IBLULinkChannel> finalOutputChannels,
             List<IBLULinkChannel> initialInputChannels, List<IBLULinkChannel> finalInputChannels)
         {
@@ -150,9 +159,13 @@ namespace RouteAudioComponents.ViewModels
         }
 
         /// <summary>
-        /// Routes the object's channels to the slots the ids name, in channel order.
+        /// Routes the object's channels to the slots the ids name, in channel order: a block whose
+        /// routing choices come from outside takes them.
         /// </summary>
-        public abstract void UpdateRouting(IWirableObject realPo, List<string> channelIds);
+        public virtual void UpdateRouting(IWirableObject realPo, List<string> channelIds)
+        {
+            (realPo as IClosedBluPo)?.UpdateRouting(channelIds);
+        }
 
         /// <summary>
         /// Adds the id of the slot a channel is on to the ids; "-1" for a channel on none.

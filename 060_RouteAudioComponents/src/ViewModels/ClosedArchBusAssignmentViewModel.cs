@@ -9,7 +9,7 @@ namespace RouteAudioComponents.ViewModels
     /// <summary>
     /// The BLU link bus assignment of a block of a closed-architecture device (one whose routing choices come
     /// from outside): the node and channel direction given, the help page of that direction, and an undoable
-    /// change of the block's routing.
+    /// change of the block's routing (the base's).
     /// </summary>
     public class ClosedArchBusAssignmentViewModel : BLULinkBusAssignmentViewModel, IClosedArchitectureAssignments
     {
@@ -43,39 +43,10 @@ namespace RouteAudioComponents.ViewModels
                 : "/Workflow/BLU_Link_Output_Channel_Assignment.htm");
         }
 
-        public override void SetUndoChannels(List<IBLULinkChannel> initialOutputsChannels, List<IBLULinkChannel> finalOutputsChannels,
-            List<IBLULinkChannel> initialInputChannels, List<IBLULinkChannel> finalInputsChannels)
-        {
-            Caretaker.Instance.Add(new UndoModifyClosedArchChannels(_viewModelUndoStore, _bluLinkBusManager, _poVM.Key, _busId,
-                initialOutputsChannels, finalOutputsChannels, initialInputChannels, finalInputsChannels));
-        }
-
         public void Dispose()
         {
             _node = null;
             _poVM = null;
-        }
-    }
-
-    /// <summary>
-    /// Undo of a closed-architecture block's channel assignment: the block takes the routing of the slots.
-    /// </summary>
-    public class UndoModifyClosedArchChannels : UndoModifyChannels
-    {
-        public UndoModifyClosedArchChannels(IViewModelUndoStore viewModelUndoStore, IBLULinkBusManager bluLinkBusManager, IVenueElementKey poKey, ushort busId,
-            List<IBLULinkChannel> initialOutputChannels, List<IBLULinkChannel> finalOutputChannels,
-            List<IBLULinkChannel> initialInputChannels, List<IBLULinkChannel> finalInputChannels)
-            : base(viewModelUndoStore, bluLinkBusManager, poKey, busId, initialOutputChannels, finalOutputChannels, initialInputChannels, finalInputChannels)
-        {
-        }
-
-        public override void UpdateRouting(IWirableObject realPo, List<string> channelIds)
-        {
-            var closedPo = realPo as IClosedBluPo;
-            if (closedPo != null)
-            {
-                closedPo.UpdateRouting(channelIds);
-            }
         }
     }
 }
