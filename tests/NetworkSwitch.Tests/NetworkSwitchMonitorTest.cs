@@ -70,8 +70,8 @@ namespace NetworkSwitch.Tests
 
                 Assert.IsTrue(networkSwitch.IsOnline);
                 CollectionAssert.AreEquivalent(new[] { 3, 4 }, statusWindow.SwitchPortDict.Single().PortStatus.Cast<DebugSwitchPortInfo>().Select(p => p.PortNumber));
-                int port;
-                Assert.AreSame(networkSwitch, monitor.GetSwitchFromDeviceMACAddress(MACListType.Current, DeviceMac, out port));
+                int port; // asked as the Shell's DetectedDevice asks
+                Assert.AreSame(networkSwitch, monitor.GetSwitchFromDeviceMACAddress(MACListType.Switches, DeviceMac, out port, true, true));
                 Assert.AreEqual(3, port);
                 IDiscoveredDeviceInfo found = SNMPUtility.ExtractDeviceInfo(DeviceMac, ncm.DiscoveryManager);
                 Assert.AreEqual(Device, found.NodeAddress);
