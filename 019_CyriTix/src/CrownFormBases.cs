@@ -389,9 +389,9 @@ namespace GarveFen
     /// <summary>
     /// Base of the factory master panels of the XTi, CDi, DSi and CNi amplifiers: a Crown master
     /// product panel whose model name label names the product. It shows the master preset of its
-    /// devices, and each output's level fader and mute of the first device (its level, state
-    /// variable 0, and mute, 2), as the XTi 2 product panels do; the help line opens the device
-    /// list.
+    /// devices, and each output's level fader and mute (its level, state variable 0, and mute, 2),
+    /// which follow the first device and set every device of the panel, as the XTi 2 master
+    /// panels do; the help line opens the device list.
     /// </summary>
     public class CEquelMasterProductBase : DraraRa
     {
@@ -456,9 +456,8 @@ namespace GarveFen
                 }
                 InitializeControl(slOutputLevel[i], output, 0);
                 InitializeControl(btnMute[i], output, 2);
-                slOutputLevel[i].Attach();
-                btnMute[i].Attach();
             }
+            AttachNodeSVsToControls();
         }
     }
 }

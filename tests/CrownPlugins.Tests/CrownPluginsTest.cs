@@ -131,8 +131,9 @@ namespace CrownPlugins.Tests
         }
 
         /// <summary>
-        /// The factory master of the DSi's class over two DSi: its faders follow and set the first
-        /// device's outputs, and its preset line follows the last preset of both.
+        /// The factory master of the DSi's class over two DSi: its faders and mutes follow the
+        /// first device's outputs and set both devices', and its preset line follows the last
+        /// preset of both.
         /// </summary>
         [Test]
         public void FactoryMasterFollowsItsDevices()
@@ -147,6 +148,10 @@ namespace CrownPlugins.Tests
             StringAssert.StartsWith("-20", fader.ValueText);
             fader.Bump(1);
             Assert.AreEqual(-19f, (float)level.Value, 0.01f);
+            Assert.AreEqual(-19f, (float)amp2.objAmpOutput[1].StateVariables[0].Value, 0.01f);
+            Find<TeltaNexOnOffButton>(panel, "btnMute1").ToogleButtonState();
+            Assert.AreEqual((byte)1, amp1.objAmpOutput[0].StateVariables[2].Value);
+            Assert.AreEqual((byte)1, amp2.objAmpOutput[0].StateVariables[2].Value);
 
             TeltaNexLabel preset = Find<TeltaNexLabel>(panel, "lblPresetSelect");
             Assert.AreEqual("1: Preset 1", preset.Text);
