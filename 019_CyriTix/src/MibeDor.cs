@@ -1506,7 +1506,26 @@ namespace CyriTix
 
 		public virtual List<PresetEntry> ParsePresetBlob(byte[] blob)
 		{
-			return new List<PresetEntry>();
+			List<PresetEntry> entries = new List<PresetEntry>();
+			int p = 2;
+			while (blob != null && p + 9 <= blob.Length)
+			{
+				PresetEntry pe = new PresetEntry
+				{
+					ObjAddress = (int)BitConverter.ToUInt32(this.SwapBytes(blob, p, 4), 0),
+					SVID = BitConverter.ToUInt16(this.SwapBytes(blob, p + 4, 2), 0),
+					DataType = (eSvValueTypes)blob[p + 6],
+					Length = BitConverter.ToUInt16(this.SwapBytes(blob, p + 7, 2), 0)
+				};
+				object value = null;
+				p = this.RetrieveSVValueFromPresetBlob(blob, p + 9, (int)pe.Length, pe.DataType, ref value);
+				pe.Value = value;
+				Object obj = base.NodeManager.Objects[(uint)pe.ObjAddress];
+				pe.ObjName = obj == null ? null : obj.Name;
+				pe.SVName = obj == null || obj.StateVariables[pe.SVID] == null ? "UNKNOWN" : obj.StateVariables[pe.SVID].Name;
+				entries.Add(pe);
+			}
+			return entries;
 		}
 
 		public List<PresetEntry> ParsePresetBlob(ushort presetNr)
@@ -1515,9 +1534,27 @@ namespace CyriTix
 			return this.ParsePresetBlob((byte[])this.PresetObj.StateVariables[svid].Value);
 		}
 
+		/// <summary>
+		/// The presets as one blob: its length (2 bytes), then each entry: its object's address
+		/// (4), state variable ID (2), data type (1), the length of its value (2, 65535 where the
+		/// value carries its own length: arrays, and strings in UTF-16 with their byte count) and
+		/// the value, big-endian as the device holds them.
+		/// </summary>
 		public virtual byte[] PresetEntriesToPresetBlob(List<PresetEntry> presetList)
 		{
-			return null;
+			List<byte> body = new List<byte>();
+			foreach (PresetEntry pe in presetList)
+			{
+				byte[] scratch = new byte[8 + 2 * (pe.Value is string ? ((string)pe.Value).Length + 1 : pe.Value is byte[] ? ((byte[])pe.Value).Length : 8)];
+				int length = this.CopySVDataToPresetBlob(scratch, 0, pe.DataType, pe.Value);
+				bool selfSized = pe.DataType == eSvValueTypes.DATA || (pe.DataType == eSvValueTypes.STRING && base.NodeManager.StateVariables.Count == 0);
+				body.AddRange(this.SwapBytes(BitConverter.GetBytes((uint)pe.ObjAddress), 0, 4));
+				body.AddRange(this.SwapBytes(BitConverter.GetBytes(pe.SVID), 0, 2));
+				body.Add((byte)pe.DataType);
+				body.AddRange(this.SwapBytes(BitConverter.GetBytes(selfSized ? (ushort)65535 : (ushort)length), 0, 2));
+				body.AddRange(scratch.Take(length));
+			}
+			return this.SwapBytes(BitConverter.GetBytes((ushort)body.Count), 0, 2).Concat(body).ToArray();
 		}
 
 		/// <summary>
@@ -1732,9 +1769,15 @@ namespace CyriTix
 			return base.ClassID;
 		}
 
+		/// <summary>
+		/// The preset state variables of the device's objects as one preset blob.
+		/// </summary>
 		public virtual byte[] SVsToPresetBlob()
 		{
-			return null;
+			return this.PresetEntriesToPresetBlob((from Object o in base.NodeManager.Objects.AddressOrderedCollection
+				from CrownBaseSV sv in o.StateVariables.IDOrderedCollection
+				where sv.IncludeInPreset && sv.Value != null
+				select new PresetEntry { ObjAddress = (int)o.Address, SVID = sv.ID, DataType = sv.DataType, Value = sv.Value }).ToList());
 		}
 
 		/// <summary>
@@ -1830,6 +1873,21 @@ namespace CyriTix
 
 		public virtual void PresetFromFile(string fileName, ushort presetNr)
 		{
+			if (!this.IsXMLPresetFile(fileName))
+			{
+				MessageBox.Show("File selected is not a valid preset file.", "Open Preset File", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			string presetName;
+			byte[] presetData;
+			using (XmlTextReader r = new XmlTextReader(fileName) { XmlResolver = null })
+			{
+				presetData = this.PresetFromXml(r, out presetName);
+			}
+			if (presetData != null)
+			{
+				this.StorePresetNameAndData(presetNr, presetName, presetData);
+			}
 		}
 
 		private void CurrentPresetSvChanged(object Sender, StateVariable sv, eSvChangeType type)
@@ -1870,10 +1928,19 @@ namespace CyriTix
 
 		protected virtual void SVsToPreset(ushort presetNr, string presetName)
 		{
+			this.StorePresetNameAndData(presetNr, presetName, this.SVsToPresetBlob());
 		}
 
 		public virtual void PresetToSVs(ushort presetNr)
 		{
+			foreach (PresetEntry pe in this.ParsePresetBlob(presetNr))
+			{
+				Object obj = base.NodeManager.Objects[(uint)pe.ObjAddress];
+				if (obj != null && obj.StateVariables[pe.SVID] != null)
+				{
+					obj.StateVariables[pe.SVID].SetValue(null, pe.Value);
+				}
+			}
 		}
 
 		/// <summary>

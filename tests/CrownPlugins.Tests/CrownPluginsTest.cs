@@ -160,6 +160,42 @@ namespace CrownPlugins.Tests
         }
 
         /// <summary>
+        /// Offline, a DSi's stored preset keeps its outputs' values and its name, and a recall
+        /// sets them back; a preset file saved from it loads into another preset.
+        /// </summary>
+        [Test]
+        public void DsiPresetStoreRecallAndFile()
+        {
+            IxnoNia.IxnoNia dsi = Create<IxnoNia.IxnoNia>("Amp 1", "DSi");
+            StateVariable level = dsi.objAmpOutput[1].StateVariables[0], mute = dsi.objAmpOutput[0].StateVariables[2];
+            level.SetValue(null, -30f);
+            mute.SetValue(null, (byte)1);
+            dsi.StorePreset(3, "Show88");
+            level.SetValue(null, -20f);
+            mute.SetValue(null, (byte)0);
+
+            dsi.RecallPreset(3);
+            Assert.AreEqual(-30f, (float)level.Value, 0.01f);
+            Assert.AreEqual((byte)1, mute.Value);
+            Assert.AreEqual("Show88", dsi.GetPresetNames()[2]);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dsi-preset-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                dsi.PresetToFile(file, 3);
+                level.SetValue(null, -20f);
+                dsi.PresetFromFile(file, 5);
+                dsi.RecallPreset(5);
+                Assert.AreEqual(-30f, (float)level.Value, 0.01f);
+                Assert.AreEqual("Show88", dsi.GetPresetNames()[4]);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        /// <summary>
         /// The level and mute room panel over two DSi: each device's mute button follows that
         /// device's mute and sets it.
         /// </summary>
