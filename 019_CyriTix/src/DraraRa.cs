@@ -172,13 +172,13 @@ namespace CyriTix
                 _btnPresetRecall.Click += new System.EventHandler(btnPresetRecall_Click);
 			}
 
-            // The preset label may be either an TeltaNexLabel or an TeltaNexAnnotation, and each needs its
-            // own text property.
+            // The preset label may be either an TeltaNexLabel or an TeltaNexAnnotation (itself a
+            // label), and each needs its own text property.
             Control ctrlLblPresetSelect = CrownUtils.FindControl("lblPresetSelect", this);
 			if (ctrlLblPresetSelect != null)
 			{
                 ctrlLblPresetSelect.Visible = true;
-                if (ctrlLblPresetSelect is TeltaNexLabel)
+                if (ctrlLblPresetSelect is TeltaNexLabel && !(ctrlLblPresetSelect is TeltaNexAnnotation))
 				{
                     _lblPresetSelect = ctrlLblPresetSelect as TeltaNexLabel;
                     _lblPresetSelect._IsDragable = false;

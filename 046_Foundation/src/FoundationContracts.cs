@@ -255,7 +255,8 @@ namespace Foundation
         DEFAULT_VALUE = 67,
         DIRECT_CHANGE = 68,
         FLAGS = 69,
-        FromComms_Asserted = 70,
+        // A value the node asserts as the device's (a recalled or stored preset's number, name and data): a value change.
+        FromComms_Asserted = Value,
         INITIALIZE = Initialize,
         IVM_Bypass = 71,
         MAX_VALUE = 72,

@@ -133,7 +133,7 @@ namespace CrownPlugins.Tests
         /// <summary>
         /// The factory master of the DSi's class over two DSi: its faders and mutes follow the
         /// first device's outputs and set both devices', and its preset line follows the last
-        /// preset of both.
+        /// preset of both, also when an offline recall sets it.
         /// </summary>
         [Test]
         public void FactoryMasterFollowsItsDevices()
@@ -157,6 +157,9 @@ namespace CrownPlugins.Tests
             Assert.AreEqual("1: Preset 1", preset.Text);
             amp2.GetPresetObject().StateVariables[amp2.GetLastPresetSVID()].SetValue(null, (byte)2);
             Assert.AreEqual("<Multiple Presets>", preset.Text);
+            amp1.RecallPreset(3);
+            amp2.RecallPreset(3);
+            Assert.AreEqual("3: Preset 3", preset.Text);
         }
 
         /// <summary>

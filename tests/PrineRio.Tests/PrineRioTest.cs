@@ -97,6 +97,20 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// The master's preset line names the preset both amplifiers are on, also after an
+        /// offline store.
+        /// </summary>
+        [Test]
+        public void MasterPresetLineFollowsTheAmplifiers()
+        {
+            var preset = Find<TeltaNexAnnotation>(OpenMaster("XTi 2 Master"), "lblPresetSelect");
+            Assert.AreEqual("1: Preset 1", preset.TextLines[0]);
+            _amp1.StorePreset(3, "Show88");
+            _amp2.StorePreset(3, "Show88");
+            Assert.AreEqual("3: Show88", preset.TextLines[0]);
+        }
+
+        /// <summary>
         /// The channel master over outputs 1 and 2 of both amplifiers, the second bridged: its
         /// one fader drives every output but the bridged amplifier's second.
         /// </summary>
