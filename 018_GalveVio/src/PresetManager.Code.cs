@@ -190,15 +190,27 @@ namespace GalveVio
         }
 
         /// <summary>
-        /// Shows each preset's name (and colour), and the selected one.
+        /// Shows each preset of the device, its number and its column's heading, with its name (and
+        /// colour), and the selected one; the designer hides them all.
         /// </summary>
         private void ShowPresets()
         {
             string[] names = Crown.GetPresetNames();
             byte[] colors = AlberoUtilsPresets.NodeSupportPresetColors(node) ? AlberoUtilsPresets.GetPresetColors(node) : null;
-            for (ushort nr = 1; nr <= names.Length && PresetLabel(nr) != null; nr++)
+            for (ushort nr = 1; PresetLabel(nr) != null; nr++)
             {
-                PresetLabel(nr).Text = nr + " " + names[nr - 1];
+                bool shown = nr <= names.Length;
+                foreach (Control c in new[] { PresetLabel(nr), CrownUtils.FindControl("lbl" + nr, this), CrownUtils.FindControl(string.Format("lblPresets{0}_{1}", nr, nr + 9), this) })
+                {
+                    if (c != null)
+                    {
+                        c.Visible = shown;
+                    }
+                }
+                if (shown)
+                {
+                    PresetLabel(nr).Text = nr + " " + names[nr - 1];
+                }
             }
             lblSelectedPreset.Text = selectedPreset + " " + names[selectedPreset - 1];
             if (colors != null && selectedPreset <= colors.Length)

@@ -97,12 +97,13 @@ namespace GalveVio
         }
 
         /// <summary>
-        /// The title and the channel selector at the top, which the forms lay out.
+        /// The title at the top and the channel selector below it, which the forms lay out: the
+        /// selector lies behind the form's own controls, which start below the title.
         /// </summary>
         private void InitializeComponent()
         {
             lblTitle = new TeltaNexLabel { Name = "lblTitle", Dock = DockStyle.Top, Height = 23, TextAlign = ContentAlignment.MiddleCenter };
-            pnlChSelector = new TeltaNexPanel { Name = "pnlChSelector", Dock = DockStyle.Top, Height = 23 };
+            pnlChSelector = new TeltaNexPanel { Name = "pnlChSelector", Location = new Point(0, 23), Height = 23 };
             Controls.Add(pnlChSelector);
             Controls.Add(lblTitle);
         }
@@ -198,6 +199,11 @@ namespace GalveVio
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // The strip keeps the 23 pixels the forms' designers give it, whatever a form's scaling
+            // made of it.
+            lblTitle.Height = 23;
+            pnlChSelector.Bounds = new Rectangle(0, lblTitle.Bottom, ClientSize.Width, 23);
+            pnlChSelector.SendToBack();
             if (DesignMode || node == null)
             {
                 return;

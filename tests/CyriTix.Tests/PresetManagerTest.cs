@@ -52,5 +52,31 @@ namespace CyriTix.Tests
                 manager.Close();
             }
         }
+
+        /// <summary>
+        /// The manager shows each preset of the device with its number and its column's heading,
+        /// and no more; the title at the top leaves the store button to the user.
+        /// </summary>
+        [Test]
+        public void ShowsTheDevicesPresetsBelowItsTitle()
+        {
+            TestCrownNode amp = TestVenue.AddNode("Amp 1");
+            using (PresetManager manager = new PresetManager(amp))
+            {
+                manager.Show();
+                Application.DoEvents();
+                foreach (string name in new[] { "lblPreset1", "lblPreset4", "lbl4", "lblPresets1_10" })
+                {
+                    Assert.IsTrue(manager.Controls.Find(name, true)[0].Visible, name);
+                }
+                Assert.IsFalse(manager.Controls.Find("lblPreset5", true)[0].Visible);
+                Assert.IsFalse(manager.Controls.Find("lblPresets11_20", true)[0].Visible);
+
+                Control store = manager.Controls.Find("btnPresetStore", true)[0];
+                Control top = manager.GetChildAtPoint(manager.PointToClient(store.PointToScreen(new System.Drawing.Point(store.Width / 2, 2))));
+                Assert.IsTrue(top.Contains(store), top.Name);
+                manager.Close();
+            }
+        }
     }
 }

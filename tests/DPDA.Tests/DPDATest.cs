@@ -216,6 +216,18 @@ namespace DPDA.Tests
         }
 
         /// <summary>
+        /// The factory window's title stays a strip at its top, over none of its EQ graph.
+        /// </summary>
+        [Test]
+        public void FactoryWindowTitleLeavesItsGraphVisible()
+        {
+            Form factory = _plugins.Show(Window(Speaker("VT4880ADP-DA"), 1, (byte)DPDAObjects.FactoryMode));
+            Control graph = factory.Controls.Find("OutputEQGraph", true).Single();
+            Control top = factory.GetChildAtPoint(factory.PointToClient(graph.PointToScreen(new System.Drawing.Point(graph.Width / 2, graph.Height / 2))));
+            Assert.AreNotEqual("lblTitle", top.Name);
+        }
+
+        /// <summary>
         /// The factory window's Flat zeroes the first output EQ's gains and Restore puts them
         /// back; Flat is enabled only while a filter is off its defaults.
         /// </summary>
