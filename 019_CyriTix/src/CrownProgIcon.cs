@@ -47,9 +47,9 @@ namespace CyriTix
     /// A program icon (also called AlberoProgIcon): the picture of one processing block of a Crown
     /// device. It shows the ON background and image while its state variable is on (non-zero),
     /// else the OFF ones, and the LOCKED background (with the lock image) while its variable is
-    /// locked to the user; a double click opens the block's panel (the form's handler). With copy
-    /// and paste allowed, its menu copies the block's objects (those its state variables are in) or
-    /// pastes onto them.
+    /// locked to the user; a double click opens the block's panel (the form's handler). Where the
+    /// panel handles copy and paste, and they are allowed, its menu copies the block's objects
+    /// (those its state variables are in) or pastes onto them.
     /// </summary>
     public class CrownProgIcon : TeltaNexSVControl
     {
@@ -68,19 +68,33 @@ namespace CyriTix
 
         private readonly ContextMenu menu = new ContextMenu();
 
+        private CrownProgIconHandler copySelected, pasteSelected;
+
         public CrownProgIcon()
         {
-            MenuItem copy = new MenuItem("Copy", (s, e) => { if (CopySelected != null) CopySelected(this); });
-            MenuItem paste = new MenuItem("Paste", (s, e) => { if (PasteSelected != null) PasteSelected(this); });
+            MenuItem copy = new MenuItem("Copy", (s, e) => { if (copySelected != null) copySelected(this); });
+            MenuItem paste = new MenuItem("Paste", (s, e) => { if (pasteSelected != null) pasteSelected(this); });
             menu.MenuItems.Add(copy);
             menu.MenuItems.Add(paste);
             menu.Popup += (s, e) => copy.Enabled = paste.Enabled = AllowCopyPaste;
-            ContextMenu = menu;
             AllowCopyPaste = true;
         }
 
-        public event CrownProgIconHandler CopySelected;
-        public event CrownProgIconHandler PasteSelected;
+        /// <summary>
+        /// The panel's copy and paste of the block; the icon offers its menu once the panel
+        /// handles them.
+        /// </summary>
+        public event CrownProgIconHandler CopySelected
+        {
+            add { copySelected += value; ContextMenu = menu; }
+            remove { copySelected -= value; }
+        }
+
+        public event CrownProgIconHandler PasteSelected
+        {
+            add { pasteSelected += value; ContextMenu = menu; }
+            remove { pasteSelected -= value; }
+        }
 
         public Image BackgroundImageON { get; set; }
         public Image BackgroundImageOFF { get; set; }

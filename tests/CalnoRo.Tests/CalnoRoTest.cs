@@ -114,6 +114,17 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
+        /// The product form handles no copy and paste of its blocks, so its program icons offer
+        /// no Copy/Paste menu.
+        /// </summary>
+        [Test]
+        public void ProductFormIconsOfferNoCopyPaste()
+        {
+            Form form = ShowProductForm();
+            Assert.IsNull(Find<Control>(form, "piSigGen").ContextMenu);
+        }
+
+        /// <summary>
         /// The SLM icon opens the sweep load monitoring; a curve button toggles its channel's
         /// curve, and closing the window aborts a sweep in progress.
         /// </summary>
