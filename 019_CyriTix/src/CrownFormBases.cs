@@ -97,12 +97,13 @@ namespace GalveVio
         }
 
         /// <summary>
-        /// The title and the channel selector at the top, which the forms lay out.
+        /// The title at the top and the channel selector below it, which the forms lay out: the
+        /// selector lies behind the form's own controls, which start below the title.
         /// </summary>
         private void InitializeComponent()
         {
             lblTitle = new TeltaNexLabel { Name = "lblTitle", Dock = DockStyle.Top, Height = 23, TextAlign = ContentAlignment.MiddleCenter };
-            pnlChSelector = new TeltaNexPanel { Name = "pnlChSelector", Dock = DockStyle.Top, Height = 23 };
+            pnlChSelector = new TeltaNexPanel { Name = "pnlChSelector", Location = new Point(0, 23), Height = 23 };
             Controls.Add(pnlChSelector);
             Controls.Add(lblTitle);
         }
@@ -198,6 +199,11 @@ namespace GalveVio
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // The strip keeps the 23 pixels the forms' designers give it, whatever a form's scaling
+            // made of it.
+            lblTitle.Height = 23;
+            pnlChSelector.Bounds = new Rectangle(0, lblTitle.Bottom, ClientSize.Width, 23);
+            pnlChSelector.SendToBack();
             if (DesignMode || node == null)
             {
                 return;
@@ -389,9 +395,9 @@ namespace GarveFen
     /// <summary>
     /// Base of the factory master panels of the XTi, CDi, DSi and CNi amplifiers: a Crown master
     /// product panel whose model name label names the product. It shows the master preset of its
-    /// devices, and each output's level fader and mute of the first device (its level, state
-    /// variable 0, and mute, 2), as the XTi 2 product panels do; the help line opens the device
-    /// list.
+    /// devices, and each output's level fader and mute (its level, state variable 0, and mute, 2),
+    /// which follow the first device and set every device of the panel, as the XTi 2 master
+    /// panels do; the help line opens the device list.
     /// </summary>
     public class CEquelMasterProductBase : DraraRa
     {
@@ -456,9 +462,8 @@ namespace GarveFen
                 }
                 InitializeControl(slOutputLevel[i], output, 0);
                 InitializeControl(btnMute[i], output, 2);
-                slOutputLevel[i].Attach();
-                btnMute[i].Attach();
             }
+            AttachNodeSVsToControls();
         }
     }
 }

@@ -131,8 +131,9 @@ namespace CrownPlugins.Tests
         }
 
         /// <summary>
-        /// The factory master of the DSi's class over two DSi: its faders follow and set the first
-        /// device's outputs, and its preset line follows the last preset of both.
+        /// The factory master of the DSi's class over two DSi: its faders and mutes follow the
+        /// first device's outputs and set both devices', and its preset line follows the last
+        /// preset of both, also when an offline recall sets it.
         /// </summary>
         [Test]
         public void FactoryMasterFollowsItsDevices()
@@ -147,11 +148,54 @@ namespace CrownPlugins.Tests
             StringAssert.StartsWith("-20", fader.ValueText);
             fader.Bump(1);
             Assert.AreEqual(-19f, (float)level.Value, 0.01f);
+            Assert.AreEqual(-19f, (float)amp2.objAmpOutput[1].StateVariables[0].Value, 0.01f);
+            Find<TeltaNexOnOffButton>(panel, "btnMute1").ToogleButtonState();
+            Assert.AreEqual((byte)1, amp1.objAmpOutput[0].StateVariables[2].Value);
+            Assert.AreEqual((byte)1, amp2.objAmpOutput[0].StateVariables[2].Value);
 
             TeltaNexLabel preset = Find<TeltaNexLabel>(panel, "lblPresetSelect");
             Assert.AreEqual("1: Preset 1", preset.Text);
             amp2.GetPresetObject().StateVariables[amp2.GetLastPresetSVID()].SetValue(null, (byte)2);
             Assert.AreEqual("<Multiple Presets>", preset.Text);
+            amp1.RecallPreset(3);
+            amp2.RecallPreset(3);
+            Assert.AreEqual("3: Preset 3", preset.Text);
+        }
+
+        /// <summary>
+        /// Offline, a DSi's stored preset keeps its outputs' values and its name, and a recall
+        /// sets them back; a preset file saved from it loads into another preset.
+        /// </summary>
+        [Test]
+        public void DsiPresetStoreRecallAndFile()
+        {
+            IxnoNia.IxnoNia dsi = Create<IxnoNia.IxnoNia>("Amp 1", "DSi");
+            StateVariable level = dsi.objAmpOutput[1].StateVariables[0], mute = dsi.objAmpOutput[0].StateVariables[2];
+            level.SetValue(null, -30f);
+            mute.SetValue(null, (byte)1);
+            dsi.StorePreset(3, "Show88");
+            level.SetValue(null, -20f);
+            mute.SetValue(null, (byte)0);
+
+            dsi.RecallPreset(3);
+            Assert.AreEqual(-30f, (float)level.Value, 0.01f);
+            Assert.AreEqual((byte)1, mute.Value);
+            Assert.AreEqual("Show88", dsi.GetPresetNames()[2]);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dsi-preset-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                dsi.PresetToFile(file, 3);
+                level.SetValue(null, -20f);
+                dsi.PresetFromFile(file, 5);
+                dsi.RecallPreset(5);
+                Assert.AreEqual(-30f, (float)level.Value, 0.01f);
+                Assert.AreEqual("Show88", dsi.GetPresetNames()[4]);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
         }
 
         /// <summary>
