@@ -248,7 +248,14 @@ namespace TELTANEX.VALRIBEX.Networking
                     // The source node (bytes 6 and 7) is answered where its frame came from.
                     Deliver(frame, from, null);
                 }
-                _udp.BeginReceive(Received, null);
+                // The connection may have been closed meanwhile (by a handler of the frame, too).
+                try
+                {
+                    _udp.BeginReceive(Received, null);
+                }
+                catch (ObjectDisposedException)
+                {
+                }
             }
 
             public void Dispose()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using Foundation;
@@ -80,6 +81,38 @@ namespace Networking.Tests
             Assert.IsTrue(arrived.WaitOne(5000));
             Assert.AreEqual((ushort)METHODS.IQMSG_MULTIOBJECTSVSET, ack.Value.Method);
             Assert.AreEqual(2000, ack.Value.Src.node);
+        }
+
+        /// <summary>
+        /// A connection stopped and disposed by the handler of a frame it received (as a node put
+        /// offline): its receive ends with the socket and the process goes on. Run as a program of
+        /// its own, since the test host lets an exception on a pool thread pass.
+        /// </summary>
+        [Test]
+        public void ConnectionDisposedOnAFrameItReceivedLeavesTheProcessRunning()
+        {
+            const string program = @"using System; using System.Net; using System.Threading; using Foundation; using Foundation.Interfaces; using TELTANEX.VALRIBEX.Networking; using Utilities;
+                static class P { static int Main() {
+                    var connection = new Router.GUIConnection(1000, new IPEndPoint(IPAddress.Loopback, 0));
+                    var app = new IQMessaging(null, connection);
+                    var device = new Router.GUIConnection(2000, new IPEndPoint(IPAddress.Loopback, 0));
+                    var messaging = new IQMessaging(null, device);
+                    var disposed = new ManualResetEvent(false);
+                    messaging.ReceiveSetAttributes += (a, dest, src, flags) => { messaging.Stop(); device.Dispose(); disposed.Set(); };
+                    connection.AddRoute(2000, device.LocalEndPoint);
+                    app.SendSetAttributes(new[] { new ATTRIB_DATA(eNmAttributes.ClassName, eSvValueTypes.String, ""Amp"") }, new IQNetAddress(2000));
+                    Thread.Sleep(500);
+                    return disposed.WaitOne(0) ? 0 : 1; } }";
+            string dir = TestContext.CurrentContext.TestDirectory;
+            string exe = System.IO.Path.Combine(dir, "DisposeOnFrame.exe");
+            var options = new System.CodeDom.Compiler.CompilerParameters(new[] { "System.dll", System.IO.Path.Combine(dir, "Foundation.dll"), System.IO.Path.Combine(dir, "TELTANEXVALRIBEXNetworking.dll") }, exe) { GenerateExecutable = true };
+            var compiled = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options, program);
+            Assert.IsFalse(compiled.Errors.HasErrors, string.Join("\n", compiled.Errors.Cast<System.CodeDom.Compiler.CompilerError>()));
+            using (var run = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = dir }))
+            {
+                Assert.IsTrue(run.WaitForExit(30000));
+                Assert.AreEqual(0, run.ExitCode);
+            }
         }
     }
 }
