@@ -162,12 +162,14 @@ namespace PrineRio.Tests
         /// The crossover icon opens the master crossover (its controls placed, an unnamed inner
         /// control of a combo box passed over): output 1's high-pass frequency sets both
         /// amplifiers, and the graph's crossover curve of output 1 holds the band-pass
-        /// parameters of each.
+        /// parameters of each. The window shows the whole of its crossover controls.
         /// </summary>
         [Test]
         public void CrossoverIconOpensTheMasterCrossover()
         {
             Form xover = OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1");
+            Control controls = Find<Control>(xover, "pnlCrossover");
+            Assert.IsTrue(xover.RectangleToScreen(xover.ClientRectangle).Contains(controls.RectangleToScreen(controls.ClientRectangle)));
 
             Find<TeltaNexSpinner>(xover, "spFreqHP1").Bump(1);
             float set = Convert.ToSingle(_amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_FREQUENCY].Value);
