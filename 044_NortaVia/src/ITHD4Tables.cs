@@ -120,7 +120,7 @@ namespace NortaVia
     /// </summary>
     public static class Preset
     {
-        public const ITHD4Panels PanelType = ITHD4Panels.GlobalPresets;
+        public const ITHD4Panels PanelType = ITHD4Panels.ElnerioPreset;
     }
 
     /// <summary>

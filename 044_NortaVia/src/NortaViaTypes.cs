@@ -95,6 +95,8 @@ namespace NortaVia
                     return new ITHD4SLM(Node);
                 case ITHD4Panels.General:
                     return objectType == ITHD4Objects.AmpInfo ? new EVVANEXAmpInfoITHD(Node) : null;
+                case ITHD4Panels.ElnerioPreset:
+                    return objectType == ITHD4Objects.Presets ? new GalveVio.PresetManager(Node) : null;
                 default:
                     return null;
             }

@@ -69,6 +69,24 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// PRESET MANAGER on the product form and on the tabbed form opens the preset manager of
+        /// the node's preset object.
+        /// </summary>
+        [Test]
+        public void PresetManagerButtonOpensThePresetManager()
+        {
+            foreach (FormTypes layout in new[] { FormTypes.Normal, FormTypes.OptimalELNERIOStatistica })
+            {
+                Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), layout));
+                int open = _plugins.Forms.Count;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Find<TeltaNexOnOffButton>(form, "btnPresetManager"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.AreEqual(open + 1, _plugins.Forms.Count);
+                Assert.IsInstanceOf<GalveVio.PresetManager>(_plugins.Forms.Last());
+            }
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
         /// a click on a channel's mute sets it on both, and the mute follows the first node.
         /// </summary>
