@@ -138,6 +138,7 @@ namespace ZenreVo
 			//
 			this.pnlBackground.Name = "pnlBackground";
 			this.pnlBackground.BackColor = Color.FromArgb(45, 45, 45);
+			this.pnlBackground.Location = new Point(0, 48);
 			this.pnlBackground.Size = new Size(684, 448);
 			this.pnlBackground.Controls.AddRange(new Control[] {
 				this.teltaNexLabel3, this.btnEnable, this.lblType, this.rbType, this.lblFreq, this.spFrequency,
@@ -150,7 +151,7 @@ namespace ZenreVo
 			//
 			this.AutoScaleDimensions = new SizeF(6F, 13F);
 			this.AutoScaleMode = AutoScaleMode.Font;
-			this.ClientSize = new Size(684, 448);
+			this.ClientSize = new Size(684, 496);
 			this.Controls.Add(this.pnlBackground);
 			this.Name = "EVVANEXSignalGenerator";
 			this.Text = "Signal Generator";

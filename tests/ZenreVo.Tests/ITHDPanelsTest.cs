@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
 using System.Linq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
@@ -102,6 +105,27 @@ namespace ZenreVo.Tests
             level.Bump(10);
             Assert.AreEqual(-95f, (float)amp.ObjInputRouter[0].StateVariables[ITHDSVs.InputRouter.SignalGeneratorFader].Value, 1e-4);
             Assert.AreEqual(-100f, (float)amp.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.SignalGeneratorFader].Value);
+        }
+
+        /// <summary>
+        /// A click where the generator's ON button shows lands on the button (below the title and
+        /// the channel selector at the form's top), which turns the generator on.
+        /// </summary>
+        [Test]
+        public void SignalGeneratorOnButtonTakesTheClickWhereItShows()
+        {
+            EVVANEXSignalGenerator panel = Show(new EVVANEXSignalGenerator(amp));
+            TeltaNexOnOffButton enable = Find<TeltaNexOnOffButton>(panel, "btnEnable");
+            Control hit = panel;
+            Point at = panel.PointToClient(enable.PointToScreen(new Point(enable.Width / 2, enable.Height / 2)));
+            for (Control child = hit.GetChildAtPoint(at); child != null; child = hit.GetChildAtPoint(at))
+            {
+                at = child.PointToClient(hit.PointToScreen(at));
+                hit = child;
+            }
+            Assert.AreSame(enable, hit);
+            Click((TeltaNexOnOffButton)hit);
+            Assert.AreEqual(1, Convert.ToInt32(amp.ObjSignalGenerator.StateVariables[ITHDSVs.SignalGenerator.Enable].Value));
         }
 
         /// <summary>
