@@ -87,6 +87,26 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The signal generator's TYPE offers the generator's modes and each EQ filter the types
+        /// of its band; a click on a mode or a pick of a type sets its state variable.
+        /// </summary>
+        [Test]
+        public void SignalGeneratorOffersItsModesAndBandTypes()
+        {
+            Form form = _plugins.Show(_node.ObjSignalGenerator.Edit(FormTypes.Normal));
+            TeltaNexRadBtns mode = Find<TeltaNexRadBtns>(form, "rbType");
+            CollectionAssert.AreEqual(new[] { "Pink Noise", "White Noise", "Sine" }, mode.ValueArray.Select(i => i.Label));
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(mode, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, mode.Height * 5 / 6, 0) });
+            Assert.AreEqual(2, Convert.ToInt32(_node.ObjSignalGenerator.StateVariables[1].Value));
+
+            TeltaNexComboBox type = Find<TeltaNexComboBox>(form, "cbTypeF2");
+            CollectionAssert.AreEqual(new[] { "Parametric", "All Pass 1", "All Pass 2" }, type.ValueArray.Select(i => i.Label));
+            type.Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+            Assert.AreEqual(1, Convert.ToInt32(_node.ObjSignalGeneratorEQFilters.StateVariables[11].Value));
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
         /// a click on a channel's mute sets it on both, and the mute follows the first node.
         /// </summary>

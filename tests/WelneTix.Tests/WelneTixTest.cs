@@ -215,6 +215,12 @@ namespace WelneTix.Tests
             FormProxy proxy = _amp1.FormFactory(new FormId(_amp1.Address, 0, _amp1.ObjIirCrossoverFilters[0].Address), FormTypes.Default);
             Form xover = _plugins.Show(proxy.Form);
 
+            // The IIR high pass offers its slopes; a pick sets the filter's type.
+            TeltaNexComboBox highPassType1 = Find<TeltaNexComboBox>(xover, "cbHighPassFilterType1");
+            CollectionAssert.AreEqual(new[] { "6dB/oct", "12dB/oct", "18dB/oct", "24dB/oct", "30dB/oct", "36dB/oct", "42dB/oct", "48dB/oct" }, highPassType1.ValueArray.Select(i => i.Label));
+            highPassType1.Controls.OfType<ComboBox>().Single().SelectedIndex = 3;
+            Assert.AreEqual(3, Convert.ToInt32(Value(_amp1.ObjIirCrossoverFilters[0], (ushort)IIRCrossOverParameterID.HighSlopeType)));
+
             TeltaNexSpinner highPass1 = Find<TeltaNexSpinner>(xover, "spHighPassFrequency1");
             StateVariable iirHighPass = _amp1.ObjIirCrossoverFilters[0].StateVariables[USP4AVBSVs.IirCrossoverFilters.HighpassFrequency];
             iirHighPass.SetValue(null, 80f);
