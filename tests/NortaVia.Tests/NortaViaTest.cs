@@ -107,6 +107,21 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// An input delay is the coarse delay in seconds, up to the 2 s its panel shows: a step of
+        /// its fader adds a millisecond.
+        /// </summary>
+        [Test]
+        public void InputDelayFaderStepsTheDelayByAMillisecond()
+        {
+            CrownBaseObj delay = _node.ObjInputDelay[1];
+            Form form = _plugins.Show(delay.Edit(FormTypes.Normal));
+            TeltaNexSliderH fader = Find<TeltaNexSliderH>(form, "slDelay");
+            Assert.AreEqual(2.0, fader.SVMaxVal, 1e-9);
+            fader.Bump(1);
+            Assert.AreEqual(0.001, Convert.ToDouble(delay.StateVariables[0].Value), 1e-6);
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
         /// a click on a channel's mute sets it on both, and the mute follows the first node.
         /// </summary>
