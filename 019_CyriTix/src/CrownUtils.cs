@@ -424,12 +424,18 @@ namespace CyriTix
         }
 
         /// <summary>
-        /// A delay spinner shows the delay in s, ft or m.
+        /// Sound covers 343 m (1125.3 ft) a second, in air at 20 °C.
+        /// </summary>
+        private const double MetresPerSecond = 343.0, FeetPerMetre = 3.2808398950131;
+
+        /// <summary>
+        /// A delay spinner shows the delay in s, or the distance sound covers in it in ft or m.
         /// </summary>
         public static void InitializeDelayControl(TeltaNexSVControl spinner, string unit)
         {
             spinner.ValueUnit = unit;
             spinner.Format = unit == "s" ? "0.00000" : "0.00";
+            spinner.ValueConversion = unit == "ft" ? new ToUnit(eSvUnits.ft, MetresPerSecond * FeetPerMetre) : unit == "m" ? new ToUnit(eSvUnits.m, MetresPerSecond) : null;
         }
 
         private static readonly Dictionary<TeltaNexSVControl, object> savedValues = new Dictionary<TeltaNexSVControl, object>();

@@ -67,7 +67,8 @@ namespace ZenreVo.Tests
         }
 
         /// <summary>
-        /// The input delay panel binds the channel's coarse input delay, the driver delay panel
+        /// The input delay panel binds the channel's coarse input delay, shown in seconds and as
+        /// the distance sound covers in it (343 m/s) in feet and metres; the driver delay panel
         /// the fine speaker delay.
         /// </summary>
         [Test]
@@ -76,6 +77,8 @@ namespace ZenreVo.Tests
             EVVANEXInputDelay input = Show(new EVVANEXInputDelay(amp, 2));
             amp.ObjInputDelay[1].StateVariables[ITHDSVs.SignalDelay.Coarse].SetValue(null, 0.5f);
             StringAssert.StartsWith("0.5", Find<TeltaNexSpinner>(input, "spSeconds").ValueText);
+            Assert.AreEqual("562.66ft", Find<TeltaNexSpinner>(input, "spFeet").ValueText);
+            Assert.AreEqual("171.50m", Find<TeltaNexSpinner>(input, "spMeters").ValueText);
             Find<TeltaNexSliderH>(input, "slDelay").Bump(1);
             Assert.AreEqual(0.501f, (float)amp.ObjInputDelay[1].StateVariables[ITHDSVs.SignalDelay.Coarse].Value, 1e-5);
 

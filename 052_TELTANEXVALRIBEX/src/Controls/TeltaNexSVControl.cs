@@ -293,6 +293,13 @@ namespace TELTANEX.VALRIBEX.Controls
         public string ValueUnit { get; set; }
 
         /// <summary>
+        /// The conversion of the value to the one shown in ValueUnit (a delay in seconds shown as
+        /// a distance); none: the value as it is.
+        /// </summary>
+        [Browsable(false)]
+        public ToUnit ValueConversion { get; set; }
+
+        /// <summary>
         /// Whether the value text carries its unit.
         /// </summary>
         [DefaultValue(true)]
@@ -332,7 +339,9 @@ namespace TELTANEX.VALRIBEX.Controls
                     return string.Empty;
                 }
                 bool withUnit = DisplayUnits && string.IsNullOrEmpty(ValueUnit);
-                string text = sv.GetUnitString(sv.UnitType, string.IsNullOrEmpty(Format) ? null : Format, withUnit);
+                string text = ValueConversion != null
+                    ? ValueConversion.Convert(sv.UnitValue).ToString(string.IsNullOrEmpty(Format) ? null : Format, System.Globalization.CultureInfo.InvariantCulture)
+                    : sv.GetUnitString(sv.UnitType, string.IsNullOrEmpty(Format) ? null : Format, withUnit);
                 return DisplayUnits && !string.IsNullOrEmpty(ValueUnit) ? text + ValueUnit : text;
             }
         }
