@@ -123,7 +123,8 @@ namespace NortaVia.Tests
 
         /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
-        /// a click on a channel's mute sets it on both, and the mute follows the first node.
+        /// a click on a channel's mute sets it on both, and the mute follows the first node; a
+        /// fader has no bump buttons.
         /// </summary>
         [Test]
         public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
@@ -136,6 +137,13 @@ namespace NortaVia.Tests
 
             Click(mute3);
             Assert.AreEqual(1.0, _node.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+
+            // Its faders have no bump buttons: a press low on a fader takes the level down there
+            // rather than a step.
+            TeltaNexMVSliderV fader = Find<TeltaNexMVSliderV>(master, "slFader1");
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(fader, new object[] { new MouseEventArgs(MouseButtons.Left, 1, fader.Width / 2, fader.Height - 30, 0) });
+            Assert.Less(_node.ObjProcessingOutput[0].StateVariables[0].UnitValue, -50.0);
             Assert.AreEqual(1.0, second.ObjProcessingOutput[2].StateVariables[2].UnitValue);
 
             _node.ObjProcessingOutput[2].StateVariables[2].SetValue(null, (byte)0);
