@@ -22,6 +22,18 @@ namespace CalnoRo
         }
 
         /// <summary>
+        /// The labels of a channel's fader and meter strips show its number.
+        /// </summary>
+        public static void NumberStrip(Control form, int number)
+        {
+            foreach (string label in new[] { "lblChannel", "lblInput", "lblOutput", "lblIndicator" })
+            {
+                Control c = Find<Control>(form, label, number);
+                if (c != null) c.Text = number.ToString();
+            }
+        }
+
+        /// <summary>
         /// Binds the control to the state variable of each object; a control the form lacks is
         /// passed over.
         /// </summary>

@@ -16,7 +16,7 @@ namespace CalnoRo
         }
 
         /// <summary>
-        /// The main panel of a DCi: each channel's fader, mute and input and output meters, the
+        /// The main panel of a DCi: each channel's strip (labelled with its channel), fader, mute and input and output meters, the
         /// attenuator link, the bridged channels' labels, and the program icons that open the channel's editors through the node.
         /// The strips of channels the model lacks are hidden.
         /// </summary>
@@ -38,6 +38,7 @@ namespace CalnoRo
                     Control c = DCiPanels.Find<Control>(this, strip, ch);
                     if (c != null) c.Visible = router != null;
                 }
+                DCiPanels.NumberStrip(this, ch);
                 Control[] icons = Controls.Find("pnlChannel" + ch + "PI", true);
                 if (icons.Length > 0) icons[0].Visible = router != null;
                 if (router == null)

@@ -36,11 +36,12 @@ namespace CalnoRo
                 {
                     c.Visible = routers.Count > 0;
                 }
-                foreach (string name in new[] { "slFader", "btnMute", "lbl" })
+                foreach (string name in new[] { "slFader", "btnMute", "lbl", "lblChannel" })
                 {
                     Control c = DCiPanels.Find<Control>(this, name, ch);
                     if (c != null) c.Visible = routers.Count > 0;
                 }
+                DCiPanels.NumberStrip(this, ch);
                 DCiPanels.Bind(DCiPanels.Find<TeltaNexSVControl>(this, "slFader", ch), routers, ITHDSVs.InputRouter.Fader);
                 DCiPanels.Bind(DCiPanels.Find<TeltaNexSVControl>(this, "btnMute", ch), routers, ITHDSVs.InputRouter.Mute);
             }

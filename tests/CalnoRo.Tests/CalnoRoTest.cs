@@ -75,13 +75,18 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
-        /// The DCi-4N has four channels: the strips and icons of channels 5 to 8 are hidden, and
-        /// the bridged label of channel 2 shows only while 1-2 is bridged.
+        /// The DCi-4N has four channels: its fader and meter strips are labelled 1 to 4, the
+        /// strips and icons of channels 5 to 8 are hidden, and the bridged label of channel 2
+        /// shows only while 1-2 is bridged.
         /// </summary>
         [Test]
         public void ProductFormHidesTheChannelsTheModelLacksAndShowsBridging()
         {
             Form form = ShowProductForm();
+            foreach (string strip in new[] { "lblChannel", "lblInput", "lblOutput" })
+            {
+                CollectionAssert.AreEqual(new[] { "1", "2", "3", "4" }, Enumerable.Range(1, 4).Select(ch => Find<Control>(form, strip + ch).Text));
+            }
             Assert.IsTrue(Find<Control>(form, "pnlAttenuator4").Visible);
             Assert.IsFalse(Find<Control>(form, "pnlAttenuator5").Visible);
             Assert.IsFalse(Find<Control>(form, "pnlChannel8PI").Visible);
@@ -135,9 +140,10 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
-        /// The DCi master, as the loader registers it and the program makes it over two nodes: a
-        /// channel's mute sets it on both and follows the first; the input icon opens the master
-        /// input configuration, whose controls set the input on both.
+        /// The DCi master, as the loader registers it and the program makes it over two nodes: its
+        /// strips are labelled by channel, a channel's mute sets it on both and follows the first;
+        /// the input icon opens the master input configuration, whose controls set the input on
+        /// both.
         /// </summary>
         [Test]
         public void MasterOverTwoNodesSetsBothAndOpensTheMasterInputConfiguration()
@@ -147,6 +153,7 @@ namespace CalnoRo.Tests
             CollectionAssert.Contains(type.SupportedNodes, (ushort)164);
             Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
 
+            CollectionAssert.AreEqual(new[] { "1", "2", "3", "4" }, Enumerable.Range(1, 4).Select(ch => Find<Control>(master, "lblChannel" + ch).Text));
             TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(master, "btnMute2");
             Click(mute2);
             Assert.AreEqual(1.0, _node.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.Mute].UnitValue);
