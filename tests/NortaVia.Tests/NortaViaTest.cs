@@ -69,8 +69,62 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// PRESET MANAGER on the product form and on the tabbed form opens the preset manager of
+        /// the node's preset object.
+        /// </summary>
+        [Test]
+        public void PresetManagerButtonOpensThePresetManager()
+        {
+            foreach (FormTypes layout in new[] { FormTypes.Normal, FormTypes.OptimalELNERIOStatistica })
+            {
+                Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), layout));
+                int open = _plugins.Forms.Count;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Find<TeltaNexOnOffButton>(form, "btnPresetManager"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.AreEqual(open + 1, _plugins.Forms.Count);
+                Assert.IsInstanceOf<GalveVio.PresetManager>(_plugins.Forms.Last());
+            }
+        }
+
+        /// <summary>
+        /// The signal generator's TYPE offers the generator's modes and each EQ filter the types
+        /// of its band; a click on a mode or a pick of a type sets its state variable.
+        /// </summary>
+        [Test]
+        public void SignalGeneratorOffersItsModesAndBandTypes()
+        {
+            Form form = _plugins.Show(_node.ObjSignalGenerator.Edit(FormTypes.Normal));
+            TeltaNexRadBtns mode = Find<TeltaNexRadBtns>(form, "rbType");
+            CollectionAssert.AreEqual(new[] { "Pink Noise", "White Noise", "Sine" }, mode.ValueArray.Select(i => i.Label));
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(mode, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, mode.Height * 5 / 6, 0) });
+            Assert.AreEqual(2, Convert.ToInt32(_node.ObjSignalGenerator.StateVariables[1].Value));
+
+            TeltaNexComboBox type = Find<TeltaNexComboBox>(form, "cbTypeF2");
+            CollectionAssert.AreEqual(new[] { "Parametric", "All Pass 1", "All Pass 2" }, type.ValueArray.Select(i => i.Label));
+            type.Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+            Assert.AreEqual(1, Convert.ToInt32(_node.ObjSignalGeneratorEQFilters.StateVariables[11].Value));
+        }
+
+        /// <summary>
+        /// An input delay is the coarse delay in seconds, up to the 2 s its panel shows: a step of
+        /// its fader adds a millisecond.
+        /// </summary>
+        [Test]
+        public void InputDelayFaderStepsTheDelayByAMillisecond()
+        {
+            CrownBaseObj delay = _node.ObjInputDelay[1];
+            Form form = _plugins.Show(delay.Edit(FormTypes.Normal));
+            TeltaNexSliderH fader = Find<TeltaNexSliderH>(form, "slDelay");
+            Assert.AreEqual(2.0, fader.SVMaxVal, 1e-9);
+            fader.Bump(1);
+            Assert.AreEqual(0.001, Convert.ToDouble(delay.StateVariables[0].Value), 1e-6);
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
-        /// a click on a channel's mute sets it on both, and the mute follows the first node.
+        /// a click on a channel's mute sets it on both, and the mute follows the first node; a
+        /// fader has no bump buttons.
         /// </summary>
         [Test]
         public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
@@ -83,6 +137,13 @@ namespace NortaVia.Tests
 
             Click(mute3);
             Assert.AreEqual(1.0, _node.ObjProcessingOutput[2].StateVariables[2].UnitValue);
+
+            // Its faders have no bump buttons: a press low on a fader takes the level down there
+            // rather than a step.
+            TeltaNexMVSliderV fader = Find<TeltaNexMVSliderV>(master, "slFader1");
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(fader, new object[] { new MouseEventArgs(MouseButtons.Left, 1, fader.Width / 2, fader.Height - 30, 0) });
+            Assert.Less(_node.ObjProcessingOutput[0].StateVariables[0].UnitValue, -50.0);
             Assert.AreEqual(1.0, second.ObjProcessingOutput[2].StateVariables[2].UnitValue);
 
             _node.ObjProcessingOutput[2].StateVariables[2].SetValue(null, (byte)0);
