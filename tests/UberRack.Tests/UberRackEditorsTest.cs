@@ -145,6 +145,19 @@ namespace UberRack.Tests
         }
 
         /// <summary>
+        /// The PEQ's graph draws a band's boost: band 3 at 6 dB peaks by 6 dB at its frequency.
+        /// </summary>
+        [Test]
+        public void Peq6GraphDrawsABandsBoost()
+        {
+            Open("PEQ6", FormTypes.TypeNormal);
+            UberRackObject peq = Object("PEQ6");
+            peq.StateVariables[12].UnitValue = 6;
+            double gain = Control<TeltaNexEQGraph>("Graph").Channels[0].Curves[2].ComputeGainDB(peq.StateVariables[11].UnitValue);
+            Assert.AreEqual(6.0, gain, 0.01);
+        }
+
+        /// <summary>
         /// The crossover's and the notch's band buttons bind the band controls to their band.
         /// </summary>
         [Test]

@@ -186,11 +186,12 @@ namespace TELTANEX.VALRIBEX.Graphs
         public double Slope { get; set; }
 
         /// <summary>
-        /// The rate the filter runs at (the graph's SampleRate).
+        /// The rate the filter runs at: the graph's SampleRate in Hz. The designers set a code
+        /// (4), not a rate: below 1 kHz, as at 0, the filter keeps its own 48 kHz.
         /// </summary>
         private uint SampleRate
         {
-            get { return ParentGraph == null || ParentGraph.SampleRate <= 0 ? 48000u : (uint)ParentGraph.SampleRate; }
+            get { return ParentGraph == null || ParentGraph.SampleRate < 1000 ? 48000u : (uint)ParentGraph.SampleRate; }
         }
 
         public override void StateVariableValueChanged()
