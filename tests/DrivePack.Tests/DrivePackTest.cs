@@ -271,5 +271,29 @@ namespace DrivePack.Tests
             click.Invoke(basic.Form.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(500.0, freq.UnitValue);
         }
+
+        private DPTableForm OpenTable(Node node)
+        {
+            _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            DoubleClick(_plugins.Forms.Last().Controls.Find("piTable", true).Single());
+            return _plugins.Forms.OfType<DPTableForm>().Single();
+        }
+
+        /// <summary>
+        /// A spinner's arrows take the right-hand share of its width the designer gives
+        /// (SpinnerPosition): a click at its right edge steps the value, one in its text doesn't.
+        /// </summary>
+        [Test]
+        public void SpinnerArrowsSitAtItsRightAndTheTextKeepsTheRest()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            var spinner = Find<TeltaNexSpinner>(OpenTable(node), "spLFEQ1Freq");
+            StateVariable freq = node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Frequency];
+            MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            mouseDown.Invoke(spinner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(spinner.Width * 0.2), 2, 0) });
+            Assert.AreEqual(1000.0, freq.UnitValue);
+            mouseDown.Invoke(spinner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, spinner.Width - 2, 2, 0) });
+            Assert.Greater(freq.UnitValue, 1000.0);
+        }
     }
 }

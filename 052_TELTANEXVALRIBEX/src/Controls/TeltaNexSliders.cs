@@ -504,7 +504,8 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// 0: arrows at the right of the value, 1: at the left.
+        /// The share of the width the arrows take at the right of the value (0: ArrowWidth; 1:
+        /// the whole control).
         /// </summary>
         public double SpinnerPosition { get; set; }
 
@@ -522,15 +523,15 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// Where the arrows sit: at the right (SpinnerPosition 0), the left (1), or from that
-        /// fraction of the width.
+        /// Where the arrows sit: the right-hand SpinnerPosition share of the width (ArrowWidth
+        /// when 0).
         /// </summary>
         private Rectangle ArrowArea
         {
             get
             {
-                int x = SpinnerPosition >= 1 ? 0 : SpinnerPosition > 0 ? (int)(SpinnerPosition * Width) : Width - ArrowPixels;
-                return new Rectangle(x, 0, ArrowPixels, Height);
+                int width = SpinnerPosition > 0 ? (int)(Math.Min(1, SpinnerPosition) * Width) : ArrowPixels;
+                return new Rectangle(Width - width, 0, width, Height);
             }
         }
 
