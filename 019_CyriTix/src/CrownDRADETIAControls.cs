@@ -122,7 +122,7 @@ namespace CyriTix
     /// <summary>
     /// A compressor's transfer curve: output level over input level, flat below the threshold and
     /// rising by one over the ratio above it. Threshold and ratio follow the state variables
-    /// ThresholdSVID and RatioSVID name (-1 for none).
+    /// ThresholdSVID (-1: the one the graph is bound to) and RatioSVID (-1 for none) name.
     /// </summary>
     public class CrownCompressorGraph : TeltaNexSVControl
     {
@@ -167,11 +167,25 @@ namespace CyriTix
             return input <= Threshold || CompRatio <= 0 ? input : Threshold + (input - Threshold) / CompRatio;
         }
 
+        /// <summary>
+        /// The graph follows RatioSVID of the object of the state variable it is bound to.
+        /// </summary>
+        public override void Attached()
+        {
+            if (RatioSVID >= 0 && Object != null && StateVariableItems.All(i => i.svID != RatioSVID) && Object.StateVariables[(ushort)RatioSVID] != null)
+            {
+                AddStateVariable(Object.StateVariables[(ushort)RatioSVID]);
+                return;
+            }
+            base.Attached();
+        }
+
         public override void StateVariableValueChanged()
         {
             foreach (StateVariableItem svi in StateVariableItems.Where(i => i != null && i.SV != null && i.SV.Value != null))
             {
-                if (svi.svID == ThresholdSVID)
+                // Bound to a state variable with no ThresholdSVID, the graph's own (first) one is the threshold.
+                if (svi.svID == ThresholdSVID || (ThresholdSVID < 0 && svi == StateVariableItems[0]))
                 {
                     Threshold = Convert.ToDouble(svi.SV.Value);
                 }

@@ -280,6 +280,22 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The compressor's curve follows its threshold and ratio: at -20 dB and 4:1 an input at
+        /// 0 dB comes out at -15 dB.
+        /// </summary>
+        [Test]
+        public void CompressorCurveFollowsThresholdAndRatio()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            Form comp = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 70), FormTypes.Default).Form);
+            var graph = Find<CrownCompressorGraph>(comp, "crownCompressorGraph1");
+            node.NodeManager.StateVariables[JBLSVIDs.InputCompThreshold].SetValue(null, -20.0);
+            Find<TeltaNexSpinner>(comp, "spRatio").SVValue = 4.0;
+            Assert.AreEqual(-20.0, graph.Threshold);
+            Assert.AreEqual(-15.0, graph.Output(0), 1e-9);
+        }
+
+        /// <summary>
         /// A spinner's arrows take the right-hand share of its width the designer gives
         /// (SpinnerPosition): a click at its right edge steps the value, one in its text doesn't.
         /// </summary>
