@@ -55,9 +55,40 @@ namespace DrivePack
             }
             helpContents = ((MibeDor)node).GetHelpFileName(67);
             SetHelp(dc["HelpNameSpace"], helpFileName, helpContents);
+            InitSVIDs();
             LinkControls(obj, lm);
             CheckFlatState();
             CheckRestoreState();
+        }
+
+        // The controls the designer leaves unbound, as DPMasterTableForm binds them: each band's
+        // mute and polarity (its output's, 100 apart), crossover high and low pass frequency and
+        // type (10 apart), limiter key filters' frequency and type (25 apart) and EQ filter types
+        // (the band's EQ start + 4, five a filter).
+        private void InitSVIDs()
+        {
+            TeltaNexSVControl[][] bands =
+            {
+                new TeltaNexSVControl[] { btnLoMute, btnLoPolarity, spLFXOverHPFreq, cbLFXOverHPType, spLFXOverLPFreq, cbLFXOverLPType, spLFExc1Freq, cbLFExc1Type, spLFExc2Freq, cbLFExc2Type,
+                    cbLFEQ1Type, cbLFEQ2Type, cbLFEQ3Type, cbLFEQ4Type, cbLFEQ5Type, cbLFEQ6Type, cbLFEQ7Type, cbLFEQ8Type },
+                new TeltaNexSVControl[] { btnMidMute, btnMidPolarity, spMFXOverHPFreq, cbMFXOverHPType, spMFXOverLPFreq, cbMFXOverLPType, spMFExc1Freq, cbMFExc1Type, spMFExc2Freq, cbMFExc2Type,
+                    cbMFEQ1Type, cbMFEQ2Type, cbMFEQ3Type, cbMFEQ4Type, cbMFEQ5Type, cbMFEQ6Type, cbMFEQ7Type, cbMFEQ8Type },
+                new TeltaNexSVControl[] { btnHiMute, btnHiPolarity, spHFXOverHPFreq, cbHFXOverHPType, spHFXOverLPFreq, cbHFXOverLPType, spHFExc1Freq, cbHFExc1Type, spHFExc2Freq, cbHFExc2Type,
+                    cbHFEQ1Type, cbHFEQ2Type, cbHFEQ3Type, cbHFEQ4Type, cbHFEQ5Type, cbHFEQ6Type, cbHFEQ7Type, cbHFEQ8Type },
+            };
+            for (int band = 0; band < 3; band++)
+            {
+                int[] svids =
+                {
+                    JBLSVIDs.LFMuteEnable + band * 100, JBLSVIDs.LFInvert + band * 100,
+                    JBLSVIDs.LFXoverFilter1Frequency + band * 10, JBLSVIDs.LFXoverFilter1Type + band * 10, JBLSVIDs.LFXoverFilter2Frequency + band * 10, JBLSVIDs.LFXoverFilter2Type + band * 10,
+                    JBLSVIDs.LFLimiterKeyFilter1Frequency + band * 25, JBLSVIDs.LFLimiterKeyFilter1Type + band * 25, JBLSVIDs.LFLimiterKeyFilter2Frequency + band * 25, JBLSVIDs.LFLimiterKeyFilter2Type + band * 25,
+                };
+                for (int i = 0; i < bands[band].Length; i++)
+                {
+                    InitializeControl(bands[band][i], obj, (ushort)(i < svids.Length ? svids[i] : GetStartSVID(band) + (i - svids.Length) * 5 + 4));
+                }
+            }
         }
 
         // The band selector: LF = 0, MF = 1, HF = 2; with the high output standing in for the mids,

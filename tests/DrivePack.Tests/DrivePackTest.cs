@@ -280,6 +280,29 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The table's band controls the designer leaves unbound follow and set their band's state
+        /// variables: the low band's mute and polarity (output 1), the mid band's EQ filter type,
+        /// the high band's crossover high-pass frequency and limiter key filter type.
+        /// </summary>
+        [Test]
+        public void TableBandControlsFollowAndSetTheirBandsStateVariables()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            StateVariableCollection svs = node.NodeManager.StateVariables;
+
+            Find<TeltaNexOnOffButton>(table, "btnLoMute").SVValue = 1;
+            Assert.AreEqual(1, Convert.ToInt32(svs[JBLSVIDs.LFMuteEnable].Value));
+            svs[JBLSVIDs.LFInvert].SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(Find<TeltaNexOnOffButton>(table, "btnLoPolarity").SVValue));
+            Find<TeltaNexComboBox>(table, "cbMFEQ3Type").SVValue = 2;
+            Assert.AreEqual(2, Convert.ToInt32(svs[JBLSVIDs.LFEQFilter1Type + 100 + 10].Value));
+            svs[JBLSVIDs.HFXoverFilter1Frequency].SetValue(null, 2500.0);
+            Assert.AreEqual(2500.0, Convert.ToDouble(Find<TeltaNexSpinner>(table, "spHFXOverHPFreq").SVValue));
+            Assert.AreSame(svs[JBLSVIDs.HFLimiterKeyFilter1Type + 5], Find<TeltaNexComboBox>(table, "cbHFExc2Type").SV);
+        }
+
+        /// <summary>
         /// The compressor's curve follows its threshold and ratio: at -20 dB and 4:1 an input at
         /// 0 dB comes out at -15 dB.
         /// </summary>
