@@ -83,7 +83,18 @@ namespace DrivePack
         {
             classId = ProductClassID;
             xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DrivePack.oif.DrivePack.xml");
-            return base.VirtualDeviceFactory(index);
+            VirtualDevice vd = base.VirtualDeviceFactory(index);
+            // The speaker type is the product's own (its class's) until the device tells it (the
+            // names differ in their dashes and the VP models' horn sizes).
+            CrownBaseSV type = vd == null ? null : vd.StateVariables[JBLSVIDs.SpeakerType] as CrownBaseSV;
+            Func<string, string> model = name => System.Text.RegularExpressions.Regex.Replace(name ?? "", "DP|-|/\\d+", "");
+            ProductDefinitionNode product = (ProductDefinitionNode)Attribute.GetCustomAttribute(GetType(), typeof(ProductDefinitionNode));
+            int own = type == null || type.UnitStrings == null || product == null ? -1 : Array.FindIndex(type.UnitStrings, s => model(s) == model(product.Products[0]));
+            if (own >= 0)
+            {
+                type.DefaultValString = own.ToString();
+            }
+            return vd;
         }
 
         public override string HelpChmName

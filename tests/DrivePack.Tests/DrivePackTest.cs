@@ -319,6 +319,33 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The definition gives the panels the module's names and defaults: the table's EQ and
+        /// crossover types offer their names and a new band is flat (Butterworth, Q 3.875), so
+        /// Flat All has nothing to do; the basic page names the speaker type; a speaker band
+        /// switched on draws its gain's bell.
+        /// </summary>
+        [Test]
+        public void DefinitionGivesThePanelsTheirNamesAndDefaults()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            var type = Find<TeltaNexComboBox>(table, "cbLFEQ1Type");
+            Assert.AreEqual("Butterworth", type.ValueArray.Single(i => i.Value == Convert.ToString(type.SVValue)).Label);
+            Assert.AreEqual(type.BackColor, type.Controls.OfType<ComboBox>().Single().BackColor, "the names are drawn on the designer's background");
+            Assert.Contains("Linkwitz-Riley", Find<TeltaNexComboBox>(table, "cbLFXOverHPType").ValueArray.Select(i => i.Label).ToList());
+            Assert.IsFalse(Find<TeltaNexOnOffButton>(table, "btnAllFiltersDefault").Enabled);
+
+            Form basic = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Basic).Form);
+            StringAssert.StartsWith("VT4888DP-AN-", Find<TeltaNexLabel>(basic, "lblSpeakerType").Text);
+
+            DoubleClick(_plugins.Forms.OfType<DPFlowForm>().Single().Controls.Find("piXOver1", true).Single());
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(_plugins.Forms.OfType<DPSpkrProcForm>().Single(), "teltaNexFiltersGraph");
+            node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Enable].SetValue(null, 1);
+            node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Gain].SetValue(null, 6.0);
+            Assert.AreEqual(6.0, graph.Channels[0].Curves[0].ComputeGainDB(1000), 0.01);
+        }
+
+        /// <summary>
         /// A spinner's arrows take the right-hand share of its width the designer gives
         /// (SpinnerPosition): a click at its right edge steps the value, one in its text doesn't.
         /// </summary>

@@ -268,6 +268,19 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
+        /// <summary>
+        /// The list's background, which its items (drawn in ForeColor) are drawn on.
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                base.BackColor = value;
+                _combo.BackColor = value;
+            }
+        }
+
         public int SelectedIndex
         {
             get { return _combo.SelectedIndex; }
