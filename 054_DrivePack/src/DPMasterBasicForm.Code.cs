@@ -51,6 +51,9 @@ namespace DrivePack
         /// </summary>
         protected override void InitSVIDs()
         {
+            DRADETIAUtils.InitMasterFiltersGraph(teltaNexFiltersGraph, _NodeList);
+            SetGraphPanelAssociations();
+            InitializeSelectorDefaults(SelectorPanel1);
             InitializeControl(btnAmpEnable, true, JBLSVIDs.AmpOutputEnable);
             InitializeControl(ilThermal, true, JBLSVIDs.LFTemp);
             InitializeControl(btnBypass, true, JBLSVIDs.InputEQFilterBypass);

@@ -36,6 +36,8 @@ namespace DrivePack
 
         private void InitSVIDs()
         {
+            DRADETIAUtils.InitMasterFiltersGraph(teltaNexFiltersGraph, _NodeList);
+            SelectorPanel1.GraphName = WidgetPanel1.GraphName = teltaNexFiltersGraph.Name;
             InitializeControl(btnBypass, true, JBLSVIDs.InputEQFilterBypass);
             InitializeControl(btnCompEnable, true, JBLSVIDs.InputCompEnable);
             InitializeControl(spCompThreshold, true, JBLSVIDs.InputCompThreshold);

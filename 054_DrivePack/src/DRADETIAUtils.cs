@@ -41,28 +41,43 @@ namespace DrivePack
             CrownUtilsGraphs.InitializeGraphDefaults(graph);
         }
 
+        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node node, int channel, byte selectedBank)
+        {
+            InitFiltersGraph(graph, new[] { node }, channel, selectedBank);
+        }
+
+        /// <summary>
+        /// The master panels' input EQ graph over their devices, set up as DPBasicForm sets up its
+        /// own: the two banks of eight filters, bank 0 selected.
+        /// </summary>
+        public static void InitMasterFiltersGraph(TeltaNexEQGraph graph, List<PanelNode> nodes)
+        {
+            InitializeGraphDefaults(graph);
+            CrownUtilsGraphs.SetupTeltaNexFilterGraph(graph, 2, 8, 0);
+            Node[] devices = nodes.Select(n => n.GetNode()).Where(n => n != null).ToArray();
+            InitFiltersGraph(graph, devices, 0, 0);
+            InitFiltersGraph(graph, devices, 1, 0);
+        }
+
         /// <summary>
         /// Binds the curves of the graph's channel to the eight filters of input EQ bank channel
-        /// (bypass, frequency, Q, gain and type from the bank's start, five each); the graph keeps
-        /// selectedBank's channel selected.
+        /// (bypass, frequency, Q, gain and type from the bank's start, five each) of each of the
+        /// nodes; the graph keeps selectedBank's channel selected.
         /// </summary>
-        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node node, int channel, byte selectedBank)
+        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node[] nodes, int channel, byte selectedBank)
         {
             ushort start = GetStartSVID(channel);
             foreach (TeltaNexParametricEQCurve curve in graph.Channels[channel].Curves.OfType<TeltaNexParametricEQCurve>())
             {
                 ushort svid = (ushort)(start + curve.CurveIndex * 5);
-                curve.Parameters = new[]
+                curve.Parameters = nodes.Select(node => new PEQ_Params
                 {
-                    new PEQ_Params
-                    {
-                        _ActiveSVI = new StateVariableItem(node.NodeManager, svid, 1),
-                        _FrequencySVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 1), 2),
-                        _QSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 2), 4),
-                        _GainSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 3), 3),
-                        _FilterTypeSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 4), 6)
-                    }
-                };
+                    _ActiveSVI = new StateVariableItem(node.NodeManager, svid, 1),
+                    _FrequencySVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 1), 2),
+                    _QSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 2), 4),
+                    _GainSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 3), 3),
+                    _FilterTypeSVI = new StateVariableItem(node.NodeManager, (ushort)(svid + 4), 6)
+                }).ToArray();
                 curve.StateVariableValueChanged();
             }
             if (channel == selectedBank && graph.SelectedChannelNumber != selectedBank)

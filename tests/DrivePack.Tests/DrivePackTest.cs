@@ -346,6 +346,25 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The master pages' input EQ graphs over two devices: selecting a band binds the band
+        /// fields, and a change there sets that filter on both devices.
+        /// </summary>
+        [Test]
+        public void MasterEQGraphsBandFieldsSetTheFilterOnEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = (DPMasterBasicForm)_plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(34)), nodes.Select(n => new PanelNode(n)).ToList());
+            Find<TeltaNexEQGraph>(master, "teltaNexFiltersGraph").SetSelectedCurve(2, 0, null);
+            Find<TeltaNexSpinner>(master, "spFrequency").SVValue = 500.0;
+            Assert.AreEqual(new[] { 500.0, 500.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.InputEQFilter1Enable + 11)].UnitValue).ToArray());
+
+            var eq = _plugins.Show((DPMasterInputEQForm)master.FormFactory(new FormId(0, 0, 70)));
+            Find<TeltaNexEQGraph>(eq, "teltaNexFiltersGraph").SetSelectedCurve(1, 1, null);
+            Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = 3.0;
+            Assert.AreEqual(new[] { 3.0, 3.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.InputEQFilter1Enable + 40 + 8)].UnitValue).ToArray());
+        }
+
+        /// <summary>
         /// A spinner's arrows take the right-hand share of its width the designer gives
         /// (SpinnerPosition): a click at its right edge steps the value, one in its text doesn't.
         /// </summary>

@@ -96,7 +96,8 @@ namespace TELTANEX.VALRIBEX.Graphs
                 Bandpass_Params bp = _parameters.OfType<Bandpass_Params>().FirstOrDefault();
                 if (peq != null)
                 {
-                    StateVariableItems = new[] { peq._ActiveSVI, peq._FrequencySVI, peq._GainSVI, peq._QSVI, peq._SlopeSVI, peq._FilterTypeSVI }
+                    // A master panel's curve has a set for each of its devices: the curve holds them all.
+                    StateVariableItems = _parameters.OfType<PEQ_Params>().SelectMany(p => new[] { p._ActiveSVI, p._FrequencySVI, p._GainSVI, p._QSVI, p._SlopeSVI, p._FilterTypeSVI })
                         .Where(i => i != null).ToArray();
                     Attach();
                 }
@@ -115,12 +116,12 @@ namespace TELTANEX.VALRIBEX.Graphs
         private GraphParamBase[] _parameters = new GraphParamBase[0];
 
         /// <summary>
-        /// Sets the state variable of the given nub as the user does.
+        /// Sets the state variable of the given nub (on each device of a master panel's curve) as
+        /// the user does.
         /// </summary>
         public void SetParameter(ushort nub, double value)
         {
-            StateVariableItem svi = StateVariableItems.FirstOrDefault(i => i.NubID == nub && i.isAttached);
-            if (svi != null && svi.SV.IsWriteable)
+            foreach (StateVariableItem svi in StateVariableItems.Where(i => i.NubID == nub && i.isAttached && i.SV.IsWriteable))
             {
                 svi.UnitValue = value;
             }
@@ -196,7 +197,8 @@ namespace TELTANEX.VALRIBEX.Graphs
 
         public override void StateVariableValueChanged()
         {
-            foreach (StateVariableItem svi in StateVariableItems.Where(i => i.isAttached))
+            // Over several devices the curve draws the first one's filter.
+            foreach (StateVariableItem svi in StateVariableItems.Where(i => i.isAttached).GroupBy(i => i.NubID).Select(g => g.First()))
             {
                 switch (svi.NubID)
                 {

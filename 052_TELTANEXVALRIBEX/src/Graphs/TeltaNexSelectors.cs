@@ -158,32 +158,34 @@ namespace TELTANEX.VALRIBEX.Graphs
         }
 
         /// <summary>
-        /// Points the assigned controls at the curve's state variables and attaches them.
+        /// Points the assigned controls at the curve's state variables (a master panel's curve's,
+        /// one a device) and attaches them.
         /// </summary>
         public void AssignCurve(TeltaNexEQCurve curve)
         {
             foreach (WidgetAssignment wa in _assignments)
             {
                 TeltaNexSVControl ctrl = Controls.Find(wa.ControlName ?? string.Empty, true).OfType<TeltaNexSVControl>().FirstOrDefault();
-                StateVariableItem svi = curve == null ? null : CurveItem(curve, wa.ParamNubIndex);
+                StateVariableItem[] items = curve == null ? new StateVariableItem[0] : CurveItems(curve, wa.ParamNubIndex);
                 if (ctrl != null)
                 {
-                    ctrl.StateVariableItems = svi == null ? new StateVariableItem[0] : new[] { new StateVariableItem(svi) };
+                    ctrl.StateVariableItems = items.Select(svi => new StateVariableItem(svi)).ToArray();
                     ctrl.Attach();
                 }
             }
         }
 
         /// <summary>
-        /// The curve's item of the nub; the shared Q/slope nub gives its Q, else its slope.
+        /// The curve's items of the nub; the shared Q/slope nub gives its Q, else its slope.
         /// </summary>
-        private static StateVariableItem CurveItem(TeltaNexEQCurve curve, uint nub)
+        private static StateVariableItem[] CurveItems(TeltaNexEQCurve curve, uint nub)
         {
             if (nub == (uint)ParameterIndex.Q_SLOPE_SHARED)
             {
-                return CurveItem(curve, (uint)ParameterIndex.Q) ?? CurveItem(curve, (uint)ParameterIndex.SLOPE);
+                StateVariableItem[] q = CurveItems(curve, (uint)ParameterIndex.Q);
+                return q.Length != 0 ? q : CurveItems(curve, (uint)ParameterIndex.SLOPE);
             }
-            return curve.StateVariableItems.FirstOrDefault(i => i.NubID == nub && i.isAttached);
+            return curve.StateVariableItems.Where(i => i.NubID == nub && i.isAttached).ToArray();
         }
     }
 }
