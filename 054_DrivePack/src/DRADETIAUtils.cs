@@ -43,7 +43,7 @@ namespace DrivePack
 
         public static void InitFiltersGraph(TeltaNexEQGraph graph, Node node, int channel, byte selectedBank)
         {
-            InitFiltersGraph(graph, new[] { node }, channel, selectedBank);
+            InitFiltersGraph(graph, new[] { node }, channel, selectedBank, GetStartSVID(channel));
         }
 
         /// <summary>
@@ -55,18 +55,17 @@ namespace DrivePack
             InitializeGraphDefaults(graph);
             CrownUtilsGraphs.SetupTeltaNexFilterGraph(graph, 2, 8, 0);
             Node[] devices = nodes.Select(n => n.GetNode()).Where(n => n != null).ToArray();
-            InitFiltersGraph(graph, devices, 0, 0);
-            InitFiltersGraph(graph, devices, 1, 0);
+            InitFiltersGraph(graph, devices, 0, 0, GetStartSVID(0));
+            InitFiltersGraph(graph, devices, 1, 0, GetStartSVID(1));
         }
 
         /// <summary>
-        /// Binds the curves of the graph's channel to the eight filters of input EQ bank channel
-        /// (bypass, frequency, Q, gain and type from the bank's start, five each) of each of the
-        /// nodes; the graph keeps selectedBank's channel selected.
+        /// Binds the parametric curves of the graph's channel to the filters from start (an input
+        /// EQ bank's or a speaker band's: bypass, frequency, Q, gain and type, five each) of each
+        /// of the nodes; the graph keeps selectedBank's channel selected.
         /// </summary>
-        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node[] nodes, int channel, byte selectedBank)
+        public static void InitFiltersGraph(TeltaNexEQGraph graph, Node[] nodes, int channel, byte selectedBank, ushort start)
         {
-            ushort start = GetStartSVID(channel);
             foreach (TeltaNexParametricEQCurve curve in graph.Channels[channel].Curves.OfType<TeltaNexParametricEQCurve>())
             {
                 ushort svid = (ushort)(start + curve.CurveIndex * 5);

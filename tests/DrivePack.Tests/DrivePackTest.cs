@@ -282,7 +282,8 @@ namespace DrivePack.Tests
         /// <summary>
         /// The table's band controls the designer leaves unbound follow and set their band's state
         /// variables: the low band's mute and polarity (output 1), the mid band's EQ filter type,
-        /// the high band's crossover high-pass frequency and limiter key filter type.
+        /// the high band's crossover high-pass frequency and limiter key filter type; its graph
+        /// draws the band's filters.
         /// </summary>
         [Test]
         public void TableBandControlsFollowAndSetTheirBandsStateVariables()
@@ -300,6 +301,14 @@ namespace DrivePack.Tests
             svs[JBLSVIDs.HFXoverFilter1Frequency].SetValue(null, 2500.0);
             Assert.AreEqual(2500.0, Convert.ToDouble(Find<TeltaNexSpinner>(table, "spHFXOverHPFreq").SVValue));
             Assert.AreSame(svs[JBLSVIDs.HFLimiterKeyFilter1Type + 5], Find<TeltaNexComboBox>(table, "cbHFExc2Type").SV);
+
+            // The graph draws the band's filters: the low band's first filter switched on at 6 dB,
+            // its crossover's band pass with neither edge on.
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(table, "teltaNexFiltersGraph");
+            Find<TeltaNexOnOffButton>(table, "btnLFEQ1Enable").SVValue = 1;
+            Find<TeltaNexSpinner>(table, "spLFEQ1Gain").SVValue = 6.0;
+            Assert.AreEqual(6.0, graph.Channels[0].Curves[0].ComputeGainDB(svs[JBLSVIDs.LFEQFilter1Frequency].UnitValue), 0.01);
+            Assert.AreEqual(0.0, graph.Channels[0].Curves.OfType<TeltaNexCrossoverCurve>().Single().ComputeGainDB(4000), 0.01);
         }
 
         /// <summary>
