@@ -91,6 +91,15 @@ namespace DrivePack
                     InitializeControl(bands[band][i], obj, (ushort)(i < svids.Length ? svids[i] : GetStartSVID(band) + (i - svids.Length) * 5 + 4));
                 }
             }
+            // A two-way drives its mids from the high output (the master table binds them so): the
+            // mid controls move to the high block, by the bands' offsets above (the label 303 to 304).
+            if (fUseHighForMids)
+            {
+                foreach (StateVariableItem svi in GetControlsOfType<TeltaNexSVControl>().Where(c => pnlMFBasic.Contains(c) || pnlMFEQ.Contains(c) || pnlMFLimit.Contains(c)).SelectMany(c => c.StateVariableItems))
+                {
+                    svi.svID = (ushort)(svi.svID + (svi.svID == JBLSVIDs.UserLabel2 ? 1 : svi.svID >= JBLSVIDs.LFXoverFilter1Enable ? 10 : svi.svID >= JBLSVIDs.LFLimiterKeyFilter1Enable ? 25 : 100));
+                }
+            }
         }
 
         // The graph's curves of each band: its eight EQ filters and its crossover's band pass (the

@@ -312,6 +312,22 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// A two-way's table drives its mid band from the high output, as its graph draws it: the
+        /// mid mute, an EQ frequency and the crossover's type act on the high block.
+        /// </summary>
+        [Test]
+        public void TwoWayTablesMidBandActsOnTheHighOutput()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4887ADP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            var high = new Dictionary<string, ushort> { { "btnMidMute", JBLSVIDs.HFMuteEnable }, { "spMFEQ2Freq", JBLSVIDs.LFEQFilter1Frequency + 205 }, { "cbMFXOverHPType", JBLSVIDs.HFXoverFilter1Type } };
+            foreach (KeyValuePair<string, ushort> control in high)
+            {
+                Assert.AreSame(node.NodeManager.StateVariables[control.Value], Find<TeltaNexSVControl>(table, control.Key).SV, control.Key);
+            }
+        }
+
+        /// <summary>
         /// The compressor's curve follows its threshold and ratio: at -20 dB and 4:1 an input at
         /// 0 dB comes out at -15 dB.
         /// </summary>
