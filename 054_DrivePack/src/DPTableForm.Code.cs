@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
@@ -41,6 +42,7 @@ namespace DrivePack
 
             CrownUtilsGraphs.InitializeGraphDefaults(teltaNexFiltersGraph);
             CrownUtilsGraphs.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, numChan, 8, 1);
+            InitFiltersGraph(numChan);
             if (numChan < 2)
             {
                 pnlMFBasic.Visible = false;
@@ -55,9 +57,74 @@ namespace DrivePack
             }
             helpContents = ((MibeDor)node).GetHelpFileName(67);
             SetHelp(dc["HelpNameSpace"], helpFileName, helpContents);
+            InitSVIDs();
             LinkControls(obj, lm);
             CheckFlatState();
             CheckRestoreState();
+        }
+
+        // The controls the designer leaves unbound, as DPMasterTableForm binds them: each band's
+        // mute and polarity (its output's, 100 apart), crossover high and low pass frequency and
+        // type (10 apart), limiter key filters' frequency and type (25 apart) and EQ filter types
+        // (the band's EQ start + 4, five a filter).
+        private void InitSVIDs()
+        {
+            TeltaNexSVControl[][] bands =
+            {
+                new TeltaNexSVControl[] { btnLoMute, btnLoPolarity, spLFXOverHPFreq, cbLFXOverHPType, spLFXOverLPFreq, cbLFXOverLPType, spLFExc1Freq, cbLFExc1Type, spLFExc2Freq, cbLFExc2Type,
+                    cbLFEQ1Type, cbLFEQ2Type, cbLFEQ3Type, cbLFEQ4Type, cbLFEQ5Type, cbLFEQ6Type, cbLFEQ7Type, cbLFEQ8Type },
+                new TeltaNexSVControl[] { btnMidMute, btnMidPolarity, spMFXOverHPFreq, cbMFXOverHPType, spMFXOverLPFreq, cbMFXOverLPType, spMFExc1Freq, cbMFExc1Type, spMFExc2Freq, cbMFExc2Type,
+                    cbMFEQ1Type, cbMFEQ2Type, cbMFEQ3Type, cbMFEQ4Type, cbMFEQ5Type, cbMFEQ6Type, cbMFEQ7Type, cbMFEQ8Type },
+                new TeltaNexSVControl[] { btnHiMute, btnHiPolarity, spHFXOverHPFreq, cbHFXOverHPType, spHFXOverLPFreq, cbHFXOverLPType, spHFExc1Freq, cbHFExc1Type, spHFExc2Freq, cbHFExc2Type,
+                    cbHFEQ1Type, cbHFEQ2Type, cbHFEQ3Type, cbHFEQ4Type, cbHFEQ5Type, cbHFEQ6Type, cbHFEQ7Type, cbHFEQ8Type },
+            };
+            for (int band = 0; band < 3; band++)
+            {
+                int[] svids =
+                {
+                    JBLSVIDs.LFMuteEnable + band * 100, JBLSVIDs.LFInvert + band * 100,
+                    JBLSVIDs.LFXoverFilter1Frequency + band * 10, JBLSVIDs.LFXoverFilter1Type + band * 10, JBLSVIDs.LFXoverFilter2Frequency + band * 10, JBLSVIDs.LFXoverFilter2Type + band * 10,
+                    JBLSVIDs.LFLimiterKeyFilter1Frequency + band * 25, JBLSVIDs.LFLimiterKeyFilter1Type + band * 25, JBLSVIDs.LFLimiterKeyFilter2Frequency + band * 25, JBLSVIDs.LFLimiterKeyFilter2Type + band * 25,
+                };
+                for (int i = 0; i < bands[band].Length; i++)
+                {
+                    InitializeControl(bands[band][i], obj, (ushort)(i < svids.Length ? svids[i] : GetStartSVID(band) + (i - svids.Length) * 5 + 4));
+                }
+            }
+            // A two-way drives its mids from the high output (the master table binds them so): the
+            // mid controls move to the high block, by the bands' offsets above (the label 303 to 304).
+            if (fUseHighForMids)
+            {
+                foreach (StateVariableItem svi in GetControlsOfType<TeltaNexSVControl>().Where(c => pnlMFBasic.Contains(c) || pnlMFEQ.Contains(c) || pnlMFLimit.Contains(c)).SelectMany(c => c.StateVariableItems))
+                {
+                    svi.svID = (ushort)(svi.svID + (svi.svID == JBLSVIDs.UserLabel2 ? 1 : svi.svID >= JBLSVIDs.LFXoverFilter1Enable ? 10 : svi.svID >= JBLSVIDs.LFLimiterKeyFilter1Enable ? 25 : 100));
+                }
+            }
+        }
+
+        // The graph's curves of each band: its eight EQ filters and its crossover's band pass (the
+        // high output's on a two-way's second channel), as the speaker page binds them.
+        private void InitFiltersGraph(byte numChan)
+        {
+            for (int channel = 0; channel < numChan; channel++)
+            {
+                int band = fUseHighForMids && channel != 0 ? 2 : channel;
+                DRADETIAUtils.InitFiltersGraph(teltaNexFiltersGraph, new Node[] { node }, channel, 0, GetStartSVID(band));
+                ushort xover = (ushort)(JBLSVIDs.LFXoverFilter1Enable + band * 10);
+                foreach (TeltaNexCrossoverCurve curve in teltaNexFiltersGraph.Channels[channel].Curves.OfType<TeltaNexCrossoverCurve>())
+                {
+                    curve.Parameters = new[]
+                    {
+                        new Bandpass_Params
+                        {
+                            _HighpassEnabledSVI = new StateVariableItem(obj, xover, 22), _HighpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 1), 23),
+                            _HighpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 4), 24), _LowpassEnabledSVI = new StateVariableItem(obj, (ushort)(xover + 5), 25),
+                            _LowpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 6), 26), _LowpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 9), 27),
+                            _BandpassGainSVI = new StateVariableItem(obj, (ushort)(JBLSVIDs.LFGain + band * 100), 21),
+                        }
+                    };
+                }
+            }
         }
 
         // The band selector: LF = 0, MF = 1, HF = 2; with the high output standing in for the mids,

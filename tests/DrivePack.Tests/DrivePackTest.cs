@@ -271,5 +271,139 @@ namespace DrivePack.Tests
             click.Invoke(basic.Form.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(500.0, freq.UnitValue);
         }
+
+        private DPTableForm OpenTable(Node node)
+        {
+            _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            DoubleClick(_plugins.Forms.Last().Controls.Find("piTable", true).Single());
+            return _plugins.Forms.OfType<DPTableForm>().Single();
+        }
+
+        /// <summary>
+        /// The table's band controls the designer leaves unbound follow and set their band's state
+        /// variables: the low band's mute and polarity (output 1), the mid band's EQ filter type,
+        /// the high band's crossover high-pass frequency and limiter key filter type; its graph
+        /// draws the band's filters.
+        /// </summary>
+        [Test]
+        public void TableBandControlsFollowAndSetTheirBandsStateVariables()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            StateVariableCollection svs = node.NodeManager.StateVariables;
+
+            Find<TeltaNexOnOffButton>(table, "btnLoMute").SVValue = 1;
+            Assert.AreEqual(1, Convert.ToInt32(svs[JBLSVIDs.LFMuteEnable].Value));
+            svs[JBLSVIDs.LFInvert].SetValue(null, 1);
+            Assert.AreEqual(1, Convert.ToInt32(Find<TeltaNexOnOffButton>(table, "btnLoPolarity").SVValue));
+            Find<TeltaNexComboBox>(table, "cbMFEQ3Type").SVValue = 2;
+            Assert.AreEqual(2, Convert.ToInt32(svs[JBLSVIDs.LFEQFilter1Type + 100 + 10].Value));
+            svs[JBLSVIDs.HFXoverFilter1Frequency].SetValue(null, 2500.0);
+            Assert.AreEqual(2500.0, Convert.ToDouble(Find<TeltaNexSpinner>(table, "spHFXOverHPFreq").SVValue));
+            Assert.AreSame(svs[JBLSVIDs.HFLimiterKeyFilter1Type + 5], Find<TeltaNexComboBox>(table, "cbHFExc2Type").SV);
+
+            // The graph draws the band's filters: the low band's first filter switched on at 6 dB,
+            // its crossover's band pass with neither edge on.
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(table, "teltaNexFiltersGraph");
+            Find<TeltaNexOnOffButton>(table, "btnLFEQ1Enable").SVValue = 1;
+            Find<TeltaNexSpinner>(table, "spLFEQ1Gain").SVValue = 6.0;
+            Assert.AreEqual(6.0, graph.Channels[0].Curves[0].ComputeGainDB(svs[JBLSVIDs.LFEQFilter1Frequency].UnitValue), 0.01);
+            Assert.AreEqual(0.0, graph.Channels[0].Curves.OfType<TeltaNexCrossoverCurve>().Single().ComputeGainDB(4000), 0.01);
+        }
+
+        /// <summary>
+        /// A two-way's table drives its mid band from the high output, as its graph draws it: the
+        /// mid mute, an EQ frequency and the crossover's type act on the high block.
+        /// </summary>
+        [Test]
+        public void TwoWayTablesMidBandActsOnTheHighOutput()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4887ADP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            var high = new Dictionary<string, ushort> { { "btnMidMute", JBLSVIDs.HFMuteEnable }, { "spMFEQ2Freq", JBLSVIDs.LFEQFilter1Frequency + 205 }, { "cbMFXOverHPType", JBLSVIDs.HFXoverFilter1Type } };
+            foreach (KeyValuePair<string, ushort> control in high)
+            {
+                Assert.AreSame(node.NodeManager.StateVariables[control.Value], Find<TeltaNexSVControl>(table, control.Key).SV, control.Key);
+            }
+        }
+
+        /// <summary>
+        /// The compressor's curve follows its threshold and ratio: at -20 dB and 4:1 an input at
+        /// 0 dB comes out at -15 dB.
+        /// </summary>
+        [Test]
+        public void CompressorCurveFollowsThresholdAndRatio()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            Form comp = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 70), FormTypes.Default).Form);
+            var graph = Find<CrownCompressorGraph>(comp, "crownCompressorGraph1");
+            node.NodeManager.StateVariables[JBLSVIDs.InputCompThreshold].SetValue(null, -20.0);
+            Find<TeltaNexSpinner>(comp, "spRatio").SVValue = 4.0;
+            Assert.AreEqual(-20.0, graph.Threshold);
+            Assert.AreEqual(-15.0, graph.Output(0), 1e-9);
+        }
+
+        /// <summary>
+        /// The definition gives the panels the module's names and defaults: the table's EQ and
+        /// crossover types offer their names and a new band is flat (Butterworth, Q 3.875), so
+        /// Flat All has nothing to do; the basic page names the speaker type; a speaker band
+        /// switched on draws its gain's bell.
+        /// </summary>
+        [Test]
+        public void DefinitionGivesThePanelsTheirNamesAndDefaults()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            DPTableForm table = OpenTable(node);
+            var type = Find<TeltaNexComboBox>(table, "cbLFEQ1Type");
+            Assert.AreEqual("Butterworth", type.ValueArray.Single(i => i.Value == Convert.ToString(type.SVValue)).Label);
+            Assert.AreEqual(type.BackColor, type.Controls.OfType<ComboBox>().Single().BackColor, "the names are drawn on the designer's background");
+            Assert.Contains("Linkwitz-Riley", Find<TeltaNexComboBox>(table, "cbLFXOverHPType").ValueArray.Select(i => i.Label).ToList());
+            Assert.IsFalse(Find<TeltaNexOnOffButton>(table, "btnAllFiltersDefault").Enabled);
+
+            Form basic = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Basic).Form);
+            StringAssert.StartsWith("VT4888DP-AN-", Find<TeltaNexLabel>(basic, "lblSpeakerType").Text);
+
+            DoubleClick(_plugins.Forms.OfType<DPFlowForm>().Single().Controls.Find("piXOver1", true).Single());
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(_plugins.Forms.OfType<DPSpkrProcForm>().Single(), "teltaNexFiltersGraph");
+            node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Enable].SetValue(null, 1);
+            node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Gain].SetValue(null, 6.0);
+            Assert.AreEqual(6.0, graph.Channels[0].Curves[0].ComputeGainDB(1000), 0.01);
+        }
+
+        /// <summary>
+        /// The master pages' input EQ graphs over two devices: selecting a band binds the band
+        /// fields, and a change there sets that filter on both devices.
+        /// </summary>
+        [Test]
+        public void MasterEQGraphsBandFieldsSetTheFilterOnEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = (DPMasterBasicForm)_plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(34)), nodes.Select(n => new PanelNode(n)).ToList());
+            Find<TeltaNexEQGraph>(master, "teltaNexFiltersGraph").SetSelectedCurve(2, 0, null);
+            Find<TeltaNexSpinner>(master, "spFrequency").SVValue = 500.0;
+            Assert.AreEqual(new[] { 500.0, 500.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.InputEQFilter1Enable + 11)].UnitValue).ToArray());
+
+            var eq = _plugins.Show((DPMasterInputEQForm)master.FormFactory(new FormId(0, 0, 70)));
+            Find<TeltaNexEQGraph>(eq, "teltaNexFiltersGraph").SetSelectedCurve(1, 1, null);
+            Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = 3.0;
+            Assert.AreEqual(new[] { 3.0, 3.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.InputEQFilter1Enable + 40 + 8)].UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// A spinner's arrows take the right-hand share of its width the designer gives
+        /// (SpinnerPosition): a click at its right edge steps the value, one in its text doesn't.
+        /// </summary>
+        [Test]
+        public void SpinnerArrowsSitAtItsRightAndTheTextKeepsTheRest()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            var spinner = Find<TeltaNexSpinner>(OpenTable(node), "spLFEQ1Freq");
+            StateVariable freq = node.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Frequency];
+            MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            mouseDown.Invoke(spinner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(spinner.Width * 0.2), 2, 0) });
+            Assert.AreEqual(1000.0, freq.UnitValue);
+            mouseDown.Invoke(spinner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, spinner.Width - 2, 2, 0) });
+            Assert.Greater(freq.UnitValue, 1000.0);
+        }
     }
 }
