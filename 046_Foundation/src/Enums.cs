@@ -61,7 +61,7 @@ namespace Foundation
         LivePlay = Online,
         Setup = Offline,
         Live = Online,
-        MainWorkflow = Main,
+        MainWorkflow = Offline,
         Physical = Offline
     }
 

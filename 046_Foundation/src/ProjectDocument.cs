@@ -1135,7 +1135,7 @@ namespace Foundation
         /// The level as a whole (its node in the mode tree, AppBootstrapper.CreateModeTree) and other names callers use.
         /// </summary>
         FunctionalityModes,
-        FunctionalityTabFullOnly,
+        FunctionalityTabFullOnly = Kiosk,
         FullScreen = FullScreenOnly,
         Ribbon = FullyFunctional,
     }

@@ -55,6 +55,41 @@ namespace ModeManager.Tests
             Assert.IsFalse(_machine.IsInMode(MainWorkflow.Online));
         }
 
+        private enum RootFunctionalityModes { FunctionalityModes }
+
+        /// <summary>
+        /// The trees as AppBootstrapper.CreateModeTree builds them (the bootstrapper itself needs WPF): the
+        /// program starts offline, goes online and back, and kiosk mode is the file menu's kiosk mode.
+        /// </summary>
+        [Test]
+        public void TheBootstrappersTreesStartOfflineAndKioskIsTheFileMenusKiosk()
+        {
+            var machine = new StateMachine(new ModeChangedEventAggregator());
+            machine.StartNewTree(Root.Root, true);
+            machine.AppendToTree(MainWorkflow.MainWorkflow, Root.Root);
+            machine.AppendToTree(Offline.Offline, MainWorkflow.MainWorkflow);
+            machine.AppendToTree(Online.Online, MainWorkflow.Online);
+            machine.AppendToTree(RouteAudio.RouteAudio, Offline.RouteAudio);
+            machine.StartNewTree(RootFunctionalityModes.FunctionalityModes, true);
+            machine.AppendToTree(FunctionalityModes.FunctionalityModes, RootFunctionalityModes.FunctionalityModes);
+            var listener = new Listener();
+            machine.Subscribe(listener, MainWorkflow.Offline);
+            machine.Subscribe(listener, FunctionalityModes.FunctionalityTabFullOnly);
+
+            Assert.IsTrue(machine.IsInMode(MainWorkflow.Offline));
+            Assert.IsFalse(machine.IsInMode(MainWorkflow.Online));
+            Enum previousOffline = machine.LowestActiveModeInTree(MainWorkflow.Offline);
+            machine.ChangeMode(Online.IsMonitoring);
+            Assert.IsTrue(machine.IsInMode(MainWorkflow.Online));
+            Assert.IsFalse(machine.IsInMode(MainWorkflow.Offline));
+            machine.ChangeMode(previousOffline);
+            Assert.IsTrue(machine.IsInMode(MainWorkflow.Offline));
+
+            machine.ChangeMode(FunctionalityModes.Kiosk);
+            Assert.IsTrue(machine.IsInMode(FunctionalityModes.FunctionalityTabFullOnly));
+            CollectionAssert.AreEqual(new[] { "entered " + MainWorkflow.Offline, "entered " + FunctionalityModes.FunctionalityTabFullOnly }, listener.Heard);
+        }
+
         [Test]
         public void ARestrictionStopsTheChangeOnceTheTransitionManagerRuns()
         {
