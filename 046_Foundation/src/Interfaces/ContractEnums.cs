@@ -38,18 +38,18 @@ namespace Foundation.Interfaces
     public enum SettingsType
     {
         Custom = 0,
-        CustomDesignerSettings = 1,
-        EventLog = 2,
+        CustomDesignerSettings = Custom,
+        EventLog = EventLogSettings,
         EventLogMessaging = 3,
         EventLogSettings = 4,
         General = 5,
-        GeneralSettings = 6,
+        GeneralSettings = General,
         Network = 7,
         NetworkConnectivity = 8,
-        NetworkSettings = 9,
+        NetworkSettings = Network,
         SaveToNetwork = 10,
         Window = 11,
-        WindowSettings = 12,
+        WindowSettings = Window,
     }
 
     public enum SingleButtonIndexOptions
