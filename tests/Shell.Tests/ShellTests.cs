@@ -80,6 +80,19 @@ namespace Shell.Tests
     }
 
     [TestFixture]
+    public class ControlLinkManagerTests
+    {
+        [Test]
+        public void TheShellsStartKeepsTheKernelsControlLinkManager()
+        {
+            var bound = CompositionRoot.Instance.Resolve(typeof(IControlLinkManager), false);
+            // As the shell's constructor does, over the kernel's node events.
+            TELTANEX.VALRIBEX.Controls.ControlLinkManager.CreateInstance((INodeEvents)CompositionRoot.Instance.Resolve(typeof(INodeEvents), false));
+            Assert.AreSame(bound, TELTANEX.VALRIBEX.Controls.ControlLinkManager.Instance);
+        }
+    }
+
+    [TestFixture]
     public class UniversalSerializationTests
     {
         [Test]

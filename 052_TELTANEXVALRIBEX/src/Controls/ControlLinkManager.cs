@@ -56,9 +56,15 @@ namespace TELTANEX.VALRIBEX.Controls
             }
         }
 
+        /// <summary>
+        /// One made over the same node events stays the instance, with the controls linked to it.
+        /// </summary>
         public static void CreateInstance(INodeEvents nodeEvents)
         {
-            _instance = new ControlLinkManager(nodeEvents) { _created = true };
+            if (_instance == null || !_instance._created || _instance._nodeEvents != nodeEvents)
+            {
+                _instance = new ControlLinkManager(nodeEvents) { _created = true };
+            }
         }
 
         /// <summary>
