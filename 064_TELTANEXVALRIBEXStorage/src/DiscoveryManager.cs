@@ -40,24 +40,47 @@ namespace TELTANEX.VALRIBEX.Storage
             }
         }
 
+        /// <summary>
+        /// A device is found on the network (raised once it is in the list).
+        /// </summary>
+        public event NodeOnlineOfflineHandler NodeOnline;
+
+        /// <summary>
+        /// A device said goodbye (raised once it is out of the list).
+        /// </summary>
+        public event NodeOnlineOfflineHandler NodeOffline;
+
         private void NodeFound(ushort node, byte cost, GUID_BLOCK_TYPE guid, uint maxMessageSize, byte networkID, IQNetAddress dest, IQNetAddress src, ushort flags, INetInfo netInfo)
         {
+            OnlineNode found = null;
             lock (_onlineNodeList)
             {
                 if (!_onlineNodeList.ContainsKey(node))
                 {
                     DetectedNode detected = new DetectedNode(node, guid);
                     detected.SetNetInfo(netInfo, networkID);
-                    _onlineNodeList.Add(node, new OnlineNode(detected));
+                    _onlineNodeList.Add(node, found = new OnlineNode(detected));
                 }
+            }
+            if (found != null)
+            {
+                NodeOnline?.Invoke(found);
             }
         }
 
         private void NodeGone(IQNetAddress dest, IQNetAddress src, ushort flags)
         {
+            OnlineNode gone;
             lock (_onlineNodeList)
             {
-                _onlineNodeList.Remove(src.node);
+                if (_onlineNodeList.TryGetValue(src.node, out gone))
+                {
+                    _onlineNodeList.Remove(src.node);
+                }
+            }
+            if (gone != null)
+            {
+                NodeOffline?.Invoke(gone);
             }
         }
 

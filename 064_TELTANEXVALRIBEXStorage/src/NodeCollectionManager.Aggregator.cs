@@ -323,7 +323,59 @@ namespace TELTANEX.VALRIBEX.Storage
         #endregion
 
         #region INetworkInitializer
-        public bool OnlineMode { get; set; }
+        private bool _onlineMode;
+
+        /// <summary>
+        /// Online (the main workflow's Online mode), each matched venue device found on the network is online
+        /// through the application's messaging: a user's change goes out to it. Offline, none is.
+        /// </summary>
+        public bool OnlineMode
+        {
+            get { return _onlineMode; }
+            set
+            {
+                _onlineMode = value;
+                foreach (Node node in _root.AllNodes)
+                {
+                    UpdateOnline(node);
+                }
+            }
+        }
+
+        private void UpdateOnline(Node node)
+        {
+            bool online = _onlineMode && _messaging != null && node.IsMatched && _discoveryManager.GetOnlineNode(node.Address) != null;
+            if (online)
+            {
+                node.Messaging = _messaging;
+            }
+            node.Online = online;
+        }
+
+        /// <summary>
+        /// A device found on the network: the venue's listeners hear of it and its venue
+        /// device takes its state and goes online when it may.
+        /// </summary>
+        private void DeviceFound(IDetectedNode detected)
+        {
+            NodeOnline?.Invoke(detected);
+            ProcessMatchedDevice(detected);
+            Node node = GetNodeByAddress(detected.NodeAddress);
+            if (node != null)
+            {
+                UpdateOnline(node);
+            }
+        }
+
+        private void DeviceGone(IDetectedNode detected)
+        {
+            NodeOffline?.Invoke(detected);
+            Node node = GetNodeByAddress(detected.NodeAddress);
+            if (node != null)
+            {
+                UpdateOnline(node);
+            }
+        }
 
         /// <summary>
         /// Opens the application's HiQnet connection under the address and GUID of the network preferences,
@@ -347,6 +399,14 @@ namespace TELTANEX.VALRIBEX.Storage
             _messaging = new IQMessaging(Router.GlobalNetwork, _connection);
             _messaging.Start(prefs == null ? 0 : prefs.MeterSubscriptionRate);
             _discoveryManager.NetMessaging = _messaging;
+            // The routes beyond a broadcast's reach (StaticRoutes.txt in the installation directory), then
+            // the devices on the network are asked to say who they are.
+            string staticRoutes = Path.Combine(_args.installDir ?? string.Empty, "StaticRoutes.txt");
+            if (File.Exists(staticRoutes))
+            {
+                StaticRouteCollection.GetInstance().ReadFile(staticRoutes);
+            }
+            _messaging.SendDisco(new IQNetAddress(0xFFFF), 10000);
             NetworkStateChanged?.Invoke(true);
         }
 

@@ -36,6 +36,8 @@ namespace TELTANEX.VALRIBEX.Storage
             {
                 _args.products = new ProductInfoCollection();
             }
+            _discoveryManager.NodeOnline += DeviceFound;
+            _discoveryManager.NodeOffline += DeviceGone;
         }
 
         #region Singleton
@@ -661,6 +663,10 @@ namespace TELTANEX.VALRIBEX.Storage
         private bool SetMatched(IAddressableDevice node, bool match)
         {
             node.IsMatched = match;
+            if (node is Node)
+            {
+                UpdateOnline((Node)node);
+            }
             IsMatchedChanged?.Invoke(node);
             return true;
         }

@@ -53,6 +53,21 @@ namespace LoadSimApp.Tests
             typeof(LoadSimForm).GetMethod("LoadFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Venue, null, null });
         }
 
+        /// <summary>
+        /// Networking on 127.0.0.1, started from the form's Network menu (once a run).
+        /// </summary>
+        public static void StartNetworking()
+        {
+            if (Form.NetworkingStarted)
+            {
+                return;
+            }
+            var network = (ToolStripMenuItem)typeof(LoadSimForm).GetField("networkToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            network.DropDownItems.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().Single(i => i.Text == "127.0.0.1").Checked = true;
+            typeof(LoadSimForm).GetMethod("_normalStart_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
+            Assert.That(Form.NetworkingStarted, Is.True);
+        }
+
         [OneTimeTearDown]
         public void Close()
         {

@@ -34,10 +34,7 @@ namespace LoadSimApp.Tests
         public void StartNetworking()
         {
             _form = Simulator.Form;
-            var network = (ToolStripMenuItem)typeof(LoadSimForm).GetField("networkToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
-            network.DropDownItems.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().Single(i => i.Text == "127.0.0.1").Checked = true;
-            typeof(LoadSimForm).GetMethod("_normalStart_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, new object[] { null, EventArgs.Empty });
-            Assert.That(_form.NetworkingStarted, Is.True);
+            Simulator.StartNetworking();
 
             _connection = new Router.GUIConnection(Controller, new IPEndPoint(IPAddress.Loopback, 0));
             _connection.AddRoute(0xFFFF, new IPEndPoint(IPAddress.Loopback, Router.HiQnetPort));
@@ -53,7 +50,7 @@ namespace LoadSimApp.Tests
             _connection.Dispose();
         }
 
-        private static void Wait(Func<bool> done)
+        internal static void Wait(Func<bool> done)
         {
             for (int i = 0; i < 100 && !done(); i++)
             {
@@ -100,6 +97,71 @@ namespace LoadSimApp.Tests
             _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 5f) }, amp);
             Wait(() => changes.Count >= 2);
             Assert.That(changes, Is.EqualTo(new object[] { 3f, 5f }));
+        }
+    }
+
+    /// <summary>
+    /// The Shell's part against the simulator's devices on loopback: the node collection manager as the
+    /// Shell's StorageModule makes it (its installation directory's StaticRoutes.txt points at this machine),
+    /// the network started as the shell's start starts it, the venue's two devices, the Online mode entered
+    /// (the shell sets OnlineMode) and a device matched as the match step does; a user's change reaches it.
+    /// </summary>
+    [TestFixture]
+    public class GoOnlineTests
+    {
+        [Test]
+        public void AMatchedVenueDeviceFoundOnTheNetworkGoesOnlineAndTakesAUsersChange()
+        {
+            Simulator.StartNetworking();
+            NodeCollectionManager simulator = NodeCollectionManager.Instance;
+            string installDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(installDir);
+            File.WriteAllText(Path.Combine(installDir, "StaticRoutes.txt"), "127.0.0.1 1\n");
+            Router.GlobalNetwork.Port = 0; // the simulator holds the HiQnet port of the loopback
+            try
+            {
+                NodeCollectionManager.CreateInstance(new NodeAggregatorArgs
+                {
+                    products = NodeCollectionManager.ProductSet,
+                    networkPrefs = new Preferences { AppIQNetAddrInfo = 0xF002 },
+                    installDir = installDir
+                });
+                NodeCollectionManager venue = NodeCollectionManager.Instance;
+                var left = (Node)venue.CreateProduct("Left", "VT4888DP-DA", 12, null);
+                var right = (Node)venue.CreateProduct("Right", "VT4880ADP-DA", 13, null);
+                INetworkInitializer network = venue;
+                Assert.IsTrue(network.Startup(false));
+                network.OnlineMode = false;
+                NetworkingTests.Wait(() => venue.OnlineDeviceCount >= 2);
+                Assert.IsTrue(venue.AreThereAnyMatchableDevices());
+
+                network.OnlineMode = true;
+                Assert.IsFalse(left.Online);
+                Assert.IsTrue(venue.MatchDevice(12, true));
+                Assert.IsTrue(left.Online);
+                Assert.IsFalse(right.Online);
+
+                // AmpInfo's first rotary encoder, changed as a panel's control changes it.
+                var amp = new IQNetAddress(12, 0x010100);
+                left.FindObjectByAddressLegacy(amp).StateVariables[14].SetValue(this, 7f);
+                var sim = typeof(LoadSimForm).GetField("_loadSim", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
+                var bots = typeof(LoadSim).GetField("_nodeBots", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sim);
+                var device = (NodeBot)bots.GetType().GetMethod("GetNodeBot", new[] { typeof(ushort) }).Invoke(bots, new object[] { (ushort)12 });
+                StateVariable simulated = device.Device.FindObjectByAddressLegacy(amp).StateVariables[14];
+                NetworkingTests.Wait(() => Equals(simulated.Value, 7f));
+                Assert.AreEqual(7f, simulated.Value);
+
+                network.OnlineMode = false;
+                Assert.IsFalse(left.Online);
+                network.StopNetwork();
+            }
+            finally
+            {
+                typeof(NodeCollectionManager).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, simulator);
+                Router.GlobalNetwork.Port = Router.HiQnetPort;
+                StaticRouteCollection.GetInstance().Clear();
+                Directory.Delete(installDir, true);
+            }
         }
     }
 }
