@@ -51,6 +51,7 @@ namespace Shell
             this.Bind<IThirdPartyNodeViewModel>().To<ThirdPartyNodeViewModel>().InTransientScope();
             this.Bind<IPassiveDeviceViewModel>().To<PassiveDeviceViewModel>().InTransientScope();
             this.Bind<IBlankDeviceViewModel>().To<BlankDeviceViewModel>().InTransientScope();
+            this.Bind<ICollectionViewModel>().To<CollectionViewModel>().InTransientScope();
             this.Bind<IDeviceViewerViewModel>().To<DeviceViewerViewModel>().InSingletonScope();
             this.Bind<IRouteAudioViewModel>().To<RouteAudioViewModel>().InSingletonScope();
             this.Bind<IOfflineRouteAudioViewModel>().To<OfflineRouteAudioViewModel>().InSingletonScope();

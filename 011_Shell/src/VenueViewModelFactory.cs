@@ -120,6 +120,14 @@ namespace Shell
                                                         new Tuple<string, object>("parent", parent)) as IVenueObject;
             }         
 
+            // A room, a rack or an array.
+            if (model is INodeCollection)
+            {
+                return CompositionRoot.Instance.Resolve(typeof(ICollectionViewModel),
+                                                        new Tuple<string, object>("model", model),
+                                                        new Tuple<string, object>("parent", parent)) as IVenueObject;
+            }
+
             return null;
         }
 

@@ -535,12 +535,12 @@ namespace TELTANEX.VALRIBEX.Storage
 
         /// <summary>
         /// Makes a speaker array named name, with the next free container id, in the folder at
-        /// parentPath: a ground stack, a circuited array, or a plain one.
+        /// parentPath: a ground stack, a circuited (flown) array, or a plain one.
         /// </summary>
         public NodeCollection AddContainer(string parentPath, Point location, string name, bool circuitable, bool groundStack)
         {
             GriddedNodeCollection array = groundStack ? new StackableSpeakerContainer(name, null, circuitable, true)
-                : circuitable ? new CircuitableGriddedNodeCollection(name, true, null)
+                : circuitable ? new ArrayModel(name, null)
                 : new GriddedNodeCollection(name, null);
             array.ID = GetUniqueContainerId();
             array.LocationHint = location;

@@ -12,6 +12,21 @@ using Venue.ViewModels;
 namespace Shell.Tests
 {
     /// <summary>
+    /// The venue shows each device added to it by its view model, which takes the route-audio helper; the helper takes
+    /// WPF's drag events, so under Mono the device view models get none.
+    /// </summary>
+    [SetUpFixture]
+    public class WithoutRouteAudioHelper
+    {
+        [OneTimeSetUp]
+        public void RebindRouteAudioHelper()
+        {
+            typeof(CompositionRoot).GetMethod("RebindToConstant").MakeGenericMethod(Type.GetType("Foundation.Interfaces.IRouteAudioDeviceHelper, Foundation"))
+                .Invoke(CompositionRoot.Instance, new object[] { false, null });
+        }
+    }
+
+    /// <summary>
     /// The main window's venue and products panes as the kernel builds them; their views (WPF) hand the drop and the
     /// double click to these view models.
     /// </summary>
@@ -37,9 +52,6 @@ namespace Shell.Tests
             FormProxy shown = null;
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
             CompositionRoot.Instance.RebindToConstant<IControlPanelFactory>(false, new ControlPanelFactory(display.Object));
-            // The route-audio helper takes WPF's drag events: under Mono the device view models get none.
-            typeof(CompositionRoot).GetMethod("RebindToConstant").MakeGenericMethod(Type.GetType("Foundation.Interfaces.IRouteAudioDeviceHelper, Foundation"))
-                .Invoke(CompositionRoot.Instance, new object[] { false, null });
             var products = Kernel<IProducts>();
             products.GetModels(Kernel<ProductInfoCollection>());
             var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
@@ -65,6 +77,45 @@ namespace Shell.Tests
                 venue.RemoveAllElements();
                 if (device != null)
                     NodeCollectionManager.Instance.RemoveNode((Node)device);
+            }
+        }
+
+        /// <summary>
+        /// A room, a rack and an array added from the define-venue ribbon and a device put into the rack through the venue
+        /// model are on the venue by their view models; a device removed leaves it. The array is the ArrayModel that the
+        /// explorer item factory gives its item to (the venue explorer mediator asks it on each adding; the items are WPF).
+        /// </summary>
+        [Test]
+        public void WhatTheVenueModelAddsIsOnTheVenueAndInTheExplorer()
+        {
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
+            var ribbon = new RibbonViewModels.DefineVenueViewModel(null, Kernel<IStateMachine>(), Kernel<IVenueModel>()); // the ribbon (null) is WPF
+            NodeCollection root = NodeCollectionManager.Instance.RootNodeCollection;
+            try
+            {
+                ribbon.AddRoom();
+                ribbon.AddRack();
+                ribbon.AddArray();
+                INodeCollection rack = root.AllCollections.OfType<Rack>().Single();
+                IVenueDevice device = Kernel<IVenueModel>().CreateAndInsertDevice(Kernel<ProductInfoCollection>().FindProductName("DSi"), rack.Key);
+                var added = root.AllCollections.Cast<IVenueItem>().Concat(new[] { device }).ToList();
+
+                CollectionAssert.AreEquivalent(added.Select(i => i.Key), venue.Items.Select(i => i.Key), "on the venue");
+                var onVenue = (DeviceViewModel)venue.Find(device.Key);
+                Assert.AreSame(device, onVenue.Model);
+                Assert.AreEqual("VenueSynchronizationViewModel", onVenue.NetworkSynchronization.GetType().Name, "its synchronization on the venue");
+                CollectionAssert.AreEquivalent(new[] { typeof(RoomModel), typeof(Rack), typeof(ArrayModel) }, root.AllCollections.Select(c => c.GetType()));
+
+                Kernel<IVenueModel>().RemoveAndDeleteDevice(device.Key);
+                Assert.IsNull(venue.Find(device.Key));
+            }
+            finally
+            {
+                venue.RemoveAllElements();
+                foreach (INodeCollection folder in root.AllCollections.ToList())
+                    NodeCollectionManager.Instance.RemoveCollection(folder);
             }
         }
     }

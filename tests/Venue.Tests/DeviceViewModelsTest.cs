@@ -16,6 +16,8 @@ namespace Venue.Tests
     [TestFixture]
     public class DeviceViewModelsTest
     {
+        private static readonly INetworkSynchronizationVmFactory Sync = new Mock<INetworkSynchronizationVmFactory>().Object;
+
         private class ShowLEDs : IShowMatchedLEDsChangedMessage
         {
             public bool IsShowingMatchedLEDs { get; set; }
@@ -32,7 +34,7 @@ namespace Venue.Tests
             var mediator = new NonHiQnetDeviceStateMediator(events, stateMachine.Object);
 
             var device = new ThirdPartyNodeViewModel(new Mock<IVenueDevice>().Object, null, null, null, events, null, null, null, null, null,
-                stateMachine.Object, null, null, null, mediator, null);
+                stateMachine.Object, null, null, Sync, mediator, null);
             Assert.AreSame(mediator, device.DeviceStateMediator);
             stateMachine.Verify(s => s.Subscribe(mediator, MainWorkflow.Offline));
             Assert.AreEqual(DeviceStateType.Disabled, mediator.DeviceState);
@@ -64,19 +66,19 @@ namespace Venue.Tests
             var bundles = cobranet.As<IHaveCobranetBundles>();
             bundles.SetupProperty(b => b.CM1Meters);
             var soundweb = new CobranetSoundwebDeviceViewModel(cobranet.Object, null, null, null, null, null, null, null, null, null, null, null,
-                null, null, null, null, null, null, mediator);
+                null, null, null, Sync, null, null, mediator);
             soundweb.CM1Meters = OnOff.On;
             Assert.AreEqual(OnOff.On, bundles.Object.CM1Meters);
 
             var amp = new Mock<IVenueDevice>();
             var avb = amp.As<ISupportAVB>();
             avb.SetupProperty(a => a.AvbStreamMode);
-            var calnoRo = new CalnoRoDViewModel(amp.Object, null, null, null, null, null, null, null, null, null, null, null, null, null, mediator, null);
+            var calnoRo = new CalnoRoDViewModel(amp.Object, null, null, null, null, null, null, null, null, null, null, null, null, Sync, mediator, null);
             calnoRo.AvbStreamMode = (AvbStreamMode)1;
             Assert.AreEqual((AvbStreamMode)1, avb.Object.AvbStreamMode);
 
             var thirdParty = new ThirdPartyNodeViewModel(new Mock<IVenueDevice>().Object, null, null, null, null, null, null, null, null, null, null,
-                null, null, null, mediator, null);
+                null, null, Sync, mediator, null);
             thirdParty.ShouldShowIPAddress = true;
             Assert.IsFalse(thirdParty.ShouldShowIPAddress);
             var options = new Mock<IVenueDisplayOptions>().Object;

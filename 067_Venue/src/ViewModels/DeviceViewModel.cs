@@ -1,22 +1,19 @@
-using System;
-using System.Collections;
-using System.Windows;
 using System.Windows.Input;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
+using Foundation.Interfaces.Application;
 using Foundation.Interfaces.Factories;
 
 namespace Venue.ViewModels
 {
     /// <summary>
     /// A device on a venue surface: its model's name, class and address, the state its state
-    /// mediator works out, and the device panel it opens. It is the device's object on the venue
-    /// surface: found by the device's key, standing where the device stands, selected and
-    /// moved there. The view model lives while its device is in the venue; disposing it (the
-    /// device removed) disposes the mediator.
+    /// mediator works out, its synchronization on the venue, the route audio dropped on it and the
+    /// device panel it opens. The view model lives while its device is in the venue; disposing it
+    /// (the device removed) disposes the mediator.
     /// </summary>
-    public class DeviceViewModel : PropertyChangedBase, IDeviceViewModel, IVenueObject
+    public class DeviceViewModel : VenueItemViewModel, IDeviceViewModel, IRouteAudioSupport
     {
         protected readonly IVenueDevice _model;
         protected readonly ISurface _parent;
@@ -30,6 +27,7 @@ namespace Venue.ViewModels
             ProductInfoCollection prodInfo, INodeAggregator nodeAggregator, IFormFactory formFactory, IStateMachine stateMachine,
             INodeEvents ncmEvents, IFTPClientFactory ftpClientFactory, INetworkSynchronizationVmFactory synchronizationVmFactory,
             IDeviceStateMediator deviceStateMediator)
+            : base(model)
         {
             _model = model;
             _parent = parent;
@@ -37,7 +35,26 @@ namespace Venue.ViewModels
             _controlPanelFactory = controlPanelFactory;
             _stateMachine = stateMachine;
             _deviceStateMediator = deviceStateMediator;
+            AudioDeviceHelper = routeAudioDeviceHelper;
+            if (routeAudioDeviceHelper != null)
+            {
+                routeAudioDeviceHelper.VenueDevice = model;
+            }
+            var node = model as INode;
+            NetworkSynchronization = node != null
+                ? synchronizationVmFactory.CreateNodeSynchronization(node.Address, NetworkSynchronizationType.Venue)
+                : synchronizationVmFactory.CreateNonNetworkSynchronization(model.Key, NetworkSynchronizationType.Venue);
         }
+
+        /// <summary>
+        /// Routes the audio of a device dragged onto this one to it.
+        /// </summary>
+        public IRouteAudioDeviceHelper AudioDeviceHelper { get; private set; }
+
+        /// <summary>
+        /// The venue's synchronization view model of the device (INetworkSynchronizationVmFactory).
+        /// </summary>
+        public object NetworkSynchronization { get; private set; }
 
         public IVenueDevice Model
         {
@@ -55,16 +72,6 @@ namespace Venue.ViewModels
         public virtual string ClassName
         {
             get { return _model.ClassName; }
-        }
-
-        public virtual string Name
-        {
-            get { return _model.Name; }
-            set
-            {
-                _model.Name = value;
-                NotifyOfPropertyChange(() => Name);
-            }
         }
 
         /// <summary>
@@ -93,8 +100,6 @@ namespace Venue.ViewModels
             get { return _parent == null || !_parent.IsKioskModeActive; }
         }
 
-        public IVenueDisplayOptions DisplayOptionsProxy { get; set; }
-
         public virtual void HandleDoubleClick(MouseButtonEventArgs e)
         {
             LaunchPanel();
@@ -111,76 +116,15 @@ namespace Venue.ViewModels
             }
         }
 
-        public virtual void Dispose()
+        public override void Dispose()
         {
             _deviceStateMediator.Dispose();
         }
 
-        #region On the venue surface
-        private bool _isSelected;
-        private readonly ArrayList _noProperties = new ArrayList();
-
-        public IVenueElementKey Key
+        public override DeviceContainerType ContainerType
         {
-            get { return _model.Key; }
+            get { return DeviceContainerType.None; }
         }
-
-        public Point Location
-        {
-            get { return new Point(_model.LocationHint.X, _model.LocationHint.Y); }
-            set
-            {
-                _model.LocationHint = new System.Drawing.Point((int)value.X, (int)value.Y);
-                NotifyOfPropertyChange(() => Location);
-            }
-        }
-
-        public Point DoLocationChange(Point newLocation)
-        {
-            Location = newLocation;
-            return Location;
-        }
-
-        public bool IsSelected
-        {
-            get { return _isSelected; }
-            set { _isSelected = value; NotifyOfPropertyChange(() => IsSelected); }
-        }
-
-        public bool IsSelectable { get { return true; } }
-        public int ExclusiveSelectionPriority { get { return 0; } }
-        public Rect RectangleBounds { get { return new Rect(Location, new Size(1, 1)); } }
-        public Rect ExtendedRectangleBounds { get { return RectangleBounds; } }
-        public bool IsVisible { get { return _model.IsVisible; } set { _model.IsVisible = value; } }
-        public int ZIndex { get { return _model.ZIndex; } set { _model.ZIndex = value; } }
-        public bool CanMove { get { return true; } }
-        public bool CanDelete { get { return true; } }
-        public bool CanCutAndCopy { get { return true; } }
-        public double SurfaceScale { get; set; } = 1;
-        public DeviceContainerType ContainerType { get { return DeviceContainerType.None; } }
-        public IVenueDisplayOptions DisplayOptions { get { return DisplayOptionsProxy; } }
-        public ArrayList HiddenProperties { get { return _noProperties; } }
-        public ArrayList FactoryHiddenProperties { get { return _noProperties; } }
-        public ArrayList DynamicHiddenProperties { get { return _noProperties; } }
-
-        public bool IsHiddenProperty(string propertyName)
-        {
-            return false;
-        }
-
-        public void ResetContextMenu()
-        {
-        }
-
-        public virtual void Handle(IModeChangedMessage message)
-        {
-        }
-
-        public bool Equals(IVenueObject other)
-        {
-            return other != null && Equals(Key, other.Key);
-        }
-        #endregion
     }
 
     /// <summary>

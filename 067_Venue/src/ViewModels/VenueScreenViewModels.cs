@@ -26,6 +26,8 @@ namespace Venue.ViewModels
             _viewModels = viewModels;
             DisplayName = "Venue";
             nodeEvents.IsMatchedChanged += node => MatchedCountChanged();
+            nodeEvents.ElementAdded += AddElementFromStream;
+            nodeEvents.ElementRemoved += item => RemoveElement(Find(item.Key));
         }
 
         /// <summary>
@@ -50,11 +52,12 @@ namespace Venue.ViewModels
         }
 
         /// <summary>
-        /// The item's view model joins the venue's items; an item that has none is not shown.
+        /// The item's view model joins the venue's items, once: each item added to the venue (the node events), and
+        /// each read from a venue file; an item that has none is not shown.
         /// </summary>
         public void AddElementFromStream(IVenueItem item)
         {
-            IVenueObject viewModel = _viewModels.Create(item, this as ISurface);
+            IVenueObject viewModel = Find(item.Key) == null ? _viewModels.Create(item, this as ISurface) : null;
             if (viewModel != null)
             {
                 Items.Add(viewModel);
@@ -62,19 +65,27 @@ namespace Venue.ViewModels
         }
 
         /// <summary>
+        /// The view model of an item removed from the venue leaves it.
+        /// </summary>
+        private void RemoveElement(IVenueObject viewModel)
+        {
+            if (viewModel != null)
+            {
+                Items.Remove(viewModel);
+                _viewModels.Release(viewModel);
+            }
+        }
+
+        /// <summary>
         /// What is dropped on the venue at the point: a product (the products pane's drag data) becomes a device of the
-        /// venue there, shown by its view model.
+        /// venue there, shown by its view model as it is added.
         /// </summary>
         public void Drop(object data, System.Windows.Point position)
         {
             var product = data as IProductInfo;
             if (product != null)
             {
-                IVenueDevice device = _venue.CreateAndInsertDevice(product, null, new System.Drawing.Point((int)position.X, (int)position.Y));
-                if (device != null)
-                {
-                    AddElementFromStream(device);
-                }
+                _venue.CreateAndInsertDevice(product, null, new System.Drawing.Point((int)position.X, (int)position.Y));
             }
         }
 
