@@ -7,6 +7,7 @@ namespace Venue.Views
         /// </summary>
         public TimeZoneSettingsView()
         {
+            InitializeComponent();
         }
     }
 }
