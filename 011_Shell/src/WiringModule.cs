@@ -55,6 +55,8 @@ namespace Shell
             this.Bind<ICobranetCommunicationService>().To<CobranetCommunicationService>().InSingletonScope();
             this.Bind<IDockNameChangeNotifier>().To<DockNameChangeNotifier>().InSingletonScope();
             this.Bind<IManualWireDrawingViewModel>().To<ManualWireDrawingViewModel>().InTransientScope();
+            this.Bind<IDockNotificationService>().To<DockNotificationService>().InSingletonScope();
+            this.Bind<IHiQnetLinkServicePackage>().To<HiQnetLinkServicePackage>().InSingletonScope();
             // Transient, so each request gets a new connector index rather than a shared one.
             this.Bind<IConnectorsIndexedByLocation>().To<ConnectorsIndexedByLocation>().InTransientScope();
         }

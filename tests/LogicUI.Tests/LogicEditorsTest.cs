@@ -87,7 +87,7 @@ namespace LogicUI.Tests
             var parent = new Mock<IVenueElementKey>().Object;
             var own = new Mock<IVenueElementKey>().Object;
             Func<IWireSurfaceScreenKey, LogicSubConfigurationSurfaceViewModel> surface = key => new LogicSubConfigurationSurfaceViewModel(key,
-                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, new Mock<ICommonRemoteFactory>().Object, null, null, null,
                 null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
             var nested = surface(new SubConfigurationScreenKey(own, parent));
