@@ -32,8 +32,10 @@ namespace DPDA
             node = (DPDABase)CrownUtils.GetFirstValidNode(_NodeList);
             channels = node.channels;
             initHelpEvents();
-            initEQ();
+            // The SLM binds to the first speaker, whose channels these are; the EQ's set-up leaves
+            // node on the last one.
             initSLM();
+            initEQ();
             foreach (DPDABase speaker in _NodeList.Select(pn => pn.GetNode()).OfType<DPDABase>())
             {
                 foreach (StateVariable sv in speaker.GetObject((byte)DPDAPanels.ArrayEqFilters, (byte)DPDAObjects.EqFilters6).StateVariables.Collection)

@@ -328,5 +328,20 @@ namespace DPDA.Tests
             Assert.AreEqual(-4.0, Convert.ToDouble(gainA.Value), 1e-6);
             Assert.AreEqual(-4.0, Convert.ToDouble(gainB.Value), 1e-6);
         }
+
+        /// <summary>
+        /// The array master with a three-output VT4889 before a two-output VT4880: it opens, and
+        /// its SLM results are the first speaker's, its third channel's included.
+        /// </summary>
+        [Test]
+        public void ArrayMasterOpensWithAThreeOutputSpeakerFirst()
+        {
+            DPDABase a = Speaker("VT4889ADP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4880ADP-DA 2", "VT4880ADP-DA", 0, null);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(151) && t.SupportedNodes.Contains(155));
+            Form panel = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            var result = Find<TeltaNexPanel>(panel, "pnlCh3SLMFreqResult");
+            a.GetObject((byte)DPDAPanels.Slm, (byte)DPDAObjects.Slm, 3).StateVariables[DPDASVs.Slm.FreqRespPassFail].SetValue(null, 1);
+            Assert.IsNotNull(result.BackgroundImage);
+        }
     }
 }
