@@ -782,18 +782,26 @@ namespace TELTANEX.VALRIBEX.Storage
                     prefix = "m";
                 }
             }
-            string text = string.IsNullOrEmpty(format) ? d.ToString(CultureInfo.InvariantCulture) : d.ToString(format, CultureInfo.InvariantCulture);
+            // Without a format a value shows as its own type writes it: a float with a float's digits.
+            string text = !string.IsNullOrEmpty(format) ? d.ToString(format, CultureInfo.InvariantCulture)
+                : value is float ? ((float)d).ToString(CultureInfo.InvariantCulture) : d.ToString(CultureInfo.InvariantCulture);
             return appendAttribute ? text + prefix + UnitSymbol(unit) : text + prefix;
         }
 
         /// <summary>
-        /// Reads text typed by a user in the given unit: a number, an optional metric prefix and an
-        /// optional unit symbol, spaces and case aside. For Hz, "m" reads as mega. Text that isn't a
-        /// number reads as 0.
+        /// Reads text typed by a user in the given unit: one of the variable's value names (as
+        /// FormatValue writes them), or a number, an optional metric prefix and an optional unit
+        /// symbol, spaces and case aside. For Hz, "m" reads as mega. Other text reads as 0 (the
+        /// controls set none).
         /// </summary>
         private double ParseUnitString(string text, eSvUnits unit)
         {
             string s = (text ?? string.Empty).Trim();
+            int named = UnitStrings == null ? -1 : Array.FindIndex(UnitStrings, n => string.Equals(n, s, StringComparison.OrdinalIgnoreCase));
+            if (named >= 0)
+            {
+                return named + System.Convert.ToDouble(_min ?? 0, CultureInfo.InvariantCulture);
+            }
             string symbol = UnitSymbol(unit);
             // "m" as a symbol is told from the mega and milli prefixes by its case.
             StringComparison comparison = unit == eSvUnits.m ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;

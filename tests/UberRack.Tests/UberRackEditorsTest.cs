@@ -161,5 +161,30 @@ namespace UberRack.Tests
             Assert.AreSame(Object("Notch").StateVariables[8], Control<TeltaNexSliderH>("FrequencySlider").SV);
             Assert.AreEqual("Filter 3", Control<Label>("FilterLabel").Text);
         }
+
+        /// <summary>
+        /// Text typed into the PEQ's level box that is no value leaves the band's gain as it was,
+        /// and the box shows the gain; the Gate's boxes show a float value as the float it is.
+        /// </summary>
+        [Test]
+        public void TextBoxesShowWhatTheVariableHolds()
+        {
+            Open("PEQ6", FormTypes.TypeNormal);
+            var level = Control<TeltaNexTextBox>("LevelTextBox");
+            StateVariable gain = level.SV;
+            gain.SetValue(this, 6.0);
+            TextBox box = level.Controls.OfType<TextBox>().Single();
+            box.Focus();
+            box.Text = "abc";
+            level.UpdateStateVariable();
+            Assert.AreEqual(6.0, gain.UnitValue, 1e-6);
+            Assert.AreEqual("6dB", box.Text);
+            _editor.Close();
+
+            Open("Gate", FormTypes.TypeNormal);
+            var threshold = Control<TeltaNexTextBox>("teltaNexTextBox1");
+            threshold.SV.SetValue(this, -49.6f);
+            Assert.AreEqual("-49.6" + StateVariable.UnitSymbol(threshold.SV.UnitType), threshold.Controls.OfType<TextBox>().Single().Text);
+        }
     }
 }

@@ -183,6 +183,8 @@ namespace TELTANEX.VALRIBEX.Controls
                 SetValueText(_box.Text);
             }
             OnValueChanged();
+            // The box shows what the variable took, also while it keeps the focus.
+            _box.Text = ValueText;
             StateVariableValueChanged();
         }
 

@@ -366,7 +366,7 @@ namespace TELTANEX.VALRIBEX.Controls
         protected void SetValueText(string text)
         {
             StateVariable sv = GetPrimarySV();
-            if (sv != null && sv.IsWriteable)
+            if (sv != null && sv.IsWriteable && ReadsAsValue(sv, text))
             {
                 // As SetSVValue: a master panel's control sets its state variable on every device.
                 foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
@@ -374,6 +374,17 @@ namespace TELTANEX.VALRIBEX.Controls
                     target.SetUnitString(target.UnitType, text);
                 }
             }
+        }
+
+        /// <summary>
+        /// Whether the text stands for a value of the state variable: any text for a text, a
+        /// number or one of its value names for a number.
+        /// </summary>
+        private static bool ReadsAsValue(StateVariable sv, string text)
+        {
+            double d;
+            string typed = (text ?? string.Empty).Trim();
+            return !IsNumber(sv) || MinMaxItem.TryParse(typed, out d) || (sv.UnitStrings ?? new string[0]).Contains(typed, System.StringComparer.OrdinalIgnoreCase);
         }
 
         /// <summary>
