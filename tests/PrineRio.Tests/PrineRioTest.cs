@@ -178,5 +178,24 @@ namespace PrineRio.Tests
             CollectionAssert.AreEqual(new[] { _amp1.objXOver[0], _amp2.objXOver[0] },
                 ((TELTANEX.VALRIBEX.Graphs.Bandpass_Params[])curve.Parameters).Select(p => p._HighpassFrequencySVI.OBJ).ToArray());
         }
+
+        /// <summary>
+        /// The input icon opens the master input window; a click on the source selector's second
+        /// cell ("Sum") sets both amplifiers' source to it.
+        /// </summary>
+        [Test]
+        public void InputSourceClickSetsBothAmplifiers()
+        {
+            Form input = OpenFrom<XTi2MasterInputForm>(OpenMaster("XTi 2 Master"), "piInput1");
+            var source = Find<TeltaNexRadBtns>(input, "rbSourceSelect");
+            StateVariable sv1 = _amp1.objAmpInput.StateVariables[(ushort)AMP_INPUT.SOURCE];
+            Assert.AreEqual("Sum", sv1.UnitStrings[1]);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(source, new object[] { new MouseEventArgs(MouseButtons.Left, 1, source.Width / 2, source.Height / 2, 0) });
+            foreach (XTi2 amp in new[] { _amp1, _amp2 })
+            {
+                Assert.AreEqual("Sum", amp.objAmpInput.StateVariables[(ushort)AMP_INPUT.SOURCE].ParameterValue);
+            }
+        }
     }
 }
