@@ -555,8 +555,19 @@ namespace TELTANEX.VALRIBEX.Networking
             Send(METHODS.IQMSG_MULTISVSUBSCRIBESTRING, Dest, Src, Flags, W().Address(Address).Bytes(Ids(SubscriptionsList).ToArray()));
         public bool SendMultiSvUnSubscribe(IQNetAddress Address, ushort[] SubscriptionList, IQNetAddress Dest) => SendMultiSvUnSubscribe(Address, SubscriptionList, Dest, null, 0);
         public bool SendMultiSvUnSubscribe(IQNetAddress Address, ushort[] SubscriptionList, IQNetAddress Dest, IQNetAddress Src) => SendMultiSvUnSubscribe(Address, SubscriptionList, Dest, Src, 0);
-        public bool SendMultiSvUnSubscribe(IQNetAddress Address, ushort[] SubscriptionList, IQNetAddress Dest, IQNetAddress Src, ushort Flags) =>
-            Send(METHODS.IQMSG_MULTISVUNSUBSCRIBE, Dest, Src, Flags, W().Address(Address).Bytes(Ids(SubscriptionList).ToArray()));
+        /// <summary>
+        /// SubscriptionList holds each subscription's subscribee and subscriber ID one after the other;
+        /// the count sent is that of the subscriptions.
+        /// </summary>
+        public bool SendMultiSvUnSubscribe(IQNetAddress Address, ushort[] SubscriptionList, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+        {
+            HiQnetWriter w = W().Address(Address).U16(SubscriptionList.Length / 2);
+            foreach (ushort id in SubscriptionList)
+            {
+                w.U16(id);
+            }
+            return Send(METHODS.IQMSG_MULTISVUNSUBSCRIBE, Dest, Src, Flags, w);
+        }
 
         public bool SendRecall(byte action, ushort storeNumber, IQNetAddress Dest) => SendRecall(action, storeNumber, Dest, null, 0);
         public bool SendRecall(byte action, ushort storeNumber, IQNetAddress Dest, IQNetAddress Src) => SendRecall(action, storeNumber, Dest, Src, 0);
@@ -785,8 +796,15 @@ namespace TELTANEX.VALRIBEX.Networking
                     }), dest, src, flags);
                     break;
                 case METHODS.IQMSG_MULTISVUNSUBSCRIBE:
+                    // A count of subscriptions, each a subscribee and a subscriber ID: the list is the
+                    // pairs one after the other.
                     IQNetAddress unsubscriber = r.Address();
-                    ReceiveMultiSvUnsubscribe?.Invoke(unsubscriber, r.List(x => x.U16()), dest, src, flags);
+                    ushort[] pairs = new ushort[r.U16() * 2];
+                    for (int i = 0; i < pairs.Length; i++)
+                    {
+                        pairs[i] = r.U16();
+                    }
+                    ReceiveMultiSvUnsubscribe?.Invoke(unsubscriber, pairs, dest, src, flags);
                     break;
                 case METHODS.IQMSG_SVSUBSCRIBEALL:
                     IQNetAddress subscriber = r.Address();

@@ -101,5 +101,50 @@ namespace LoadSimApp.Tests
             Wait(() => changes.Count >= 2);
             Assert.That(changes, Is.EqualTo(new object[] { 3f, 5f }));
         }
+
+        /// <summary>
+        /// A controller subscribed to the speaker's encoders 14 and 15 unsubscribes both in one
+        /// message and gets no more changes of 15.
+        /// </summary>
+        [Test]
+        public void StateVariablesUnsubscribedInOneMessage()
+        {
+            var amp = new IQNetAddress(12, 0x010100);
+            var changes = new List<ushort>();
+            _controller.ReceiveMultiSvSet += (svs, dest, src, flags) => { if (src.node == 12) lock (changes) changes.AddRange(svs.Select(s => s.ID)); };
+            _controller.SendHello(new IQNetAddress(12), 1);
+            Thread.Sleep(200);
+            _controller.SendMultiSvSubscribe(new ushort[] { 14, 15 }.Select(id => new SUBSCRIBE_DATA { SubscribeeID = id, SubscriberAddr = new IQNetAddress(Controller) }).ToArray(), amp);
+            Wait(() => changes.Contains(15));
+
+            _controller.SendMultiSvUnSubscribe(new IQNetAddress(Controller), new ushort[] { 14, 0, 15, 0 }, amp);
+            Thread.Sleep(200);
+            lock (changes) changes.Clear();
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(15, eSvValueTypes.Float, 2f) }, amp);
+            Wait(() => changes.Contains(15));
+            Assert.That(changes, Is.Empty);
+        }
+
+        /// <summary>
+        /// An encoder a controller sets beyond the speaker's encoder range reads as the range's
+        /// top when the speaker is selected in the simulator's list.
+        /// </summary>
+        [Test]
+        public void SpeakerWithAnEncoderSetBeyondItsRangeSelected()
+        {
+            var amp = new IQNetAddress(12, 0x010100);
+            object got = null;
+            _controller.ReceiveMultiSvGetInfo += (svs, dest, src, flags) => { if (src.node == 12 && svs[0].ID == 14) got = svs[0].Val; };
+            _controller.SendMultiSvSet(new[] { new SV_DATA_VAL(14, eSvValueTypes.Float, 456.25f) }, amp);
+            _controller.SendMultiSvGet(new ushort[] { 14 }, amp);
+            Wait(() => got != null);
+
+            var loadSim = (LoadSim)typeof(LoadSimForm).GetField("_loadSim", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+            Assert.That(loadSim.GetDPDAInfo(12).DPDAMechAddrRotaryEnc1SVID, Is.EqualTo(9));
+            var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+            list.SelectedIndex = 0;
+            var encoder = (NumericUpDown)typeof(LoadSimForm).GetField("_dpdaMechAddrRotaryEnc1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+            Assert.That(encoder.Value, Is.EqualTo(9));
+        }
     }
 }
