@@ -741,9 +741,6 @@ namespace DPDA
             this.teltaNexPanel35.Name = "teltaNexPanel35";
             this.teltaNexPanel35.Bounds = new System.Drawing.Rectangle(634, 312, 120, 40);
             this.pnlExtended.Controls.Add(this.teltaNexPanel35);
-            this.widgetPanel.Name = "widgetPanel";
-            this.widgetPanel.Bounds = new System.Drawing.Rectangle(4, 358, 420, 60);
-            this.pnlExtended.Controls.Add(this.widgetPanel);
             this.teltaNexOnOffButton1.Name = "teltaNexOnOffButton1";
             this.teltaNexOnOffButton1.Bounds = new System.Drawing.Rectangle(430, 358, 64, 22);
             this.teltaNexOnOffButton1.Text = "ON OFF BUTTON1";
@@ -1107,25 +1104,35 @@ namespace DPDA
             this.teltaNexSelectorButton18.Bounds = new System.Drawing.Rectangle(44, 218, 34, 20);
             this.tabEQ.Controls.Add(this.teltaNexSelectorButton18);
             this.teltaNexOnOffButton2.Name = "teltaNexOnOffButton2";
-            this.teltaNexOnOffButton2.Bounds = new System.Drawing.Rectangle(84, 218, 64, 22);
+            this.teltaNexOnOffButton2.Bounds = new System.Drawing.Rectangle(0, 4, 64, 22);
             this.teltaNexOnOffButton2.Text = "ON OFF BUTTON2";
-            this.tabEQ.Controls.Add(this.teltaNexOnOffButton2);
+            this.widgetPanel.Controls.Add(this.teltaNexOnOffButton2);
             this.cbFilterType.Name = "cbFilterType";
-            this.cbFilterType.Bounds = new System.Drawing.Rectangle(154, 218, 100, 21);
-            this.tabEQ.Controls.Add(this.cbFilterType);
+            this.cbFilterType.Bounds = new System.Drawing.Rectangle(70, 4, 100, 21);
+            this.widgetPanel.Controls.Add(this.cbFilterType);
             this.spFilterFreq.Name = "spFilterFreq";
-            this.spFilterFreq.Bounds = new System.Drawing.Rectangle(260, 218, 64, 20);
-            this.tabEQ.Controls.Add(this.spFilterFreq);
+            this.spFilterFreq.Bounds = new System.Drawing.Rectangle(176, 4, 64, 20);
+            this.widgetPanel.Controls.Add(this.spFilterFreq);
             this.spFilterGain.Name = "spFilterGain";
-            this.spFilterGain.Bounds = new System.Drawing.Rectangle(330, 218, 64, 20);
-            this.tabEQ.Controls.Add(this.spFilterGain);
+            this.spFilterGain.Bounds = new System.Drawing.Rectangle(246, 4, 64, 20);
+            this.widgetPanel.Controls.Add(this.spFilterGain);
             this.spFilterQSlope.Name = "spFilterQSlope";
-            this.spFilterQSlope.Bounds = new System.Drawing.Rectangle(400, 218, 64, 20);
-            this.tabEQ.Controls.Add(this.spFilterQSlope);
+            this.spFilterQSlope.Bounds = new System.Drawing.Rectangle(316, 4, 64, 20);
+            this.widgetPanel.Controls.Add(this.spFilterQSlope);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Bounds = new System.Drawing.Rectangle(470, 218, 64, 22);
+            this.btnDelete.Bounds = new System.Drawing.Rectangle(386, 4, 64, 22);
             this.btnDelete.Text = "DELETE";
-            this.tabEQ.Controls.Add(this.btnDelete);
+            this.widgetPanel.Controls.Add(this.btnDelete);
+            // The selected band's controls: the graph points them at its curve's state variables.
+            this.widgetPanel.Name = "widgetPanel";
+            this.widgetPanel.Bounds = new System.Drawing.Rectangle(84, 214, 454, 30);
+            this.widgetPanel.WidgetAssignments = new TELTANEX.VALRIBEX.Graphs.WidgetAssignment[] {
+                new TELTANEX.VALRIBEX.Graphs.WidgetAssignment { ControlName = "teltaNexOnOffButton2", ParamNubIndex = (uint)TELTANEX.VALRIBEX.Graphs.ParameterIndex.ACTIVE },
+                new TELTANEX.VALRIBEX.Graphs.WidgetAssignment { ControlName = "cbFilterType", ParamNubIndex = (uint)TELTANEX.VALRIBEX.Graphs.ParameterIndex.FILTER_TYPE },
+                new TELTANEX.VALRIBEX.Graphs.WidgetAssignment { ControlName = "spFilterFreq", ParamNubIndex = (uint)TELTANEX.VALRIBEX.Graphs.ParameterIndex.FREQUENCY },
+                new TELTANEX.VALRIBEX.Graphs.WidgetAssignment { ControlName = "spFilterGain", ParamNubIndex = (uint)TELTANEX.VALRIBEX.Graphs.ParameterIndex.GAIN },
+                new TELTANEX.VALRIBEX.Graphs.WidgetAssignment { ControlName = "spFilterQSlope", ParamNubIndex = (uint)TELTANEX.VALRIBEX.Graphs.ParameterIndex.Q_SLOPE_SHARED } };
+            this.tabEQ.Controls.Add(this.widgetPanel);
             this.tabEQ.Name = "tabEQ";
             this.tabEQ.Text = "EQ";
             this.tabEQ.BackColor = System.Drawing.Color.FromArgb(48, 48, 48);

@@ -343,5 +343,35 @@ namespace DPDA.Tests
             a.GetObject((byte)DPDAPanels.Slm, (byte)DPDAObjects.Slm, 3).StateVariables[DPDASVs.Slm.FreqRespPassFail].SetValue(null, 1);
             Assert.IsNotNull(result.BackgroundImage);
         }
+
+        /// <summary>
+        /// The array master's strip over a VT4880 and a VT4888: its input mute and an output
+        /// fader set every speaker's, and its input meter follows the first speaker's.
+        /// </summary>
+        [Test]
+        public void ArrayMasterStripSetsEverySpeaker()
+        {
+            DPDABase a = Speaker("VT4880ADP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(151) && t.SupportedNodes.Contains(155));
+            Form panel = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+
+            Find<TeltaNexOnOffButton>(panel, "muteBasic").ToogleButtonState();
+            Find<TeltaNexSpinner>(panel, "outputFader1ExtSpinner").SVValue = -6.0;
+            foreach (DPDABase speaker in new[] { a, b })
+            {
+                Assert.AreEqual(1, Convert.ToInt32(speaker.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute].Value));
+                Assert.AreEqual(-6.0, Convert.ToDouble(speaker.GetObject(19, 16, 1).StateVariables[DPDASVs.ProcessingOutput.Fader].Value), 0.01);
+            }
+            Assert.AreSame(a.GetObject(4, 8, 0).StateVariables[7], Find<TeltaNexGradMeter>(panel, "inputRMSBasicGM").SV);
+
+            // The EQ tab's band controls, once shown, show the selected array filter's.
+            var tabs = Find<TabControl>(panel, "tabControl");
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(t => t.Name == "tabEQ");
+            Application.DoEvents();
+            var graph = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(panel, "InputEQGraph");
+            var gain = Find<TeltaNexSpinner>(panel, "spFilterGain");
+            gain.SVValue = 3.0;
+            Assert.AreEqual(3.0, Convert.ToDouble(a.GetObject(9, 27).StateVariables[(ushort)(graph.SelectedCurveIndex * 6 + 4)].Value), 1e-6);
+        }
     }
 }
