@@ -383,7 +383,10 @@ namespace DPDA.Tests
             var graph = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(panel, "InputEQGraph");
             var gain = Find<TeltaNexSpinner>(panel, "spFilterGain");
             gain.SVValue = 3.0;
-            Assert.AreEqual(3.0, Convert.ToDouble(a.GetObject(9, 27).StateVariables[(ushort)(graph.SelectedCurveIndex * 6 + 4)].Value), 1e-6);
+            foreach (DPDABase speaker in new[] { a, b })
+            {
+                Assert.AreEqual(3.0, Convert.ToDouble(speaker.GetObject(9, 27).StateVariables[(ushort)(graph.SelectedCurveIndex * 6 + 4)].Value), 1e-6);
+            }
         }
     }
 }
