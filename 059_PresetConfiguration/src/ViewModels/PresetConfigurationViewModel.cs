@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
 using Caliburn.Micro;
 using Foundation;
@@ -18,8 +19,10 @@ namespace PresetConfiguration.ViewModels
     /// variables it is given and a preset column in a group, and keeps the groups in the venue file
     /// (each group's own XML). Its preset groups hear through it when an object whose parameters they
     /// hold leaves the venue with its device: first that it is being removed, then that it is gone.
+    /// It is the program's preset service (PresetServiceProvider): presets are found, recalled and
+    /// edited through its groups.
     /// </summary>
-    public class PresetConfigurationViewModel : Screen, IPresetConfigurationViewModel, IPresetVenueXMLReadWrite
+    public class PresetConfigurationViewModel : Screen, IPresetConfigurationViewModel, IPresetVenueXMLReadWrite, IRalrarexPresetService
     {
         private const string GroupsElementName = "PresetGroups";
 
@@ -27,19 +30,26 @@ namespace PresetConfiguration.ViewModels
         private readonly IStateVariableStringValidator _svValidator;
         private readonly IRalrarexPresetKeyFactory _keyFactory;
         private readonly List<PresetConfigurationBlockViewModel> _groups = new List<PresetConfigurationBlockViewModel>();
+        private readonly IStateMachine _stateMachine;
         private int _selectedPresetIndex = -1;
 
         public PresetConfigurationViewModel(IEventAggregator events, ISvFieldTypeFinder svFieldTypeFinder, IStateVariableStringValidator svValidator,
-                                            IRalrarexPresetKeyFactory keyFactory)
+                                            IRalrarexPresetKeyFactory keyFactory, IStateMachine stateMachine)
         {
             DisplayName = "Preset Designer";
             _svFieldTypeFinder = svFieldTypeFinder;
             _svValidator = svValidator;
             _keyFactory = keyFactory;
+            _stateMachine = stateMachine;
+            // The provider takes one service; a designer made again (another kernel) takes the place
+            // of the one before.
+            PresetServiceProvider.ResetToDefault();
+            PresetServiceProvider.Instance = this;
             // The groups publish to the venue's aggregator, and a group takes a name only when no
             // other group of the designer holds it.
             PresetConfigurationBlockViewModel.Events = events;
             PresetConfigurationBlockViewModel.NameChangedCheck += name => _groups.Any(group => group.PresetBlockName == name);
+            PresetConfigColumnViewModel.ColumnUpdated += NotifySubscribersOfPresetNameChange;
         }
 
         public ReadOnlyCollection<IPresetConfigurationBlock> PresetGroups
@@ -172,6 +182,136 @@ namespace PresetConfiguration.ViewModels
         public IPresetDeviceXMLWriter DeviceXMLWriter
         {
             get { return PresetsXMLWriterAccessor.Default.DeviceXMLWriter; }
+        }
+
+        #endregion
+
+        #region The preset service
+
+        private readonly List<Tuple<IHandleSoundwebPresetGroupNameChanges, IRalrarexPresetKey>> _groupNameHandlers = new List<Tuple<IHandleSoundwebPresetGroupNameChanges, IRalrarexPresetKey>>();
+        private readonly List<Tuple<IHandlePresetUpdates, IRalrarexPresetKey>> _presetHandlers = new List<Tuple<IHandlePresetUpdates, IRalrarexPresetKey>>();
+        private readonly List<IHandleGeneralPresetEvents> _generalHandlers = new List<IHandleGeneralPresetEvents>();
+        private readonly List<IHandledAllParameterPresetChangedEvents> _allHandlers = new List<IHandledAllParameterPresetChangedEvents>();
+
+        /// <summary>
+        /// Every preset of the designer with its group, group by group in order.
+        /// </summary>
+        private List<Tuple<PresetConfigurationBlockViewModel, PresetConfigColumnViewModel>> AllPresets
+        {
+            get { return _groups.SelectMany(group => group.ParameterPresetsCollection.Select(preset => Tuple.Create(group, preset))).ToList(); }
+        }
+
+        public IRalrarexPresetKey GenerateKeyFromXML(XElement data) { return _keyFactory.MakeKeyFromXml(data); }
+        public IRalrarexPresetKey GenerateKeyFromLegacyXML(XmlTextReader r) { return RalrarexPresetKeyFactory.Instance.MakeKeyFromLegacyXml(r); }
+        public IRalrarexPresetKey GenerateKeyFromString(string key) { return _keyFactory.MakeKeyFromString(key); }
+
+        public void Subscribe(IHandlePresetUpdates handler, IRalrarexPresetKey keyInterestedIn) { _presetHandlers.Add(Tuple.Create(handler, keyInterestedIn)); }
+        public void Unsubscribe(IHandlePresetUpdates handler, IRalrarexPresetKey keyNoLongerInterestedIn) { _presetHandlers.Remove(Tuple.Create(handler, keyNoLongerInterestedIn)); }
+        public void Subscribe(IHandleSoundwebPresetGroupNameChanges handler, IRalrarexPresetKey groupKeyInterestedIn) { _groupNameHandlers.Add(Tuple.Create(handler, groupKeyInterestedIn)); }
+        public void Unsubscribe(IHandleSoundwebPresetGroupNameChanges handler, IRalrarexPresetKey groupKeyNoLongerInterestedIn) { _groupNameHandlers.Remove(Tuple.Create(handler, groupKeyNoLongerInterestedIn)); }
+        public void Subscribe(IHandleGeneralPresetEvents handler) { _generalHandlers.Add(handler); }
+        public void Unsubscribe(IHandleGeneralPresetEvents handler) { _generalHandlers.Remove(handler); }
+        public void Subscribe(IHandledAllParameterPresetChangedEvents handler) { _allHandlers.Add(handler); }
+        public void Unsubscribe(IHandledAllParameterPresetChangedEvents handler) { _allHandlers.Remove(handler); }
+
+        public XElement GetPresetsXML() { return GenerateXML(); }
+        public void LoadPresetsFromXML(XElement presetsXML) { ResetFromXElement(presetsXML); }
+
+        /// <summary>
+        /// The preset's parameters take its values (what its group's preset state variable calls).
+        /// </summary>
+        public void RecallPreset(IRalrarexPresetKey key)
+        {
+            (FindPresetForKey(key) as PresetConfigColumnViewModel)?.RecallPresetValues();
+        }
+
+        public int PresetIndexForKey(IRalrarexPresetKey key)
+        {
+            return AllPresets.FindIndex(preset => preset.Item2.Key.Equals(key));
+        }
+
+        public IPresetFieldModel FindPresetField(IRalrarexPresetKey columnKey, IVenueElementKey svKey)
+        {
+            IPresetConfigurationColumn preset = FindPresetForKey(columnKey);
+            return preset == null ? null : preset.IncludedPresetFields.FirstOrDefault(field => field.SVKey.Equals(svKey));
+        }
+
+        public IPresetConfigurationColumn FindPresetForKey(IRalrarexPresetKey key)
+        {
+            return _groups.Select(group => group.GetColumnWithKey(key)).FirstOrDefault(preset => preset != null);
+        }
+
+        public bool SVInAnyPreset(IDeviceStateVariable sv) { return _groups.Any(group => group.IsSVPresentInBlock(sv)); }
+
+        /// <summary>
+        /// Presets are edited offline only.
+        /// </summary>
+        public bool IsOnline { get { return _stateMachine.IsInMode(MainWorkflow.Online); } }
+        public bool IsReadonly { get { return IsOnline; } }
+        public bool CanShowConfigParameterPresets { get { return !IsOnline; } }
+
+        public void ActivatePresetVM() { Activate(); }
+
+        public void ActivatePresetVM(IRalrarexPresetKey groupKey)
+        {
+            ChangeSelectedPresetIndexWithoutCreatingUndo(_groups.FindIndex(group => group.Key.Equals(groupKey)));
+            Activate();
+        }
+
+        public void ActivatePresetVM(IRalrarexPresetKey groupKey, IRalrarexPresetKey columnKey)
+        {
+            ActivatePresetVM(groupKey);
+            var preset = FindPresetForKey(columnKey) as PresetConfigColumnViewModel;
+            if (preset != null)
+                preset.IsSelected = true;
+        }
+
+        public IFunctionStateVariable FindPresetSV(IRalrarexPresetKey ralrarexPresetKey, IRalrarexPresetKey ralrarexBlockKey)
+        {
+            IPresetConfigurationBlock group = FindPresetBlock(ralrarexBlockKey);
+            return group == null ? null : group.PresetSV;
+        }
+
+        public IPresetConfigurationBlock FindPresetBlock(IRalrarexPresetKey blockKey)
+        {
+            return _groups.FirstOrDefault(group => group.Key.Equals(blockKey));
+        }
+
+        /// <summary>
+        /// The id is the preset's place among all presets, as PresetIndexForKey gives it.
+        /// </summary>
+        public Tuple<IPresetConfigurationBlock, IPresetConfigurationColumn> FindGroupAndColumnFromId(int id)
+        {
+            var presets = AllPresets;
+            return id < 0 || id >= presets.Count ? null : Tuple.Create<IPresetConfigurationBlock, IPresetConfigurationColumn>(presets[id].Item1, presets[id].Item2);
+        }
+
+        public void NotifySubscribersOfPresetGroupNameChange(IRalrarexPresetKey groupKey, string newName, string oldName = "")
+        {
+            _groupNameHandlers.Where(handler => handler.Item2.Equals(groupKey)).ToList().ForEach(handler => handler.Item1.HandlePresetGroupNameChanged(newName));
+            _allHandlers.ToList().ForEach(handler => handler.HandleGroupNameChanged(groupKey, newName, oldName));
+        }
+
+        private void NotifySubscribersOfPresetNameChange(PresetConfigColumnViewModel preset)
+        {
+            _presetHandlers.Where(handler => handler.Item2.Equals(preset.Key)).ToList().ForEach(handler => handler.Item1.HandlePresetNameChanged(preset.Key));
+            _allHandlers.ToList().ForEach(handler => handler.HandlePresetNameChanged(preset.Key));
+        }
+
+        public void NotifySubscribersOfNewPresets(List<IPresetConfigurationColumn> newPresets)
+        {
+            _generalHandlers.ToList().ForEach(handler => handler.HandleNewPresets(newPresets));
+        }
+
+        public List<Tuple<IRalrarexPresetKey, string, string>> PresetKeyGroupnamePresetnameTriplets
+        {
+            get { return AllPresets.Select(preset => Tuple.Create(preset.Item2.Key, preset.Item1.PresetBlockName, preset.Item2.Title)).ToList(); }
+        }
+
+        public bool NodeHasSVsInAnyPreset(IVenueElementKey nodeKey)
+        {
+            return _groups.SelectMany(group => group.ParametersInSet).Select(row => NodeCollectionManager.Instance.GetNodeByAddress(row.SVAccessor.SVAddress.ObjectAddress.node))
+                          .Any(node => node != null && node.Key.Equals(nodeKey));
         }
 
         #endregion
