@@ -13,7 +13,7 @@ namespace PresetConfiguration.ViewModels
     /// One preset of a preset group: a column of the preset table, holding one field per parameter
     /// of the group. Recalling it sets each parameter to its field's value.
     /// </summary>
-    public class PresetConfigColumnViewModel : SelectablePresetViewModel, IPresetConfigurationColumn
+    public class PresetConfigColumnViewModel : SelectablePresetViewModel, IPresetConfigurationColumn, IColumnHeaderViewModel
     {
         private readonly Action<IPresetConfigSelectable> _selectionCallback;
         private string _title;
@@ -65,6 +65,7 @@ namespace PresetConfiguration.ViewModels
         public ushort ID
         {
             get { return (ushort)ColumnNumber; }
+            set { ColumnNumber = value; }
         }
 
         public string Title

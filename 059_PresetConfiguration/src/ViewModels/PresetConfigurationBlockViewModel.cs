@@ -25,6 +25,7 @@ namespace PresetConfiguration.ViewModels
         , INeedSVWrapperUpdates
         , IDoPresetXMLReadWrites
         , IHandle<SoundwebLondonObjectNameChangedMessage>
+        , IParameterPresetsGridViewModel
         , IDisposable
     {
         #region Static Fields/Properties
@@ -164,6 +165,7 @@ namespace PresetConfiguration.ViewModels
             {
                 _scrollViewer.ScrollToRightEnd();
             }
+            NotifyOfPropertyChange(() => Presets);
         }
 
         #endregion
@@ -662,11 +664,11 @@ namespace PresetConfiguration.ViewModels
         }
 
         /// <summary>
-        /// The group shows its presets itself; it has no grid view model.
+        /// The group is its own grid: its presets are the grid's columns, its parameters the rows.
         /// </summary>
         public IParameterPresetsGridViewModel TheGrid
         {
-            get { return null; }
+            get { return this; }
         }
 
         public void DeleteSelectedRow()
@@ -1272,6 +1274,79 @@ namespace PresetConfiguration.ViewModels
 		}
 
 		#endregion
+
+		#region IParameterPresetsGridViewModel
+
+        /// <summary>
+        /// The presets as the grid's headers and their menus name them: "[ID]".
+        /// </summary>
+        public List<string> Presets
+        {
+            get { return ParameterPresetsCollection.Select(preset => "[" + preset.ID + "]").ToList(); }
+        }
+
+        PresetConfigColumnViewModel PresetWithID(ushort presetID)
+        {
+            return ParameterPresetsCollection.FirstOrDefault(preset => preset.ID == presetID);
+        }
+
+        public void SetDefaultValueForPreset(ushort presetID) { PresetWithID(presetID)?.SetToDefault(); }
+        public void SetCurrentValueForPreset(ushort uid) { PresetWithID(uid)?.SetToCurrent(); }
+        public void RecallPreset(ushort uid) { PresetWithID(uid)?.RecallPresetValues(); }
+
+        public void TogglePresetSelection(ushort uid)
+        {
+            PresetConfigColumnViewModel preset = PresetWithID(uid);
+            if (preset != null)
+                preset.IsSelected = !preset.IsSelected;
+        }
+
+        public void BlockHeaderClicked() { GotClicked(); }
+        public void OnDragEnter(object sender, DragEventArgs e) { DragEntered(sender, e); }
+        public void OnDragOver(object sender, DragEventArgs e) { DragEntered(sender, e); }
+        public void OnDrop(object sender, DragEventArgs e) { HandleDrop(sender, e); }
+
+        public IColumnHeaderViewModel FindColumnHeaderForPreset(ushort presetIndex)
+        {
+            return presetIndex < ParameterPresetsCollection.Count ? ParameterPresetsCollection[presetIndex] : null;
+        }
+
+        public ILengthRegulator WidthRegulator { get; } = new ThirdPartyController.LengthRegulator();
+        public double RowHeight { get { return 20; } }
+        public int NumberOfRows { get { return ParametersInSet.Count; } }
+        public int NumberOfGenericColumns { get { return 1; } }
+        public int NumberOfTreelikeColumns { get { return ParameterPresetsCollection.Count; } }
+        public bool IsVisible { get { return PresetsVisible; } }
+
+        /// <summary>
+        /// The grid's cells are the presets' fields: it has no blocks of cells, nor a third-party
+        /// controller's command for one.
+        /// </summary>
+        public event CellBlockSelectionChangedEvent SelectionChanged { add { } remove { } }
+        public event PropertiesScreenNeedsRefreshHandler PropertiesScreenNeedsRefresh { add { } remove { } }
+        public ICellBlockViewModel CurrentlySelectedBlock { get { return null; } }
+        public IThirdPartyControllerString GetCommandForCurrentlySelectedBlock() { return null; }
+
+        public bool CanDuplicate { get { return SelectedColumn != null; } }
+        public void Duplicate() { DuplicateSelectedColumn(); }
+        public void RefreshViewModels() { RefreshBoundData(); }
+        public bool CanDelete { get { return CanDeleteColumn || CanDeleteRow; } }
+
+        public void Delete()
+        {
+            if (CanDeleteColumn)
+                DeleteSelectedColumn();
+            else
+                DeleteSelectedRow();
+        }
+
+        /// <summary>
+        /// Presets are edited offline only.
+        /// </summary>
+        public void Handle(IModeEnteredMessage message) { NotifyOfPropertyChange(() => IsEnabledForEditing); }
+        public void HandlePresetGroupNameChanged(string newName) { NotifyOfPropertyChange(() => PresetBlockName); }
+
+        #endregion
 
 		#region IHandle<SoundwebLondonObjectNameChangedMessage>
 
