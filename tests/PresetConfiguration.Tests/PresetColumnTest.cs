@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using Caliburn.Micro;
@@ -81,6 +82,25 @@ namespace PresetConfiguration.Tests
             restored.RestoreFromXml(saved);
             Assert.AreEqual(_preset.Key, restored.Key);
             Assert.AreEqual(new[] { "-6dB", "2kHz" }, restored.IncludedParameters.Select(f => f.PresetParameterValue).ToArray());
+        }
+
+        /// <summary>
+        /// The devices' preset files hold a preset as a scene: its values of each object's state
+        /// variables, in the state variables' own values and types.
+        /// </summary>
+        [Test]
+        public void APresetIsASceneOfTheDevicesPresetFiles()
+        {
+            _preset.IncludedParameters[0].SetPresetValueWithoutCreatingUndoAction("-6dB");
+            _preset.IncludedParameters[1].SetPresetValueWithoutCreatingUndoAction("2kHz");
+            var files = new PresetConfigMediator();
+
+            files.UpdateForNewSceneList(new List<ColumnXmlInfo> { _preset.XmlInfo(0) });
+
+            XElement scene = ((IPresetDeviceXMLWriter)files).GenerateSceneXMLForNode(_gain.Address.ObjectAddress.node).Element("Scene");
+            Assert.AreEqual("101", scene.Element("Obj").Element("H").Attribute("O").Value);
+            CollectionAssert.AreEqual(new[] { "1 " + (int)eSvValueTypes.Float + " -6", "2 " + (int)eSvValueTypes.Signed32 + " 2000" },
+                scene.Element("Obj").Elements("C").Select(c => c.Attribute("S").Value + " " + c.Attribute("T").Value + " " + c.Attribute("V").Value));
         }
 
         [Test]

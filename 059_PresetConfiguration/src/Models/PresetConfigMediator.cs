@@ -11,7 +11,7 @@ namespace PresetConfiguration.Models
     /// the device files that recall them: one recalls file naming, per scene, the nodes it sets, and
     /// one scene values file per node holding, per scene, that node's values object by object.
     /// </summary>
-    public class PresetConfigMediator : IPresetConfigUpdater
+    public class PresetConfigMediator : IPresetConfigUpdater, Foundation.IPresetDeviceXMLWriter
     {
         private const int FileVersion = 2;
         private const int MasterRecallID = 0;
@@ -107,6 +107,14 @@ namespace PresetConfiguration.Models
                 sceneValues.Add(scene);
             }
             return sceneValues;
+        }
+
+        /// <summary>
+        /// No product of the build is a wall controller: its recalls are the null writer's.
+        /// </summary>
+        public XElement GenerateRecallsXMLForContrioWallController()
+        {
+            return Foundation.PresetsXMLWriterAccessor.Default.DeviceXMLWriter.GenerateRecallsXMLForContrioWallController();
         }
 
         private IEnumerable<ISVXmlPresetInfo> PresetsOfScene(int index)

@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
+using PresetConfiguration.Interfaces;
 using PresetConfiguration.Models;
 
 namespace PresetConfiguration.ViewModels
@@ -169,6 +170,16 @@ namespace PresetConfiguration.ViewModels
         public void SetToDefault()
         {
             IncludedParameters.Apply(field => field.PresetParameterValue = field.Parameter.SVWrapperAccessor.DefaultParameterValue);
+        }
+
+        /// <summary>
+        /// The preset as the devices' preset files take it, the scene of the given index: the value of
+        /// each parameter whose state variable is in the venue.
+        /// </summary>
+        public ColumnXmlInfo XmlInfo(int sceneIndex)
+        {
+            return new ColumnXmlInfo(IncludedParameters.Where(field => field.Parameter.SVWrapperAccessor.Key != null)
+                                                       .Select(field => (ISVXmlPresetInfo)new SVXmlInfoAdapter(field.Parameter)).ToList(), sceneIndex);
         }
 
         /// <summary>

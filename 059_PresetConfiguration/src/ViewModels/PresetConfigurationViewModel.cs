@@ -8,6 +8,7 @@ using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
 using Infragistics.Windows.DockManager;
+using PresetConfiguration.Interfaces;
 using PresetConfiguration.Models;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
@@ -20,9 +21,9 @@ namespace PresetConfiguration.ViewModels
     /// (each group's own XML). Its preset groups hear through it when an object whose parameters they
     /// hold leaves the venue with its device: first that it is being removed, then that it is gone.
     /// It is the program's preset service (PresetServiceProvider): presets are found, recalled and
-    /// edited through its groups.
+    /// edited through its groups, and it feeds the devices' preset files from them.
     /// </summary>
-    public class PresetConfigurationViewModel : Screen, IPresetConfigurationViewModel, IPresetVenueXMLReadWrite, IRalrarexPresetService
+    public class PresetConfigurationViewModel : Screen, IPresetConfigurationViewModel, IPresetVenueXMLReadWrite, IRalrarexPresetService, IPresetDeviceXMLUpdater
     {
         private const string GroupsElementName = "PresetGroups";
 
@@ -31,16 +32,18 @@ namespace PresetConfiguration.ViewModels
         private readonly IRalrarexPresetKeyFactory _keyFactory;
         private readonly List<PresetConfigurationBlockViewModel> _groups = new List<PresetConfigurationBlockViewModel>();
         private readonly IStateMachine _stateMachine;
+        private readonly IPresetConfigUpdater _deviceFiles;
         private int _selectedPresetIndex = -1;
 
         public PresetConfigurationViewModel(IEventAggregator events, ISvFieldTypeFinder svFieldTypeFinder, IStateVariableStringValidator svValidator,
-                                            IRalrarexPresetKeyFactory keyFactory, IStateMachine stateMachine)
+                                            IRalrarexPresetKeyFactory keyFactory, IStateMachine stateMachine, IPresetConfigUpdater deviceFiles)
         {
             DisplayName = "Preset Designer";
             _svFieldTypeFinder = svFieldTypeFinder;
             _svValidator = svValidator;
             _keyFactory = keyFactory;
             _stateMachine = stateMachine;
+            _deviceFiles = deviceFiles;
             // The provider takes one service; a designer made again (another kernel) takes the place
             // of the one before.
             PresetServiceProvider.ResetToDefault();
@@ -134,7 +137,7 @@ namespace PresetConfiguration.ViewModels
 
         private PresetConfigurationBlockViewModel AddGroup()
         {
-            var group = new PresetConfigurationBlockViewModel(_svFieldTypeFinder, _svValidator, new List<IParameterConfigured>(), GroupSelectionChanged);
+            var group = new PresetConfigurationBlockViewModel(_svFieldTypeFinder, _svValidator, new List<IParameterConfigured>(), GroupSelectionChanged) { XMLUpdater = this };
             _groups.Add(group);
             NotifyOfPropertyChange(() => PresetGroups);
             return group;
@@ -171,8 +174,8 @@ namespace PresetConfiguration.ViewModels
         }
 
         /// <summary>
-        /// The venue file writes and reads the groups through the designer itself. The devices'
-        /// preset files are not made from the designer: it hands on the writer that makes none.
+        /// The venue file writes and reads the groups through the designer itself; the devices'
+        /// preset files are made by the preset files' mediator from the groups' presets as they are now.
         /// </summary>
         public IPresetVenueXMLReadWrite VenueXMLWriter
         {
@@ -181,7 +184,19 @@ namespace PresetConfiguration.ViewModels
 
         public IPresetDeviceXMLWriter DeviceXMLWriter
         {
-            get { return PresetsXMLWriterAccessor.Default.DeviceXMLWriter; }
+            get
+            {
+                UpdateDeviceXML();
+                return (IPresetDeviceXMLWriter)_deviceFiles;
+            }
+        }
+
+        /// <summary>
+        /// Each preset is a scene of the devices, numbered by its place among the presets of all groups.
+        /// </summary>
+        public void UpdateDeviceXML()
+        {
+            _deviceFiles.UpdateForNewSceneList(AllPresets.Select((preset, index) => preset.Item2.XmlInfo(index)).ToList());
         }
 
         #endregion
