@@ -8,8 +8,8 @@ namespace Storage.Models
 {
     /// <summary>
     /// A state variable of the venue's own node whose value picks one of its functions (the preset of a group
-    /// to recall): each value set runs the function at that index, unless the variable is only read or the
-    /// value is set without calling the functions.
+    /// to recall): each value set runs the function at that index, unless the value is set without calling
+    /// the functions.
     /// </summary>
     public class FunctionStateVariable : StateVariable, IFunctionStateVariable
     {
@@ -79,7 +79,7 @@ namespace Storage.Models
         {
             base.SetValue(sender, value);
             int index;
-            if (!_callingSuppressed && Mode != FunctionSVMode.Read && Value != null && int.TryParse(Value.ToString(), out index)
+            if (!_callingSuppressed && Value != null && int.TryParse(Value.ToString(), out index)
                 && index >= 0 && index < _functions.Count)
             {
                 _functions[index].Execute();

@@ -24,8 +24,9 @@ namespace Storage.Models.Tests
             var factory = new FunctionStateVariableFactory(prefs.Object, functions);
             var first = new Mock<ISVFunction>();
             var second = new Mock<ISVFunction>();
+            // As a preset group makes its recall variable (059 PresetConfigurationBlockViewModel).
             IVenueElementKey key = factory.MakeFunctionSV(105, "PresetGroupFunctionSV", new List<ISVFunction> { first.Object, second.Object },
-                FunctionSVMode.SINGLE_FIRE, FSVPathLabelBehaviorType.DefaultFSVPathLabel);
+                FunctionSVMode.Read, FSVPathLabelBehaviorType.UsePersistedPathLabel);
             IFunctionStateVariable fsv = factory.FindFSV(key);
 
             fsv.SetValueWithoutCallingFunctions(0);
