@@ -33,10 +33,13 @@ namespace PresetConfiguration.ViewModels
         private readonly List<PresetConfigurationBlockViewModel> _groups = new List<PresetConfigurationBlockViewModel>();
         private readonly IStateMachine _stateMachine;
         private readonly IPresetConfigUpdater _deviceFiles;
+        private readonly ISVNotificationProvider _svNotification;
+        private readonly INodeAggregator _nodeAggregator;
         private int _selectedPresetIndex = -1;
 
         public PresetConfigurationViewModel(IEventAggregator events, ISvFieldTypeFinder svFieldTypeFinder, IStateVariableStringValidator svValidator,
-                                            IRalrarexPresetKeyFactory keyFactory, IStateMachine stateMachine, IPresetConfigUpdater deviceFiles)
+                                            IRalrarexPresetKeyFactory keyFactory, IStateMachine stateMachine, IPresetConfigUpdater deviceFiles,
+                                            ISVNotificationProvider svNotification, INodeAggregator nodeAggregator)
         {
             DisplayName = "Preset Designer";
             _svFieldTypeFinder = svFieldTypeFinder;
@@ -44,6 +47,8 @@ namespace PresetConfiguration.ViewModels
             _keyFactory = keyFactory;
             _stateMachine = stateMachine;
             _deviceFiles = deviceFiles;
+            _svNotification = svNotification;
+            _nodeAggregator = nodeAggregator;
             // The provider takes one service; a designer made again (another kernel) takes the place
             // of the one before.
             PresetServiceProvider.ResetToDefault();
@@ -53,6 +58,8 @@ namespace PresetConfiguration.ViewModels
             PresetConfigurationBlockViewModel.Events = events;
             PresetConfigurationBlockViewModel.NameChangedCheck += name => _groups.Any(group => group.PresetBlockName == name);
             PresetConfigColumnViewModel.ColumnUpdated += NotifySubscribersOfPresetNameChange;
+            // A group's expansion, undone or redone, is the group of that ID in the designer.
+            UndoRedoBlockExpansionCommand.BlockFromID = id => _groups.FirstOrDefault(group => group.ID == id);
         }
 
         public ReadOnlyCollection<IPresetConfigurationBlock> PresetGroups
@@ -138,6 +145,8 @@ namespace PresetConfiguration.ViewModels
         private PresetConfigurationBlockViewModel AddGroup()
         {
             var group = new PresetConfigurationBlockViewModel(_svFieldTypeFinder, _svValidator, new List<IParameterConfigured>(), GroupSelectionChanged) { XMLUpdater = this };
+            // A group read back from a file finds its parameters' state variables in the venue, or waits for them.
+            group.SetNodeEventsAndAggregator(_svNotification, _nodeAggregator);
             _groups.Add(group);
             NotifyOfPropertyChange(() => PresetGroups);
             return group;
