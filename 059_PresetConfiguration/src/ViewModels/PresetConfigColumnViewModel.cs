@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
+using PresetConfiguration.Interfaces;
 using PresetConfiguration.Models;
 
 namespace PresetConfiguration.ViewModels
@@ -13,7 +14,7 @@ namespace PresetConfiguration.ViewModels
     /// One preset of a preset group: a column of the preset table, holding one field per parameter
     /// of the group. Recalling it sets each parameter to its field's value.
     /// </summary>
-    public class PresetConfigColumnViewModel : SelectablePresetViewModel, IPresetConfigurationColumn
+    public class PresetConfigColumnViewModel : SelectablePresetViewModel, IPresetConfigurationColumn, IColumnHeaderViewModel
     {
         private readonly Action<IPresetConfigSelectable> _selectionCallback;
         private string _title;
@@ -65,6 +66,7 @@ namespace PresetConfiguration.ViewModels
         public ushort ID
         {
             get { return (ushort)ColumnNumber; }
+            set { ColumnNumber = value; }
         }
 
         public string Title
@@ -168,6 +170,16 @@ namespace PresetConfiguration.ViewModels
         public void SetToDefault()
         {
             IncludedParameters.Apply(field => field.PresetParameterValue = field.Parameter.SVWrapperAccessor.DefaultParameterValue);
+        }
+
+        /// <summary>
+        /// The preset as the devices' preset files take it, the scene of the given index: the value of
+        /// each parameter whose state variable is in the venue.
+        /// </summary>
+        public ColumnXmlInfo XmlInfo(int sceneIndex)
+        {
+            return new ColumnXmlInfo(IncludedParameters.Where(field => field.Parameter.SVWrapperAccessor.Key != null)
+                                                       .Select(field => (ISVXmlPresetInfo)new SVXmlInfoAdapter(field.Parameter)).ToList(), sceneIndex);
         }
 
         /// <summary>
