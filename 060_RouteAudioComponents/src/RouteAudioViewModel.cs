@@ -9,7 +9,7 @@ namespace RouteAudioComponents
 {
     /// <summary>
     /// Route audio: opens the offline routing of the venue, and while it is open highlights the devices that
-    /// carry a planned route until each highlight is taken off.
+    /// carry a planned route until each highlight is taken off, telling each device's state of it.
     /// </summary>
     public class RouteAudioViewModel : PropertyChangedBase, IRouteAudioViewModel,
         IHandleModeChanged<IModeEnteredMessage>, IHandleModeChanged<IModeLeftMessage>
@@ -65,19 +65,20 @@ namespace RouteAudioComponents
 
         public void HighlightAllRoutedDevice()
         {
-            foreach (var route in _offlineRoutes.Routes)
+            foreach (IVenueElementKey key in _offlineRoutes.Routes.SelectMany(route => new[] { route.Item1.Key, route.Item2.Key }))
             {
-                _highlighted.Add(route.Item1.Key);
-                _highlighted.Add(route.Item2.Key);
+                if (_highlighted.Add(key))
+                {
+                    _events.Publish(new RouteAudioEvents { Key = key, IsRoutedDevice = true });
+                }
             }
-            _events.Publish(new RouteAudioChangedEvent());
         }
 
         public void RemoveHighlightFromDevice(IVenueElementKey nodeKey)
         {
             if (_highlighted.Remove(nodeKey))
             {
-                _events.Publish(new RouteAudioChangedEvent());
+                _events.Publish(new RouteAudioEvents { Key = nodeKey, IsRoutedDevice = false });
             }
         }
 

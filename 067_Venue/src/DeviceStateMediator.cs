@@ -8,14 +8,16 @@ namespace Venue
 {
     /// <summary>
     /// The state of a HiQnet device of the venue, from the application's mode and the device found on the
-    /// network: plain while designing offline; online, in conflict, matched, found but not matched, or not on
-    /// the network, with the matched or unmatched LED while those are shown. The first row of the table whose
+    /// network: highlighted while route audio highlights it; plain while designing offline; online, in conflict,
+    /// matched, found but not matched, or not on the network, with the matched or unmatched LED while those are shown. The first row of the table whose
     /// conditions all hold gives the state.
     /// </summary>
     public class DeviceStateMediator : TableDeviceStateMediator
     {
         private static readonly List<DeviceStateMediatorRow> Rows = new List<DeviceStateMediatorRow>
         {
+            new DeviceStateMediatorRow { IsRouteAudioMode = true, DeviceState = DeviceStateType.Off, DeviceStateText = "Routed",
+                DeviceStateLED = DeviceStateLEDType.None, DeviceStateEnabled = DeviceStateEnabledType.Normal, DeviceStateColor = Color.Orange },
             new DeviceStateMediatorRow { IsOfflineMode = true, DeviceState = DeviceStateType.Off, DeviceStateText = string.Empty,
                 DeviceStateLED = DeviceStateLEDType.None, DeviceStateEnabled = DeviceStateEnabledType.Normal, DeviceStateColor = Color.Transparent },
             new DeviceStateMediatorRow { IsConflict = true, DeviceState = DeviceStateType.Conflict, DeviceStateText = "Address conflict",
@@ -95,6 +97,15 @@ namespace Venue
             if (nodeAddress == _nodeAddress)
             {
                 Update();
+            }
+        }
+
+        protected override IVenueElementKey DeviceKey
+        {
+            get
+            {
+                INode node = _nodes == null ? null : _nodes.GetByHiQnetAddress(_nodeAddress);
+                return node == null ? null : node.Key;
             }
         }
 

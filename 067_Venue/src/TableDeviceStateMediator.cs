@@ -10,10 +10,10 @@ namespace Venue
 {
     /// <summary>
     /// The state of a device from a table of rows: the first row whose conditions all hold (the application's
-    /// mode, the matched-LED display, and what the kind of mediator checks besides) gives the state, worked out
-    /// again on each mode change, LED display change and route change.
+    /// mode, the matched-LED display, route audio's highlight of the device, and what the kind of mediator checks
+    /// besides) gives the state, worked out again on each mode change, LED display change and route change.
     /// </summary>
-    public abstract class TableDeviceStateMediator : PropertyChangedBase, IDeviceStateMediator
+    public abstract class TableDeviceStateMediator : PropertyChangedBase, IDeviceStateMediator, IHandle<RouteAudioEvents>
     {
         private readonly IEventAggregator _events;
         private readonly IStateMachine _stateMachine;
@@ -21,6 +21,7 @@ namespace Venue
         private DeviceStateMediatorRow _state;
         private bool _isShowingMatchedLEDs;
         private bool _isShowingUnmatchedLEDs;
+        private bool _isRouteAudioHighlighted;
 
         protected TableDeviceStateMediator(IEventAggregator events, IStateMachine stateMachine, List<DeviceStateMediatorRow> rows)
         {
@@ -94,6 +95,18 @@ namespace Venue
             Update();
         }
 
+        /// <summary>
+        /// Route audio highlights the device, or takes its highlight off.
+        /// </summary>
+        public void Handle(RouteAudioEvents message)
+        {
+            if (Equals(message.Key, DeviceKey))
+            {
+                _isRouteAudioHighlighted = message.IsRoutedDevice;
+                Update();
+            }
+        }
+
         public virtual void Dispose()
         {
             _events.Unsubscribe(this);
@@ -102,7 +115,15 @@ namespace Venue
         }
 
         /// <summary>
-        /// What the kind of mediator checks of a row besides the mode and the LED display.
+        /// The key of the device; null where the kind of mediator does not know its device.
+        /// </summary>
+        protected virtual IVenueElementKey DeviceKey
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// What the kind of mediator checks of a row besides the mode, the LED display and the route-audio highlight.
         /// </summary>
         protected virtual bool Holds(DeviceStateMediatorRow row)
         {
@@ -123,6 +144,7 @@ namespace Venue
                 Holds(row.IsOfflineMode, isOffline) &&
                 Holds(row.IsShowingMatchedLEDs, _isShowingMatchedLEDs) &&
                 Holds(row.IsShowingUnmatchedLEDs, _isShowingUnmatchedLEDs) &&
+                Holds(row.IsRouteAudioMode, _isRouteAudioHighlighted) &&
                 Holds(row));
             if (ReferenceEquals(state, _state))
             {

@@ -20,10 +20,10 @@ namespace RouteAudioComponents.Tests
     {
         private enum Root { Root }
 
-        private class Listener : IHandle<RouteAudioChangedEvent>
+        private class Listener : IHandle<RouteAudioEvents>
         {
             public int Heard;
-            public void Handle(RouteAudioChangedEvent message) { Heard++; }
+            public void Handle(RouteAudioEvents message) { Heard++; }
         }
 
         private static IVenueDevice Device(ushort address)
@@ -52,11 +52,11 @@ namespace RouteAudioComponents.Tests
 
             routeAudio.ShowOfflineRouteAudio();
             CollectionAssert.AreEquivalent(new[] { talker.Key, listener.Key }, routeAudio.HighlightedDevices);
-            Assert.AreEqual(1, heard.Heard);
+            Assert.AreEqual(2, heard.Heard);
 
             stateMachine.ChangeMode(Offline.DefineVenue);
             CollectionAssert.IsEmpty(routeAudio.HighlightedDevices);
-            Assert.AreEqual(3, heard.Heard);
+            Assert.AreEqual(4, heard.Heard);
         }
 
         [Test]

@@ -118,5 +118,53 @@ namespace Shell.Tests
                     NodeCollectionManager.Instance.RemoveCollection(folder);
             }
         }
+
+        /// <summary>
+        /// Route audio, entered through the Shell's mode tree, highlights the devices of a planned route on the venue by
+        /// their state (the venue view frames a device in its state's colour), not a device without a route; a highlight
+        /// taken off goes, and leaving route audio takes off the rest.
+        /// </summary>
+        [Test]
+        public void RouteAudioHighlightsTheRoutedDevicesOnTheVenueUntilItIsLeft()
+        {
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var modes = Kernel<IStateMachine>();
+            if (((ModeManager.StateMachine)modes).FindMode(Offline.RouteAudio) == null)
+            {
+                var builder = Kernel<IStateMachineBuilder>(); // as AppBootstrapper.CreateModeTree builds the main workflow
+                builder.StartNewTree(RootMainWorkflow.RootMainWorkflow, true);
+                builder.AppendToTree(MainWorkflow.MainWorkflow, RootMainWorkflow.RootMainWorkflow);
+                builder.AppendToTree(Offline.Offline, MainWorkflow.MainWorkflow);
+            }
+            var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
+            var routeAudio = Kernel<IRouteAudioViewModel>();
+            var devices = new IVenueDevice[3];
+            try
+            {
+                routeAudio.Start(); // as the startup dependencies start it
+                for (int i = 0; i < devices.Length; i++)
+                    devices[i] = Kernel<IVenueModel>().CreateAndInsertDevice(Kernel<ProductInfoCollection>().FindProductName("DSi"));
+                Kernel<IOfflineRouteAudioViewModel>().AddRoute(devices[0], devices[1]);
+                Func<string> highlighted = () => string.Concat(devices.Select(d =>
+                    ((DeviceViewModel)venue.Find(d.Key)).DeviceStateMediator.DeviceStateColor == System.Drawing.Color.Orange ? "H" : "-"));
+
+                routeAudio.ShowOfflineRouteAudio();
+                Assert.AreEqual("HH-", highlighted());
+                routeAudio.RemoveHighlightFromDevice(devices[1].Key);
+                Assert.AreEqual("H--", highlighted());
+                modes.ChangeMode(Offline.DefineVenue);
+                Assert.AreEqual("---", highlighted());
+            }
+            finally
+            {
+                modes.ChangeMode(Offline.Offline);
+                routeAudio.Stop();
+                Kernel<IOfflineRouteAudioViewModel>().RevertToDefault();
+                foreach (IVenueDevice device in devices.Where(d => d != null))
+                    Kernel<IVenueModel>().RemoveAndDeleteDevice(device.Key);
+                venue.RemoveAllElements();
+            }
+        }
     }
 }

@@ -9,8 +9,8 @@ namespace Venue.ViewModels
 {
     /// <summary>
     /// A device on a venue surface: its model's name, class and address, the state its state
-    /// mediator works out, its synchronization on the venue, the route audio dropped on it and the
-    /// device panel it opens. The view model lives while its device is in the venue; disposing it
+    /// mediator works out for the device's address, its synchronization on the venue, the route audio
+    /// dropped on it and the device panel it opens. The view model lives while its device is in the venue; disposing it
     /// (the device removed) disposes the mediator.
     /// </summary>
     public class DeviceViewModel : VenueItemViewModel, IDeviceViewModel, IRouteAudioSupport
@@ -41,6 +41,10 @@ namespace Venue.ViewModels
                 routeAudioDeviceHelper.VenueDevice = model;
             }
             var node = model as INode;
+            if (node != null)
+            {
+                deviceStateMediator.NodeAddress = node.Address;
+            }
             NetworkSynchronization = node != null
                 ? synchronizationVmFactory.CreateNodeSynchronization(node.Address, NetworkSynchronizationType.Venue)
                 : synchronizationVmFactory.CreateNonNetworkSynchronization(model.Key, NetworkSynchronizationType.Venue);
