@@ -219,11 +219,48 @@ namespace GalveVio
             }
             CrownUtils.AttachControls(this);
             InitializeChangeHandlers();
+            StateVariable[] presetLine = PresetLineSVs();
+            foreach (StateVariable sv in presetLine)
+            {
+                sv.SvChanged += PresetLineSVChanged;
+            }
+            if (presetLine.Length > 0)
+            {
+                PresetLineSVChanged(this, presetLine[0], eSvChangeType.ValueMask);
+            }
+        }
+
+        /// <summary>
+        /// The state variables of the form's current-preset line (a control named lblPresetSelect,
+        /// as DraraRa finds the master's): the node's current preset and its presets' names.
+        /// </summary>
+        private StateVariable[] PresetLineSVs()
+        {
+            MibeDor crownNode = node as MibeDor;
+            Object presets = crownNode == null || CrownUtils.FindControl("lblPresetSelect", this) == null ? null : crownNode.GetPresetObject();
+            return presets == null ? new StateVariable[0] : new[] { crownNode.GetLastPresetSVID() }.Concat(crownNode.GetPresetNameIDs() ?? new ushort[0])
+                .Where(id => presets.StateVariables.Contains(id)).Select(id => presets.StateVariables[id]).ToArray();
+        }
+
+        /// <summary>
+        /// The current-preset line reads "number: name" of the node's current preset, as a
+        /// master's reads it for its devices.
+        /// </summary>
+        private void PresetLineSVChanged(object sender, StateVariable sv, eSvChangeType type)
+        {
+            if (type == eSvChangeType.ValueMask)
+            {
+                AlberoUtilsPresets.UpdateCurrentPresetName(CrownUtils.FindControl("lblPresetSelect", this), node, ((MibeDor)node).CurrentPresetNumber);
+            }
         }
 
         protected override void OnClosed(EventArgs e)
         {
             UnInitializeChangeHandlers();
+            foreach (StateVariable sv in PresetLineSVs())
+            {
+                sv.SvChanged -= PresetLineSVChanged;
+            }
             foreach (TeltaNexSVControl c in GetControlsOfType<TeltaNexSVControl>())
             {
                 c.Detach();

@@ -119,6 +119,32 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
+        /// The product form's preset line and the active preset of the preset manager it opens
+        /// read the node's current preset, and follow a store and a recall in the manager.
+        /// </summary>
+        [Test]
+        public void PresetLinesFollowTheNodesCurrentPreset()
+        {
+            Form form = ShowProductForm();
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            var left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            onClick.Invoke(Find<Control>(form, "btnPresetManager"), new object[] { left });
+            Form manager = _plugins.Forms.Last();
+            Assert.IsInstanceOf<GalveVio.PresetManager>(manager);
+            Control[] lines = { Find<Control>(form, "lblPresetSelect"), Find<Control>(manager, "lblPresetSelect") };
+            CollectionAssert.AreEqual(new[] { "1: Preset 1", "1: Preset 1" }, lines.Select(l => l.Text));
+
+            onMouseDown.Invoke(Find<Control>(manager, "lblPreset3"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+            onClick.Invoke(Find<Control>(manager, "btnPresetStore"), new object[] { left });
+            CollectionAssert.AreEqual(new[] { "3: Preset 3", "3: Preset 3" }, lines.Select(l => l.Text));
+
+            onMouseDown.Invoke(Find<Control>(manager, "lblPreset2"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+            onClick.Invoke(Find<Control>(manager, "btnPresetRecall"), new object[] { left });
+            CollectionAssert.AreEqual(new[] { "2: Preset 2", "2: Preset 2" }, lines.Select(l => l.Text));
+        }
+
+        /// <summary>
         /// The product form handles no copy and paste of its blocks, so its program icons offer
         /// no Copy/Paste menu.
         /// </summary>
