@@ -110,30 +110,51 @@ namespace TELTANEXVELROVEL.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
         }
 
+        private static DeviceManagerForm OpenDeviceManager(OfflineHub hub)
+        {
+            DeviceManagerForm form = (DeviceManagerForm)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 0), FormTypes.Master).Form;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// The auto setup gives each planned receiver a frequency; the environment scan then shows
+        /// their markers.
+        /// </summary>
+        private static FrequencyGraph ShowEnvironmentScan(OfflineHub hub, DeviceManagerForm form)
+        {
+            AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
+            wizard.RunSearch();
+            wizard.ProgramDevices();
+            form.DeviceManagerCtrl.ShowControl(enumControl.EnvironmentScan);
+            return Find<FrequencyGraph>(Find<Container_EnvironmentScan>(form));
+        }
+
+        private static Point Click(FrequencyGraph graph, DeviceMarker marker)
+        {
+            Point line = new Point(marker.Line.X, marker.Line.Y + marker.Line.Height / 2);
+            Mouse(graph, "MouseDown", line);
+            Mouse(graph, "MouseUp", line);
+            return line;
+        }
+
         [Test]
         public void AMarkerDraggedOnTheEnvironmentScanTunesItsDeviceWithinItsBand()
         {
             using (OfflineHub hub = new OfflineHub())
             {
-                DeviceManagerForm form = (DeviceManagerForm)hub.Node.FormFactory(new FormId(hub.Node.Address, 0, 0), FormTypes.Master).Form;
-                form.Show();
-                Application.DoEvents();
+                DeviceManagerForm form = OpenDeviceManager(hub);
                 try
                 {
                     VD_DSR700 vd = (VD_DSR700)hub.Add(1, VD_DSR700.CLASS_ID, OfflineHub.DSR700Band);
                     VELROVELDevice ch1 = vd.Devices[0];
-                    AutoSetupWizardControl wizard = new AutoSetupWizardControl(hub.Nodes);
-                    wizard.RunSearch();
-                    wizard.ProgramDevices();
-                    form.DeviceManagerCtrl.ShowControl(enumControl.EnvironmentScan);
-                    FrequencyGraph graph = Find<FrequencyGraph>(Find<Container_EnvironmentScan>(form));
+                    FrequencyGraph graph = ShowEnvironmentScan(hub, form);
                     DeviceMarker marker = graph.DeviceMarkers.Single(m => m.Device == ch1);
-                    Point line = new Point(marker.Line.X, marker.Line.Y + marker.Line.Height / 2);
 
                     // clicked, the marker becomes the selector; dragged past the band's end, its
                     // channel is tuned to the band's highest frequency
-                    Mouse(graph, "MouseDown", line);
-                    Mouse(graph, "MouseUp", line);
+                    Point line = Click(graph, marker);
                     Assert.AreSame(marker, graph.SelectorDeviceMarker);
                     graph.Refresh();
                     Mouse(graph, "MouseDown", line);
@@ -143,6 +164,34 @@ namespace TELTANEXVELROVEL.Tests
                     Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, ch1.RF.RFFrequencyActual);
                     Assert.AreEqual(ch1.RFPreset.Band.MaxFreq * 1E6, vd.Obj_DSR_RF_CH1.SV_RF_Frequency_CH1.UnitValue, 1);
                     Assert.AreEqual(ch1.RFPreset.Band.MaxFreq, marker.Freq);
+                    Assert.IsEmpty(hub.Handled);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        [Test]
+        public void AnSR4500MarkerIsClickedAndDrawnOnTheEnvironmentScan()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                DeviceManagerForm form = OpenDeviceManager(hub);
+                try
+                {
+                    VELROVELDevice sr = hub.Add(1, VD_SR4500.CLASS_ID, OfflineHub.SR4500Band).Devices[0];
+                    FrequencyGraph graph = ShowEnvironmentScan(hub, form);
+                    DeviceMarker marker = graph.DeviceMarkers.Single(m => m.Device == sr);
+                    Click(graph, marker);
+
+                    // the graph and its overview strip span the receiver's band and draw its marker
+                    using (Bitmap shot = new Bitmap(graph.Width, graph.Height))
+                    {
+                        graph.DrawToBitmap(shot, new Rectangle(Point.Empty, graph.Size));
+                    }
+                    Assert.AreSame(marker, graph.SelectorDeviceMarker);
                     Assert.IsEmpty(hub.Handled);
                 }
                 finally

@@ -58,8 +58,14 @@ namespace TELTANEX.VELROVEL.Storage
         public string Name { get; set; }
         public string BandVariant { get; set; }
         public string ScanName { get; set; }
-        public double MinFreq { get; set; }
-        public double MaxFreq { get; set; }
+        private double m_minFreq, m_maxFreq;
+
+        /// <summary>
+        /// The band's limits; setting one sets the scan limit too (the families set only the
+        /// band's limits, the DSR700 the scan limits after them).
+        /// </summary>
+        public double MinFreq { get { return m_minFreq; } set { m_minFreq = MinScanFreq = value; } }
+        public double MaxFreq { get { return m_maxFreq; } set { m_maxFreq = MaxScanFreq = value; } }
         public byte MaxRFPower { get; set; }
         public double MinScanFreq { get; set; }
         public double MaxScanFreq { get; set; }
