@@ -163,9 +163,17 @@ namespace GalveVio
         {
             InitializeComponent();
             presetLabels = new PresetColorLabels(lblBlue, lblDarkGrey, lblRed, lblGreen, lblViolet, lblGold, lblAqua, lblOrange);
+            ShowPresets();
+        }
+
+        /// <summary>
+        /// The manager's STORE and RECALL store into and recall the preset selected in it, with no
+        /// dialog.
+        /// </summary>
+        protected override void JoinPresetButtons(MibeDor crownNode)
+        {
             btnPresetStore.Click += (s, e) => { Crown.StorePreset(selectedPreset, null); ShowPresets(); };
             btnPresetRecall.Click += (s, e) => Crown.RecallPreset(selectedPreset);
-            ShowPresets();
         }
 
         private MibeDor Crown

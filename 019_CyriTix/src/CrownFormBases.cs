@@ -216,6 +216,10 @@ namespace GalveVio
                 {
                     SetHelp(Utilities.TeltaNexApplication.HelpNameSpace, crownNode.GetHelpChmName(), helpFileName);
                 }
+                if (crownNode.HasPresets)
+                {
+                    JoinPresetButtons(crownNode);
+                }
             }
             CrownUtils.AttachControls(this);
             InitializeChangeHandlers();
@@ -227,6 +231,25 @@ namespace GalveVio
             if (presetLine.Length > 0)
             {
                 PresetLineSVChanged(this, presetLine[0], eSvChangeType.ValueMask);
+            }
+        }
+
+        /// <summary>
+        /// The form's STORE and RECALL (controls named btnPresetStore and btnPresetRecall, as DraraRa
+        /// finds the master's) open the preset dialog on the node's current preset: STORE stores
+        /// the node's settings into the preset chosen there under the name typed, RECALL recalls it.
+        /// A node without presets leaves them unjoined.
+        /// </summary>
+        protected virtual void JoinPresetButtons(MibeDor crownNode)
+        {
+            Control store = CrownUtils.FindControl("btnPresetStore", this), recall = CrownUtils.FindControl("btnPresetRecall", this);
+            if (store != null)
+            {
+                store.Click += (s, e) => { ushort presetNr = crownNode.CurrentPresetNumber; AlberoUtilsPresets.PresetStoreClickAction(this, crownNode, ref presetNr, CrownUtils.FindControl("lblPresetSelect", this)); };
+            }
+            if (recall != null)
+            {
+                recall.Click += (s, e) => { ushort presetNr = crownNode.CurrentPresetNumber; AlberoUtilsPresets.PresetRecallClickAction(this, crownNode, ref presetNr); };
             }
         }
 

@@ -145,6 +145,53 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
+        /// The product form's STORE opens the preset dialog and stores the device's settings into
+        /// the preset chosen there, under the name typed; its RECALL recalls the one chosen.
+        /// </summary>
+        [Test]
+        public void StoreAndRecallButtonsStoreAndRecallThePresetChosenInTheDialog()
+        {
+            Form form = ShowProductForm();
+            StateVariable mute = _node.ObjInputRouter[0].StateVariables[ITHDSVs.InputRouter.Mute];
+            mute.SetValue(null, (byte)1);
+            AnswerPresetDialog(form, "btnPresetStore", dlg => dlg.Controls.Find("tbNewName", true)[0].Text = "Show");
+            Assert.AreEqual("Show", _node.GetPresetNames()[2]);
+            Assert.AreEqual("3: Show", Find<Control>(form, "lblPresetSelect").Text);
+
+            mute.SetValue(null, (byte)0);
+            _node.RecallPreset(1);
+            AnswerPresetDialog(form, "btnPresetRecall", dlg => { });
+            Assert.AreEqual((byte)1, mute.Value);
+            Assert.AreEqual("3: Show", Find<Control>(form, "lblPresetSelect").Text);
+        }
+
+        /// <summary>
+        /// Clicks the form's button and, in the preset dialog it opens, picks preset 3, lets fill
+        /// do the rest and presses OK, as the user does.
+        /// </summary>
+        private static void AnswerPresetDialog(Form form, string button, Action<CyriTix.PresetStoreRecallDialog> fill)
+        {
+            bool answered = false;
+            EventHandler answer = null;
+            answer = (s, e) =>
+            {
+                CyriTix.PresetStoreRecallDialog dlg = Application.OpenForms.OfType<CyriTix.PresetStoreRecallDialog>().FirstOrDefault(f => f.Visible);
+                if (dlg != null)
+                {
+                    Application.Idle -= answer;
+                    answered = true;
+                    dlg.SelectedIndex = 2;
+                    fill(dlg);
+                    Find<Button>(dlg, "btnOK").PerformClick();
+                }
+            };
+            Application.Idle += answer;
+            Raise(Find<Control>(form, button), "OnClick");
+            Application.Idle -= answer;
+            Assert.IsTrue(answered, button + " opened no preset dialog");
+        }
+
+        /// <summary>
         /// The product form handles no copy and paste of its blocks, so its program icons offer
         /// no Copy/Paste menu.
         /// </summary>
