@@ -13,8 +13,9 @@ namespace PrinoMex
     /// <summary>
     /// The node of a CTs amplifier with a PIP (ELNERIO) card: a Crown node built from its product
     /// definition (oif/ELNERIO8.xml or oif/ELNERIO4.xml, the objects by panel, function and
-    /// channel). Its FormFactory opens the card's main panel (object 0) and, for an object, the
-    /// window of its function on its channel, as the main panel's program icons ask.
+    /// channel; its presets in oif/ELNERIOPresets.xml). Its FormFactory opens the card's main
+    /// panel (object 0) and, for an object, the window of its function on its channel, as the
+    /// main panel's program icons ask.
     /// </summary>
     [Serializable]
     public class CrownMCBase : MibeDor
@@ -53,6 +54,7 @@ namespace PrinoMex
         {
             classId = ProductClassID;
             xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("PrinoMex.oif.ELNERIO" + NumChannels + ".xml");
+            presetXMLStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("PrinoMex.oif.ELNERIOPresets.xml");
             return base.VirtualDeviceFactory(index);
         }
 

@@ -95,5 +95,29 @@ namespace Tests.Common
         {
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
+
+        /// <summary>
+        /// A user's click on the button, and answer given to the modal dialog of type T that it
+        /// opens (answer closes it, as its OK does); false when the click opened no such dialog.
+        /// </summary>
+        public static bool ClickAnswering<T>(Control button, Action<T> answer) where T : Form
+        {
+            bool opened = false;
+            EventHandler onIdle = null;
+            onIdle = (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    Application.Idle -= onIdle;
+                    opened = true;
+                    answer(dialog);
+                }
+            };
+            Application.Idle += onIdle;
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            Application.Idle -= onIdle;
+            return opened;
+        }
     }
 }

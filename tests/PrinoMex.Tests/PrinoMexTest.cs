@@ -162,6 +162,68 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// In the preset dialog: preset 3, under the name given (none on a recall; a master's
+        /// dialog gives it to each device with APPLY NEW NAME ticked), and OK.
+        /// </summary>
+        private static Action<CyriTix.PresetStoreRecallDialog> Preset3(string name)
+        {
+            return dlg =>
+            {
+                dlg.SelectedIndex = 2;
+                if (name != null)
+                {
+                    Find<CheckBox>(dlg, "cbApplyNewName").Checked = true;
+                    Find<Control>(dlg, "tbNewName").Text = name;
+                }
+                Find<Button>(dlg, "btnOK").PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// The four-channel card's STORE stores the card's settings into the preset chosen in the
+        /// dialog under the name typed there, and the preset line reads it; RECALL of that preset
+        /// puts back the stored mute.
+        /// </summary>
+        [Test]
+        public void StoreAndRecallButtonsStoreAndRecallThePresetChosenInTheDialog()
+        {
+            var node = (CyriTix.MibeDor)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
+            Form main = ShowMainPanel(node);
+            StateVariable mute = OutputSV(node, 2, VarIDs.VAR_OUTPUT_MUTE);
+            mute.SetValue(null, 1);
+            Assert.IsTrue(ClickAnswering(Find<Control>(main, "btnPresetStore"), Preset3("Show")), "STORE opened no preset dialog");
+            Assert.AreEqual("Show", node.GetPresetNames()[2]);
+            Assert.AreEqual("3: Show", Find<Control>(main, "lblPresetSelect").Text);
+
+            mute.SetValue(null, 0);
+            node.RecallPreset(1);
+            Assert.IsTrue(ClickAnswering(Find<Control>(main, "btnPresetRecall"), Preset3(null)), "RECALL opened no preset dialog");
+            Assert.AreEqual(1, Convert.ToInt32(mute.Value));
+            Assert.AreEqual("3: Show", Find<Control>(main, "lblPresetSelect").Text);
+        }
+
+        /// <summary>
+        /// The master panel over two eight-channel cards: its STORE stores both cards' settings
+        /// into the preset chosen, its preset line reads it, and its RECALL puts both back.
+        /// </summary>
+        [Test]
+        public void MasterStoreAndRecallActOnBothCards()
+        {
+            var nodes = new[] { "Amp 1", "Amp 2" }.Select(n => (CyriTix.MibeDor)NodeCollectionManager.Instance.CreateProduct(n, "CTs 8200USPCN", 0, null)).ToList();
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.Contains(144));
+            Form master = _plugins.ShowMaster(type, nodes.Select(n => new PanelNode(n)).ToList());
+            StateVariable[] mutes = nodes.Select(n => OutputSV(n, 6, VarIDs.VAR_OUTPUT_MUTE)).ToArray();
+            mutes[1].SetValue(null, 1);
+            Assert.IsTrue(ClickAnswering(Find<Control>(master, "btnPresetStore"), Preset3("Show")), "STORE opened no preset dialog");
+            Assert.AreEqual(new[] { "Show", "Show" }, nodes.Select(n => n.GetPresetNames()[2]).ToArray());
+            Assert.AreEqual("3: Show", Find<Control>(master, "lblPresetSelect").Text);
+
+            mutes[1].SetValue(null, 0);
+            Assert.IsTrue(ClickAnswering(Find<Control>(master, "btnPresetRecall"), Preset3(null)), "RECALL opened no preset dialog");
+            Assert.AreEqual(new[] { 0, 1 }, mutes.Select(sv => Convert.ToInt32(sv.Value)).ToArray());
+        }
+
+        /// <summary>
         /// The master panel registered for the eight-channel card opens over two cards as the
         /// Shell makes it; a channel's mute follows the first card and sets both, and its amp
         /// icon opens the first card's amp settings of that channel.
