@@ -291,7 +291,6 @@ namespace LoadSimApp
             // 
             // signalGenerationToolStripMenuItem
             // 
-            this.signalGenerationToolStripMenuItem.CheckOnClick = true;
             this.signalGenerationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.differentMetersToolStripMenuItem,
             this.allSameMetersToolStripMenuItem});

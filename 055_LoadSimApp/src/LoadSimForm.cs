@@ -1227,8 +1227,11 @@ namespace LoadSimApp
 
         private void signalGenerationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // CheckOnClick flips Checked before Click is raised, so this is already the newly
-            // requested state. It is reverted below if sending fails.
+            // A click on the item itself flips Checked (Mono's CheckOnClick leaves an item with a
+            // submenu as it was), so this is the newly requested state. It is reverted below if
+            // sending fails.
+            if (sender == signalGenerationToolStripMenuItem)
+                signalGenerationToolStripMenuItem.Checked = !signalGenerationToolStripMenuItem.Checked;
             bool onOff = signalGenerationToolStripMenuItem.Checked;
             string functionText = onOff ? "turn Signal Generation On" : "turn Signal Generation Off";
             if (!ToggleFeatureOnOff(_loadSim.ToggleSignalGeneration,

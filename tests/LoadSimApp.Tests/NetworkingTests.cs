@@ -146,6 +146,58 @@ namespace LoadSimApp.Tests
     }
 
     /// <summary>
+    /// Simulate's signal generation on the devices selected in the list: All Same Meters starts it,
+    /// and a controller subscribed to a speaker's sensors gets generated values; Signal Generation
+    /// stops it, and the sensors are back at their defaults.
+    /// </summary>
+    [TestFixture]
+    public class SimulateTests
+    {
+        private static T Field<T>(string name) => (T)typeof(LoadSimForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
+
+        [Test]
+        public void SignalGenerationOnTheSelectedDevicesTurnedOnAndOff()
+        {
+            Simulator.StartNetworking();
+            var connection = new Router.GUIConnection(0xF003, new IPEndPoint(IPAddress.Loopback, 0));
+            connection.AddRoute(12, new IPEndPoint(IPAddress.Loopback, Router.HiQnetPort));
+            var controller = new IQMessaging(null, connection);
+            var sim = Field<LoadSim>("_loadSim");
+            var bots = typeof(LoadSim).GetField("_nodeBots", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sim);
+            var device = (NodeBot)bots.GetType().GetMethod("GetNodeBot", new[] { typeof(ushort) }).Invoke(bots, new object[] { (ushort)12 });
+            var generated = new List<bool>();
+            controller.ReceiveMultiSvSet += (svs, dest, src, flags) =>
+            {
+                lock (generated) generated.AddRange(svs.Where(sv => sv.Val is byte).Select(sv => !Equals(sv.Val, device.Device.FindObjectByAddressLegacy(src).StateVariables[sv.ID].DefaultValue)));
+            };
+            try
+            {
+                controller.SendHello(new IQNetAddress(12), 1);
+                Thread.Sleep(200);
+                controller.SendSvSubscribeAll(new IQNetAddress(0xF003), (byte)SV_FLAGS.SVFLAG_SENSOR, 50, false, new IQNetAddress(12));
+                var list = Field<ListBox>("_nodeBotList");
+                list.SetSelected(0, true);
+                list.SetSelected(1, true);
+
+                Field<ToolStripMenuItem>("allSameMetersToolStripMenuItem").PerformClick();
+                NetworkingTests.Wait(() => { lock (generated) return generated.Contains(true); });
+                lock (generated) Assert.That(generated, Has.Member(true));
+
+                Field<ToolStripMenuItem>("signalGenerationToolStripMenuItem").PerformClick();
+                Thread.Sleep(300);
+                lock (generated) generated.Clear();
+                NetworkingTests.Wait(() => { lock (generated) return generated.Count > 300; });
+                lock (generated) Assert.That(generated, Is.Not.Empty.And.All.False);
+            }
+            finally
+            {
+                controller.SendGoodbye(new IQNetAddress(12), new IQNetAddress(0xF003));
+                connection.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
     /// The Shell's part against the simulator's devices on loopback: the node collection manager as the
     /// Shell's StorageModule makes it (its installation directory's StaticRoutes.txt points at this machine),
     /// the network started as the shell's start starts it, the venue's two devices, the Online mode entered
