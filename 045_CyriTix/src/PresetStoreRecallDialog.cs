@@ -333,6 +333,8 @@ namespace CyriTix {
             get { return selectedIndex; }
             set {
                 selectedIndex = value;
+                // Before the list is shown, Mono's single-select list keeps the row chosen before selected too.
+                foreach (ListViewItem item in lvPresets.Items) item.Selected = false;
                 // A negative value selects the first row but is kept as the stored index.
                 if (selectedIndex < 0) {
                     lvPresets.Items[0].Selected = true;

@@ -166,6 +166,24 @@ namespace CalnoRo.Tests
         }
 
         /// <summary>
+        /// With preset 3 the node's current one, the dialog STORE opens has preset 3 chosen alone,
+        /// so OK pressed without a choice stores into preset 3 under its name.
+        /// </summary>
+        [Test]
+        public void StoreDialogOpensOnTheCurrentPresetAndOkStoresIntoIt()
+        {
+            Form form = ShowProductForm();
+            AnswerPresetDialog(form, "btnPresetStore", dlg => dlg.Controls.Find("tbNewName", true)[0].Text = "Show");
+            StateVariable mute = _node.ObjInputRouter[0].StateVariables[ITHDSVs.InputRouter.Mute];
+            mute.SetValue(null, (byte)1);
+            Assert.IsTrue(ClickAnswering<CyriTix.PresetStoreRecallDialog>(Find<Control>(form, "btnPresetStore"), dlg => Find<Button>(dlg, "btnOK").PerformClick()));
+            Assert.AreEqual("3: Show", Find<Control>(form, "lblPresetSelect").Text);
+            mute.SetValue(null, (byte)0);
+            _node.RecallPreset(3);
+            Assert.AreEqual((byte)1, mute.Value);
+        }
+
+        /// <summary>
         /// Clicks the form's button and, in the preset dialog it opens, picks preset 3, lets fill
         /// do the rest and presses OK, as the user does.
         /// </summary>
