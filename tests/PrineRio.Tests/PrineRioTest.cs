@@ -196,6 +196,27 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// The master crossover's curve of output 1 draws the high-pass edge of the type its HP
+        /// type box shows: an octave below the corner, BW12 is down 12 dB and LR24 24 dB.
+        /// </summary>
+        [Test]
+        public void MasterCrossoverCurveFollowsTheHighpassType()
+        {
+            Form xover = OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1");
+            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(xover, "theGraph").Channels[0].Curves[0];
+            _amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_ENABLE].SetValue(null, 1);
+            _amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_FREQUENCY].SetValue(null, 1000f);
+
+            var drawn = new List<double>();
+            foreach (int item in new[] { 0, 3 })
+            {
+                Find<TeltaNexComboBox>(xover, "cbFilterTypeHP1").SelectedIndex = item;
+                drawn.Add(Math.Round(curve.ComputeGainDB(500), 1));
+            }
+            Assert.AreEqual(new[] { -12.3, -24.6 }, drawn);
+        }
+
+        /// <summary>
         /// The input icon opens the master input window; a click on the source selector's second
         /// cell ("Sum") sets both amplifiers' source to it.
         /// </summary>

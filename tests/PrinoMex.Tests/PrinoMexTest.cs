@@ -162,6 +162,34 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// The speaker processing window's band-pass curve draws its high-pass edge of the type
+        /// its combo box shows: an octave below the corner, Butterworth 12 is down 12 dB,
+        /// Butterworth 24 and Linkwitz-Riley 24 are down 24 dB.
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingBandPassCurveFollowsTheHighpassType()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
+            Func<Crown.SpkrProcFunction, StateVariable> sv = id =>
+                ((CrownMCBase)node).GetObject(Crown.DSP.OUTPUT, (byte)Crown.DSPOutputChannel.SPEAKER_PROCESSING, 2).StateVariables[(ushort)id];
+            DoubleClick(ShowMainPanel(node).Controls.Find("piOutDelay2", true).Single());
+            Form spkr = _plugins.Forms.Single(f => f.GetType().Name == "ELNERIOSpkrProcForm");
+            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(spkr, "teltaNexFiltersGraph").Channels[0].Curves.Last();
+            sv(Crown.SpkrProcFunction.HighpassEnable).SetValue(null, 1);
+            sv(Crown.SpkrProcFunction.HighpassFrequency).SetValue(null, 1000f);
+
+            var type = Find<TeltaNexComboBox>(spkr, "cbBandpassHP");
+            var drawn = new List<double>();
+            foreach (int item in new[] { 0, 1, 2 })
+            {
+                type.SelectedIndex = item;
+                Assert.AreEqual(item, sv(Crown.SpkrProcFunction.HighpassType).UnitValue);
+                drawn.Add(curve.ComputeGainDB(500));
+            }
+            Assert.AreEqual(new[] { -12.3, -24.1, -24.6 }, drawn.Select(g => Math.Round(g, 1)).ToArray());
+        }
+
+        /// <summary>
         /// The master panel registered for the eight-channel card opens over two cards as the
         /// Shell makes it; a channel's mute follows the first card and sets both, and its amp
         /// icon opens the first card's amp settings of that channel.

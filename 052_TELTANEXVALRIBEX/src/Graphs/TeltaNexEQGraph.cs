@@ -784,15 +784,17 @@ namespace TELTANEX.VALRIBEX.Graphs
     /// <summary>
     /// A crossover section: a high- or low-pass filter of the Type (a FilterType: family and
     /// order) at Frequency, drawn as its magnitude response. A band-pass type passes at
-    /// BandpassGain between its high-pass and low-pass corners (24 dB/octave Linkwitz-Riley,
-    /// each when enabled), which are its primary and secondary nubs. Attached, it takes them from
-    /// its state variable items by nub: 21 band-pass gain, 22/23 high-pass on and frequency,
-    /// 25/26 low-pass on and frequency (an item of nub 0 gives Frequency).
+    /// BandpassGain between its high-pass and low-pass corners (each when enabled, of the slope and
+    /// family its type names, 24 dB/octave Linkwitz-Riley where none is bound), which are its
+    /// primary and secondary nubs. Attached, it takes them from its state variable items by nub:
+    /// 21 band-pass gain, 22/23/24 high-pass on, frequency and type, 25/26/27 low-pass on,
+    /// frequency and type (an item of nub 0 gives Frequency).
     /// </summary>
     public class TeltaNexCrossoverCurve : TeltaNexEQCurve, IFIRCurve
     {
         private bool _highpassOn, _lowpassOn;
         private double _highpassFrequency = 20, _lowpassFrequency = 20000;
+        private string _highpassType, _lowpassType;
 
         public TeltaNexCrossoverCurve()
         {
@@ -863,11 +865,24 @@ namespace TELTANEX.VALRIBEX.Graphs
             bool high = name.StartsWith("HIGHPASS");
             if (!low && !high)
             {
-                return BandpassGain + (_highpassOn ? SectionDB(false, _highpassFrequency, 4, true, frequency) : 0)
-                    + (_lowpassOn ? SectionDB(true, _lowpassFrequency, 4, true, frequency) : 0);
+                return BandpassGain + (_highpassOn ? EdgeDB(false, _highpassFrequency, _highpassType, frequency) : 0)
+                    + (_lowpassOn ? EdgeDB(true, _lowpassFrequency, _lowpassType, frequency) : 0);
             }
             int order = name.Length > 0 && char.IsDigit(name[name.Length - 1]) ? name[name.Length - 1] - '0' : 4;
             return BandpassGain + SectionDB(low, Frequency, order, CurveGenus == FilterGenus.LINKWITZ_RILEY, frequency);
+        }
+
+        /// <summary>
+        /// The gain in dB at frequency of a band-pass edge whose type state variable shows type as
+        /// its combo box does ("Butterworth 12", "LR24", "18dB/oct", "Bessel"): the order is its
+        /// dB per octave over 6, Linkwitz-Riley where it names that family; 24 dB/octave
+        /// Linkwitz-Riley where the edge has no type.
+        /// </summary>
+        private static double EdgeDB(bool low, double corner, string type, double frequency)
+        {
+            string slope = new string((type ?? string.Empty).SkipWhile(c => !char.IsDigit(c)).TakeWhile(char.IsDigit).ToArray());
+            bool lr = type == null || type.StartsWith("LR") || type.StartsWith("Linkwitz");
+            return SectionDB(low, corner, slope.Length > 0 ? int.Parse(slope) / 6 : 4, lr, frequency);
         }
 
         /// <summary>
@@ -892,8 +907,10 @@ namespace TELTANEX.VALRIBEX.Graphs
                     case 21: BandpassGain = svi.UnitValue; break;
                     case 22: _highpassOn = svi.UnitValue != 0; break;
                     case 23: _highpassFrequency = svi.UnitValue; break;
+                    case 24: _highpassType = svi.SV.ParameterValue; break;
                     case 25: _lowpassOn = svi.UnitValue != 0; break;
                     case 26: _lowpassFrequency = svi.UnitValue; break;
+                    case 27: _lowpassType = svi.SV.ParameterValue; break;
                 }
             }
             base.StateVariableValueChanged();
