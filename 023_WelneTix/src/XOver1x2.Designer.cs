@@ -122,7 +122,8 @@ namespace WelneTix
 
         /// <summary>
         /// Each output's pass band on the graph: from the high pass to the low pass frequency the
-        /// output's controls follow, with the output's band gain.
+        /// output's controls follow, of the slopes of its IIR filter's types, with the output's
+        /// band gain.
         /// </summary>
         private void AttachFilterCurve()
         {
@@ -137,7 +138,9 @@ namespace WelneTix
                 {
                     new StateVariableItem(ithdNode.ObjProcessingOutput[ch], (ushort)eEnchancedXoverPOparameters.BPGainDB, 21),
                     new StateVariableItem(ithdNode.ObjIirCrossoverFilters[ch], USP4AVBSVs.IirCrossoverFilters.HighpassEnable, 22),
-                    new StateVariableItem(ithdNode.ObjIirCrossoverFilters[ch], USP4AVBSVs.IirCrossoverFilters.LowpassEnable, 25)
+                    new StateVariableItem(ithdNode.ObjIirCrossoverFilters[ch], USP4AVBSVs.IirCrossoverFilters.LowpassEnable, 25),
+                    new StateVariableItem(ithdNode.ObjIirCrossoverFilters[ch], USP4AVBSVs.IirCrossoverFilters.HighpassType, 24),
+                    new StateVariableItem(ithdNode.ObjIirCrossoverFilters[ch], USP4AVBSVs.IirCrossoverFilters.LowpassType, 27)
                 }.Concat(frequencies[ch].Select((sp, i) => sp.StateVariableItems.FirstOrDefault() == null ? null
                     : new StateVariableItem(sp.StateVariableItems[0].OBJ, sp.StateVariableItems[0].svID, i == 0 ? (ushort)23 : (ushort)26))).Where(i => i != null).ToArray();
                 curve.Attach();

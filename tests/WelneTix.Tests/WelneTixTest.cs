@@ -243,6 +243,28 @@ namespace WelneTix.Tests
         }
     
         /// <summary>
+        /// The crossover window's graph draws output 1's high pass of the slope its type box
+        /// shows: an octave below the corner, 12dB/oct is down 12 dB and 24dB/oct 24 dB.
+        /// </summary>
+        [Test]
+        public void CrossoverWindowCurveFollowsTheHighPassType()
+        {
+            FormProxy proxy = _amp1.FormFactory(new FormId(_amp1.Address, 0, _amp1.ObjIirCrossoverFilters[0].Address), FormTypes.Default);
+            Form xover = _plugins.Show(proxy.Form);
+            _amp1.ObjIirCrossoverFilters[0].StateVariables[USP4AVBSVs.IirCrossoverFilters.HighpassEnable].SetValue(null, 1);
+            _amp1.ObjIirCrossoverFilters[0].StateVariables[USP4AVBSVs.IirCrossoverFilters.HighpassFrequency].SetValue(null, 1000f);
+            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(xover, "eqGraph").Channels[0].Curves[0];
+
+            var drawn = new List<double>();
+            foreach (int item in new[] { 1, 3 })
+            {
+                Find<TeltaNexComboBox>(xover, "cbHighPassFilterType1").SelectedIndex = item;
+                drawn.Add(Math.Round(curve.ComputeGainDB(500), 1));
+            }
+            Assert.AreEqual(new[] { -12.3, -24.1 }, drawn);
+        }
+
+        /// <summary>
         /// The AVB card's node (class 136) is built from the USP4 definition and its AVB objects;
         /// its AVB view model puts a signal on a free talker stream as the program asks it
         /// (TryProduceAudio: the stream's configuration state variable names the signal's slot),
