@@ -59,7 +59,7 @@ namespace PrineRio
 
     public static class OBJ_XOver
     {
-        public enum SV_IDS : ushort { ID_HP_ENABLE = 0, ID_HP_FREQUENCY = 1, ID_HP_FILTER_TYPE = 2, ID_LP_ENABLE = 3, ID_LP_FREQUENCY = 4, ID_LP_FILTER_TYPE = 5, ID_BP_GAIN = 6 }
+        public enum SV_IDS : ushort { ID_HP_ENABLE = 0, ID_HP_FREQUENCY = 1, ID_HP_FILTER_TYPE = 4, ID_LP_ENABLE = 2, ID_LP_FREQUENCY = 3, ID_LP_FILTER_TYPE = 6, ID_BP_GAIN = 5 }
     }
 
     public static class OBJ_AmpCommon

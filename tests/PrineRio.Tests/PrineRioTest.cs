@@ -197,23 +197,27 @@ namespace PrineRio.Tests
 
         /// <summary>
         /// The master crossover's curve of output 1 draws the high-pass edge of the type its HP
-        /// type box shows: an octave below the corner, BW12 is down 12 dB and LR24 24 dB.
+        /// type box shows, opened from the product master and from the channel master (whose
+        /// curve takes the type beside the filter's enable): an octave below the corner, BW12 is
+        /// down 12 dB and LR24 24 dB.
         /// </summary>
         [Test]
         public void MasterCrossoverCurveFollowsTheHighpassType()
         {
-            Form xover = OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1");
-            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(xover, "theGraph").Channels[0].Curves[0];
             _amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_ENABLE].SetValue(null, 1);
             _amp1.objXOver[0].StateVariables[(ushort)OBJ_XOver.SV_IDS.ID_HP_FREQUENCY].SetValue(null, 1000f);
-
             var drawn = new List<double>();
-            foreach (int item in new[] { 0, 3 })
+            foreach (Form xover in new[] { OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1"),
+                OpenFrom<Form>(OpenMaster("XTi 2 Channel Master", new Channel("Output1", 1, eChannelType.Output)), "piXOver") })
             {
-                Find<TeltaNexComboBox>(xover, "cbFilterTypeHP1").SelectedIndex = item;
-                drawn.Add(Math.Round(curve.ComputeGainDB(500), 1));
+                var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(xover, "theGraph").Channels[0].Curves[0];
+                foreach (int item in new[] { 0, 3 })
+                {
+                    Find<TeltaNexComboBox>(xover, "cbFilterTypeHP1").SelectedIndex = item;
+                    drawn.Add(Math.Round(curve.ComputeGainDB(500), 1));
+                }
             }
-            Assert.AreEqual(new[] { -12.3, -24.6 }, drawn);
+            Assert.AreEqual(new[] { -12.3, -24.6, -12.3, -24.6 }, drawn);
         }
 
         /// <summary>
