@@ -35,6 +35,7 @@ namespace TELTANEX.VALRIBEX.Networking
         public delegate void ReceiveResetHandler(GUID_BLOCK_TYPE Guid, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
         public delegate void ReceiveSetAddressHandler(byte[] SerialNumber, ushort NodeAddress, byte NetworkID, INetInfo NetInfo, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
         public delegate void ReceiveACKHandler(IQNetHeader Header);
+        public delegate void ReceiveEventLogHandler(EventLogData[] Entries, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
         #endregion
 
@@ -68,6 +69,7 @@ namespace TELTANEX.VALRIBEX.Networking
         public event ReceiveResetHandler ReceiveReset;
         public event ReceiveSetAddressHandler ReceiveSetAddress;
         public event ReceiveACKHandler ReceiveACK;
+        public event ReceiveEventLogHandler ReceiveEventLog;
 
         #endregion
 
@@ -834,6 +836,13 @@ namespace TELTANEX.VALRIBEX.Networking
                     break;
                 case METHODS.IQMSG_RESET:
                     ReceiveReset?.Invoke(r.Guid(), dest, src, flags);
+                    break;
+                case METHODS.IQMSG_EVENTLOGSUBSCRIPTIONDATA:
+                    // As M_IQINFO_REQUESTEVENTLOG writes the entries.
+                    ReceiveEventLog?.Invoke(r.List(x => new EventLogData
+                    {
+                        Category = x.U16(), EventID = x.U16(), Priority = x.U8(), SequenceNum = x.U32(), Date = x.Str(), Time = x.Str(), Info = x.Str(), EventData = x.Block()
+                    }), dest, src, flags);
                     break;
             }
         }

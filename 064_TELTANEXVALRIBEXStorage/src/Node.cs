@@ -451,6 +451,7 @@ namespace TELTANEX.VALRIBEX.Storage
                     _messaging.ReceiveMultiObjectSvSet -= Messaging_ReceiveMultiObjectSvSet;
                     _messaging.ReceiveMultiSvSet -= Messaging_ReceiveMultiSvSet;
                     _messaging.ReceiveMultiSvGetInfo -= Messaging_ReceiveMultiSvSet;
+                    _messaging.ReceiveEventLog -= Messaging_ReceiveEventLog;
                 }
                 _messaging = value;
                 if (_messaging != null)
@@ -458,6 +459,7 @@ namespace TELTANEX.VALRIBEX.Storage
                     _messaging.ReceiveMultiObjectSvSet += Messaging_ReceiveMultiObjectSvSet;
                     _messaging.ReceiveMultiSvSet += Messaging_ReceiveMultiSvSet;
                     _messaging.ReceiveMultiSvGetInfo += Messaging_ReceiveMultiSvSet;
+                    _messaging.ReceiveEventLog += Messaging_ReceiveEventLog;
                 }
             }
         }
@@ -476,6 +478,14 @@ namespace TELTANEX.VALRIBEX.Storage
             if (o != null)
             {
                 o.ReceiveSvData(_messaging, SVs);
+            }
+        }
+
+        private void Messaging_ReceiveEventLog(EventLogData[] Entries, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+        {
+            if (Src != null && Src.node == _address)
+            {
+                ReceivedEventLogData(Entries);
             }
         }
 

@@ -201,7 +201,8 @@ namespace LoadSimApp.Tests
     /// The Shell's part against the simulator's devices on loopback: the node collection manager as the
     /// Shell's StorageModule makes it (its installation directory's StaticRoutes.txt points at this machine),
     /// the network started as the shell's start starts it, the venue's two devices, the Online mode entered
-    /// (the shell sets OnlineMode) and a device matched as the match step does; a user's change reaches it.
+    /// (the shell sets OnlineMode) and a device matched as the match step does; a user's change reaches it, and
+    /// the event log entries the simulator's Clipping On sends it are read.
     /// </summary>
     [TestFixture]
     public class GoOnlineTests
@@ -247,6 +248,22 @@ namespace LoadSimApp.Tests
                 StateVariable simulated = device.Device.FindObjectByAddressLegacy(amp).StateVariables[14];
                 NetworkingTests.Wait(() => Equals(simulated.Value, 7f));
                 Assert.AreEqual(7f, simulated.Value);
+
+                // Simulate's Clipping On on the device, its message box answered: one event log entry a channel to
+                // each controller that said hello.
+                var entries = new List<EventLogData>();
+                left.Messaging.SendHello(new IQNetAddress(12), 1);
+                left.Messaging.ReceiveEventLog += (log, dest, src, flags) => { lock (entries) if (src.node == 12) entries.AddRange(log); };
+                var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
+                list.ClearSelected();
+                list.SetSelected(list.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("   12")), true);
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Simulator.Form && f.Visible)?.Close();
+                answer.Start();
+                ((ToolStripMenuItem)typeof(LoadSimForm).GetField("clippingToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form)).PerformClick();
+                answer.Stop();
+                NetworkingTests.Wait(() => { lock (entries) return entries.Count >= 2; });
+                lock (entries) Assert.That(entries.Select(x => x.EventID + " " + x.Info).ToArray(), Is.EqualTo(new[] { "1 Excessive Clipping on Channel 1", "2 Excessive Clipping on Channel 2" }));
 
                 network.OnlineMode = false;
                 Assert.IsFalse(left.Online);
