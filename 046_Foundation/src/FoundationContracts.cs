@@ -278,10 +278,10 @@ namespace Foundation
     public enum enDeviceState
     {
         OK = 0,
-        Locate = 0x01,
+        Locate = 0x08,
         DEVICE_STATE_WARNING_OCCURED = 0x02,
         DEVICE_STATE_WARNING_ASSERTED = 0x04,
-        DEVICE_STATE_ERROR_ASSERTED = 0x08,
+        DEVICE_STATE_ERROR_ASSERTED = 0x100,
         NM_DEVICESTATE_MinorFault = 0x10,
         NM_DEVICESTATE_MajorFault = 0x20,
         NM_DEVICESTATE_Error = 0x40,

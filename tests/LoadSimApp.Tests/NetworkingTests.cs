@@ -257,13 +257,23 @@ namespace LoadSimApp.Tests
                 var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
                 list.ClearSelected();
                 list.SetSelected(list.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("   12")), true);
-                var answer = new System.Windows.Forms.Timer { Interval = 200 };
-                answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Simulator.Form && f.Visible)?.Close();
-                answer.Start();
-                ((ToolStripMenuItem)typeof(LoadSimForm).GetField("clippingToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form)).PerformClick();
-                answer.Stop();
+                void Simulate(string item)
+                {
+                    var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                    answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Simulator.Form && f.Visible)?.Close();
+                    answer.Start();
+                    ((ToolStripMenuItem)typeof(LoadSimForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form)).PerformClick();
+                    answer.Stop();
+                }
+                Simulate("clippingToolStripMenuItem");
                 NetworkingTests.Wait(() => { lock (entries) return entries.Count >= 2; });
                 lock (entries) Assert.That(entries.Select(x => x.EventID + " " + x.Info).ToArray(), Is.EqualTo(new[] { "1 Excessive Clipping on Channel 1", "2 Excessive Clipping on Channel 2" }));
+
+                // Its Locate On, and the device's state asked of it: the found device reads as locating (beside the clipping bit).
+                Simulate("locateOnToolStripMenuItem");
+                left.Messaging.SendGetAttributes(new[] { (ushort)eNmAttributes.DeviceState }, new IQNetAddress(12));
+                NetworkingTests.Wait(() => venue.DiscoveryManager.GetOnlineNode(12).DeviceState != enDeviceState.OK);
+                Assert.That(venue.DiscoveryManager.GetOnlineNode(12).DeviceState & (enDeviceState)0xFF, Is.EqualTo(enDeviceState.Locate));
 
                 network.OnlineMode = false;
                 Assert.IsFalse(left.Online);
