@@ -161,6 +161,30 @@ namespace DrivePack.Tests
             Assert.AreEqual(1, graph.SelectedChannelNumber);
             Assert.AreEqual(0, graph.SelectedCurveIndex);
         }
+
+        /// <summary>
+        /// A click on the speaker processing graph's BP tab (the ninth block along its top)
+        /// selects the output's band pass: the HP type box shows its high-pass type and a choice
+        /// there sets it.
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingBPTabBindsTheBandPassFields()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            DoubleClick(_plugins.Forms.OfType<DPFlowForm>().Single().Controls.Find("piXOver1", true).Single());
+            DPSpkrProcForm proc = _plugins.Forms.OfType<DPSpkrProcForm>().Single();
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(proc, "teltaNexFiltersGraph");
+            var point = new MouseEventArgs(MouseButtons.Left, 1, graph.MarginWidth + 8 * (graph.BlockWidth + 2) + graph.BlockWidth / 2, graph.MarginHeight + 2 + graph.BlockHeight / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(graph, new object[] { point });
+            Assert.AreEqual(8, graph.SelectedCurveIndex);
+
+            var type = Find<TeltaNexComboBox>(proc, "cbBandpassHP");
+            StateVariable sv = node.NodeManager.StateVariables[JBLSVIDs.LFXoverFilter1Type];
+            Assert.AreSame(sv, type.SV);
+            type.SelectedIndex = 2;
+            Assert.AreEqual(2, Convert.ToInt32(sv.Value));
+        }
     
 
         /// <summary>

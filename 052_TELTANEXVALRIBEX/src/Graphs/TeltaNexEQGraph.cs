@@ -745,6 +745,15 @@ namespace TELTANEX.VALRIBEX.Graphs
                 return;
             }
             _dragged = null;
+            // A curve's block (a tab along the top of the plot) selects the curve in the selected channel.
+            Rectangle r = PlotArea;
+            TeltaNexEQCurve block = !ShowBlocks || ChannelVisibility == ChannelVisibility.Composite || SelectedChannel == null || e.X < r.Left || e.Y < r.Top + 2 || e.Y >= r.Top + 2 + BlockHeight
+                ? null : SelectedChannel.Curves.Where(c => c != null && c.IsVisible).ElementAtOrDefault((e.X - r.Left) / (BlockWidth + 2));
+            if (block != null)
+            {
+                SetSelectedCurve(block.CurveIndex, SelectedChannelNumber, this);
+                return;
+            }
             foreach (TeltaNexEQCurve curve in VisibleChannels.SelectMany(c => c.Curves).Where(c => c != null))
             {
                 float x = XOf(curve.NubFrequency), y = YOf(curve.ComputeGainDB(curve.NubFrequency));
