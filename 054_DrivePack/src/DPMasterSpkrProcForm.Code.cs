@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
@@ -29,6 +30,8 @@ namespace DrivePack
             if (node != null)
             {
                 DRADETIAUtils.AssignDRADETIAIconToForm(this, node);
+                DRADETIAUtils.InitSpeakerFiltersGraph(teltaNexFiltersGraph, _NodeList.Select(n => n.GetNode()).Where(n => n != null).ToArray());
+                teltaNexFiltersGraph.SetSelectedChannel(channel - 1, null);
                 InitSVIDs();
             }
         }

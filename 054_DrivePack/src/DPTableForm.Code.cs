@@ -40,9 +40,7 @@ namespace DrivePack
                 }
             }
 
-            CrownUtilsGraphs.InitializeGraphDefaults(teltaNexFiltersGraph);
-            CrownUtilsGraphs.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, numChan, 8, 1);
-            InitFiltersGraph(numChan);
+            DRADETIAUtils.InitSpeakerFiltersGraph(teltaNexFiltersGraph, new[] { node });
             if (numChan < 2)
             {
                 pnlMFBasic.Visible = false;
@@ -98,31 +96,6 @@ namespace DrivePack
                 foreach (StateVariableItem svi in GetControlsOfType<TeltaNexSVControl>().Where(c => pnlMFBasic.Contains(c) || pnlMFEQ.Contains(c) || pnlMFLimit.Contains(c)).SelectMany(c => c.StateVariableItems))
                 {
                     svi.svID = (ushort)(svi.svID + (svi.svID == JBLSVIDs.UserLabel2 ? 1 : svi.svID >= JBLSVIDs.LFXoverFilter1Enable ? 10 : svi.svID >= JBLSVIDs.LFLimiterKeyFilter1Enable ? 25 : 100));
-                }
-            }
-        }
-
-        // The graph's curves of each band: its eight EQ filters and its crossover's band pass (the
-        // high output's on a two-way's second channel), as the speaker page binds them.
-        private void InitFiltersGraph(byte numChan)
-        {
-            for (int channel = 0; channel < numChan; channel++)
-            {
-                int band = fUseHighForMids && channel != 0 ? 2 : channel;
-                DRADETIAUtils.InitFiltersGraph(teltaNexFiltersGraph, new Node[] { node }, channel, 0, GetStartSVID(band));
-                ushort xover = (ushort)(JBLSVIDs.LFXoverFilter1Enable + band * 10);
-                foreach (TeltaNexCrossoverCurve curve in teltaNexFiltersGraph.Channels[channel].Curves.OfType<TeltaNexCrossoverCurve>())
-                {
-                    curve.Parameters = new[]
-                    {
-                        new Bandpass_Params
-                        {
-                            _HighpassEnabledSVI = new StateVariableItem(obj, xover, 22), _HighpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 1), 23),
-                            _HighpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 4), 24), _LowpassEnabledSVI = new StateVariableItem(obj, (ushort)(xover + 5), 25),
-                            _LowpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 6), 26), _LowpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 9), 27),
-                            _BandpassGainSVI = new StateVariableItem(obj, (ushort)(JBLSVIDs.LFGain + band * 100), 21),
-                        }
-                    };
                 }
             }
         }

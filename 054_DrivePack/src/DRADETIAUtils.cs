@@ -86,6 +86,34 @@ namespace DrivePack
         }
 
         /// <summary>
+        /// The speaker processing graph over the nodes: a channel per output of the first, each
+        /// bound to its band's eight EQ filters and its crossover's band pass (the high output's on
+        /// a two-way's second channel), as the speaker page binds them.
+        /// </summary>
+        public static void InitSpeakerFiltersGraph(TeltaNexEQGraph graph, Node[] nodes)
+        {
+            DrivePackBase first = (DrivePackBase)nodes[0];
+            InitializeGraphDefaults(graph);
+            CrownUtilsGraphs.SetupTeltaNexFilterGraph(graph, first.NumOutputChannels, 8, 1);
+            for (int channel = 0; channel < first.NumOutputChannels; channel++)
+            {
+                int band = first.UseHighForMids && channel != 0 ? 2 : channel;
+                InitFiltersGraph(graph, nodes, channel, 0, (ushort)(JBLSVIDs.LFEQFilter1Enable + band * 100));
+                ushort xover = (ushort)(JBLSVIDs.LFXoverFilter1Enable + band * 10);
+                foreach (TeltaNexCrossoverCurve curve in graph.Channels[channel].Curves.OfType<TeltaNexCrossoverCurve>())
+                {
+                    curve.Parameters = nodes.Select(n => n.NodeManager).Select(obj => new Bandpass_Params
+                    {
+                        _HighpassEnabledSVI = new StateVariableItem(obj, xover, 22), _HighpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 1), 23),
+                        _HighpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 4), 24), _LowpassEnabledSVI = new StateVariableItem(obj, (ushort)(xover + 5), 25),
+                        _LowpassFrequencySVI = new StateVariableItem(obj, (ushort)(xover + 6), 26), _LowpassSlopeTypeSVI = new StateVariableItem(obj, (ushort)(xover + 9), 27),
+                        _BandpassGainSVI = new StateVariableItem(obj, (ushort)(JBLSVIDs.LFGain + band * 100), 21),
+                    }).ToArray();
+                }
+            }
+        }
+
+        /// <summary>
         /// Whether every device of the panel is of one product.
         /// </summary>
         public static bool testLikeTypeNodes(List<PanelNode> nodes)

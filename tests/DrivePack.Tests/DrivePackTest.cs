@@ -395,8 +395,9 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
-        /// The master pages' input EQ graphs over two devices: selecting a band binds the band
-        /// fields, and a change there sets that filter on both devices.
+        /// The master pages' input EQ graphs and the master speaker processing's graph over two
+        /// devices: selecting a band binds the band fields, and a change there sets that filter on
+        /// both devices.
         /// </summary>
         [Test]
         public void MasterEQGraphsBandFieldsSetTheFilterOnEveryDevice()
@@ -411,6 +412,19 @@ namespace DrivePack.Tests
             Find<TeltaNexEQGraph>(eq, "teltaNexFiltersGraph").SetSelectedCurve(1, 1, null);
             Find<TeltaNexSpinner>(eq, "spFilterGain").SVValue = 3.0;
             Assert.AreEqual(new[] { 3.0, 3.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.InputEQFilter1Enable + 40 + 8)].UnitValue).ToArray());
+
+            // The speaker processing of the first output (the master's crossover icon) draws each
+            // output's curves, and its band fields set the output's filter on both.
+            DoubleClick(master.Controls.Find("piXOver1", true).Single());
+            DPMasterSpkrProcForm proc = _plugins.Forms.OfType<DPMasterSpkrProcForm>().Single();
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(proc, "teltaNexFiltersGraph");
+            Assert.AreEqual(3, graph.Channels.Length);
+            nodes[0].NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Enable].SetValue(null, 1);
+            nodes[0].NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Gain].SetValue(null, 6.0);
+            Assert.AreEqual(6.0, graph.Channels[0].Curves[0].ComputeGainDB(1000), 0.01);
+            graph.SetSelectedCurve(2, 0, null);
+            Find<TeltaNexSpinner>(proc, "spFilterFreq").SVValue = 500.0;
+            Assert.AreEqual(new[] { 500.0, 500.0 }, nodes.Select(n => n.NodeManager.StateVariables[(ushort)(JBLSVIDs.LFEQFilter1Enable + 11)].UnitValue).ToArray());
         }
 
         /// <summary>
