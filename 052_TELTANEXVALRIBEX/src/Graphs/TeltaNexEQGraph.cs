@@ -384,7 +384,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         public NubDrawStyle NubDrawStyleDePrimary { get; set; }
 
         /// <summary>
-        /// Labelled blocks (one per curve) along the top of the plot.
+        /// Labelled blocks (one per curve of the selected channel) along the top of the plot.
         /// </summary>
         public bool ShowBlocks { get; set; }
         public int BlockWidth { get; set; }
@@ -642,7 +642,7 @@ namespace TELTANEX.VALRIBEX.Graphs
                                 g.DrawString(curves[i].CurveLabel, CurveFont, b, x + NubDiameter, YOf(curves[i].ComputeGainDB(curves[i].NubFrequency)) - CurveFont.Height);
                             }
                         }
-                        if (ShowBlocks)
+                        if (ShowBlocks && ch.ChannelNumber == SelectedChannelNumber)
                         {
                             Rectangle block = new Rectangle(r.Left + i * (BlockWidth + 2), r.Top + 2, BlockWidth, BlockHeight);
                             using (Brush b = new SolidBrush(color))
