@@ -171,9 +171,7 @@ namespace DrivePack.Tests
         public void SpeakerProcessingBPTabBindsTheBandPassFields()
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
-            _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
-            DoubleClick(_plugins.Forms.OfType<DPFlowForm>().Single().Controls.Find("piXOver1", true).Single());
-            DPSpkrProcForm proc = _plugins.Forms.OfType<DPSpkrProcForm>().Single();
+            DPSpkrProcForm proc = OpenSpeakerProcessing(node);
             TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(proc, "teltaNexFiltersGraph");
             var point = new MouseEventArgs(MouseButtons.Left, 1, graph.MarginWidth + 8 * (graph.BlockWidth + 2) + graph.BlockWidth / 2, graph.MarginHeight + 2 + graph.BlockHeight / 2, 0);
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(graph, new object[] { point });
@@ -184,6 +182,27 @@ namespace DrivePack.Tests
             Assert.AreSame(sv, type.SV);
             type.SelectedIndex = 2;
             Assert.AreEqual(2, Convert.ToInt32(sv.Value));
+        }
+
+        /// <summary>
+        /// In the speaker processing of output 1, a click on the channel selector's second button
+        /// selects output 2 on the graph and leaves the band chosen on the band selector.
+        /// </summary>
+        [Test]
+        public void SpeakerProcessingChannelSelectorSelectsTheChannel()
+        {
+            DPSpkrProcForm proc = OpenSpeakerProcessing((Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null));
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(proc, "teltaNexFiltersGraph");
+            TeltaNexSelectorPanel bands = Find<TeltaNexSelectorPanel>(proc, graph.SelectorPanelName);
+            MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+            mouseDown.Invoke(bands.Buttons[2], new object[] { click });
+            mouseDown.Invoke(Find<TeltaNexSelectorPanel>(proc, graph.ChannelSelectorName).Buttons[1], new object[] { click });
+
+            Assert.AreEqual(1, graph.SelectedChannelNumber);
+            Assert.AreEqual(2, graph.SelectedCurveIndex);
+            Assert.AreSame(bands.Buttons[2], bands.SelectedButton);
+            Assert.AreEqual("EQ Filter 3", Find<TeltaNexLabel>(proc, "lblFilterEQ").Text);
         }
     
 
@@ -294,6 +313,13 @@ namespace DrivePack.Tests
             Assert.AreEqual(1000.0, freq.UnitValue);
             click.Invoke(basic.Form.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
             Assert.AreEqual(500.0, freq.UnitValue);
+        }
+
+        private DPSpkrProcForm OpenSpeakerProcessing(Node node)
+        {
+            _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            DoubleClick(_plugins.Forms.OfType<DPFlowForm>().Single().Controls.Find("piXOver1", true).Single());
+            return _plugins.Forms.OfType<DPSpkrProcForm>().Single();
         }
 
         private DPTableForm OpenTable(Node node)

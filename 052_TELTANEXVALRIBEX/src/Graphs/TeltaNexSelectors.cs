@@ -50,20 +50,22 @@ namespace TELTANEX.VALRIBEX.Graphs
                 b.IsSelected = b == button;
             }
             SelectionChanged?.Invoke(this, EventArgs.Empty);
-            // The graph the panel serves selects the curve of the button's place.
+            // The graph the panel serves selects the channel of the button's place when the panel
+            // is its channel selector, else the curve of that place.
             Form form = FindForm();
             int index = Buttons.IndexOf(button);
             if (form != null && index >= 0 && !string.IsNullOrEmpty(GraphName))
             {
                 foreach (TeltaNexEQGraph graph in form.Controls.Find(GraphName, true).OfType<TeltaNexEQGraph>())
                 {
-                    graph.SetSelectedCurve(index, graph.SelectedChannelNumber, this);
+                    bool channel = graph.ChannelSelectorName == Name;
+                    graph.SetSelectedCurve(channel ? graph.SelectedCurveIndex : index, channel ? index : graph.SelectedChannelNumber, this);
                 }
             }
         }
 
         /// <summary>
-        /// The panel's buttons in the order they were added (button i selects curve i).
+        /// The panel's buttons in the order they were added (button i selects curve i, or channel i of the graph's channel selector).
         /// </summary>
         public System.Collections.Generic.List<TeltaNexSelectorButton> Buttons
         {
