@@ -208,6 +208,7 @@ namespace GalveVio
             {
                 return;
             }
+            presetLine = CrownUtils.FindControl("lblPresetSelect", this);
             MibeDor crownNode = node as MibeDor;
             if (crownNode != null)
             {
@@ -223,14 +224,14 @@ namespace GalveVio
             }
             CrownUtils.AttachControls(this);
             InitializeChangeHandlers();
-            StateVariable[] presetLine = PresetLineSVs();
-            foreach (StateVariable sv in presetLine)
+            presetLineSVs = PresetLineSVs();
+            foreach (StateVariable sv in presetLineSVs)
             {
                 sv.SvChanged += PresetLineSVChanged;
             }
-            if (presetLine.Length > 0)
+            if (presetLineSVs.Length > 0)
             {
-                PresetLineSVChanged(this, presetLine[0], eSvChangeType.ValueMask);
+                PresetLineSVChanged(this, presetLineSVs[0], eSvChangeType.ValueMask);
             }
         }
 
@@ -245,7 +246,7 @@ namespace GalveVio
             Control store = CrownUtils.FindControl("btnPresetStore", this), recall = CrownUtils.FindControl("btnPresetRecall", this);
             if (store != null)
             {
-                store.Click += (s, e) => { ushort presetNr = crownNode.CurrentPresetNumber; AlberoUtilsPresets.PresetStoreClickAction(this, crownNode, ref presetNr, CrownUtils.FindControl("lblPresetSelect", this)); };
+                store.Click += (s, e) => { ushort presetNr = crownNode.CurrentPresetNumber; AlberoUtilsPresets.PresetStoreClickAction(this, crownNode, ref presetNr, presetLine); };
             }
             if (recall != null)
             {
@@ -254,13 +255,19 @@ namespace GalveVio
         }
 
         /// <summary>
-        /// The state variables of the form's current-preset line (a control named lblPresetSelect,
-        /// as DraraRa finds the master's): the node's current preset and its presets' names.
+        /// The form's current-preset line (a control named lblPresetSelect, as DraraRa finds the
+        /// master's) and the state variables it follows.
+        /// </summary>
+        private Control presetLine;
+        private StateVariable[] presetLineSVs = new StateVariable[0];
+
+        /// <summary>
+        /// The node's current preset and its presets' names, where the form has a preset line.
         /// </summary>
         private StateVariable[] PresetLineSVs()
         {
             MibeDor crownNode = node as MibeDor;
-            Object presets = crownNode == null || CrownUtils.FindControl("lblPresetSelect", this) == null ? null : crownNode.GetPresetObject();
+            Object presets = crownNode == null || presetLine == null ? null : crownNode.GetPresetObject();
             return presets == null ? new StateVariable[0] : new[] { crownNode.GetLastPresetSVID() }.Concat(crownNode.GetPresetNameIDs() ?? new ushort[0])
                 .Where(id => presets.StateVariables.Contains(id)).Select(id => presets.StateVariables[id]).ToArray();
         }
@@ -273,14 +280,14 @@ namespace GalveVio
         {
             if (type == eSvChangeType.ValueMask)
             {
-                AlberoUtilsPresets.UpdateCurrentPresetName(CrownUtils.FindControl("lblPresetSelect", this), node, ((MibeDor)node).CurrentPresetNumber);
+                AlberoUtilsPresets.UpdateCurrentPresetName(presetLine, node, ((MibeDor)node).CurrentPresetNumber);
             }
         }
 
         protected override void OnClosed(EventArgs e)
         {
             UnInitializeChangeHandlers();
-            foreach (StateVariable sv in PresetLineSVs())
+            foreach (StateVariable sv in presetLineSVs)
             {
                 sv.SvChanged -= PresetLineSVChanged;
             }
