@@ -315,6 +315,34 @@ namespace DrivePack.Tests
             Assert.AreEqual(500.0, freq.UnitValue);
         }
 
+        /// <summary>
+        /// A click on a band button of the basic page checks the band's filter of the selected
+        /// bank: Delete stays enabled for band 3 of the system bank, and is disabled for band 3 of
+        /// the second bank, whose filter is read-only.
+        /// </summary>
+        [Test]
+        public void BasicPageBandButtonDisablesDeleteForItsReadOnlyFilter()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4888DP-AN", 0, null);
+            Form basic = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Basic).Form);
+            node.NodeManager.StateVariables[(ushort)(DRADETIAUtils.GetStartSVID(1) + 10)].IsReadOnly = true;
+            TeltaNexEQGraph graph = Find<TeltaNexEQGraph>(basic, "teltaNexFiltersGraph");
+            MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action<Control> press = c =>
+            {
+                mouseDown.Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                click.Invoke(c, new object[] { EventArgs.Empty });
+            };
+            TeltaNexSelectorButton band3 = Find<TeltaNexSelectorPanel>(basic, graph.SelectorPanelName).Buttons[2];
+            var delete = Find<TeltaNexOnOffButton>(basic, "btnDeleteFilter");
+            press(band3);
+            Assert.IsTrue(delete.Enabled);
+            press(Find<TeltaNexSelectorPanel>(basic, graph.ChannelSelectorName).Buttons[1]);
+            press(band3);
+            Assert.IsFalse(delete.Enabled);
+        }
+
         private DPSpkrProcForm OpenSpeakerProcessing(Node node)
         {
             _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);

@@ -486,6 +486,11 @@ namespace TELTANEX.VALRIBEX.Graphs
             {
                 foreach (TeltaNexSelectorPanel panel in form.Controls.Find(SelectorPanelName, true).OfType<TeltaNexSelectorPanel>())
                 {
+                    // Each button keeps the state variable of the filter it selects: its curve's first.
+                    foreach (TeltaNexEQCurve curve in SelectedChannel == null ? new TeltaNexEQCurve[0] : SelectedChannel.Curves.Where(c => c != null && c.StateVariableItems.Length > 0 && c.CurveIndex < panel.Buttons.Count))
+                    {
+                        panel.Buttons[curve.CurveIndex].SVID = curve.StateVariableItems[0].svID;
+                    }
                     TeltaNexSelectorButton button = panel.Buttons.ElementAtOrDefault(SelectedCurveIndex);
                     if (button != null)
                     {
