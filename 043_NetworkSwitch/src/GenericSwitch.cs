@@ -9,9 +9,10 @@ namespace NetworkSwitch {
     /// A managed network switch of the venue: a passive device at the address the user gives it,
     /// read over SNMP with its community string. Each update checks that it answers as a switch and
     /// stores the MAC addresses seen on its ports, telling of each change of its online state and of
-    /// each port whose devices changed.
+    /// each port whose devices changed. The plug-in loader registers it as the product Network Switch.
     /// </summary>
-    public class GenericSwitch : PassiveDevice, IGenericSwitch {
+    [ProductDefinitionNode(9600, "Network Switch", "Network", "Network Switch", "images.NetworkSwitchToolbox.png", "", "", "")]
+    public class GenericSwitch : PassiveDevice, IGenericSwitch, INonHiQnetDevice {
         private string _ipAddress = string.Empty;
         private Dictionary<int, IPortAndConnectedDevice> _ports = new Dictionary<int, IPortAndConnectedDevice>();
 

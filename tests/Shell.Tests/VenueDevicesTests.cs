@@ -166,5 +166,50 @@ namespace Shell.Tests
                 venue.RemoveAllElements();
             }
         }
+
+        /// <summary>
+        /// The network switch is a product of the program: dropped from the products pane on the venue, given its
+        /// address where its view model takes it (the switch stand-in on loopback), the switch monitor polls it, reads
+        /// its ports and finds a device's MAC address on its port (as the Shell's DetectedDevice asks). The screen manager
+        /// (WPF) that its view model takes is none here.
+        /// </summary>
+        [Test]
+        public void ASwitchAddedToTheVenueWithItsAddressIsPolledByTheSwitchMonitor()
+        {
+            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null);
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var products = Kernel<IProducts>();
+            products.GetModels(Kernel<ProductInfoCollection>());
+            var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
+            var monitor = Kernel<INetworkSwitchMonitor>();
+            IVenueDevice device = null;
+            try
+            {
+                using (var agent = new SnmpSwitchAgent.SwitchAgent(new System.Collections.Generic.Dictionary<int, string[]> { { 3, new[] { "0090F1A0000C" } } }))
+                {
+                    var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "Network Switch");
+                    venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(40, 40));
+                    device = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
+                    ((PassiveDeviceViewModel)venue.Find(device.Key)).TCPIPAddress = "127.0.0.1";
+                    NetworkSwitch.SNMPUtility.AgentPort = agent.Port;
+                    var monitored = new System.Threading.ManualResetEvent(false);
+                    monitor.SwitchMonitored += () => monitored.Set();
+                    monitor.Start();
+                    Assert.IsTrue(monitored.WaitOne(30000));
+                    monitor.Stop();
+                }
+                int port;
+                Assert.AreSame(device, monitor.GetSwitchFromDeviceMACAddress(MACListType.Switches, "0090F1A0000C", out port));
+                Assert.AreEqual(3, port);
+            }
+            finally
+            {
+                monitor.Stop();
+                venue.RemoveAllElements();
+                if (device != null)
+                    NodeCollectionManager.Instance.RemoveNode((Node)device);
+            }
+        }
     }
 }

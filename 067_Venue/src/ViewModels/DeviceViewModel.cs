@@ -176,12 +176,22 @@ namespace Venue.ViewModels
         {
         }
 
+        /// <summary>
+        /// The address of a device model that keeps one (a network switch, polled at it), else the one written here.
+        /// </summary>
         public virtual string TCPIPAddress
         {
-            get { return _tcpIPAddress; }
+            get { return _model is IPassiveDeviceModel passive ? passive.IPAddress : _tcpIPAddress; }
             set
             {
-                _tcpIPAddress = value;
+                if (_model is IPassiveDeviceModel passive)
+                {
+                    passive.IPAddress = value;
+                }
+                else
+                {
+                    _tcpIPAddress = value;
+                }
                 NotifyOfPropertyChange(() => TCPIPAddress);
             }
         }
