@@ -101,7 +101,8 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
-        /// One Item element per item (its key and where it stands); a folder within carries its own items.
+        /// One Item element per item (its key, a device's address, and where it stands); a folder within carries its
+        /// own items. A device's key is made anew in each run of the program, so the reader finds a device by its address.
         /// </summary>
         public void WriteContentXml(XElement element)
         {
@@ -111,6 +112,11 @@ namespace TELTANEX.VALRIBEX.Storage
                     new XAttribute("Key", item.Key.ToXmlAttributeString()),
                     new XAttribute("X", item.LocationHint.X),
                     new XAttribute("Y", item.LocationHint.Y));
+                var node = item as Node;
+                if (node != null)
+                {
+                    itemElement.Add(new XAttribute("Address", node.Address));
+                }
                 var folder = item as NodeCollection;
                 if (folder != null)
                 {
@@ -133,7 +139,8 @@ namespace TELTANEX.VALRIBEX.Storage
             }
             foreach (XElement itemElement in element.Elements("Item"))
             {
-                IVenueItem item = root.GetByElementKey(itemElement);
+                XAttribute address = itemElement.Attribute("Address");
+                IVenueItem item = address == null ? root.GetByElementKey(itemElement) : root.FindByAddress((ushort)(int)address);
                 if (item == null || (ignoreDevices && item is IVenueDevice))
                 {
                     continue;

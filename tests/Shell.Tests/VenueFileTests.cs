@@ -261,6 +261,7 @@ namespace Shell.Tests
         /// <summary>
         /// A rack holding a device, and an operator denied Save and given one custom panel, come back as they were
         /// saved: the rack into the node collection manager with the device in it, the denied function and the panel.
+        /// It is read as a new run of the program reads it, with the device keys' table empty.
         /// </summary>
         [Test]
         public void ARackWithItsDeviceAndAUsersDeniedFunctionsAreReadBack()
@@ -278,6 +279,7 @@ namespace Shell.Tests
 
             Save();
             _io.ClearAllData();
+            typeof(HiQnetDeviceKey).GetField("_keyUpdateAssistant", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Assert.AreEqual(FileOperationResult.Succeeded, Read());
 
             var readRack = NodeCollectionManager.Instance.GetNodeCollectionList().Single();
