@@ -7,11 +7,13 @@ using Foundation.Interfaces;
 using Foundation.Interfaces.Panels;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
+using Utilities.Products;
 
 namespace Shell
 {
     /// <summary>
-    /// The Shell's panels of the venue's devices: a device's own panel (its node's main form) and the forms of a
+    /// The Shell's panels of the venue's devices: a device's own panel (its node's main form, else the master panel
+    /// of its class that the plug-in loader offers, as for a DSi) and the forms of a
     /// window set or asked for by their id, each made by its node's FormFactory and shown by the panel display; a
     /// modal panel is shown as a dialog. The custom panels are found in the custom panel model. The designer's
     /// panel making and the room-combine panel have no part that makes them here.
@@ -19,20 +21,23 @@ namespace Shell
     public class ControlPanelFactory : IControlPanelFactory
     {
         private readonly IDisplayPanel _display;
+        private readonly SupportPanelsModel _panels;
 
-        public ControlPanelFactory(IDisplayPanel display)
+        public ControlPanelFactory(IDisplayPanel display, SupportPanelsModel panels)
         {
             if (display == null)
             {
                 throw new ArgumentNullException("display");
             }
             _display = display;
+            _panels = panels;
         }
 
         public void LaunchDevicePanel(IVenueDevice model, bool isModalPanel = false)
         {
             Node node = model as Node;
-            FormProxy panel = node == null ? null : node.FormFactory(new FormId(node.Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode);
+            FormProxy panel = node == null ? null : node.FormFactory(new FormId(node.Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode)
+                ?? _panels.MasterPanel(new List<Node> { node });
             if (isModalPanel && panel != null && panel.Form != null)
             {
                 panel.Form.ShowDialog();

@@ -18,7 +18,7 @@ namespace Shell
             Bind<IPanelDesignerFactory>().To<PanelDesignerFactory>().InSingletonScope();
             Bind<IContainerPanelFactory>().To<ContainerPanelFactory>().InSingletonScope();
             Bind<IRoomPanelFactory>().To<RoomPanelFactory>().InSingletonScope();
-            Bind<ISupportPanelsModel, IMasterControlPanelTypeFactory>().To<SupportPanelsModel>().InSingletonScope();
+            Bind<ISupportPanelsModel, IMasterControlPanelTypeFactory, SupportPanelsModel>().To<SupportPanelsModel>().InSingletonScope();
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Foundation;
 using Foundation.Interfaces;
-using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
 using Utilities.Products;
@@ -108,7 +107,7 @@ namespace OpenPanel
             // A device whose node opens no panel of its own shows through the master panel of its class.
             FormProxy panel = (nodes.Count == 1
                 ? nodes[0].FormFactory(new FormId(nodes[0].Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode)
-                : null) ?? MasterPanel(nodes);
+                : null) ?? _panels.MasterPanel(nodes);
             if (panel == null)
             {
                 Console.Error.WriteLine("no panel for " + string.Join(", ", nodes.Select(n => n.ProductName)));
@@ -120,26 +119,6 @@ namespace OpenPanel
                 DisplayPanel(nodes[0].FormFactory(new FormId(nodes[0].Address, 0, formId), TeltaNexApplication.DeviceFormDisplayMode));
             }
             return panel;
-        }
-
-        /// <summary>
-        /// The master panel whose supported nodes hold the class of every node: of several, the
-        /// one made for the fewest classes.
-        /// </summary>
-        private FormProxy MasterPanel(List<Node> nodes)
-        {
-            // Channel masters are made over chosen channels (PanelNodeChannel), not whole nodes.
-            var panelNodes = nodes.Select(n => new PanelNode(n)).ToList();
-            var found = _panels.MasterPanels.Where(t => nodes.All(n => t.SupportedNodes.Contains(n.ClassID))).OrderBy(t => t.SupportedNodes.Count)
-                .Select(t => new { Type = t, Class = System.Reflection.Assembly.LoadFrom(t.DllName).GetType(t.AssemblyClassName) })
-                .FirstOrDefault(p => p.Class.GetConstructor(new[] { panelNodes.GetType() }) != null);
-            if (found == null)
-            {
-                return null;
-            }
-            var panel = (MasterControlPanel)Activator.CreateInstance(found.Class, panelNodes);
-            panel.Text = found.Type.Name;
-            return new FormProxy(panel, panel.FormId, panel.FormsAvailable, FormTypes.Master);
         }
 
         public void AddProduct(IProductInfo product)

@@ -51,7 +51,7 @@ namespace Shell.Tests
             var display = new Mock<IDisplayPanel>();
             FormProxy shown = null;
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
-            CompositionRoot.Instance.RebindToConstant<IControlPanelFactory>(false, new ControlPanelFactory(display.Object));
+            CompositionRoot.Instance.RebindToConstant<IControlPanelFactory>(false, new ControlPanelFactory(display.Object, Kernel<Utilities.Products.SupportPanelsModel>()));
             var products = Kernel<IProducts>();
             products.GetModels(Kernel<ProductInfoCollection>());
             var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();

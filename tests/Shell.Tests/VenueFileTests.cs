@@ -352,9 +352,38 @@ namespace Shell.Tests
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
             try
             {
-                new ControlPanelFactory(display.Object).LaunchDevicePanel(node);
+                new ControlPanelFactory(display.Object, (Utilities.Products.SupportPanelsModel)kernel.Resolve(typeof(Utilities.Products.SupportPanelsModel), false)).LaunchDevicePanel(node);
                 Assert.IsNotNull(shown);
                 Assert.AreEqual(new FormId(21, 0, 0), shown.FormId);
+            }
+            finally
+            {
+                if (shown != null)
+                    shown.Form.Dispose();
+                NodeCollectionManager.Instance.RemoveNode(node);
+            }
+        }
+
+        /// <summary>
+        /// A device whose node opens no panel of its own (a DSi) shows the master panel of its class that the plug-in
+        /// loader registered, over the device.
+        /// </summary>
+        [Test]
+        public void ADeviceWithNoPanelOfItsOwnShowsTheMasterPanelOfItsClass()
+        {
+            var kernel = CompositionRoot.Instance;
+            if (((ProductInfoCollection)kernel.Resolve(typeof(ProductInfoCollection), false)).FindProductName("DSi") == null)
+                ((Utilities.Products.DllLoader)kernel.Resolve(typeof(Utilities.Products.DllLoader), false)).LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp", "DSi", 23, null);
+            var display = new Mock<IDisplayPanel>();
+            FormProxy shown = null;
+            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
+            try
+            {
+                new ControlPanelFactory(display.Object, (Utilities.Products.SupportPanelsModel)kernel.Resolve(typeof(Utilities.Products.SupportPanelsModel), false)).LaunchDevicePanel(node);
+                Assert.IsNotNull(shown);
+                Assert.AreEqual(new object[] { FormTypes.Master, "CNi Factory Master" }, new object[] { shown.FormType, shown.Form.Text });
+                CollectionAssert.AreEqual(new[] { 23 }, ((TELTANEX.VALRIBEX.Controls.MasterControlPanel)shown.Form).NodeList.Select(n => (int)n.Address));
             }
             finally
             {
