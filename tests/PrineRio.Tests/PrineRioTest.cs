@@ -196,6 +196,28 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// The master crossover's controls bound to several state variables move them all, on
+        /// both amplifiers: the crossover point's down arrow sets output 1's low pass and output
+        /// 2's high pass to one frequency, and the crossover switch turns on both filters of both
+        /// outputs.
+        /// </summary>
+        [Test]
+        public void MasterCrossoverPointSetsEveryStateVariable()
+        {
+            Form xover = OpenFrom<Form>(OpenMaster("XTi 2 Master"), "piXOver1");
+            Find<TeltaNexSpinner>(xover, "spXOverFreq").Bump(-1);
+            Find<TeltaNexOnOffButton>(xover, "btnXOverEnable").ToogleButtonState();
+            foreach (XTi2 amp in new[] { _amp1, _amp2 })
+            {
+                Func<int, OBJ_XOver.SV_IDS, double> value = (output, id) => Convert.ToDouble(amp.objXOver[output].StateVariables[(ushort)id].Value);
+                Assert.Less(value(0, OBJ_XOver.SV_IDS.ID_LP_FREQUENCY), 20000);
+                Assert.AreEqual(value(0, OBJ_XOver.SV_IDS.ID_LP_FREQUENCY), value(1, OBJ_XOver.SV_IDS.ID_HP_FREQUENCY), 1e-3);
+                CollectionAssert.AreEqual(new[] { 1, 1, 1, 1 }, new[] { value(0, OBJ_XOver.SV_IDS.ID_HP_ENABLE), value(0, OBJ_XOver.SV_IDS.ID_LP_ENABLE),
+                    value(1, OBJ_XOver.SV_IDS.ID_HP_ENABLE), value(1, OBJ_XOver.SV_IDS.ID_LP_ENABLE) });
+            }
+        }
+
+        /// <summary>
         /// The master crossover's curve of output 1 draws the high-pass edge of the type its HP
         /// type box shows, opened from the product master and from the channel master (whose
         /// curve takes the type beside the filter's enable): an octave below the corner, BW12 is

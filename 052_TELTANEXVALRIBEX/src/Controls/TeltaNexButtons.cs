@@ -320,8 +320,8 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 return;
             }
-            // A master panel's button follows the same state variable on each of its devices: the
-            // change goes to every one, as SetSVValue sends it.
+            // The change goes to the state variable of each of the button's items, as SetSVValue
+            // sends it.
             foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
             {
                 if (MinMaxItem.TryParse(text ?? string.Empty, out d) && IsNumber(target))

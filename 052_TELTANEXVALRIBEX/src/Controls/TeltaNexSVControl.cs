@@ -10,7 +10,7 @@ namespace TELTANEX.VALRIBEX.Controls
     /// <summary>
     /// A control bound to state variables through its StateVariableItems. Attached, a change of a
     /// state variable's value calls StateVariableValueChanged and redraws the control; the
-    /// control's own changes go to the primary state variable through SetSVValue.
+    /// control's own changes go to the state variable of each item through SetSVValue.
     /// </summary>
     public class TeltaNexSVControl : TeltaNexControl, IHProParamsValuesControl, IHProSVControl
     {
@@ -263,8 +263,8 @@ namespace TELTANEX.VALRIBEX.Controls
             if (sv != null && sv.IsWriteable)
             {
                 sv.SetValue(this, value);
-                // A master panel's control follows the same state variable on each of its devices:
-                // the change goes to every one.
+                // The change goes to the state variable of each of the control's items (a master
+                // panel's devices, the state variables a designer binds together).
                 foreach (StateVariable other in OtherDeviceSVs(sv))
                 {
                     other.SetValue(this, value);
@@ -273,13 +273,13 @@ namespace TELTANEX.VALRIBEX.Controls
         }
 
         /// <summary>
-        /// The writeable state variables of the same ID on the control's other devices (a master
-        /// panel's control holds one item per device).
+        /// The writeable state variables of the control's other items: the same one on a master
+        /// panel's other devices, and those a designer binds to move with the primary one (a
+        /// crossover point's low and high pass, a two-way output's pair of faders).
         /// </summary>
         protected IEnumerable<StateVariable> OtherDeviceSVs(StateVariable sv)
         {
-            return _stateVariableItems.Skip(1).Where(i => i.isAttached && i.svID == _stateVariableItems[0].svID)
-                .Select(i => i.SV).Where(o => o != sv && o.IsWriteable);
+            return _stateVariableItems.Where(i => i.isAttached).Select(i => i.SV).Where(o => o != sv && o.IsWriteable);
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace TELTANEX.VALRIBEX.Controls
             StateVariable sv = GetPrimarySV();
             if (sv != null && sv.IsWriteable && ReadsAsValue(sv, text))
             {
-                // As SetSVValue: a master panel's control sets its state variable on every device.
+                // As SetSVValue: the text goes to the state variable of each item.
                 foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
                 {
                     target.SetUnitString(target.UnitType, text);
@@ -446,7 +446,7 @@ namespace TELTANEX.VALRIBEX.Controls
                 {
                     double v = System.Math.Max(0, System.Math.Min(1, value));
                     double unitValue = RangeMin + v * (RangeMax - RangeMin);
-                    // As SetSVValue: a master panel's fader sets its state variable on every device.
+                    // As SetSVValue: the value goes to the state variable of each item.
                     foreach (StateVariable target in new[] { sv }.Concat(OtherDeviceSVs(sv)))
                     {
                         target.UnitValue = unitValue;
