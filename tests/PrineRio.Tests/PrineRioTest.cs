@@ -196,6 +196,23 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// The curves the master crossover's and limiter's designers place in their graphs' controls
+        /// are drawn by the graph: no control shows over either graph.
+        /// </summary>
+        [Test]
+        public void CurvesInAGraphDoNotCoverIt()
+        {
+            Control master = OpenMaster("XTi 2 Master");
+            var graphs = new Control[] { Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(OpenFrom<Form>(master, "piXOver1"), "theGraph"),
+                Find<TELTANEX.VALRIBEX.Graphs.TeltaNexDynProcessorGraph>(OpenFrom<Form>(master, "piOutLimiter1"), "teltaNexDynProcessorGraph") };
+            foreach (Control graph in graphs)
+            {
+                Assert.IsTrue(graph.Visible);
+                CollectionAssert.IsEmpty(graph.Controls.Cast<Control>().Where(c => c.Visible).Select(c => c.Name), graph.Name);
+            }
+        }
+
+        /// <summary>
         /// The master crossover's curve of output 1 draws the high-pass edge of the type its HP
         /// type box shows, opened from the product master and from the channel master (whose
         /// curve takes the type beside the filter's enable): an octave below the corner, BW12 is

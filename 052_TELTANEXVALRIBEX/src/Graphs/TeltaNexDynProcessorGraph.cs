@@ -21,6 +21,8 @@ namespace TELTANEX.VALRIBEX.Graphs
         public TeltaNexDynCurve()
         {
             Ratio = 1;
+            // The graph draws the curve: placed in a graph's controls, it must not paint over it.
+            Visible = false;
         }
 
         public List<DynProcessorGraphParams> ParameterList

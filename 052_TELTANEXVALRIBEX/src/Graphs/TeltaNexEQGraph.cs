@@ -53,6 +53,8 @@ namespace TELTANEX.VALRIBEX.Graphs
             Color = Color.White;
             Active = true;
             IsVisible = true;
+            // The graph draws the curve: placed in a graph's controls, it must not paint over it.
+            Visible = false;
         }
 
         /// <summary>
