@@ -8,16 +8,21 @@ namespace Shell
     /// <summary>
     /// The venue's device counts in one place: the venue's and the discovered devices (the
     /// explorer's store), the matched ones (the venue view) and the synchronized ones, the venue's
-    /// nodes that are online; each change goes on to the receivers of its count.
+    /// nodes that are online and whose synchronization state machine is Synchronized; each change
+    /// goes on to the receivers of its count.
     /// </summary>
     public class DeviceCountNotifier : INotifyOfDeviceCount, IReceiveDeviceCountUpdates
     {
         private readonly Dictionary<DeviceState, int> _counts = new Dictionary<DeviceState, int>();
         private readonly Dictionary<DeviceState, List<IReceiveDeviceCountUpdates>> _receivers = new Dictionary<DeviceState, List<IReceiveDeviceCountUpdates>>();
         private readonly HashSet<INode> _onlineNodes = new HashSet<INode>();
+        private readonly HashSet<ISynchronizationBasedStateMachine> _followed = new HashSet<ISynchronizationBasedStateMachine>();
+        private readonly INetworkSynchronizationMediator _synchronization;
 
-        public DeviceCountNotifier(INotifyOfVenueDeviceCount venue, INotifyOfDiscoveredDeviceCount discovered, INotifyOfMatchedDeviceCount matched)
+        public DeviceCountNotifier(INotifyOfVenueDeviceCount venue, INotifyOfDiscoveredDeviceCount discovered, INotifyOfMatchedDeviceCount matched,
+            INetworkSynchronizationMediator synchronization)
         {
+            _synchronization = synchronization;
             foreach (DeviceState state in new[] { DeviceState.Venue, DeviceState.Discovered, DeviceState.Matched, DeviceState.Synchronized })
             {
                 _counts[state] = 0;
@@ -35,7 +40,8 @@ namespace Shell
         public int SyncedDeviceCount { get { return _counts[DeviceState.Synchronized]; } }
 
         /// <summary>
-        /// Hooked to each venue node's online status: a node online is in step with its device.
+        /// Hooked to each venue node's online status: the synchronized count follows it, and the
+        /// state of the machine of a node online.
         /// </summary>
         public INodeOnlineStatusChangedHandler NodeOnlineHandler { get; private set; }
 
@@ -64,15 +70,33 @@ namespace Shell
         private void NodeOnlineStatusChanged(INode node)
         {
             var venueNode = node as Node;
-            if (venueNode != null && venueNode.Online)
+            lock (_onlineNodes)
             {
-                _onlineNodes.Add(node);
+                if (venueNode != null && venueNode.Online)
+                {
+                    _onlineNodes.Add(node);
+                    ISynchronizationBasedStateMachine machine = _synchronization.FindOrCreateDeviceStateMachine(node.Address);
+                    if (_followed.Add(machine))
+                    {
+                        machine.CurrentStateSync.PropertyChanged += (sender, e) => CountSynchronized();
+                    }
+                }
+                else
+                {
+                    _onlineNodes.Remove(node);
+                }
             }
-            else
+            CountSynchronized();
+        }
+
+        private void CountSynchronized()
+        {
+            int count;
+            lock (_onlineNodes)
             {
-                _onlineNodes.Remove(node);
+                count = _onlineNodes.Count(n => _synchronization.FindDeviceStateMachine(n.Address).CurrentStateSync.Value == SynchronizationState.Synchronized);
             }
-            DeviceCountChanged(DeviceState.Synchronized, _onlineNodes.Count);
+            DeviceCountChanged(DeviceState.Synchronized, count);
         }
     }
 }

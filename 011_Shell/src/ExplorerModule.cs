@@ -43,7 +43,7 @@ namespace Shell
             this.Bind<IBehaviorStore>().To<Utilities.BehaviorStore>().InSingletonScope();
             this.Bind<IFSVExplorerService>().To<FSVExplorerService>().InSingletonScope();
             this.Bind<IAudioChannelExplorerViewModel>().To<AudioChannelExplorerViewModel>().InSingletonScope();
-            // The venue's device counts together, and the synchronized count the venue's nodes feed.
+            // The venue's device counts together, and the synchronized count the venue's nodes and their synchronization feed.
             this.Bind<INotifyOfDeviceCount, INotifyOfSyncedDeviceCount>().To<DeviceCountNotifier>().InSingletonScope();
         }
     }

@@ -2516,6 +2516,7 @@ namespace CyriTix
 
 		public override void SendData(bool SendWithPresets)
 		{
+			base.SendData(SendWithPresets);
 			if (this.SupportsSpeakerTuningProtection)
 			{
 				this.SendProtectedSVValues();
@@ -2524,6 +2525,7 @@ namespace CyriTix
 
 		public override void RequestData()
 		{
+			base.RequestData();
 		}
 
 		/// <summary>

@@ -11,21 +11,25 @@ namespace NetworkSynchronization
     /// Keeps the synchronization state machine of each device (by address), collection and
     /// non-network item (by key), and answers for them all: whether anyone is synchronizing,
     /// cancelling, and which devices' compiles are under way or failed. Entering the venue's
-    /// synchronization sends each matched device its configuration; leaving the online modes or
-    /// changing user cancels what is under way.
+    /// synchronization loads each matched device and sends it the venue's values; leaving the
+    /// online modes or changing user cancels what is under way.
     /// </summary>
     public class NetworkSynchronizationMediator : INetworkSynchronizationMediator
     {
         private readonly INodeAggregator _nodes;
         private readonly IEventAggregator _events;
+        private readonly IStateMachine _stateMachine;
+        private readonly INetworkPreferences _preferences;
         private readonly Dictionary<ushort, SynchronizationStateMachine> _devices = new Dictionary<ushort, SynchronizationStateMachine>();
         private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _collections = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
         private readonly Dictionary<IVenueElementKey, SynchronizationStateMachine> _nonNetwork = new Dictionary<IVenueElementKey, SynchronizationStateMachine>();
 
-        public NetworkSynchronizationMediator(INodeAggregator nodes, IEventAggregator events, IStateMachine stateMachine)
+        public NetworkSynchronizationMediator(INodeAggregator nodes, IEventAggregator events, IStateMachine stateMachine, INetworkPreferences preferences)
         {
             _nodes = nodes;
             _events = events;
+            _stateMachine = stateMachine;
+            _preferences = preferences;
             events.Subscribe(this);
             stateMachine.Subscribe(this, Online.Sync);
             stateMachine.Subscribe(this, MainWorkflow.Online);
@@ -37,7 +41,7 @@ namespace NetworkSynchronization
         }
 
         public ISynchronizationBasedStateMachine FindDeviceStateMachine(ushort address) { return Find(_devices, address); }
-        public ISynchronizationBasedStateMachine FindOrCreateDeviceStateMachine(ushort address) { return FindOrCreate(_devices, address); }
+        public ISynchronizationBasedStateMachine FindOrCreateDeviceStateMachine(ushort address) { return FindOrCreateDevice(address); }
         public ISynchronizationBasedStateMachine FindCollectionStateMachine(IVenueElementKey collectionKey) { return Find(_collections, collectionKey); }
         public ISynchronizationBasedStateMachine FindOrCreateCollectionStateMachine(IVenueElementKey collectionKey) { return FindOrCreate(_collections, collectionKey); }
         public ISynchronizationBasedStateMachine FindNonNetworkStateMachine(IVenueElementKey key) { return Find(_nonNetwork, key); }
@@ -54,6 +58,17 @@ namespace NetworkSynchronization
             var machine = Find(machines, key);
             if (machine == null && key != null)
                 machines[key] = machine = new SynchronizationStateMachine();
+            return machine;
+        }
+
+        private SynchronizationStateMachine FindOrCreateDevice(ushort address)
+        {
+            var machine = Find(_devices, address);
+            if (machine == null)
+            {
+                _devices[address] = machine = new SynchronizationStateMachine(_nodes, address, _preferences.LoadConfigTimeoutMS);
+                machine.WorkEnded += DeviceWorkEnded;
+            }
             return machine;
         }
 
@@ -92,8 +107,8 @@ namespace NetworkSynchronization
         }
 
         /// <summary>
-        /// Synchronize: each matched device is loaded where it needs it and sent its configuration;
-        /// then the shell is told that all are synchronized.
+        /// Synchronize: each matched device is loaded where it needs it, else sent the venue's
+        /// values at once.
         /// </summary>
         public void Handle(IModeEnteredMessage message)
         {
@@ -101,11 +116,26 @@ namespace NetworkSynchronization
                 return;
             foreach (INode node in _nodes.VenueNodes.Where(n => n.IsMatched))
             {
-                var machine = FindOrCreate(_devices, node.Address);
-                machine.Load();
-                machine.Send();
+                var machine = FindOrCreateDevice(node.Address);
+                if (machine.CanLoadSync.Value)
+                    machine.Load();
+                else
+                    machine.Send();
             }
-            _events.Publish(new SynchronizationMessage(SynchronizationState.AllSynchronized));
+        }
+
+        /// <summary>
+        /// While synchronizing, a device loaded is sent the venue's values, and once every matched
+        /// device is synchronized the shell is told.
+        /// </summary>
+        private void DeviceWorkEnded(SynchronizationStateMachine machine)
+        {
+            if (!_stateMachine.IsInMode(Online.Sync))
+                return;
+            if (machine.CurrentStateSync.Value == SynchronizationState.NeedsSynchronizing)
+                machine.Send();
+            else if (_nodes.VenueNodes.Where(n => n.IsMatched).All(n => Find(_devices, n.Address)?.CurrentStateSync.Value == SynchronizationState.Synchronized))
+                _events.Publish(new SynchronizationMessage(SynchronizationState.AllSynchronized));
         }
 
         /// <summary>

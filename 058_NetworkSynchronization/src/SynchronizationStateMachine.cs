@@ -1,14 +1,19 @@
-// Plain stand-in for the device synchronization engine, which no part holds (it would load, send
-// and receive a device's configuration over the device network): it keeps the state, progress and
-// guards the synchronization views read, and moves through them as a device that answers at once.
+using System;
+using System.Threading;
 using Foundation.Interfaces;
+using TELTANEX.VALRIBEX.Storage;
 using Utilities.Sync;
 
 namespace NetworkSynchronization
 {
     /// <summary>
     /// The synchronization state of one device, collection or non-network item: it needs loading,
-    /// then synchronizing; Send and Receive make it synchronized, Load makes it ready to synchronize.
+    /// then synchronizing. A device's Load asks the device at its node's address who it is, Send
+    /// gives it the venue's values (its node's SendData), Receive takes its values into the venue
+    /// (its node's RequestData); each state follows the device's answer to the question sent after
+    /// the work (Loading, Sending, Recieving until then); with no answer within the network
+    /// preferences' LoadConfigTimeoutMS the device is Missing, and may be loaded again. An item
+    /// with no node in the venue has nothing to wait for.
     /// </summary>
     public class SynchronizationStateMachine : ISynchronizationBasedStateMachine
     {
@@ -21,10 +26,30 @@ namespace NetworkSynchronization
         private readonly ServerUnitSync<bool> _canReceive = new ServerUnitSync<bool>();
         private readonly ServerUnitSync<bool> _canSend = new ServerUnitSync<bool>();
 
+        private readonly INodeAggregator _nodes;
+        private readonly ushort _address;
+        private readonly int _answerTime;
+
         public SynchronizationStateMachine()
         {
             MoveTo(SynchronizationState.NeedsLoading);
         }
+
+        /// <summary>
+        /// The machine of the venue's device at the address.
+        /// </summary>
+        public SynchronizationStateMachine(INodeAggregator nodes, ushort address, int answerTime)
+            : this()
+        {
+            _nodes = nodes;
+            _address = address;
+            _answerTime = answerTime;
+        }
+
+        /// <summary>
+        /// Raised when a load, send or receive has ended in its state (not when it was cancelled).
+        /// </summary>
+        public event Action<SynchronizationStateMachine> WorkEnded;
 
         public IBroadcastingUnitSync<float> ProgressSync { get { return _progress; } }
         public IBroadcastingUnitSync<bool> IsProgressIndeterminateSync { get { return _indeterminate; } }
@@ -46,26 +71,66 @@ namespace NetworkSynchronization
 
         public void Load()
         {
-            if (!_canLoad.Value)
-                return;
-            MoveTo(SynchronizationState.Loading);
-            MoveTo(SynchronizationState.NeedsSynchronizing);
+            if (_canLoad.Value)
+                Work(SynchronizationState.Loading, node => { }, SynchronizationState.NeedsSynchronizing);
         }
 
         public void Receive()
         {
-            if (!_canReceive.Value)
-                return;
-            MoveTo(SynchronizationState.Recieving);
-            MoveTo(SynchronizationState.Synchronized);
+            if (_canReceive.Value)
+                Work(SynchronizationState.Recieving, node => node.RequestData(), SynchronizationState.Synchronized);
         }
 
         public void Send()
         {
-            if (!_canSend.Value)
+            if (_canSend.Value)
+                Work(SynchronizationState.Sending, node => node.SendData(false), SynchronizationState.Synchronized);
+        }
+
+        /// <summary>
+        /// Does the work on the device's node, then asks the device for its class name: its answer
+        /// (the device handles its messages in turn) ends the work in done, none in time in Missing.
+        /// </summary>
+        private void Work(SynchronizationState working, Action<Node> work, SynchronizationState done)
+        {
+            MoveTo(working);
+            var node = _nodes == null ? null : _nodes.GetByHiQnetAddress(_address) as Node;
+            if (node == null)
+            {
+                End(working, done);
                 return;
-            MoveTo(SynchronizationState.Sending);
-            MoveTo(SynchronizationState.Synchronized);
+            }
+            var messaging = node.Messaging;
+            ReceiveGetAttributesInfoHandler answer = null;
+            Timer timeout = null;
+            Action<SynchronizationState> end = state =>
+            {
+                if (messaging != null)
+                    messaging.ReceiveGetAttributesInfo -= answer;
+                timeout.Dispose();
+                End(working, state);
+            };
+            answer = (attributes, dest, src, flags) => { if (src.node == _address) end(done); };
+            timeout = new Timer(_ => end(SynchronizationState.Missing), null, Timeout.Infinite, Timeout.Infinite);
+            if (messaging != null)
+                messaging.ReceiveGetAttributesInfo += answer;
+            work(node);
+            timeout.Change(_answerTime, Timeout.Infinite);
+            node.NodeManager.SendGetAttributes(new[] { (ushort)eNmAttributes.ClassName });
+        }
+
+        /// <summary>
+        /// The work under way ends in the state, unless it was cancelled (or has ended) meanwhile.
+        /// </summary>
+        private void End(SynchronizationState working, SynchronizationState state)
+        {
+            lock (_state)
+            {
+                if (_state.Value != working)
+                    return;
+                MoveTo(state);
+            }
+            WorkEnded?.Invoke(this);
         }
 
         /// <summary>
@@ -85,7 +150,7 @@ namespace NetworkSynchronization
             bool busy = IsBusy;
             _indeterminate.SettableValue = busy;
             _progress.SettableValue = state == SynchronizationState.Synchronized ? 1f : 0f;
-            _canLoad.SettableValue = state == SynchronizationState.NeedsLoading || state == SynchronizationState.LoadingErrorOccured;
+            _canLoad.SettableValue = state == SynchronizationState.NeedsLoading || state == SynchronizationState.LoadingErrorOccured || state == SynchronizationState.Missing;
             _canSend.SettableValue = state == SynchronizationState.NeedsSynchronizing || state == SynchronizationState.Synchronized;
             _canReceive.SettableValue = _canSend.Value;
             _ready.SettableValue = !busy && (_canLoad.Value || _canSend.Value);

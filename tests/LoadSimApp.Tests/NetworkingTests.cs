@@ -200,92 +200,194 @@ namespace LoadSimApp.Tests
     /// <summary>
     /// The Shell's part against the simulator's devices on loopback: the node collection manager as the
     /// Shell's StorageModule makes it (its installation directory's StaticRoutes.txt points at this machine),
-    /// the network started as the shell's start starts it, the venue's two devices, the Online mode entered
-    /// (the shell sets OnlineMode) and a device matched as the match step does; a user's change reaches it, and
-    /// the event log entries the simulator's Clipping On sends it are read.
+    /// the network started as the shell's start starts it, the venue's two devices found.
     /// </summary>
     [TestFixture]
     public class GoOnlineTests
     {
-        [Test]
-        public void AMatchedVenueDeviceFoundOnTheNetworkGoesOnlineAndTakesAUsersChange()
+        private NodeCollectionManager simulator;
+        private string installDir;
+        private NodeCollectionManager venue;
+        private INetworkInitializer network;
+        private Node left, right;
+
+        [SetUp]
+        public void FindTheVenuesDevices()
         {
             Simulator.StartNetworking();
-            NodeCollectionManager simulator = NodeCollectionManager.Instance;
-            string installDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            simulator = NodeCollectionManager.Instance;
+            installDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(installDir);
             File.WriteAllText(Path.Combine(installDir, "StaticRoutes.txt"), "127.0.0.1 1\n");
             Router.GlobalNetwork.Port = 0; // the simulator holds the HiQnet port of the loopback
-            try
+            NodeCollectionManager.CreateInstance(new NodeAggregatorArgs
             {
-                NodeCollectionManager.CreateInstance(new NodeAggregatorArgs
-                {
-                    products = NodeCollectionManager.ProductSet,
-                    networkPrefs = new Preferences { AppIQNetAddrInfo = 0xF002 },
-                    installDir = installDir
-                });
-                NodeCollectionManager venue = NodeCollectionManager.Instance;
-                var left = (Node)venue.CreateProduct("Left", "VT4888DP-DA", 12, null);
-                var right = (Node)venue.CreateProduct("Right", "VT4880ADP-DA", 13, null);
-                INetworkInitializer network = venue;
-                Assert.IsTrue(network.Startup(false));
-                network.OnlineMode = false;
-                NetworkingTests.Wait(() => venue.OnlineDeviceCount >= 2);
-                Assert.IsTrue(venue.AreThereAnyMatchableDevices());
+                products = NodeCollectionManager.ProductSet,
+                networkPrefs = new Preferences { AppIQNetAddrInfo = 0xF002, LoadConfigTimeoutMS = 1000 },
+                installDir = installDir
+            });
+            venue = NodeCollectionManager.Instance;
+            left = (Node)venue.CreateProduct("Left", "VT4888DP-DA", 12, null);
+            right = (Node)venue.CreateProduct("Right", "VT4880ADP-DA", 13, null);
+            network = venue;
+            Assert.IsTrue(network.Startup(false));
+            network.OnlineMode = false;
+            NetworkingTests.Wait(() => venue.OnlineDeviceCount >= 2);
+        }
 
-                network.OnlineMode = true;
-                Assert.IsFalse(left.Online);
-                Assert.IsTrue(venue.MatchDevice(12, true));
-                Assert.IsTrue(left.Online);
-                Assert.IsFalse(right.Online);
+        [TearDown]
+        public void StopTheNetwork()
+        {
+            network.StopNetwork();
+            typeof(NodeCollectionManager).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, simulator);
+            Router.GlobalNetwork.Port = Router.HiQnetPort;
+            StaticRouteCollection.GetInstance().Clear();
+            Directory.Delete(installDir, true);
+        }
 
-                // AmpInfo's first rotary encoder, changed as a panel's control changes it.
-                var amp = new IQNetAddress(12, 0x010100);
-                left.FindObjectByAddressLegacy(amp).StateVariables[14].SetValue(this, 7f);
-                var sim = typeof(LoadSimForm).GetField("_loadSim", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
-                var bots = typeof(LoadSim).GetField("_nodeBots", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sim);
-                var device = (NodeBot)bots.GetType().GetMethod("GetNodeBot", new[] { typeof(ushort) }).Invoke(bots, new object[] { (ushort)12 });
-                StateVariable simulated = device.Device.FindObjectByAddressLegacy(amp).StateVariables[14];
-                NetworkingTests.Wait(() => Equals(simulated.Value, 7f));
-                Assert.AreEqual(7f, simulated.Value);
+        private static NodeBot SimulatedDevice(ushort address)
+        {
+            var sim = typeof(LoadSimForm).GetField("_loadSim", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
+            var bots = typeof(LoadSim).GetField("_nodeBots", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sim);
+            return (NodeBot)bots.GetType().GetMethod("GetNodeBot", new[] { typeof(ushort) }).Invoke(bots, new object[] { address });
+        }
 
-                // Simulate's Clipping On on the device, its message box answered: one event log entry a channel to
-                // each controller that said hello.
-                var entries = new List<EventLogData>();
-                left.Messaging.SendHello(new IQNetAddress(12), 1);
-                left.Messaging.ReceiveEventLog += (log, dest, src, flags) => { lock (entries) if (src.node == 12) entries.AddRange(log); };
-                var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
-                list.ClearSelected();
-                list.SetSelected(list.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("   12")), true);
-                void Simulate(string item)
-                {
-                    var answer = new System.Windows.Forms.Timer { Interval = 200 };
-                    answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Simulator.Form && f.Visible)?.Close();
-                    answer.Start();
-                    ((ToolStripMenuItem)typeof(LoadSimForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form)).PerformClick();
-                    answer.Stop();
-                }
-                Simulate("clippingToolStripMenuItem");
-                NetworkingTests.Wait(() => { lock (entries) return entries.Count >= 2; });
-                lock (entries) Assert.That(entries.Select(x => x.EventID + " " + x.Info).ToArray(), Is.EqualTo(new[] { "1 Excessive Clipping on Channel 1", "2 Excessive Clipping on Channel 2" }));
+        /// <summary>
+        /// The Online mode entered (the shell sets OnlineMode) and a device matched as the match step does; a
+        /// user's change reaches it, and the event log entries the simulator's Clipping On sends it are read.
+        /// </summary>
+        [Test]
+        public void AMatchedVenueDeviceFoundOnTheNetworkGoesOnlineAndTakesAUsersChange()
+        {
+            Assert.IsTrue(venue.AreThereAnyMatchableDevices());
 
-                // Its Locate On, and the device's state asked of it: the found device reads as locating (beside the clipping bit).
-                Simulate("locateOnToolStripMenuItem");
-                left.Messaging.SendGetAttributes(new[] { (ushort)eNmAttributes.DeviceState }, new IQNetAddress(12));
-                NetworkingTests.Wait(() => venue.DiscoveryManager.GetOnlineNode(12).DeviceState != enDeviceState.OK);
-                Assert.That(venue.DiscoveryManager.GetOnlineNode(12).DeviceState & (enDeviceState)0xFF, Is.EqualTo(enDeviceState.Locate));
+            network.OnlineMode = true;
+            Assert.IsFalse(left.Online);
+            Assert.IsTrue(venue.MatchDevice(12, true));
+            Assert.IsTrue(left.Online);
+            Assert.IsFalse(right.Online);
 
-                network.OnlineMode = false;
-                Assert.IsFalse(left.Online);
-                network.StopNetwork();
-            }
-            finally
+            // AmpInfo's first rotary encoder, changed as a panel's control changes it.
+            var amp = new IQNetAddress(12, 0x010100);
+            left.FindObjectByAddressLegacy(amp).StateVariables[14].SetValue(this, 7f);
+            StateVariable simulated = SimulatedDevice(12).Device.FindObjectByAddressLegacy(amp).StateVariables[14];
+            NetworkingTests.Wait(() => Equals(simulated.Value, 7f));
+            Assert.AreEqual(7f, simulated.Value);
+
+            // Simulate's Clipping On on the device, its message box answered: one event log entry a channel to
+            // each controller that said hello.
+            var entries = new List<EventLogData>();
+            left.Messaging.SendHello(new IQNetAddress(12), 1);
+            left.Messaging.ReceiveEventLog += (log, dest, src, flags) => { lock (entries) if (src.node == 12) entries.AddRange(log); };
+            var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
+            list.ClearSelected();
+            list.SetSelected(list.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("   12")), true);
+            void Simulate(string item)
             {
-                typeof(NodeCollectionManager).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, simulator);
-                Router.GlobalNetwork.Port = Router.HiQnetPort;
-                StaticRouteCollection.GetInstance().Clear();
-                Directory.Delete(installDir, true);
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Simulator.Form && f.Visible)?.Close();
+                answer.Start();
+                ((ToolStripMenuItem)typeof(LoadSimForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form)).PerformClick();
+                answer.Stop();
             }
+            Simulate("clippingToolStripMenuItem");
+            NetworkingTests.Wait(() => { lock (entries) return entries.Count >= 2; });
+            lock (entries) Assert.That(entries.Select(x => x.EventID + " " + x.Info).ToArray(), Is.EqualTo(new[] { "1 Excessive Clipping on Channel 1", "2 Excessive Clipping on Channel 2" }));
+
+            // Its Locate On, and the device's state asked of it: the found device reads as locating (beside the clipping bit).
+            Simulate("locateOnToolStripMenuItem");
+            left.Messaging.SendGetAttributes(new[] { (ushort)eNmAttributes.DeviceState }, new IQNetAddress(12));
+            NetworkingTests.Wait(() => venue.DiscoveryManager.GetOnlineNode(12).DeviceState != enDeviceState.OK);
+            Assert.That(venue.DiscoveryManager.GetOnlineNode(12).DeviceState & (enDeviceState)0xFF, Is.EqualTo(enDeviceState.Locate));
+
+            network.OnlineMode = false;
+            Assert.IsFalse(left.Online);
+        }
+
+        private enum Root { Root }
+
+        /// <summary>
+        /// Synchronize as the shell enters it (Online.Sync) over the matched devices: 12, whose venue values
+        /// were changed offline, is loaded and sent them, the simulator's device holds them and its machine is
+        /// Synchronized; 14, matched and online but not answered for by the simulator, ends Missing: the shell
+        /// counts one device synchronized, and isn't told all are until 14 is no longer matched and Synchronize
+        /// is entered again.
+        /// </summary>
+        [Test]
+        public void SynchronizeGivesTheMatchedDevicesTheVenuesValues()
+        {
+            var stateMachine = new ModeManager.StateMachine(new ModeManager.ModeChangedEventAggregator());
+            stateMachine.StartNewTree(Root.Root, true);
+            stateMachine.AppendToTree(MainWorkflow.Offline, Root.Root);
+            stateMachine.AppendToTree(Online.MatchDevices, MainWorkflow.Online);
+            stateMachine.AppendToTree(Online.Sync, MainWorkflow.Online);
+            var events = new Caliburn.Micro.EventAggregator();
+            var listener = new Listener(); // the aggregator holds it weakly
+            events.Subscribe(listener);
+            var mediator = new NetworkSynchronization.NetworkSynchronizationMediator(venue, events, stateMachine, venue.NetworkPreferences);
+            // The shell's device counts, fed by each venue node's online status as the shell hooks them.
+            var counts = new Shell.DeviceCountNotifier(new Mock<INotifyOfVenueDeviceCount>().Object, new Mock<INotifyOfDiscoveredDeviceCount>().Object,
+                new Mock<INotifyOfMatchedDeviceCount>().Object, mediator);
+            var gone = (Node)venue.CreateProduct("Gone", "VT4888DP-DA", 14, null);
+            left.INodeOnlineStatusChanged += counts.NodeOnlineHandler;
+            gone.INodeOnlineStatusChanged += counts.NodeOnlineHandler;
+            var amp = new IQNetAddress(12, 0x010100);
+            StateVariable encoder = left.FindObjectByAddressLegacy(amp).StateVariables[14];
+            StateVariable simulated = SimulatedDevice(12).Device.FindObjectByAddressLegacy(amp).StateVariables[14];
+            encoder.SetValue(this, Equals(simulated.Value, 2f) ? 4f : 2f);
+            network.OnlineMode = true;
+            stateMachine.ChangeMode(Online.MatchDevices);
+            Assert.IsTrue(venue.MatchDevice(12, true));
+            gone.IsMatched = true;
+            gone.Messaging = left.Messaging;
+            gone.Online = true;
+            Assert.AreEqual(0, counts.SyncedDeviceCount);
+
+            stateMachine.ChangeMode(Online.Sync);
+            NetworkingTests.Wait(() => !mediator.IsAnyoneSyncing && mediator.FindDeviceStateMachine(12).CurrentStateSync.Value == SynchronizationState.Synchronized);
+
+            Assert.AreEqual(SynchronizationState.Synchronized, mediator.FindDeviceStateMachine(12).CurrentStateSync.Value);
+            Assert.AreEqual(SynchronizationState.Missing, mediator.FindDeviceStateMachine(14).CurrentStateSync.Value);
+            Assert.IsNull(mediator.FindDeviceStateMachine(13));
+            Assert.AreEqual(encoder.Value, simulated.Value);
+            Assert.AreEqual(1, counts.SyncedDeviceCount);
+            Assert.IsEmpty(listener.Heard);
+
+            gone.IsMatched = false;
+            stateMachine.ChangeMode(Online.MatchDevices);
+            stateMachine.ChangeMode(Online.Sync);
+            NetworkingTests.Wait(() => listener.Heard.Count > 0);
+            Assert.AreEqual(SynchronizationState.AllSynchronized, listener.Heard.Single());
+        }
+
+        /// <summary>
+        /// An explorer's Receive on a matched device loaded: the venue takes the value the simulator's device
+        /// holds, and the device is Synchronized.
+        /// </summary>
+        [Test]
+        public void ReceiveTakesTheDevicesValuesIntoTheVenue()
+        {
+            network.OnlineMode = true;
+            Assert.IsTrue(venue.MatchDevice(12, true));
+            var amp = new IQNetAddress(12, 0x010100);
+            StateVariable encoder = left.FindObjectByAddressLegacy(amp).StateVariables[14];
+            SimulatedDevice(12).Device.FindObjectByAddressLegacy(amp).StateVariables[14].SetValue(this, Equals(encoder.Value, 3f) ? 6f : 3f);
+            var mediator = new NetworkSynchronization.NetworkSynchronizationMediator(venue, new Caliburn.Micro.EventAggregator(), new Mock<IStateMachine>().Object, venue.NetworkPreferences);
+            var machine = mediator.FindOrCreateDeviceStateMachine(12);
+
+            machine.Load();
+            NetworkingTests.Wait(() => machine.CanReceiveSync.Value);
+            machine.Receive();
+            NetworkingTests.Wait(() => machine.CurrentStateSync.Value == SynchronizationState.Synchronized);
+
+            Assert.AreEqual(SynchronizationState.Synchronized, machine.CurrentStateSync.Value);
+            Assert.AreEqual(SimulatedDevice(12).Device.FindObjectByAddressLegacy(amp).StateVariables[14].Value, encoder.Value);
+        }
+
+        private class Listener : Caliburn.Micro.IHandle<SynchronizationMessage>
+        {
+            public readonly List<SynchronizationState> Heard = new List<SynchronizationState>();
+            public void Handle(SynchronizationMessage message) { Heard.Add(message.SyncEvent); }
         }
     }
 }

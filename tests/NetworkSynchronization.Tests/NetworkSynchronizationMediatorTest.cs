@@ -1,8 +1,6 @@
-using System.Collections.Generic;
 using Caliburn.Micro;
 using Foundation;
 using Foundation.Interfaces;
-using ModeManager;
 using Moq;
 using NetworkSynchronization;
 using NUnit.Framework;
@@ -12,47 +10,6 @@ namespace NetworkSynchronization.Tests
     [TestFixture]
     public class NetworkSynchronizationMediatorTest
     {
-        private class Listener : IHandle<SynchronizationMessage>
-        {
-            public readonly List<SynchronizationState> Heard = new List<SynchronizationState>();
-            public void Handle(SynchronizationMessage message) { Heard.Add(message.SyncEvent); }
-        }
-
-        private enum Root { Root }
-
-        private static INode Node(ushort address, bool matched)
-        {
-            var node = new Mock<INode>();
-            node.Setup(n => n.Address).Returns(address);
-            node.Setup(n => n.IsMatched).Returns(matched);
-            return node.Object;
-        }
-
-        [Test]
-        public void SynchronizeSendsEachMatchedDeviceAndTellsTheShell()
-        {
-            // The main workflow's online steps as the bootstrapper builds them.
-            var stateMachine = new StateMachine(new ModeChangedEventAggregator());
-            stateMachine.StartNewTree(Root.Root, true);
-            stateMachine.AppendToTree(MainWorkflow.Offline, Root.Root);
-            stateMachine.AppendToTree(Online.MatchDevices, MainWorkflow.Online);
-            stateMachine.AppendToTree(Online.Sync, MainWorkflow.Online);
-            var nodes = new Mock<INodeAggregator>();
-            nodes.Setup(n => n.VenueNodes).Returns(new List<INode> { Node(12, true), Node(13, false) });
-            var events = new EventAggregator();
-            var listener = new Listener();
-            events.Subscribe(listener);
-            var mediator = new NetworkSynchronizationMediator(nodes.Object, events, stateMachine);
-
-            stateMachine.ChangeMode(Online.MatchDevices);
-            Assert.IsEmpty(listener.Heard);
-            stateMachine.ChangeMode(Online.Sync);
-
-            Assert.AreEqual(SynchronizationState.Synchronized, mediator.FindDeviceStateMachine(12).CurrentStateSync.Value);
-            Assert.IsNull(mediator.FindDeviceStateMachine(13));
-            CollectionAssert.AreEqual(new[] { SynchronizationState.AllSynchronized }, listener.Heard);
-        }
-
         [Test]
         public void AnExplorerItemsSynchronizationLoadsAndSendsItsDevicesMachine()
         {
@@ -64,7 +21,7 @@ namespace NetworkSynchronization.Tests
             var nodes = new Mock<INodeAggregator>();
             nodes.Setup(n => n.Root).Returns(root.Object);
             var stateMachine = new Mock<IStateMachine>().Object;
-            var mediator = new NetworkSynchronizationMediator(nodes.Object, new EventAggregator(), stateMachine);
+            var mediator = new NetworkSynchronizationMediator(nodes.Object, new EventAggregator(), stateMachine, new Mock<INetworkPreferences>().Object);
 
             var viewModel = (SynchronizationViewModel)new StateMachineViewModelFactory(mediator, new EventAggregator(), nodes.Object).CreateForExplorer(key);
 
