@@ -112,10 +112,10 @@ namespace NetworkSynchronization
             };
             answer = (attributes, dest, src, flags) => { if (src.node == _address) end(done); };
             timeout = new Timer(_ => end(SynchronizationState.Missing), null, Timeout.Infinite, Timeout.Infinite);
-            if (messaging != null)
-                messaging.ReceiveGetAttributesInfo += answer;
             work(node);
             timeout.Change(_answerTime, Timeout.Infinite);
+            if (messaging != null)
+                messaging.ReceiveGetAttributesInfo += answer;
             node.NodeManager.SendGetAttributes(new[] { (ushort)eNmAttributes.ClassName });
         }
 
