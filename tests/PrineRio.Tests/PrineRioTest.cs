@@ -260,6 +260,18 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// The crossover opened from the channel master keeps its designer's channel visibility
+        /// (NoneVisible): its graph draws its channel, the crossover curve and its block.
+        /// </summary>
+        [Test]
+        public void ChannelMasterCrossoverDrawsItsCurve()
+        {
+            var graph = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(OpenFrom<Form>(OpenMaster("XTi 2 Channel Master", new Channel("Output1", 1, eChannelType.Output)), "piXOver"), "theGraph");
+            object drawn = graph.GetType().GetProperty("VisibleChannels", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph);
+            CollectionAssert.AreEqual(new[] { graph.Channels[0] }, (IEnumerable<TELTANEX.VALRIBEX.Graphs.EQChannel>)drawn);
+        }
+
+        /// <summary>
         /// The input icon opens the master input window; a click on the source selector's second
         /// cell ("Sum") sets both amplifiers' source to it.
         /// </summary>

@@ -31,12 +31,13 @@ namespace TELTANEX.VALRIBEX.Graphs
     /// <summary>
     /// Which channels an EQ graph draws.
     /// The designers spell the values many ways; each spelling is an alias of the value it means.
+    /// None hides no channel: it is the 0 a twin graph's designer writes.
     /// </summary>
     public enum ChannelVisibility
     {
         All = 0,
         Selected = 1,
-        None = 2,
+        None = All,
         Composite = 3,
         AllChannels = All, AllChannelsOff = None, AllChannelsOn = All, CHANNEL_ALL = All,
         ComputedOnly = Composite, CurvesAndNubs = All, FilterGroupItem = All, Lower = All,

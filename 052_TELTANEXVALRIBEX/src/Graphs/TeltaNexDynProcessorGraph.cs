@@ -211,7 +211,7 @@ namespace TELTANEX.VALRIBEX.Graphs
                 TextRenderer.DrawText(g, MaxOutputValue.ToString(), FontLabel ?? Font, new Point(2, 2 + Font.Height), AxisLabelColor);
                 TextRenderer.DrawText(g, MinInputValue.ToString(), FontLabel ?? Font, new Point(2, Height - Font.Height - 2), AxisLabelColor);
             }
-            foreach (TeltaNexDynChannel ch in _channels.Where(c => c.Active && ChannelVisibility != ChannelVisibility.None))
+            foreach (TeltaNexDynChannel ch in _channels.Where(c => c.Active))
             {
                 foreach (TeltaNexDynCurve curve in ch.Curves)
                 {

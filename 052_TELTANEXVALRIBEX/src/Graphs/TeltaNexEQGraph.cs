@@ -591,8 +591,6 @@ namespace TELTANEX.VALRIBEX.Graphs
                 IEnumerable<EQChannel> active = _channels.Where(c => c != null && c.Active);
                 switch (ChannelVisibility)
                 {
-                    case ChannelVisibility.None:
-                        return Enumerable.Empty<EQChannel>();
                     case ChannelVisibility.Selected:
                         return active.Where(c => c.ChannelNumber == SelectedChannelNumber);
                     default:
