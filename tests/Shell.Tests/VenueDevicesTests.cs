@@ -81,6 +81,42 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// A network switch dropped on the venue and selected there (the venue view's click selects only it) is what the
+        /// properties grid shows (its TCPIPAddress among its properties); deselected, the grid shows nothing.
+        /// </summary>
+        [Test]
+        public void ADeviceSelectedOnTheVenueIsShownInThePropertiesGrid()
+        {
+            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null);
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var products = Kernel<IProducts>();
+            products.GetModels(Kernel<ProductInfoCollection>());
+            var grid = (Controls.ViewModels.PropertiesGridViewModel)Kernel<IPropertiesGrid>();
+            var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
+            IVenueDevice device = null;
+            try
+            {
+                var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "Network Switch");
+                venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(40, 40));
+                device = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
+                var onVenue = (PassiveDeviceViewModel)venue.Find(device.Key);
+
+                venue.SelectOnly(onVenue);
+                CollectionAssert.AreEqual(new object[] { onVenue }, grid.SelectedObjects);
+                onVenue.IsSelected = false; // as the selection canvas's lasso deselects it
+                CollectionAssert.IsEmpty(grid.SelectedObjects);
+            }
+            finally
+            {
+                grid.RevertToDefault();
+                venue.RemoveAllElements();
+                if (device != null)
+                    NodeCollectionManager.Instance.RemoveNode((Node)device);
+            }
+        }
+
+        /// <summary>
         /// A room, a rack and an array added from the define-venue ribbon and a device put into the rack through the venue
         /// model are on the venue by their view models; a device removed leaves it. The array is the ArrayModel that the
         /// explorer item factory gives its item to (the venue explorer mediator asks it on each adding; the items are WPF).

@@ -1,16 +1,20 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using Caliburn.Micro;
 using Foundation;
+using Foundation.Events;
 using Foundation.Interfaces;
 using Infragistics.Windows.DockManager;
+using Utilities;
 using Utilities.ViewModels;
 
 namespace Venue.ViewModels
 {
     /// <summary>
     /// The venue screen, whose layers show the venue's devices; it counts the venue's devices matched to the
-    /// devices on the network and tells the count's receivers each time a match changes.
+    /// devices on the network and tells the count's receivers each time a match changes. Each item selected or deselected
+    /// on it is published as a SelectionEvent from the canvas, to the properties grid and the selection's other receivers.
     /// </summary>
     public class LayeredVenueViewModel : Surface<IVenueObject>, IVenueViewModel, INotifyOfMatchedDeviceCount
     {
@@ -19,11 +23,19 @@ namespace Venue.ViewModels
         private double _zoom = 1;
         private System.Windows.Point _offset;
         private readonly List<IReceiveDeviceCountUpdates> _receivers = new List<IReceiveDeviceCountUpdates>();
+        private readonly IEventAggregator _events;
+        private readonly SelectionHelper _selection = new SelectionHelper();
 
-        public LayeredVenueViewModel(IVenueModel venue, INodeEvents nodeEvents, IVenueViewModelFactory viewModels)
+        public LayeredVenueViewModel(IVenueModel venue, INodeEvents nodeEvents, IVenueViewModelFactory viewModels, IEventAggregator events)
         {
             _venue = venue;
             _viewModels = viewModels;
+            _events = events;
+            Items.CollectionChanged += (sender, e) =>
+            {
+                foreach (INotifyPropertyChanged item in (e.NewItems ?? new object[0]).OfType<INotifyPropertyChanged>())
+                    item.PropertyChanged += SelectionChanged;
+            };
             DisplayName = "Venue";
             nodeEvents.IsMatchedChanged += node => MatchedCountChanged();
             nodeEvents.ElementAdded += AddElementFromStream;
@@ -87,6 +99,29 @@ namespace Venue.ViewModels
             {
                 _venue.CreateAndInsertDevice(product, null, new System.Drawing.Point((int)position.X, (int)position.Y));
             }
+        }
+
+        /// <summary>
+        /// Selects the item and deselects the others (the venue view's click on an item).
+        /// </summary>
+        public void SelectOnly(ISelectable select)
+        {
+            foreach (IVenueObject item in Items.OfType<IVenueObject>())
+                item.IsSelected = item == select;
+        }
+
+        private void SelectionChanged(object sender, PropertyChangedEventArgs e)
+        {
+            var item = (ISelectable)sender;
+            if (e.PropertyName != "IsSelected" || item.IsSelected == _selection.Contains(item))
+                return;
+            if (item.IsSelected)
+                _selection.Add(item);
+            else
+                _selection.Remove(item);
+            var changed = new object[] { item };
+            _events.Publish(new SelectionEvent { SelectedItems = item.IsSelected ? changed : null, DeselectedItems = item.IsSelected ? null : changed,
+                SourceType = SelectionSourceType.Canvas });
         }
 
         public void FileLoaded()

@@ -9,8 +9,8 @@ namespace Venue.Views
 {
     /// <summary>
     /// The venue's view: a drop hands the products pane's drag data and the drop point to the venue's view model, a
-    /// double click on a device hands the click to the device's view model, a drag onto a device (but a product's) to its
-    /// route-audio helper.
+    /// click on an item selects only it there, a double click on a device hands the click to the device's view model, a
+    /// drag onto a device (but a product's) to its route-audio helper.
     /// </summary>
     public partial class LayeredVenueView : UserControl
     {
@@ -31,6 +31,10 @@ namespace Venue.Views
         private void OnDeviceMouseDown(object sender, MouseButtonEventArgs e)
         {
             var device = ((FrameworkElement)sender).DataContext as DeviceViewModel;
+            if (e.ClickCount == 1)
+            {
+                ((LayeredVenueViewModel)DataContext).SelectOnly(((FrameworkElement)sender).DataContext as ISelectable);
+            }
             if (device != null && e.ClickCount == 2)
             {
                 device.HandleDoubleClick(e);
