@@ -37,6 +37,9 @@ namespace NetworkSwitch {
 
         public string CommunityString { get; set; }
 
+        // Where the switch stands in the venue, which the venue file keeps: no device holds it for a passive one.
+        public new VenueData VenueData { get; } = new VenueData();
+
         public bool IsOnline { get; private set; }
 
         public Dictionary<int, IPortAndConnectedDevice> ConnectedPortDict {

@@ -772,8 +772,8 @@ namespace TELTANEX.VALRIBEX.Storage
 
         #region XML
         /// <summary>
-        /// Writes the node: its identity, place and every virtual device with its objects and
-        /// state variables.
+        /// Writes the node: its identity (with the IP address of a passive device that keeps one), place
+        /// and every virtual device with its objects and state variables.
         /// </summary>
         public virtual void ToXml(XmlTextWriter w)
         {
@@ -784,6 +784,10 @@ namespace TELTANEX.VALRIBEX.Storage
             w.WriteAttributeString("ClassID", ClassID.ToString(CultureInfo.InvariantCulture));
             w.WriteAttributeString("Address", Address.ToString(CultureInfo.InvariantCulture));
             w.WriteAttributeString("Version", XmlVersion.ToString(CultureInfo.InvariantCulture));
+            if (this is IPassiveDeviceModel passive)
+            {
+                w.WriteAttributeString("IPAddress", passive.IPAddress);
+            }
             w.WriteElementString("ProductIndex", ProductInfo.ProductDefinitionIndex.ToString(CultureInfo.InvariantCulture));
             w.WriteStartElement("Location");
             w.WriteElementString("X", _locationHint.X.ToString(CultureInfo.InvariantCulture));
@@ -813,6 +817,10 @@ namespace TELTANEX.VALRIBEX.Storage
             if (ushort.TryParse(r.GetAttribute("Address"), NumberStyles.Integer, CultureInfo.InvariantCulture, out address))
             {
                 _address = address;
+            }
+            if (this is IPassiveDeviceModel passive && r.GetAttribute("IPAddress") != null)
+            {
+                passive.IPAddress = r.GetAttribute("IPAddress");
             }
             if (r.IsEmptyElement)
             {

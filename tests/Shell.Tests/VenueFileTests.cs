@@ -294,6 +294,25 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// A network switch keeps the address a user gave it (which the switch monitor polls) when its venue is saved and
+        /// read back as a new run reads it.
+        /// </summary>
+        [Test]
+        public void ASwitchKeepsItsAddressWhenItsVenueIsReadBack()
+        {
+            var product = Kernel<ProductInfoCollection>().FindProductName("Network Switch");
+            ((IGenericSwitch)Kernel<IVenueModel>().CreateAndInsertDevice(product, name: "Switch")).IPAddress = "127.0.0.1";
+
+            Save();
+            _io.ClearAllData();
+            typeof(HiQnetDeviceKey).GetField("_keyUpdateAssistant", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Assert.AreEqual(FileOperationResult.Succeeded, Read());
+
+            IGenericSwitch read = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.OfType<IGenericSwitch>().Single();
+            Assert.AreEqual(new object[] { "Switch", "127.0.0.1" }, new object[] { read.Name, read.IPAddress });
+        }
+
+        /// <summary>
         /// Two amplifiers of a class whose master panel a plug-in offers give that panel type (a user denied new panels
         /// is offered none); its menu item makes the panel over both for the gallery, and the panel saved in the venue
         /// file is read back into the gallery. Under Mono the gallery item (WPF) is where each stops.
