@@ -1,3 +1,4 @@
+using System.Linq;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
@@ -36,6 +37,21 @@ namespace ZenreVo.Tests
             Find<TeltaNexOnOffButton>(panel, "btnBypass1to8").ToogleButtonState();
             Assert.AreEqual((byte)1, eq.StateVariables[ITHDSVs.EqFilters16.Bypass1Thru8].Value);
             Assert.AreEqual((byte)0, eq.StateVariables[ITHDSVs.EqFilters16.Bypass9Thru16].Value);
+        }
+
+        /// <summary>
+        /// The filters 1-8 and 9-16 tabs' graphs, whose designers set the same settings (one as
+        /// numbers, the other by name), draw alike: the same fill, colours, nubs and channels.
+        /// </summary>
+        [Test]
+        public void TwinTabsGraphsHaveTheSameSettings()
+        {
+            EVVANEXInputEQ panel = Show(new EVVANEXInputEQ(amp, 1));
+            TeltaNexEQGraph graph1to8 = Find<TeltaNexEQGraph>(panel, "eqGraph1to8"), graph9to16 = Find<TeltaNexEQGraph>(panel, "eqGraph9to16");
+            foreach (var setting in typeof(TeltaNexEQGraph).GetProperties().Where(p => p.PropertyType.IsEnum && p.PropertyType.Namespace == typeof(TeltaNexEQGraph).Namespace))
+            {
+                Assert.AreEqual(setting.GetValue(graph1to8), setting.GetValue(graph9to16), setting.Name);
+            }
         }
     }
 }

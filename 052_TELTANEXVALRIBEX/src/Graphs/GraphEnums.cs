@@ -9,7 +9,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         NoFill = 0,
         Filled = 1,
         ToZeroLine = 2,
-        FillAsSingle = Filled, FilledCurve = Filled, Line = NoFill, NONE = NoFill,
+        FillAsSingle = NoFill, FilledCurve = Filled, Line = NoFill, NONE = NoFill,
         None = NoFill, Off = NoFill, Outline = NoFill, Over = Filled,
         ToUnityLine = ToZeroLine, Translucent = Filled, ZeroLine = ToZeroLine,
     }
@@ -23,7 +23,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         Default = 0,
         Custom = 1,
         ChannelIndex = 2,
-        AGerzon = Default, Color = Default, CurveSpecific = Default, DEFAULT = Default,
+        AGerzon = Default, Color = ChannelIndex, CurveSpecific = Default, DEFAULT = Default,
         EveryNewColor = Default, Generation = Default, MultiColor = Default, NubSame = Default,
         OnePerChannel = ChannelIndex, RGBYM = Default, UnifiedColorScheme = Default, UserDefined = Custom,
     }

@@ -19,7 +19,7 @@ namespace TELTANEX.VALRIBEX.Graphs
         InnerCircle = CIRCLE, LeftAndRightHalves = CIRCLE, LeftCross = CIRCLE, NoDrawWhenCurveFill = CIRCLE,
         NoNonBaseNubs = CIRCLE, NubDotChannelColor = CIRCLE, NubLargeChannelColor = CIRCLE, NubNoVertDimple = CIRCLE,
         NubRefpointColored = CIRCLE, OuterCircle = CIRCLE, Outlined = CIRCLE, RightCross = CIRCLE,
-        Ring = CIRCLE, Sign = CIRCLE, Single = CIRCLE, SingleSided = CIRCLE,
+        Ring = POINTER, Sign = CIRCLE, Single = CIRCLE, SingleSided = SQUARE,
         Solid = CIRCLE, SolidCircle = CIRCLE, SolidWithOutline = CIRCLE, UnfilledCircle = CIRCLE,
         Wire = CIRCLE, X = CIRCLE,
     }

@@ -706,7 +706,6 @@ namespace TELTANEX.VALRIBEX.Graphs
                         g.DrawRectangle(pen, box.X, box.Y, box.Width, box.Height);
                         break;
                     case NubDrawStyle.DIAMOND:
-                    case NubDrawStyle.POINTER:
                         g.DrawPolygon(pen, new[] { new PointF(x, box.Top), new PointF(box.Right, y), new PointF(x, box.Bottom), new PointF(box.Left, y) });
                         break;
                     default:
