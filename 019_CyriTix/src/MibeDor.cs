@@ -771,8 +771,13 @@ namespace CyriTix
 			}
 		}
 
+		/// <summary>
+		/// Sends the node's writable values to the device (the node's SendData, includePresets its
+		/// SendWithPresets); the protected values are left to SendProtectedSVValues.
+		/// </summary>
 		public virtual void SendAllStateVariables(bool includePresets)
 		{
+			base.SendData(includePresets);
 		}
 
 		public void SendSettingsToOtherLikeDevices()

@@ -384,6 +384,33 @@ namespace LoadSimApp.Tests
             Assert.AreEqual(SimulatedDevice(12).Device.FindObjectByAddressLegacy(amp).StateVariables[14].Value, encoder.Value);
         }
 
+        /// <summary>
+        /// Apply To Others from an offline venue device of 12's model, its dialog's OK pressed (like devices come
+        /// ticked): matched 12 takes the value and the simulator's device holds it; 12's Restore Defaults, online,
+        /// gives the device its default back.
+        /// </summary>
+        [Test]
+        public void ApplyToOthersAndRestoreDefaultsSendTheValuesToTheDevice()
+        {
+            network.OnlineMode = true;
+            Assert.IsTrue(venue.MatchDevice(12, true));
+            var source = (CyriTix.MibeDor)venue.CreateProduct("Source", "VT4888DP-DA", 14, null);
+            StateVariable simulated = SimulatedDevice(12).Device.FindObjectByAddressLegacy(new IQNetAddress(12, 0x010100)).StateVariables[14];
+            float value = Equals(simulated.Value, 5f) ? 8f : 5f;
+            source.FindObjectByAddressLegacy(new IQNetAddress(14, 0x010100)).StateVariables[14].SetValue(this, value);
+            var ok = new System.Windows.Forms.Timer { Interval = 200 };
+            ok.Tick += (s, e) => Application.OpenForms.OfType<CyriTix.ApplyToOthers>().Select(f => (Button)f.Controls.Find("OK", true)[0]).FirstOrDefault()?.PerformClick();
+            ok.Start();
+            source.SendSettingsToOtherLikeDevices();
+            ok.Stop();
+            NetworkingTests.Wait(() => Equals(simulated.Value, value));
+            Assert.AreEqual(value, simulated.Value);
+
+            ((CyriTix.MibeDor)left).RestoreDefaultValues();
+            NetworkingTests.Wait(() => Equals(simulated.Value, 0f));
+            Assert.AreEqual(0f, simulated.Value);
+        }
+
         private class Listener : Caliburn.Micro.IHandle<SynchronizationMessage>
         {
             public readonly List<SynchronizationState> Heard = new List<SynchronizationState>();
