@@ -87,19 +87,12 @@ namespace Shell.Tests
         [Test]
         public void ADeviceSelectedOnTheVenueIsShownInThePropertiesGrid()
         {
-            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null);
-            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
-                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var products = Kernel<IProducts>();
-            products.GetModels(Kernel<ProductInfoCollection>());
             var grid = (Controls.ViewModels.PropertiesGridViewModel)Kernel<IPropertiesGrid>();
             var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
             IVenueDevice device = null;
             try
             {
-                var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "Network Switch");
-                venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(40, 40));
-                device = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
+                device = DropNetworkSwitch(venue);
                 var onVenue = (PassiveDeviceViewModel)venue.Find(device.Key);
 
                 venue.SelectOnly(onVenue);
@@ -206,17 +199,11 @@ namespace Shell.Tests
         /// <summary>
         /// The network switch is a product of the program: dropped from the products pane on the venue, given its
         /// address where its view model takes it (the switch stand-in on loopback), the switch monitor polls it, reads
-        /// its ports and finds a device's MAC address on its port (as the Shell's DetectedDevice asks). The screen manager
-        /// (WPF) that its view model takes is none here.
+        /// its ports and finds a device's MAC address on its port (as the Shell's DetectedDevice asks).
         /// </summary>
         [Test]
         public void ASwitchAddedToTheVenueWithItsAddressIsPolledByTheSwitchMonitor()
         {
-            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null);
-            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
-                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var products = Kernel<IProducts>();
-            products.GetModels(Kernel<ProductInfoCollection>());
             var venue = (LayeredVenueViewModel)Kernel<IVenueViewModel>();
             var monitor = Kernel<INetworkSwitchMonitor>();
             IVenueDevice device = null;
@@ -224,9 +211,7 @@ namespace Shell.Tests
             {
                 using (var agent = new SnmpSwitchAgent.SwitchAgent(new System.Collections.Generic.Dictionary<int, string[]> { { 3, new[] { "0090F1A0000C" } } }))
                 {
-                    var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "Network Switch");
-                    venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(40, 40));
-                    device = NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
+                    device = DropNetworkSwitch(venue);
                     ((PassiveDeviceViewModel)venue.Find(device.Key)).TCPIPAddress = "127.0.0.1";
                     NetworkSwitch.SNMPUtility.AgentPort = agent.Port;
                     var monitored = new System.Threading.ManualResetEvent(false);
@@ -246,6 +231,22 @@ namespace Shell.Tests
                 if (device != null)
                     NodeCollectionManager.Instance.RemoveNode((Node)device);
             }
+        }
+
+        /// <summary>
+        /// Drops the product Network Switch from the products pane on the venue; the screen manager (WPF) that its view
+        /// model takes is none here.
+        /// </summary>
+        private static IVenueDevice DropNetworkSwitch(LayeredVenueViewModel venue)
+        {
+            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null);
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            var products = Kernel<IProducts>();
+            products.GetModels(Kernel<ProductInfoCollection>());
+            var picked = (IDragSource)products.Items.SelectMany(g => g.Children).Single(p => p.DisplayName == "Network Switch");
+            venue.Drop(picked.ProvideDataObject(), new System.Windows.Point(40, 40));
+            return NodeCollectionManager.Instance.RootNodeCollection.AllVenueDevices.Single();
         }
     }
 }

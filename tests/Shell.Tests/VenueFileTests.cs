@@ -364,25 +364,7 @@ namespace Shell.Tests
         [Test]
         public void ADevicePanelIsItsNodesMainFormInThePanelDisplay()
         {
-            var kernel = CompositionRoot.Instance;
-            if (((ProductInfoCollection)kernel.Resolve(typeof(ProductInfoCollection), false)).FindProductName("DSi") == null)
-                ((Utilities.Products.DllLoader)kernel.Resolve(typeof(Utilities.Products.DllLoader), false)).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp rack", "VT4888DP-AN", 21, null);
-            var display = new Mock<IDisplayPanel>();
-            FormProxy shown = null;
-            display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
-            try
-            {
-                new ControlPanelFactory(display.Object, (Utilities.Products.SupportPanelsModel)kernel.Resolve(typeof(Utilities.Products.SupportPanelsModel), false)).LaunchDevicePanel(node);
-                Assert.IsNotNull(shown);
-                Assert.AreEqual(new FormId(21, 0, 0), shown.FormId);
-            }
-            finally
-            {
-                if (shown != null)
-                    shown.Form.Dispose();
-                NodeCollectionManager.Instance.RemoveNode(node);
-            }
+            Launch("VT4888DP-AN", 21, shown => Assert.AreEqual(new FormId(21, 0, 0), shown.FormId));
         }
 
         /// <summary>
@@ -392,10 +374,23 @@ namespace Shell.Tests
         [Test]
         public void ADeviceWithNoPanelOfItsOwnShowsTheMasterPanelOfItsClass()
         {
+            Launch("DSi", 23, shown =>
+            {
+                Assert.AreEqual(new object[] { FormTypes.Master, "CNi Factory Master" }, new object[] { shown.FormType, shown.Form.Text });
+                CollectionAssert.AreEqual(new[] { 23 }, ((TELTANEX.VALRIBEX.Controls.MasterControlPanel)shown.Form).NodeList.Select(n => (int)n.Address));
+            });
+        }
+
+        /// <summary>
+        /// Launches the device panel of a new node of the product through the Shell's control panel factory, with the
+        /// kernel's master panels, and checks what the panel display was given.
+        /// </summary>
+        private static void Launch(string product, ushort address, Action<FormProxy> check)
+        {
             var kernel = CompositionRoot.Instance;
             if (((ProductInfoCollection)kernel.Resolve(typeof(ProductInfoCollection), false)).FindProductName("DSi") == null)
                 ((Utilities.Products.DllLoader)kernel.Resolve(typeof(Utilities.Products.DllLoader), false)).LoadProducts(TestContext.CurrentContext.TestDirectory);
-            var node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp", "DSi", 23, null);
+            var node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp", product, address, null);
             var display = new Mock<IDisplayPanel>();
             FormProxy shown = null;
             display.Setup(d => d.DisplayPanel(It.IsAny<FormProxy>())).Callback((FormProxy p) => shown = p);
@@ -403,8 +398,7 @@ namespace Shell.Tests
             {
                 new ControlPanelFactory(display.Object, (Utilities.Products.SupportPanelsModel)kernel.Resolve(typeof(Utilities.Products.SupportPanelsModel), false)).LaunchDevicePanel(node);
                 Assert.IsNotNull(shown);
-                Assert.AreEqual(new object[] { FormTypes.Master, "CNi Factory Master" }, new object[] { shown.FormType, shown.Form.Text });
-                CollectionAssert.AreEqual(new[] { 23 }, ((TELTANEX.VALRIBEX.Controls.MasterControlPanel)shown.Form).NodeList.Select(n => (int)n.Address));
+                check(shown);
             }
             finally
             {
