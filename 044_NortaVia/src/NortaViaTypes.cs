@@ -79,6 +79,8 @@ namespace NortaVia
             {
                 case ITHD4Panels.InputDelay:
                     return new EVVANEXInputDelay(Node, channel);
+                case ITHD4Panels.InputEqFilters:
+                    return new EVVANEXInputEQ(Node, channel);
                 case ITHD4Panels.SpeakerDelay:
                     return new EVVANEXOutputDelay(Node, channel);
                 case ITHD4Panels.AmpOutput:

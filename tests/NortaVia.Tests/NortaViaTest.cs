@@ -87,6 +87,22 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// A channel's input EQ icon on the product form opens the input EQ of that channel,
+        /// whose bypass follows the channel's EQ object.
+        /// </summary>
+        [Test]
+        public void InputEqIconOpensTheChannelsInputEq()
+        {
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+            DoubleClick(Find<Control>(form, "piInEQ3"));
+            Form eq = _plugins.Forms.Last();
+            Assert.IsInstanceOf<ZenreVo.EVVANEXInputEQ>(eq);
+
+            _node.ObjInputEQ[2].StateVariables[_node.InputEqFiltersBypass1Thru8SVID].SetValue(null, (byte)1);
+            Assert.IsTrue(Find<TeltaNexOnOffButton>(eq, "btnBypass1to8").State);
+        }
+
+        /// <summary>
         /// The signal generator's TYPE offers the generator's modes and each EQ filter the types
         /// of its band; a click on a mode or a pick of a type sets its state variable.
         /// </summary>
