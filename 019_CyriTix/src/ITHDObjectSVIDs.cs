@@ -19,13 +19,17 @@ namespace CyriTix
         }
     }
 
+    /// <summary>
+    /// The ITHD4's input router, numbered as its own (its product forms' RMS meter, and the
+    /// signal generator's level and mute where its ITHD preset import puts the ITHD's).
+    /// </summary>
     public static class InputRouter
     {
         public enum SVID : ushort
         {
-            LevelMeter = 13,
-            SignalGeneratorFader = 15,
-            SignalGeneratorMute = 16,
+            LevelMeter = 4,
+            SignalGeneratorFader = 6,
+            SignalGeneratorMute = 7,
         }
     }
 

@@ -441,8 +441,7 @@ namespace NortaVia
 
     /// <summary>
     /// The state variables the product forms bind their meters, indicators, faders and buttons to,
-    /// by object (numbered as the ITHD's, ZenreVo.ITHDSVs; the amp's ready and fault indicators
-    /// follow its last).
+    /// by object, where the normal and tabbed product forms bind the same controls.
     /// </summary>
     public static class ModelConstants
     {
@@ -457,16 +456,16 @@ namespace NortaVia
         {
             public const ushort PeakLevel = 2;
             public const ushort RMSLevel = 3;
-            public const ushort ThermalClip = 5;
-            public const ushort AmpReady = 24;
-            public const ushort AmpFaults = 25;
+            public const ushort ThermalClip = 8;
+            public const ushort AmpReady = 31;
+            public const ushort AmpFaults = 26;
         }
 
         public static class InputRouter
         {
-            public const ushort PeakLevel = 12;
-            public const ushort RMSLevel = 13;
-            public const ushort Clip = 14;
+            public const ushort PeakLevel = 3;
+            public const ushort RMSLevel = 4;
+            public const ushort Clip = 5;
         }
 
         public static class IocLimiter
@@ -481,7 +480,7 @@ namespace NortaVia
 
         public static class PowerSupply
         {
-            public const ushort Temperature = 2;
+            public const ushort Temperature = 1;
         }
 
         public static class ProcessingOutput

@@ -125,7 +125,7 @@ namespace NortaVia
             int ch = channel - 1;
             var icons = new[]
             {
-                Tuple.Create("piInput", node.ObjInputRouter.ElementAtOrDefault(ch), (ushort)9),
+                Tuple.Create("piInput", node.ObjInputRouter.ElementAtOrDefault(ch), (ushort)0),
                 Tuple.Create("piComp", node.ObjInputCompressor.ElementAtOrDefault(ch), (ushort)0),
                 Tuple.Create("piInDelay", node.ObjInputDelay.ElementAtOrDefault(ch), node.SignalDelayCoarseBypassSVID),
                 Tuple.Create("piInEQ", node.ObjInputEQ.ElementAtOrDefault(ch), node.InputEqFiltersBypass1Thru8SVID),

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -120,6 +121,76 @@ namespace NortaVia.Tests
             CollectionAssert.AreEqual(new[] { "Parametric", "All Pass 1", "All Pass 2" }, type.ValueArray.Select(i => i.Label));
             type.Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
             Assert.AreEqual(1, Convert.ToInt32(_node.ObjSignalGeneratorEQFilters.StateVariables[11].Value));
+        }
+
+        /// <summary>
+        /// The signal generator, opened from the product form's SIG GEN icon, mutes the channels'
+        /// generator and sets its level on each channel's input router, at the ITHD4's numbers.
+        /// </summary>
+        [Test]
+        public void SignalGeneratorChannelMuteAndLevelSetTheInputRouters()
+        {
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+            DoubleClick(Find<Control>(form, "piSigGen"));
+            Form generator = _plugins.Forms.Last();
+            Assert.IsInstanceOf<ZenreVo.EVVANEXSignalGenerator>(generator);
+
+            Click(Find<TeltaNexOnOffButton>(generator, "btnMuteCH"));
+            TeltaNexMVSliderV level = Find<TeltaNexMVSliderV>(generator, "slLevelCH");
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(level, new object[] { new MouseEventArgs(MouseButtons.Left, 1, level.Width / 2, level.Height - 10, 0) });
+            foreach (CrownBaseObj router in _node.ObjInputRouter)
+            {
+                Assert.AreEqual(1.0, router.StateVariables[7].UnitValue);
+                Assert.Less(router.StateVariables[6].UnitValue, -50.0);
+            }
+        }
+
+        /// <summary>
+        /// The product form in each of its layouts (the monitor one as a stored form type of 129
+        /// opens it) shows a channel's input peak, RMS and clip from its input router where the
+        /// ITHD4 numbers them (3, 4 and 5), and its ready, fault and thermal lights and the power
+        /// supply's temperature where the normal form reads them; its INPUT icon follows the
+        /// input's mute (0).
+        /// </summary>
+        [Test]
+        public void EachLayoutShowsTheInputMetersAndStatusLights()
+        {
+            CrownBaseObj router = _node.ObjInputRouter[1];
+            CrownBaseObj amp = _node.ObjAmpOutput[1];
+            SettingsBase settings = (SettingsBase)typeof(CrownITHD4).Assembly.GetType("NortaVia.Properties.Settings")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            try
+            {
+                router.StateVariables[3].SetValue(null, (byte)7);
+                router.StateVariables[4].SetValue(null, (byte)8);
+                router.StateVariables[5].SetValue(null, (byte)1);
+                foreach (ushort svid in new ushort[] { 8, 26, 31 })
+                {
+                    amp.StateVariables[svid].SetValue(null, (byte)1);
+                }
+                _node.ObjPowerSupply.StateVariables[1].SetValue(null, (byte)1);
+                router.StateVariables[0].SetValue(null, (byte)1);
+                foreach (byte stored in new byte[] { 1, (byte)FormTypes.OptimalELNERIOStatistica, 129 })
+                {
+                    settings["ITHD4ProductFormType"] = stored;
+                    Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+                    Assert.AreEqual(7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value, form.GetType().Name);
+                    Assert.AreEqual(8, Find<TeltaNexGradMeter>(form, "gmInputRMS2").Value, form.GetType().Name);
+                    foreach (string light in new[] { "ilInputClip2", "ilThermal2", "ilFault2", "ilReady2", "ilPSTemp" })
+                    {
+                        Assert.AreEqual(1, Convert.ToInt32(Find<TeltaNexImgList>(form, light).SVValue), form.GetType().Name + " " + light);
+                    }
+                    if (stored == 1)
+                    {
+                        Assert.AreEqual(1, Convert.ToInt32(Find<CrownProgIcon>(form, "piInput2").SVValue));
+                    }
+                }
+            }
+            finally
+            {
+                settings["ITHD4ProductFormType"] = (byte)1;
+            }
         }
 
         /// <summary>
