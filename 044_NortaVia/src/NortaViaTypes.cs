@@ -65,10 +65,6 @@ namespace NortaVia
             byte panel, objectType, channel;
             CrownUtils.SplitObjectAddress(Address, out panel, out objectType, out channel);
             Form form = ControlForm((ITHD4Panels)panel, (ITHD4Objects)objectType, channel);
-            if (form == null)
-            {
-                return null;
-            }
             FormId formId = new FormId(Node.Address, VirtualDevice.Index, Address);
             return new FormProxy(form, formId, new FormsAvailable((byte)formType), formType);
         }

@@ -303,6 +303,16 @@ namespace NortaVia.Tests
             Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.OptimalELNERIOStatistica));
             Assert.IsInstanceOf<ProductFormITHD4Tabs>(form);
             Assert.IsNotEmpty(form.Controls.Find("pnlFilter1", true));
+            // Every tab can be chosen, also those whose object has no editor here (COMP, LIMIT, ...).
+            Func<Control, IEnumerable<Control>> within = null;
+            within = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(within(child)));
+            foreach (TabControl tabs in within(form).OfType<TabControl>().ToList())
+            {
+                foreach (TabPage page in tabs.TabPages.Cast<TabPage>().ToList())
+                {
+                    tabs.SelectedTab = page;
+                }
+            }
         }
 
         /// <summary>
