@@ -57,10 +57,16 @@ namespace NortaVia
         }
 
         /// <summary>
-        /// Binds the form's controls to the node's state variables.
+        /// Binds the form's controls to the node's state variables: a form binds them in its own
+        /// InitSVIDs, which this runs where the form calls it on its base (the basic layout).
         /// </summary>
         protected virtual void InitSVIDs()
         {
+            System.Action formsOwn = InitSVIDs;
+            if (formsOwn.Method.DeclaringType != typeof(ProductFormELNERIO))
+            {
+                formsOwn();
+            }
         }
 
         /// <summary>

@@ -70,6 +70,31 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The basic layout, as the Basic preference or the product form's swap opens it, binds
+        /// each channel: channel 2's mute and input peak follow its state variables, and its mute
+        /// and fader set them.
+        /// </summary>
+        [Test]
+        public void BasicLayoutFollowsAndSetsAChannel()
+        {
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Basic));
+            Assert.IsInstanceOf<ProductFormITHD4Basic>(form);
+            CrownBaseObj output = _node.ObjProcessingOutput[1];
+            TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(form, "btnMute2");
+
+            output.StateVariables[2].SetValue(null, (byte)1);
+            _node.ObjInputRouter[1].StateVariables[3].SetValue(null, (byte)7);
+            Assert.IsTrue(mute2.State);
+            Assert.AreEqual(7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value);
+
+            Click(mute2);
+            Assert.AreEqual(0.0, output.StateVariables[2].UnitValue);
+            double level = output.StateVariables[0].UnitValue;
+            Find<TeltaNexSliderV>(form, "slFader2").Bump(-2);
+            Assert.Less(output.StateVariables[0].UnitValue, level);
+        }
+
+        /// <summary>
         /// PRESET MANAGER on the product form and on the tabbed form opens the preset manager of
         /// the node's preset object.
         /// </summary>
