@@ -57,16 +57,10 @@ namespace NortaVia
         }
 
         /// <summary>
-        /// Binds the form's controls to the node's state variables: a form binds them in its own
-        /// InitSVIDs, which this runs where the form calls it on its base (the basic layout).
+        /// Binds the form's controls to the node's state variables.
         /// </summary>
         protected virtual void InitSVIDs()
         {
-            System.Action formsOwn = InitSVIDs;
-            if (formsOwn.Method.DeclaringType != typeof(ProductFormELNERIO))
-            {
-                formsOwn();
-            }
         }
 
         /// <summary>

@@ -122,7 +122,7 @@ namespace NortaVia
 
             // This must come after InitializeComponent, because binding needs the designer-created
             // controls to exist.
-            base.InitSVIDs();
+            InitSVIDs();
 
             lblModelName.ConvertToCustomAction = ControlConvertCustom.eModelName;
 
