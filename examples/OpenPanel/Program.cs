@@ -149,7 +149,11 @@ namespace OpenPanel
             {
                 if (--_openForms == 0)
                 {
-                    Application.ExitThread();
+                    // A panel that swaps its layout closes before it shows the next one: the program ends
+                    // only if no panel was shown meanwhile.
+                    EventHandler idle = null;
+                    idle = (o, a) => { Application.Idle -= idle; if (_openForms == 0) Application.ExitThread(); };
+                    Application.Idle += idle;
                 }
             };
             formToDisplay.Form.Show();
