@@ -2,16 +2,20 @@ namespace Explorer
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel;
     using System.Linq;
     using Caliburn.Micro;
     using Explorer.ViewModels;
     using Foundation;
+    using Foundation.Events;
     using Foundation.Interfaces;
 
     /// <summary>
     /// The explorer's items per tree (venue, discovered, links, presets, ...): each tree's root, shown in the
     /// item collections subscribed to that tree, the items under it found by key, and the device counts of the
-    /// venue and discovered trees told to their receivers.
+    /// venue and discovered trees told to their receivers. Each item it holds that is selected or deselected (IsSelected, as
+    /// the explorer's tree sets it) is published as a SelectionEvent from the explorer, to the properties grid and the
+    /// selection's other receivers.
     /// </summary>
     public class ExplorerStore : ITreeItemStore, INotifyOfVenueDeviceCount, INotifyOfDiscoveredDeviceCount
     {
@@ -21,6 +25,12 @@ namespace Explorer
         private readonly Dictionary<TreeItemType, HashSet<IVenueExplorerItem>> _devices = new Dictionary<TreeItemType, HashSet<IVenueExplorerItem>>();
         private readonly List<IReceiveDeviceCountUpdates> _venueCountReceivers = new List<IReceiveDeviceCountUpdates>();
         private readonly List<IReceiveDeviceCountUpdates> _discoveredCountReceivers = new List<IReceiveDeviceCountUpdates>();
+        private readonly IEventAggregator _events;
+
+        public ExplorerStore(IEventAggregator events)
+        {
+            _events = events;
+        }
 
         public void SubscribeItemsToUpdate(TreeItemType typeOfItem, IObservableCollection<ITreeViewItem> items)
         {
@@ -79,6 +89,12 @@ namespace Explorer
             if (!parent.Children.Contains(item))
             {
                 parent.Children.Add(item);
+            }
+            var notifying = item as INotifyPropertyChanged;
+            if (notifying != null)
+            {
+                notifying.PropertyChanged -= SelectionChanged;
+                notifying.PropertyChanged += SelectionChanged;
             }
             if (item.ID != null)
             {
@@ -154,6 +170,18 @@ namespace Explorer
         private IVenueExplorerItem FindByName(TreeItemType type, string name, Type element)
         {
             return Items(type).Values.FirstOrDefault(i => i.DisplayName == name && (element == null || element.IsInstanceOfType(i)));
+        }
+
+        private void SelectionChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != "IsSelected")
+            {
+                return;
+            }
+            var item = (ITreeViewItem)sender;
+            var changed = new object[] { item };
+            _events.Publish(new SelectionEvent { SelectedItems = item.IsSelected ? changed : null, DeselectedItems = item.IsSelected ? null : changed,
+                SourceType = SelectionSourceType.Explorer });
         }
 
         private void CountChanged(TreeItemType type)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using Foundation;
 using Foundation.Interfaces;
@@ -106,6 +108,51 @@ namespace Shell.Tests
                 venue.RemoveAllElements();
                 if (device != null)
                     NodeCollectionManager.Instance.RemoveNode((Node)device);
+            }
+        }
+
+        /// <summary>
+        /// A combinable group of two rooms selected in the explorer (its tree binds its items' IsSelected) is the one the
+        /// room combine explorer mediator deletes. The group's explorer item is a class that no part holds (the first commit's
+        /// Shell factory makes it), and the other explorer items are WPF: a stand-in joined to the explorer's store as its
+        /// items are.
+        /// </summary>
+        [Test]
+        public void ACombinableGroupSelectedInTheExplorerIsTheOneDeleted()
+        {
+            var groups = Kernel<ICombinableRoomManager>();
+            var mediator = Kernel<IRoomCombineExplorerMediator>();
+            mediator.Start(); // as the startup dependencies start it
+            NodeCollection root = NodeCollectionManager.Instance.RootNodeCollection;
+            try
+            {
+                Kernel<IVenueModel>().CreateAndAdd(RoomTypes.Office); // as the define-venue ribbon adds a room
+                Kernel<IVenueModel>().CreateAndAdd(RoomTypes.Office);
+                var rooms = new HashSet<IVenueElementKey>(root.AllCollections.OfType<RoomModel>().Select(r => r.Key));
+                groups.AddNewCombinableGroup(rooms);
+                ICombinableGroup group = groups.GetGroupWithTheseRooms(rooms);
+                var inExplorer = new Mock<ICombinableGroupExplorerItem>();
+                Mock<INotifyPropertyChanged> notifying = inExplorer.As<INotifyPropertyChanged>(); // as the tree's items tell their IsSelected
+                inExplorer.SetupProperty(i => i.IsSelected);
+                inExplorer.Setup(i => i.SpecificModel).Returns(group);
+                inExplorer.Setup(i => i.Children).Returns(new BindableCollection<ITreeViewItem>());
+                Kernel<ITreeItemStore>().AddItemToTreeAndDictionary(inExplorer.Object, TreeItemType.RoomCombine, false);
+                Assert.IsFalse(mediator.IsCombinableGroupSelectedInExplorer);
+
+                inExplorer.Object.IsSelected = true;
+                notifying.Raise(i => i.PropertyChanged += null, new PropertyChangedEventArgs("IsSelected"));
+                Assert.IsTrue(mediator.IsCombinableGroupSelectedInExplorer);
+                Assert.IsTrue(mediator.TryDeleteSelectedCombinableGroup());
+                CollectionAssert.IsEmpty(groups.CombinableGroups);
+            }
+            finally
+            {
+                ((IHaveDefaultState)Kernel<IPropertiesGrid>()).RevertToDefault(); // the group was selected there too
+                foreach (ICombinableGroup group in groups.CombinableGroups.ToList())
+                    groups.RemoveCombinableGroup(group);
+                ((LayeredVenueViewModel)Kernel<IVenueViewModel>()).RemoveAllElements();
+                foreach (INodeCollection folder in root.AllCollections.ToList())
+                    NodeCollectionManager.Instance.RemoveCollection(folder);
             }
         }
 

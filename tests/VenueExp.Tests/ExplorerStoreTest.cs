@@ -35,7 +35,7 @@ namespace VenueExp.Tests
         [Test]
         public void ItemsGoUnderTheirTreesRootFoundByKeyAndCounted()
         {
-            var store = new ExplorerStore();
+            var store = new ExplorerStore(new EventAggregator());
             var explorer = new ExplorerViewModel(store, new EventAggregator());
             var counts = new Mock<IReceiveDeviceCountUpdates>();
             store.SubscribeForVenueCount(counts.Object);
