@@ -113,16 +113,24 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// Opens the product form and the form of the icon it double-clicks, which must be a T.
+        /// </summary>
+        private T OpenFromIcon<T>(string icon) where T : Form
+        {
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+            DoubleClick(Find<Control>(form, icon));
+            Assert.IsInstanceOf<T>(_plugins.Forms.Last());
+            return (T)_plugins.Forms.Last();
+        }
+
+        /// <summary>
         /// A channel's input EQ icon on the product form opens the input EQ of that channel,
         /// whose bypass follows the channel's EQ object.
         /// </summary>
         [Test]
         public void InputEqIconOpensTheChannelsInputEq()
         {
-            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
-            DoubleClick(Find<Control>(form, "piInEQ3"));
-            Form eq = _plugins.Forms.Last();
-            Assert.IsInstanceOf<ZenreVo.EVVANEXInputEQ>(eq);
+            Form eq = OpenFromIcon<ZenreVo.EVVANEXInputEQ>("piInEQ3");
 
             _node.ObjInputEQ[2].StateVariables[_node.InputEqFiltersBypass1Thru8SVID].SetValue(null, (byte)1);
             Assert.IsTrue(Find<TeltaNexOnOffButton>(eq, "btnBypass1to8").State);
@@ -155,10 +163,7 @@ namespace NortaVia.Tests
         [Test]
         public void SignalGeneratorChannelMuteAndLevelSetTheInputRouters()
         {
-            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
-            DoubleClick(Find<Control>(form, "piSigGen"));
-            Form generator = _plugins.Forms.Last();
-            Assert.IsInstanceOf<ZenreVo.EVVANEXSignalGenerator>(generator);
+            Form generator = OpenFromIcon<ZenreVo.EVVANEXSignalGenerator>("piSigGen");
 
             Click(Find<TeltaNexOnOffButton>(generator, "btnMuteCH"));
             TeltaNexMVSliderV level = Find<TeltaNexMVSliderV>(generator, "slLevelCH");
