@@ -277,7 +277,13 @@ namespace LoadSimApp.Tests
             // Simulate's Clipping On on the device, its message box answered: one event log entry a channel to
             // each controller that said hello.
             var entries = new List<EventLogData>();
+            // The device keeps each controller that said hello once it has answered: the entries go out only after that.
+            NodeBot bot = SimulatedDevice(12);
+            var greeted = (System.Collections.IDictionary)typeof(NodeBot).GetField("_hiQnetAppState", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bot);
+            object[] before;
+            lock (bot) before = greeted.Values.Cast<object>().ToArray();
             left.Messaging.SendHello(new IQNetAddress(12), 1);
+            NetworkingTests.Wait(() => { lock (bot) return greeted.Values.Cast<object>().Except(before).Any(); });
             left.Messaging.ReceiveEventLog += (log, dest, src, flags) => { lock (entries) if (src.node == 12) entries.AddRange(log); };
             var list = (ListBox)typeof(LoadSimForm).GetField("_nodeBotList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Simulator.Form);
             list.ClearSelected();
