@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -72,6 +73,43 @@ namespace CalnoRo.Tests
             fader.SetValue(null, -20f);
             Find<TeltaNexSliderV>(form, "slFader3").Bump(1);
             Assert.Greater(Convert.ToSingle(fader.Value), -20f);
+        }
+
+        /// <summary>
+        /// Offline, the product form's meters stand empty: the level meters at their state
+        /// variables' rest, the gain-reduction meters, which nothing binds, at no reduction. A
+        /// level of -20 dB fills a -40..0 level meter's lower half; a gain of -10 dB fills a
+        /// gain-reduction meter's top quarter, the 10 dB reduced.
+        /// </summary>
+        [Test]
+        public void MetersStandEmptyAtRestAndGainReductionMetersShowTheReduction()
+        {
+            Form form = ShowProductForm();
+            for (int ch = 1; ch <= 4; ch++)
+            {
+                Assert.AreEqual(0, LitRows(Find<TeltaNexGradMeter>(form, "gmGRC" + ch)).Count(lit => lit), "gmGRC" + ch);
+                Assert.AreEqual(0, LitRows(Find<TeltaNexGradMeter>(form, "gmInputPeak" + ch)).Count(lit => lit), "gmInputPeak" + ch);
+            }
+            _node.ObjInputRouter[0].StateVariables[ITHDSVs.InputRouter.PeakLevelMeter].SetValue(null, -20f);
+            bool[] level = LitRows(Find<TeltaNexGradMeter>(form, "gmInputPeak1"));
+            Assert.IsTrue(level.Skip(55).All(lit => lit) && !level.Take(45).Any(lit => lit));
+            TeltaNexGradMeter grc = Find<TeltaNexGradMeter>(form, "gmGRC1");
+            grc.Value = -10;
+            bool[] reduction = LitRows(grc);
+            Assert.IsTrue(reduction.Take(20).All(lit => lit) && !reduction.Skip(30).Any(lit => lit));
+        }
+
+        /// <summary>
+        /// Which rows of the meter, from its top, are drawn in its fill colours.
+        /// </summary>
+        private static bool[] LitRows(TeltaNexGradMeter meter)
+        {
+            using (Bitmap bmp = new Bitmap(meter.Width, meter.Height))
+            {
+                meter.DrawToBitmap(bmp, new Rectangle(Point.Empty, meter.Size));
+                int[] fill = { meter.LowColor.ToArgb(), meter.MidColor.ToArgb(), meter.HighColor.ToArgb() };
+                return Enumerable.Range(0, meter.Height).Select(y => fill.Contains(bmp.GetPixel(meter.Width / 2, y).ToArgb())).ToArray();
+            }
         }
 
         /// <summary>

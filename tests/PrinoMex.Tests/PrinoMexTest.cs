@@ -73,6 +73,21 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// The eight-channel card's main panel binds its input meters to nothing: offline they
+        /// stand empty, at the bottom of their range.
+        /// </summary>
+        [Test]
+        public void MainPanelsUnboundInputMetersStandEmpty()
+        {
+            Form main = ShowMainPanel((Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null));
+            for (int ch = 1; ch <= 8; ch++)
+            {
+                var meter = (TeltaNexGradMeter)main.Controls.Find("gmInput" + ch, true).Single();
+                Assert.AreEqual(meter.MinValue, meter.Value, meter.Name);
+            }
+        }
+
+        /// <summary>
         /// The four-channel card's main panel: a channel's fader follows and sets that channel's
         /// output attenuation; its amp icon of channel 2 opens the amp settings of channel 2,
         /// whose output enable follows and sets the channel's state variable.

@@ -126,15 +126,15 @@ namespace TELTANEX.VALRIBEX.Controls
         public Foundation.VEQSelect VEQSelection { get; set; }
         public bool DrawPeak { get; set; }
 
-        private double _value;
+        private double? _value;
 
         /// <summary>
         /// The value shown: the attached state variables' (combined), or, with none attached, the
-        /// value set here.
+        /// value set here, else the meter's rest (MinValue, for a gain-reduction meter MaxValue).
         /// </summary>
         public double Value
         {
-            get { return StateVariableItems.Any(i => i.isAttached) ? Combine(this, VEQSelection) : _value; }
+            get { return StateVariableItems.Any(i => i.isAttached) ? Combine(this, VEQSelection) : _value ?? (GainReduction ? MaxValue : MinValue); }
             set
             {
                 _value = value;
@@ -232,7 +232,8 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 base.Draw(g);
             }
-            double value = Value;
+            // A gain-reduction meter shows the reduction, MaxValue less the gain, from its top end.
+            double value = GainReduction ? MinValue + MaxValue - Value : Value;
             UpdatePeak(value);
             double mid = Threshold(MidThValue, MinValue + (MaxValue - MinValue) * 0.7);
             double high = Threshold(HighThValue, MinValue + (MaxValue - MinValue) * 0.9);
