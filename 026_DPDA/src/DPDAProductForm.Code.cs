@@ -31,8 +31,8 @@ namespace DPDA
         /// <summary>
         /// Binds the controls: the input's fader, mute, polarity and meters in both views (input
         /// router), each output's meters (amp output), mute, fader and limit LED (processing
-        /// output, as the master product form), the input delay, the compressor and the signal
-        /// generator.
+        /// output, as the master product form) and gain-reduction meter (peak limiter, as the
+        /// master product form), the input delay, the compressor and the signal generator.
         /// </summary>
         private void initControls(DPDABase dNode)
         {
@@ -56,23 +56,24 @@ namespace DPDA
 
             TeltaNexSVControl[][] outputs =
             {
-                new TeltaNexSVControl[] { outputPeak1BasicGM, outputPeak1ExtGM, outputRMS1BasicGM, outputRMS1ExtGM, outputMute1Basic, outputMute1Ext, outputFader1ExtSlider, outputFader1ExtSpinner, outputLimit1BasicLED, outputLimit1ExtLED },
-                new TeltaNexSVControl[] { outputPeak2BasicGM, outputPeak2ExtGM, outputRMS2BasicGM, outputRMS2ExtGM, outputMute2Basic, outputMute2Ext, outputFader2ExtSlider, outputFader2ExtSpinner, outputLimit2BasicLED, outputLimit2ExtLED },
-                new TeltaNexSVControl[] { outputPeak3BasicGM, outputPeak3ExtGM, outputRMS3BasicGM, outputRMS3ExtGM, outputMute3Basic, outputMute3Ext, outputFader3ExtSlider, outputFader3ExtSpinner, outputLimit3BasicLED, outputLimit3ExtLED }
+                new TeltaNexSVControl[] { outputPeak1BasicGM, outputPeak1ExtGM, outputRMS1BasicGM, outputRMS1ExtGM, outputMute1Basic, outputMute1Ext, outputFader1ExtSlider, outputFader1ExtSpinner, outputLimit1BasicLED, outputLimit1ExtLED, outputGR1ExtGM },
+                new TeltaNexSVControl[] { outputPeak2BasicGM, outputPeak2ExtGM, outputRMS2BasicGM, outputRMS2ExtGM, outputMute2Basic, outputMute2Ext, outputFader2ExtSlider, outputFader2ExtSpinner, outputLimit2BasicLED, outputLimit2ExtLED, outputGR2ExtGM },
+                new TeltaNexSVControl[] { outputPeak3BasicGM, outputPeak3ExtGM, outputRMS3BasicGM, outputRMS3ExtGM, outputMute3Basic, outputMute3Ext, outputFader3ExtSlider, outputFader3ExtSpinner, outputLimit3BasicLED, outputLimit3ExtLED, outputGR3ExtGM }
             };
-            ushort[] svids = { DPDASVs.AmpOutput.VoltagePeakLevelMeter, DPDASVs.AmpOutput.VoltageRMSLevelMeter, DPDASVs.ProcessingOutput.Mute, DPDASVs.ProcessingOutput.Fader, DPDASVs.ProcessingOutput.GainMeter };
+            ushort[] svids = { DPDASVs.AmpOutput.VoltagePeakLevelMeter, DPDASVs.AmpOutput.VoltageRMSLevelMeter, DPDASVs.ProcessingOutput.Mute, DPDASVs.ProcessingOutput.Fader, DPDASVs.ProcessingOutput.GainMeter, DPDASVs.PeakLimiter.GainMeter };
             for (int ch = 0; ch < outputs.Length; ch++)
             {
                 bool present = ch < channels;
                 byte channel = (byte)(ch + 1);
                 Object amp = dNode.GetObject((byte)DPDAPanels.AmpOutput, (byte)DPDAObjects.AmpOutput, channel);
                 Object proc = dNode.GetObject((byte)DPDAPanels.ProcessingOutput, (byte)DPDAObjects.ProcessingOutput, channel);
+                Object limiter = dNode.GetObject((byte)DPDAPanels.PeakLimiter, (byte)DPDAObjects.PeakLimiter, channel);
                 for (int i = 0; i < outputs[ch].Length; i++)
                 {
                     outputs[ch][i].Visible = present;
                     if (present)
                     {
-                        InitializeControl(outputs[ch][i], i < 4 ? amp : proc, svids[i / 2]);
+                        InitializeControl(outputs[ch][i], i < 4 ? amp : i < 10 ? proc : limiter, svids[i / 2]);
                     }
                 }
             }

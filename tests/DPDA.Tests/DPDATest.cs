@@ -75,6 +75,22 @@ namespace DPDA.Tests
         }
 
         /// <summary>
+        /// The product form of an offline VT4889: each output's gain-reduction meter shows its
+        /// channel's peak limiter gain meter.
+        /// </summary>
+        [Test]
+        public void ProductFormGainReductionMetersShowTheirPeakLimiters()
+        {
+            DPDABase node = Speaker("VT4889ADP-DA");
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            for (byte ch = 1; ch <= 3; ch++)
+            {
+                node.GetObject(16, 12, ch).StateVariables[DPDASVs.PeakLimiter.GainMeter].SetValue(null, -5.0 * ch);
+                Assert.AreEqual(-5.0 * ch, Find<TeltaNexGradMeter>(form, "outputGR" + ch + "ExtGM").Value, 1e-6);
+            }
+        }
+
+        /// <summary>
         /// The product form's delay icon opens the input delay object's window, whose seconds
         /// follow and set the delay.
         /// </summary>
