@@ -594,6 +594,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader1ExtSpinner);
             this.outputGR1ExtGM.Name = "outputGR1ExtGM";
             this.outputGR1ExtGM.Bounds = new System.Drawing.Rectangle(630, 4, 12, 110);
+            this.outputGR1ExtGM.GainReduction = true;
             this.pnlExtended.Controls.Add(this.outputGR1ExtGM);
             this.outputClip2ExtLED.Name = "outputClip2ExtLED";
             this.outputClip2ExtLED.Bounds = new System.Drawing.Rectangle(648, 4, 16, 16);
@@ -622,6 +623,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader2ExtSpinner);
             this.outputGR2ExtGM.Name = "outputGR2ExtGM";
             this.outputGR2ExtGM.Bounds = new System.Drawing.Rectangle(224, 120, 12, 110);
+            this.outputGR2ExtGM.GainReduction = true;
             this.pnlExtended.Controls.Add(this.outputGR2ExtGM);
             this.outputClip3ExtLED.Name = "outputClip3ExtLED";
             this.outputClip3ExtLED.Bounds = new System.Drawing.Rectangle(242, 120, 16, 16);
@@ -650,6 +652,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader3ExtSpinner);
             this.outputGR3ExtGM.Name = "outputGR3ExtGM";
             this.outputGR3ExtGM.Bounds = new System.Drawing.Rectangle(520, 120, 12, 110);
+            this.outputGR3ExtGM.GainReduction = true;
             this.pnlExtended.Controls.Add(this.outputGR3ExtGM);
             this.btnPresetRecall.Name = "btnPresetRecall";
             this.btnPresetRecall.Bounds = new System.Drawing.Rectangle(538, 120, 64, 22);

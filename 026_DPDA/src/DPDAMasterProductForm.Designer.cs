@@ -440,6 +440,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader1ExtSpinner);
             this.outputGR1ExtGM.Name = "outputGR1ExtGM";
             this.outputGR1ExtGM.Bounds = new System.Drawing.Rectangle(630, 4, 12, 110);
+            this.outputGR1ExtGM.GainReduction = true;
             this.outputGR1ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.pnlExtended.Controls.Add(this.outputGR1ExtGM);
             this.outputClip2ExtLED.Name = "outputClip2ExtLED";
@@ -477,6 +478,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader2ExtSpinner);
             this.outputGR2ExtGM.Name = "outputGR2ExtGM";
             this.outputGR2ExtGM.Bounds = new System.Drawing.Rectangle(224, 120, 12, 110);
+            this.outputGR2ExtGM.GainReduction = true;
             this.outputGR2ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.pnlExtended.Controls.Add(this.outputGR2ExtGM);
             this.outputClip3ExtLED.Name = "outputClip3ExtLED";
@@ -514,6 +516,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader3ExtSpinner);
             this.outputGR3ExtGM.Name = "outputGR3ExtGM";
             this.outputGR3ExtGM.Bounds = new System.Drawing.Rectangle(520, 120, 12, 110);
+            this.outputGR3ExtGM.GainReduction = true;
             this.outputGR3ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.pnlExtended.Controls.Add(this.outputGR3ExtGM);
             this.btnPresetRecall.Name = "btnPresetRecall";

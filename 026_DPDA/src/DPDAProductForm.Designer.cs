@@ -666,6 +666,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader1ExtSpinner);
             this.outputGR1ExtGM.Name = "outputGR1ExtGM";
             this.outputGR1ExtGM.Bounds = new System.Drawing.Rectangle(630, 4, 12, 110);
+            this.outputGR1ExtGM.GainReduction = true;
             this.outputGR1ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.outputGR1ExtGM.MouseLeave += new System.EventHandler(this.piMouseExtLeave);
             this.pnlExtended.Controls.Add(this.outputGR1ExtGM);
@@ -712,6 +713,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader2ExtSpinner);
             this.outputGR2ExtGM.Name = "outputGR2ExtGM";
             this.outputGR2ExtGM.Bounds = new System.Drawing.Rectangle(224, 120, 12, 110);
+            this.outputGR2ExtGM.GainReduction = true;
             this.outputGR2ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.outputGR2ExtGM.MouseLeave += new System.EventHandler(this.piMouseExtLeave);
             this.pnlExtended.Controls.Add(this.outputGR2ExtGM);
@@ -758,6 +760,7 @@ namespace DPDA
             this.pnlExtended.Controls.Add(this.outputFader3ExtSpinner);
             this.outputGR3ExtGM.Name = "outputGR3ExtGM";
             this.outputGR3ExtGM.Bounds = new System.Drawing.Rectangle(520, 120, 12, 110);
+            this.outputGR3ExtGM.GainReduction = true;
             this.outputGR3ExtGM.MouseEnter += new System.EventHandler(this.piMouseExtEnter);
             this.outputGR3ExtGM.MouseLeave += new System.EventHandler(this.piMouseExtLeave);
             this.pnlExtended.Controls.Add(this.outputGR3ExtGM);

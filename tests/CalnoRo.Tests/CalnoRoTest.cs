@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -97,19 +96,6 @@ namespace CalnoRo.Tests
             grc.Value = -10;
             bool[] reduction = LitRows(grc);
             Assert.IsTrue(reduction.Take(20).All(lit => lit) && !reduction.Skip(30).Any(lit => lit));
-        }
-
-        /// <summary>
-        /// Which rows of the meter, from its top, are drawn in its fill colours.
-        /// </summary>
-        private static bool[] LitRows(TeltaNexGradMeter meter)
-        {
-            using (Bitmap bmp = new Bitmap(meter.Width, meter.Height))
-            {
-                meter.DrawToBitmap(bmp, new Rectangle(Point.Empty, meter.Size));
-                int[] fill = { meter.LowColor.ToArgb(), meter.MidColor.ToArgb(), meter.HighColor.ToArgb() };
-                return Enumerable.Range(0, meter.Height).Select(y => fill.Contains(bmp.GetPixel(meter.Width / 2, y).ToArgb())).ToArray();
-            }
         }
 
         /// <summary>

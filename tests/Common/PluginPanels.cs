@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -86,6 +87,19 @@ namespace Tests.Common
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Which rows of the meter, from its top, are drawn in its fill colours.
+        /// </summary>
+        public static bool[] LitRows(TeltaNexGradMeter meter)
+        {
+            using (Bitmap bmp = new Bitmap(meter.Width, meter.Height))
+            {
+                meter.DrawToBitmap(bmp, new Rectangle(Point.Empty, meter.Size));
+                int[] fill = { meter.LowColor.ToArgb(), meter.MidColor.ToArgb(), meter.HighColor.ToArgb() };
+                return Enumerable.Range(0, meter.Height).Select(y => fill.Contains(bmp.GetPixel(meter.Width / 2, y).ToArgb())).ToArray();
+            }
         }
 
         /// <summary>

@@ -76,7 +76,8 @@ namespace DPDA.Tests
 
         /// <summary>
         /// The product form of an offline VT4889: each output's gain-reduction meter shows its
-        /// channel's peak limiter gain meter.
+        /// channel's peak limiter gain meter, at rest no reduction, so it stands empty; a gain
+        /// below 0 dB fills it from its top.
         /// </summary>
         [Test]
         public void ProductFormGainReductionMetersShowTheirPeakLimiters()
@@ -85,8 +86,11 @@ namespace DPDA.Tests
             Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
             for (byte ch = 1; ch <= 3; ch++)
             {
+                TeltaNexGradMeter meter = Find<TeltaNexGradMeter>(form, "outputGR" + ch + "ExtGM");
+                Assert.AreEqual(0, LitRows(meter).Count(lit => lit), meter.Name);
                 node.GetObject(16, 12, ch).StateVariables[DPDASVs.PeakLimiter.GainMeter].SetValue(null, -5.0 * ch);
-                Assert.AreEqual(-5.0 * ch, Find<TeltaNexGradMeter>(form, "outputGR" + ch + "ExtGM").Value, 1e-6);
+                Assert.AreEqual(-5.0 * ch, meter.Value, 1e-6);
+                Assert.IsTrue(LitRows(meter).First() && !LitRows(meter).Last(), meter.Name);
             }
         }
 
