@@ -88,6 +88,24 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// The eight-channel card's main panel: each channel's output meter shows the level the
+        /// card reports for that channel's output, where its foldback window reads it.
+        /// </summary>
+        [Test]
+        public void MainPanelOutputMetersShowTheChannelsOutputLevels()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
+            Form main = ShowMainPanel(node);
+            TELTANEX.VALRIBEX.Storage.Object meters = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
+            double[] levels = Enumerable.Range(1, 8).Select(ch => -5.0 * ch).ToArray();
+            for (int ch = 1; ch <= 8; ch++)
+            {
+                meters.StateVariables[(ushort)(81 + ch)].SetValue(null, levels[ch - 1]);
+            }
+            Assert.AreEqual(levels, Enumerable.Range(1, 8).Select(ch => Find<TeltaNexGradMeter>(main, "gmOutput" + ch).Value).ToArray());
+        }
+
+        /// <summary>
         /// The four-channel card's main panel: a channel's fader follows and sets that channel's
         /// output attenuation; its amp icon of channel 2 opens the amp settings of channel 2,
         /// whose output enable follows and sets the channel's state variable.
