@@ -73,29 +73,20 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
-        /// The eight-channel card's main panel binds its input meters to nothing: offline they
-        /// stand empty, at the bottom of their range.
+        /// The eight-channel card's main panel: offline its 16 meters stand empty, the input
+        /// meters, which nothing binds, at the bottom of their range; each channel's output meter
+        /// shows the level the card reports for that channel's output, where its foldback window
+        /// reads it.
         /// </summary>
         [Test]
-        public void MainPanelsUnboundInputMetersStandEmpty()
-        {
-            Form main = ShowMainPanel((Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null));
-            for (int ch = 1; ch <= 8; ch++)
-            {
-                var meter = (TeltaNexGradMeter)main.Controls.Find("gmInput" + ch, true).Single();
-                Assert.AreEqual(meter.MinValue, meter.Value, meter.Name);
-            }
-        }
-
-        /// <summary>
-        /// The eight-channel card's main panel: each channel's output meter shows the level the
-        /// card reports for that channel's output, where its foldback window reads it.
-        /// </summary>
-        [Test]
-        public void MainPanelOutputMetersShowTheChannelsOutputLevels()
+        public void MainPanelMetersStandEmptyAndShowTheChannelsOutputLevels()
         {
             Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
             Form main = ShowMainPanel(node);
+            foreach (string name in Enumerable.Range(1, 8).SelectMany(ch => new[] { "gmInput" + ch, "gmOutput" + ch }))
+            {
+                Assert.AreEqual(0, LitRows(Find<TeltaNexGradMeter>(main, name)).Count(lit => lit), name);
+            }
             TELTANEX.VALRIBEX.Storage.Object meters = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
             double[] levels = Enumerable.Range(1, 8).Select(ch => -5.0 * ch).ToArray();
             for (int ch = 1; ch <= 8; ch++)
