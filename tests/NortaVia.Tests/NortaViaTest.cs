@@ -83,9 +83,9 @@ namespace NortaVia.Tests
             TeltaNexOnOffButton mute2 = Find<TeltaNexOnOffButton>(form, "btnMute2");
 
             output.StateVariables[2].SetValue(null, (byte)1);
-            _node.ObjInputRouter[1].StateVariables[3].SetValue(null, (byte)7);
+            _node.ObjInputRouter[1].StateVariables[3].SetValue(null, -7f);
             Assert.IsTrue(mute2.State);
-            Assert.AreEqual(7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value);
+            Assert.AreEqual(-7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value);
 
             Click(mute2);
             Assert.AreEqual(0.0, output.StateVariables[2].UnitValue);
@@ -192,8 +192,8 @@ namespace NortaVia.Tests
                 .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
             try
             {
-                router.StateVariables[3].SetValue(null, (byte)7);
-                router.StateVariables[4].SetValue(null, (byte)8);
+                router.StateVariables[3].SetValue(null, -7f);
+                router.StateVariables[4].SetValue(null, -8f);
                 router.StateVariables[5].SetValue(null, (byte)1);
                 foreach (ushort svid in new ushort[] { 8, 26, 31 })
                 {
@@ -205,8 +205,8 @@ namespace NortaVia.Tests
                 {
                     settings["ITHD4ProductFormType"] = stored;
                     Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
-                    Assert.AreEqual(7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value, form.GetType().Name);
-                    Assert.AreEqual(8, Find<TeltaNexGradMeter>(form, "gmInputRMS2").Value, form.GetType().Name);
+                    Assert.AreEqual(-7, Find<TeltaNexGradMeter>(form, "gmInputPeak2").Value, form.GetType().Name);
+                    Assert.AreEqual(-8, Find<TeltaNexGradMeter>(form, "gmInputRMS2").Value, form.GetType().Name);
                     foreach (string light in new[] { "ilInputClip2", "ilThermal2", "ilFault2", "ilReady2", "ilPSTemp" })
                     {
                         Assert.AreEqual(1, Convert.ToInt32(Find<TeltaNexImgList>(form, light).SVValue), form.GetType().Name + " " + light);
@@ -220,6 +220,39 @@ namespace NortaVia.Tests
             finally
             {
                 settings["ITHD4ProductFormType"] = (byte)1;
+            }
+        }
+
+        /// <summary>
+        /// The meters read the device's levels in dB on their -40 to 0 dB: offline, the product
+        /// form's input and output meters and the source configuration's stand empty and the gain
+        /// meter at 0 dB (no reduction); a level of -20 dB the device reports fills half a meter.
+        /// </summary>
+        [Test]
+        public void MetersStandEmptyOfflineAndFillToTheLevelTheDeviceReports()
+        {
+            Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+            Form sources = _plugins.Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
+            var meters = from m in new[] { "InputPeak", "InputRMS", "OutputPeak", "OutputRMS" }
+                         from c in new[] { 1, 2, 3, 4 }
+                         select Find<TeltaNexGradMeter>(form, "gm" + m + c);
+            var sourceMeters = from i in new[] { "Analog", "Aes", "CNet" }
+                               from m in new[] { "Peak1", "RMS1", "Peak2", "RMS2" }
+                               select Find<TeltaNexGradMeter>(sources, "gm" + i + m);
+            foreach (TeltaNexGradMeter meter in meters.Concat(sourceMeters))
+            {
+                Assert.LessOrEqual(meter.Value, meter.MinValue, meter.Name);
+            }
+            Assert.AreEqual(0.0, Find<TeltaNexGradMeter>(form, "gmGRC2").Value);
+
+            TeltaNexGradMeter peak = Find<TeltaNexGradMeter>(form, "gmInputPeak2");
+            _node.ObjInputRouter[1].ReceiveSvData(null, new[] { new SV_DATA_VAL(3, eSvValueTypes.FLOAT, -20f) });
+            Assert.AreEqual(-20.0, peak.Value, 1e-6);
+            using (var shot = new Bitmap(peak.Width, peak.Height))
+            {
+                peak.DrawToBitmap(shot, new Rectangle(Point.Empty, peak.Size));
+                int lit = Enumerable.Range(0, peak.Height).Count(y => shot.GetPixel(peak.Width / 2, y).ToArgb() == peak.LowColor.ToArgb());
+                Assert.AreEqual(peak.Height / 2, lit, 1);
             }
         }
 
