@@ -226,7 +226,8 @@ namespace NortaVia.Tests
         /// <summary>
         /// The meters read the device's levels in dB on their -40 to 0 dB: offline, the product
         /// form's input and output meters and the source configuration's stand empty and the gain
-        /// meter at 0 dB (no reduction); a level of -20 dB the device reports fills half a meter.
+        /// meter at 0 dB (no reduction); a level of -20 dB the device reports fills half a meter,
+        /// a gain of -20 dB half the gain-reduction meter from its top.
         /// </summary>
         [Test]
         public void MetersStandEmptyOfflineAndFillToTheLevelTheDeviceReports()
@@ -243,17 +244,19 @@ namespace NortaVia.Tests
             {
                 Assert.LessOrEqual(meter.Value, meter.MinValue, meter.Name);
             }
-            Assert.AreEqual(0.0, Find<TeltaNexGradMeter>(form, "gmGRC2").Value);
+            TeltaNexGradMeter grc = Find<TeltaNexGradMeter>(form, "gmGRC2");
+            Assert.AreEqual(0, LitRows(grc).Count(lit => lit));
 
             TeltaNexGradMeter peak = Find<TeltaNexGradMeter>(form, "gmInputPeak2");
             _node.ObjInputRouter[1].ReceiveSvData(null, new[] { new SV_DATA_VAL(3, eSvValueTypes.FLOAT, -20f) });
             Assert.AreEqual(-20.0, peak.Value, 1e-6);
-            using (var shot = new Bitmap(peak.Width, peak.Height))
-            {
-                peak.DrawToBitmap(shot, new Rectangle(Point.Empty, peak.Size));
-                int lit = Enumerable.Range(0, peak.Height).Count(y => shot.GetPixel(peak.Width / 2, y).ToArgb() == peak.LowColor.ToArgb());
-                Assert.AreEqual(peak.Height / 2, lit, 1);
-            }
+            bool[] level = LitRows(peak);
+            Assert.AreEqual(peak.Height / 2, level.Count(lit => lit), 1);
+            Assert.IsTrue(level.Last());
+            _node.ObjProcessingOutput[1].ReceiveSvData(null, new[] { new SV_DATA_VAL(7, eSvValueTypes.FLOAT, -20f) });
+            bool[] reduction = LitRows(grc);
+            Assert.AreEqual(grc.Height / 2, reduction.Count(lit => lit), 1);
+            Assert.IsTrue(reduction.First());
         }
 
         /// <summary>
