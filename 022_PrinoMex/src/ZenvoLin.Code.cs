@@ -39,9 +39,10 @@ namespace PrinoMex
             BindOutputs(new TeltaNexSVControl[] { slOutput1, slOutput2, slOutput3, slOutput4, slOutput5, slOutput6, slOutput7, slOutput8 }, new TeltaNexSVControl[] { btnMute1, btnMute2, btnMute3, btnMute4, btnMute5, btnMute6, btnMute7, btnMute8 });
             // Each channel's output meter, where the foldback window reads it (object (9, 9, 0), from 82 on).
             TeltaNexSVControl[] meters = { gmOutput1, gmOutput2, gmOutput3, gmOutput4, gmOutput5, gmOutput6, gmOutput7, gmOutput8 };
+            TELTANEX.VALRIBEX.Storage.Object transmit = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
             for (int ch = 0; ch < meters.Length; ch++)
             {
-                InitializeControl(meters[ch], ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0), (ushort)(82 + ch));
+                InitializeControl(meters[ch], transmit, (ushort)(82 + ch));
             }
         }
 

@@ -90,7 +90,8 @@ namespace DPDA.Tests
                 Assert.AreEqual(0, LitRows(meter).Count(lit => lit), meter.Name);
                 node.GetObject(16, 12, ch).StateVariables[DPDASVs.PeakLimiter.GainMeter].SetValue(null, -5.0 * ch);
                 Assert.AreEqual(-5.0 * ch, meter.Value, 1e-6);
-                Assert.IsTrue(LitRows(meter).First() && !LitRows(meter).Last(), meter.Name);
+                bool[] reduction = LitRows(meter);
+                Assert.IsTrue(reduction.First() && !reduction.Last(), meter.Name);
             }
         }
 
