@@ -270,15 +270,17 @@ namespace DPDA
     }
 
     /// <summary>
-    /// The value kinds a parametric EQ band's state variables are bound with.
+    /// The value kinds a parametric EQ band's state variables are bound with, each the slot its
+    /// curve reads it in, as the array form numbers them: 1 enable (bool), 2 frequency (int),
+    /// 3 gain (float), 4 Q (uint), 5 slope (byte), 6 type (enum).
     /// </summary>
     public enum SVType : ushort
     {
         SVTYPE_BOOL = 1,
         SVTYPE_INT = 2,
-        SVTYPE_UINT = 3,
-        SVTYPE_BYTE = 4,
-        SVTYPE_FLOAT = 5,
+        SVTYPE_UINT = 4,
+        SVTYPE_BYTE = 5,
+        SVTYPE_FLOAT = 3,
         SVTYPE_ENUM = 6
     }
 }

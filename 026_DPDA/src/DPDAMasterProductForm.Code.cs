@@ -59,124 +59,49 @@ namespace DPDA
             ctrl.StateVariableItems = svids.Select((id, i) => new StateVariableItem(o, id, (ushort)i)).ToArray();
         }
 
-        private void Bind(Object o, params object[] controlsAndIDs)
+        /// <summary>
+        /// Binds the control to state variable svid of o and attaches it to the same one of every
+        /// device.
+        /// </summary>
+        private void Bind(TeltaNexSVControl ctrl, Object o, ushort svid)
         {
-            for (int i = 0; i < controlsAndIDs.Length; i += 2)
-            {
-                TeltaNexSVControl ctrl = (TeltaNexSVControl)controlsAndIDs[i];
-                InitializeControl(ctrl, o, (ushort)controlsAndIDs[i + 1]);
-                AttachNodeSVsToControl(ctrl);
-            }
+            InitializeControl(ctrl, o, svid);
+            AttachNodeSVsToControl(ctrl);
         }
 
-        #region Tabs
-        /// <summary>
-        /// The SLM/amp tab: the device's speaker and amp information, the SLM test and each
-        /// channel's pass/fail results.
-        /// </summary>
+        #region Tabs (shared with the product form)
         private void initAmpSLM()
         {
-            Bind(node.GetObject((byte)DPDAPanels.General, (byte)DPDAObjects.AmpInfo),
-                lblSpeakerType, DPDASVs.AmpInfo.SpeakerModelName, lblAmpSerial, DPDASVs.AmpInfo.SerialNumber,
-                lblAmpDateCode, DPDASVs.AmpInfo.DateCode, lblFirmwareVer, DPDASVs.AmpInfo.FirmwareVersionString);
-            Bind(node.GetObject((byte)DPDAPanels.General, (byte)DPDAObjects.AmpGlobal), lblAmpModel, DPDASVs.AmpGlobal.Model);
-            Bind(node.GetObject((byte)DPDAPanels.General, (byte)DPDAObjects.PowerSupply), lblLineVoltageAmp, DPDASVs.PowerSupply.ScaledLineVoltage);
-            Bind(node.GetObject((byte)DPDAPanels.Slm, (byte)DPDAObjects.CommonSlm),
-                btnSLMStart, DPDASVs.CommonSlm.StartSweep, btnSLMStop, DPDASVs.CommonSlm.AbortSweep, ilSLMActive, DPDASVs.CommonSlm.Testinprogress);
-            TeltaNexLabel[] freq = { lblLowFreqResult, lblMidFreqResult, lblHighFreqResult };
-            TeltaNexLabel[] imp = { lblLowImpResult, lblMidImpResult, lblHighImpResult };
-            for (int ch = 1; ch <= channels; ch++)
-            {
-                Bind(node.GetObject((byte)DPDAPanels.Slm, (byte)DPDAObjects.Slm, (byte)ch),
-                    freq[ch - 1], DPDASVs.Slm.FreqRespPassFail, imp[ch - 1], DPDASVs.Slm.ImpedancePassFail);
-            }
+            DPDATabs.AmpSLM(this, node, Bind);
         }
 
-        /// <summary>
-        /// The input routing tab: the router's selections and indicators, the analog and AES
-        /// inputs' levels and meters.
-        /// </summary>
         private void initInputRouting()
         {
-            Bind(node.GetObject((byte)DPDAPanels.InputRouter, (byte)DPDAObjects.InputRouter),
-                rbSignalSelect, DPDASVs.InputRouter.InputMode, rbChannels, DPDASVs.InputRouter.AESChannel,
-                rbInputConnection, DPDASVs.InputRouter.AESReceiverInputSelection, rbLoopthru, DPDASVs.InputRouter.CrossPatchEnabledSelection,
-                spDucking, DPDASVs.InputRouter.AnalogOverrideThreshold, pllLockLEDInput, DPDASVs.InputRouter.AESLock,
-                detectXLRLEDInput, DPDASVs.InputRouter.AESDetectXLR, detectEconLEDInput, DPDASVs.InputRouter.AESDetectEthercon);
-            Bind(node.GetObject((byte)DPDAPanels.AnalogInput, (byte)DPDAObjects.AnalogInput),
-                slAnalogLevel, DPDASVs.AnalogInput.Fader, spAnalogLevel, DPDASVs.AnalogInput.Fader, gmAnalogRMS, DPDASVs.AnalogInput.RMSLevelMeter,
-                gmAnalogPeak, DPDASVs.AnalogInput.PeakLevelMeter, ledAnalogClip, DPDASVs.AnalogInput.ClipIndicator);
-            Bind(node.GetObject((byte)DPDAPanels.AesInputs, (byte)DPDAObjects.AesInputs),
-                slAESLevel, DPDASVs.AesInputs.Input1Fader, spAESLevel, DPDASVs.AesInputs.Input1Fader, gmAESRMS, DPDASVs.AesInputs.Input1RMSLevelMeter,
-                gmAESPeak, DPDASVs.AesInputs.Input1PeakLevelMeter, ledAESClip, DPDASVs.AesInputs.Input1ClipIndicator);
+            DPDATabs.InputRouting(this, node, Bind);
         }
 
-        /// <summary>
-        /// The compressor tab, with the input's level as the compressor's input meter.
-        /// </summary>
         private void initComp()
         {
-            Bind(node.GetObject((byte)DPDAPanels.InputCompressor, (byte)DPDAObjects.InputCompressor),
-                btnEnable, DPDASVs.InputCompressor.Enable, spThreshold, DPDASVs.InputCompressor.Threshold, spRatio, DPDASVs.InputCompressor.Ratio,
-                spAttackTime, DPDASVs.InputCompressor.Attack, spReleaseTime, DPDASVs.InputCompressor.Release,
-                spKneeWidth, DPDASVs.InputCompressor.SoftKneeWidth, spMakeUpGain, DPDASVs.InputCompressor.MakeUpGain,
-                gmGainReduction, DPDASVs.InputCompressor.GainMeter);
-            Bind(node.GetObject((byte)DPDAPanels.InputRouter, (byte)DPDAObjects.InputRouter), gmInput, DPDASVs.InputRouter.RMSLevelMeter);
+            DPDATabs.Comp(this, node, Bind);
         }
 
-        /// <summary>
-        /// The input delay tab: seconds, feet and meters all show the delay.
-        /// </summary>
         private void initDelay()
         {
-            Bind(node.GetObject((byte)DPDAPanels.InputDelay, (byte)DPDAObjects.SignalDelay),
-                btnDelayEnable, DPDASVs.SignalDelay.CoarseBypass, spSeconds, DPDASVs.SignalDelay.Coarse,
-                spFeet, DPDASVs.SignalDelay.Coarse, spMeters, DPDASVs.SignalDelay.Coarse);
-            CrownUtils.InitializeDelayControl(spSeconds, "s");
-            CrownUtils.InitializeDelayControl(spFeet, "ft");
-            CrownUtils.InitializeDelayControl(spMeters, "m");
+            DPDATabs.Delay(this, node, Bind);
         }
 
         /// <summary>
-        /// The input EQ tab: the system EQ's ten bands on the graph and its bypass.
+        /// The input EQ tab, its graph's bands and bypass attached to every device's.
         /// </summary>
         private void initEQ()
         {
-            Object eq = node.GetObject((byte)DPDAPanels.SystemEqFilters, (byte)DPDAObjects.EqFilters10);
-            InitializeGraphDefaults(InputEQGraph, true);
-            CrownUtilsGraphs.SetupTeltaNexFilterGraph(InputEQGraph, 1, 10, 0);
-            SetupEQGraph(InputEQGraph, eq);
-            InputEQGraph.Channels[0].StateVariableItems = new[] { new StateVariableItem(eq, DPDASVs.EqFilters10.Bypass, 1) };
+            DPDATabs.EQ(this, node, Bind);
             AttachNodeSVsToGraph(InputEQGraph, _NodeList);
-            Bind(eq, btnInputEQBypass, DPDASVs.EqFilters10.Bypass);
         }
 
-        /// <summary>
-        /// The sub filter tab: each channel's crossover on the graph; the controls show the first.
-        /// </summary>
         private void initSub()
         {
-            InitializeGraphDefaults(SubFilterGraph, false);
-            CrownUtilsGraphs.SetupTeltaNexFilterGraph(SubFilterGraph, (byte)channels, 0, 1);
-            for (int ch = 1; ch <= channels; ch++)
-            {
-                Object xover = node.GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, (byte)ch);
-                ((TeltaNexCrossoverCurve)SubFilterGraph.Channels[ch - 1].Curves[0]).Parameters = new[]
-                {
-                    new Bandpass_Params
-                    {
-                        _HighpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassEnable, 0),
-                        _HighpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, 1),
-                        _HighpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassType, 2),
-                        _LowpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassEnable, 3),
-                        _LowpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassFrequency, 4),
-                        _LowpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassType, 5)
-                    }
-                };
-            }
-            Bind(node.GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, DPDA.MID_CH1),
-                cbHighpassType, DPDASVs.IirCrossoverFilters.HighpassType, spHighpassFreq, DPDASVs.IirCrossoverFilters.HighpassFrequency,
-                cbLowpassType, DPDASVs.IirCrossoverFilters.LowpassType, spLowpassFreq, DPDASVs.IirCrossoverFilters.LowpassFrequency);
+            DPDATabs.Sub(this, node, Bind);
         }
         #endregion
 
@@ -187,24 +112,11 @@ namespace DPDA
         }
 
         /// <summary>
-        /// Each curve of the graph's first channel is a band of the EQ object (six state
-        /// variables a band).
-        /// </summary>
-        private static void SetupEQGraph(TeltaNexEQGraph graph, Object eq)
-        {
-            TeltaNexEQCurve[] curves = graph.Channels[0].Curves;
-            for (int i = 0; i < curves.Length; i++)
-            {
-                ControlFormBase.SetupParametricEQCurve(eq, (TeltaNexParametricEQCurve)curves[i], i, curves[i].Color);
-            }
-        }
-
-        /// <summary>
         /// The signal generator's four filters (its EQ object) as the graph's curves.
         /// </summary>
         private void InitSiggenGraph()
         {
-            SetupEQGraph(siggenGraph, node.GetObject((byte)DPDAPanels.SignalGeneratorEqFilters, (byte)DPDAObjects.EqFilters4));
+            DPDATabs.SetupEQGraph(siggenGraph, node.GetObject((byte)DPDAPanels.SignalGeneratorEqFilters, (byte)DPDAObjects.EqFilters4));
         }
 
         private void InitializeSiggenGraphSetup()
@@ -219,9 +131,9 @@ namespace DPDA
         private void siggenGraph_OnSelectionChanged(object sender, CurveSelectionEventArgs args)
         {
             ushort first = (ushort)(siggenGraph.SelectedCurveIndex * 6);
-            Bind(node.GetObject((byte)DPDAPanels.SignalGeneratorEqFilters, (byte)DPDAObjects.EqFilters4),
-                btnFilterEnableSG, first, spFilterFreqSG, (ushort)(first + 1), spFilterQSG, (ushort)(first + 2),
-                spFilterGainSG, (ushort)(first + 4), cbFilterTypeSG, (ushort)(first + 5));
+            DPDATabs.Bind(this, Bind, node.GetObject((byte)DPDAPanels.SignalGeneratorEqFilters, (byte)DPDAObjects.EqFilters4),
+                nameof(btnFilterEnableSG), first, nameof(spFilterFreqSG), (ushort)(first + 1), nameof(spFilterQSG), (ushort)(first + 2),
+                nameof(spFilterGainSG), (ushort)(first + 4), nameof(cbFilterTypeSG), (ushort)(first + 5));
         }
 
         private void ConvertingSiggenQBandwidth(object sender)

@@ -1,3 +1,4 @@
+using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
@@ -29,10 +30,13 @@ namespace DPDA
         }
 
         /// <summary>
-        /// Binds the controls: the input's fader, mute, polarity and meters in both views (input
-        /// router), each output's meters (amp output), mute, fader and limit LED (processing
-        /// output, as the master product form) and gain-reduction meter (peak limiter, as the
-        /// master product form), the input delay, the compressor and the signal generator.
+        /// Binds the controls as the master product form binds them: the input's fader, mute,
+        /// polarity and meters in both views and the AES lock and detect lights of the main view
+        /// and the presets tab (input router), the temperature lights, each output's meters (amp
+        /// output), mute, fader and limit LED (processing output), load lights (load supervision)
+        /// and gain-reduction meter (peak limiter), the signal generator and the tabs the two
+        /// forms share. The ready lights are bound online only, and the clip lights to nothing,
+        /// as on the master.
         /// </summary>
         private void initControls(DPDABase dNode)
         {
@@ -51,48 +55,40 @@ namespace DPDA
             InitializeControl(inputRMSExtGM, input, DPDASVs.InputRouter.RMSLevelMeter);
             InitializeControl(inputClipBasicLED, input, DPDASVs.InputRouter.ClipIndicator);
             InitializeControl(inputClipExtLED, input, DPDASVs.InputRouter.ClipIndicator);
-            InitializeControl(rbInputConnection, input, DPDASVs.InputRouter.InputMode);
-            InitializeControl(rbChannels, input, DPDASVs.InputRouter.AESChannel);
+            foreach (TeltaNexSVControl[] lights in new[] { new TeltaNexSVControl[] { pllLockLED, detectXLRLED, detectEconLED }, new TeltaNexSVControl[] { pllLockLEDTab, detectXLRLEDTab, detectEconLEDTab } })
+            {
+                InitializeControl(lights[0], input, DPDASVs.InputRouter.AESLock);
+                InitializeControl(lights[1], input, DPDASVs.InputRouter.AESDetectXLR);
+                InitializeControl(lights[2], input, DPDASVs.InputRouter.AESDetectEthercon);
+            }
+            Object temperature = dNode.GetObject((byte)DPDAPanels.AmpDude, (byte)DPDAObjects.ThermalLevelControl);
+            InitializeControl(tempBasicLED, temperature, DPDASVs.ThermalLevelControl.ChannelTemperatureDegC);
+            InitializeControl(tempExtLED, temperature, DPDASVs.ThermalLevelControl.ChannelTemperatureDegC);
 
             TeltaNexSVControl[][] outputs =
             {
-                new TeltaNexSVControl[] { outputPeak1BasicGM, outputPeak1ExtGM, outputRMS1BasicGM, outputRMS1ExtGM, outputMute1Basic, outputMute1Ext, outputFader1ExtSlider, outputFader1ExtSpinner, outputLimit1BasicLED, outputLimit1ExtLED, outputGR1ExtGM },
-                new TeltaNexSVControl[] { outputPeak2BasicGM, outputPeak2ExtGM, outputRMS2BasicGM, outputRMS2ExtGM, outputMute2Basic, outputMute2Ext, outputFader2ExtSlider, outputFader2ExtSpinner, outputLimit2BasicLED, outputLimit2ExtLED, outputGR2ExtGM },
-                new TeltaNexSVControl[] { outputPeak3BasicGM, outputPeak3ExtGM, outputRMS3BasicGM, outputRMS3ExtGM, outputMute3Basic, outputMute3Ext, outputFader3ExtSlider, outputFader3ExtSpinner, outputLimit3BasicLED, outputLimit3ExtLED, outputGR3ExtGM }
+                new TeltaNexSVControl[] { outputPeak1BasicGM, outputPeak1ExtGM, outputRMS1BasicGM, outputRMS1ExtGM, outputMute1Basic, outputMute1Ext, outputFader1ExtSlider, outputFader1ExtSpinner, outputLimit1BasicLED, outputLimit1ExtLED, outputLoad1BasicLED, outputLoad1ExtLED, outputGR1ExtGM },
+                new TeltaNexSVControl[] { outputPeak2BasicGM, outputPeak2ExtGM, outputRMS2BasicGM, outputRMS2ExtGM, outputMute2Basic, outputMute2Ext, outputFader2ExtSlider, outputFader2ExtSpinner, outputLimit2BasicLED, outputLimit2ExtLED, outputLoad2BasicLED, outputLoad2ExtLED, outputGR2ExtGM },
+                new TeltaNexSVControl[] { outputPeak3BasicGM, outputPeak3ExtGM, outputRMS3BasicGM, outputRMS3ExtGM, outputMute3Basic, outputMute3Ext, outputFader3ExtSlider, outputFader3ExtSpinner, outputLimit3BasicLED, outputLimit3ExtLED, outputLoad3BasicLED, outputLoad3ExtLED, outputGR3ExtGM }
             };
-            ushort[] svids = { DPDASVs.AmpOutput.VoltagePeakLevelMeter, DPDASVs.AmpOutput.VoltageRMSLevelMeter, DPDASVs.ProcessingOutput.Mute, DPDASVs.ProcessingOutput.Fader, DPDASVs.ProcessingOutput.GainMeter, DPDASVs.PeakLimiter.GainMeter };
+            ushort[] svids = { DPDASVs.AmpOutput.VoltagePeakLevelMeter, DPDASVs.AmpOutput.VoltageRMSLevelMeter, DPDASVs.ProcessingOutput.Mute, DPDASVs.ProcessingOutput.Fader, DPDASVs.ProcessingOutput.GainMeter, DPDASVs.LoadSupervision.Status, DPDASVs.PeakLimiter.GainMeter };
             for (int ch = 0; ch < outputs.Length; ch++)
             {
                 bool present = ch < channels;
                 byte channel = (byte)(ch + 1);
                 Object amp = dNode.GetObject((byte)DPDAPanels.AmpOutput, (byte)DPDAObjects.AmpOutput, channel);
                 Object proc = dNode.GetObject((byte)DPDAPanels.ProcessingOutput, (byte)DPDAObjects.ProcessingOutput, channel);
+                Object load = dNode.GetObject((byte)DPDAPanels.LoadSupervision, (byte)DPDAObjects.LoadSupervision, channel);
                 Object limiter = dNode.GetObject((byte)DPDAPanels.PeakLimiter, (byte)DPDAObjects.PeakLimiter, channel);
                 for (int i = 0; i < outputs[ch].Length; i++)
                 {
                     outputs[ch][i].Visible = present;
                     if (present)
                     {
-                        InitializeControl(outputs[ch][i], i < 4 ? amp : i < 10 ? proc : limiter, svids[i / 2]);
+                        InitializeControl(outputs[ch][i], i < 4 ? amp : i < 10 ? proc : i < 12 ? load : limiter, svids[i / 2]);
                     }
                 }
             }
-
-            Object delay = dNode.GetObject((byte)DPDAPanels.InputDelay, (byte)DPDAObjects.SignalDelay);
-            InitializeControl(btnDelayEnable, delay, DPDASVs.SignalDelay.CoarseBypass);
-            InitializeControl(spSeconds, delay, DPDASVs.SignalDelay.Coarse);
-            InitializeControl(spFeet, delay, DPDASVs.SignalDelay.Coarse);
-            InitializeControl(spMeters, delay, DPDASVs.SignalDelay.Coarse);
-
-            Object comp = dNode.GetObject((byte)DPDAPanels.InputCompressor, (byte)DPDAObjects.InputCompressor);
-            InitializeControl(btnEnable, comp, DPDASVs.InputCompressor.Enable);
-            InitializeControl(spThreshold, comp, DPDASVs.InputCompressor.Threshold);
-            InitializeControl(spRatio, comp, DPDASVs.InputCompressor.Ratio);
-            InitializeControl(spAttackTime, comp, DPDASVs.InputCompressor.Attack);
-            InitializeControl(spReleaseTime, comp, DPDASVs.InputCompressor.Release);
-            InitializeControl(spKneeWidth, comp, DPDASVs.InputCompressor.SoftKneeWidth);
-            InitializeControl(spMakeUpGain, comp, DPDASVs.InputCompressor.MakeUpGain);
-            InitializeControl(gmGainReduction, comp, DPDASVs.InputCompressor.GainMeter);
 
             Object sigGen = dNode.GetObject((byte)DPDAPanels.SignalGenerator, (byte)DPDAObjects.SignalGenerator);
             InitializeControl(btnSigGenEnable, sigGen, DPDASVs.SignalGenerator.Enable);
@@ -103,6 +99,20 @@ namespace DPDA
             InitializeControl(spStartFreq, sigGen, DPDASVs.SignalGenerator.SweepStartFreq);
             InitializeControl(spEndFreq, sigGen, DPDASVs.SignalGenerator.SweepStopFreq);
             InitializeControl(spSGMaxLevel, sigGen, DPDASVs.SignalGenerator.MaxGain);
+            InitializeControl(cbResolution, sigGen, DPDASVs.SignalGenerator.SweepResolution);
+            InitializeControl(btnSweepStart, sigGen, DPDASVs.SignalGenerator.StartSweep);
+            InitializeControl(btnSweepStop, sigGen, DPDASVs.SignalGenerator.AbortSweep);
+            Object filters = dNode.GetObject((byte)DPDAPanels.SignalGeneratorEqFilters, (byte)DPDAObjects.EqFilters4);
+            InitializeControlMultipleSVs(FilterEnabledLED, new ObjectSV(filters, DPDASVs.EqFilters4.Enable1), new ObjectSV(filters, DPDASVs.EqFilters4.Enable2),
+                new ObjectSV(filters, DPDASVs.EqFilters4.Enable3), new ObjectSV(filters, DPDASVs.EqFilters4.Enable4));
+            InitializeControl(btnBypassSG, filters, DPDASVs.EqFilters4.Bypass);
+
+            DPDATabs.AmpSLM(this, dNode, InitializeControl);
+            DPDATabs.InputRouting(this, dNode, InitializeControl);
+            DPDATabs.Comp(this, dNode, InitializeControl);
+            DPDATabs.Delay(this, dNode, InitializeControl);
+            DPDATabs.EQ(this, dNode, InitializeControl);
+            DPDATabs.Sub(this, dNode, InitializeControl);
         }
     }
 }

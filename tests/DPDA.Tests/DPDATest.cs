@@ -96,6 +96,59 @@ namespace DPDA.Tests
         }
 
         /// <summary>
+        /// The product form of an offline VT4889, as the program opens it: on each tab, chosen, a
+        /// control follows its state variable (its largest value) and, where the user sets it,
+        /// sets it (its smallest); the main view's lights follow theirs. The EQ tab's graph draws
+        /// the system EQ's bands and the SUB tab's the crossover's.
+        /// </summary>
+        [Test]
+        public void ProductFormTabsFollowAndSetTheirStateVariables()
+        {
+            DPDABase node = Speaker("VT4889ADP-DA");
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            Object router = node.GetObject(4, 8, 0), eq = node.GetObject(7, 29, 0), xover = node.GetObject(10, 30, 1);
+            var controls = new (string tab, string control, Object o, ushort svid, bool sets)[]
+            {
+                ("tabPresets", "pllLockLEDTab", router, DPDASVs.InputRouter.AESLock, false),
+                ("tabPresets", "tempBasicLED", node.GetObject(26, 22, 0), DPDASVs.ThermalLevelControl.ChannelTemperatureDegC, false),
+                ("tabPresets", "outputLoad3ExtLED", node.GetObject(21, 19, 3), DPDASVs.LoadSupervision.Status, false),
+                ("tabSiggen", "btnBypassSG", node.GetObject(24, 26, 0), DPDASVs.EqFilters4.Bypass, true),
+                ("tabSLMAmp", "btnSLMStart", node.GetObject(22, 21, 0), DPDASVs.CommonSlm.StartSweep, true),
+                ("tabInputRouting", "spDucking", router, DPDASVs.InputRouter.AnalogOverrideThreshold, true),
+                ("tabInputRouting", "rbInputConnection", router, DPDASVs.InputRouter.AESReceiverInputSelection, true),
+                ("tabInputRouting", "rbLoopthru", router, DPDASVs.InputRouter.CrossPatchEnabledSelection, true),
+                ("tabCompressor", "gmInput", router, DPDASVs.InputRouter.RMSLevelMeter, false),
+                ("tabEQ", "btnInputEQBypass", eq, DPDASVs.EqFilters10.Bypass, true),
+                ("tabSub", "spHighpassFreq", xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, true)
+            };
+            var tabs = Find<TabControl>(form, "tabControl");
+            foreach (var c in controls)
+            {
+                tabs.SelectedTab = tabs.TabPages[c.tab];
+                Application.DoEvents();
+                StateVariable sv = c.o.StateVariables[c.svid];
+                var control = Find<TeltaNexSVControl>(form, c.control);
+                sv.SetValue(null, sv.Max);
+                Assert.AreEqual(Convert.ToDouble(sv.Max), Convert.ToDouble(control.SVValue), 1e-6, c.control);
+                if (c.sets)
+                {
+                    control.SVValue = sv.Min;
+                    Assert.AreEqual(Convert.ToDouble(sv.Min), Convert.ToDouble(sv.Value), 1e-6, c.control);
+                }
+            }
+
+            eq.StateVariables[DPDASVs.EqFilters10.Enable1].SetValue(null, 1);
+            eq.StateVariables[DPDASVs.EqFilters10.Frequency1].SetValue(null, 1000);
+            eq.StateVariables[DPDASVs.EqFilters10.Gain1].SetValue(null, 6.0);
+            Assert.AreEqual(6.0, Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(form, "InputEQGraph").Channels[0].Curves[0].ComputeGainDB(1000), 0.1);
+            var highpass = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(form, "SubFilterGraph").Channels[0].Curves[0];
+            xover.StateVariables[DPDASVs.IirCrossoverFilters.HighpassFrequency].SetValue(null, 1000);
+            Assert.AreEqual(0.0, highpass.ComputeGainDB(100), 1e-6);
+            xover.StateVariables[DPDASVs.IirCrossoverFilters.HighpassEnable].SetValue(null, 1);
+            Assert.Less(highpass.ComputeGainDB(100), -3);
+        }
+
+        /// <summary>
         /// The product form's delay icon opens the input delay object's window, whose seconds
         /// follow and set the delay.
         /// </summary>
@@ -209,8 +262,8 @@ namespace DPDA.Tests
 
         /// <summary>
         /// Over two VT4888s, the master panel of their model: its delay icon opens the master
-        /// input delay, which sets both speakers, and its input mute follows the first speaker's
-        /// and sets both.
+        /// input delay, which sets both speakers, its input mute follows the first speaker's and
+        /// sets both, and so does its input routing tab's ducking threshold.
         /// </summary>
         [Test]
         public void MasterPanelOverTwoSpeakersFollowsTheFirstAndSetsBoth()
@@ -234,6 +287,11 @@ namespace DPDA.Tests
             mute.SVValue = 0;
             Assert.AreEqual(0, Convert.ToInt32(sv.Value));
             Assert.AreEqual(0, Convert.ToInt32(b.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.Mute].Value));
+
+            // A tab's control, bound as on the product form, sets the second speaker too.
+            StateVariable ducking = b.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.AnalogOverrideThreshold];
+            Find<TeltaNexSpinner>(panel, "spDucking").SVValue = ducking.Min;
+            Assert.AreEqual(Convert.ToDouble(ducking.Min), Convert.ToDouble(ducking.Value), 1e-6);
         }
 
         /// <summary>
