@@ -69,6 +69,10 @@ namespace CalnoRo
                 ObjAmpGlobal = Find(DCIHInstances.AmpGlobal);
                 ObjAmpInfo = Find(DCIHInstances.AmpInfo);
                 ObjCommonSLM = Find(DCIHInstances.CommonSweepLoadMonitoring);
+                ObjPowerSupply = Find(DCIHInstances.PowerSupply);
+                ObjErrorReporting = Find(DCIHInstances.ErrorReporting);
+                ObjSignalGenerator = Find(DCIHInstances.SignalGenerator);
+                ObjSignalGeneratorEQFilters = Find(DCIHInstances.SignalGeneratorEQFilters);
                 ObjBluLink = Find(DCIHInstances.BLULink);
                 PresetObj = Find(DCIHInstances.Presets);
                 for (int i = 0; i < OutputChannels; i++)
@@ -78,6 +82,11 @@ namespace CalnoRo
                     ObjInputDelay.Add(Find(DCIHInstances.Ch1InputDelay, i));
                     ObjAmpOutput.Add(Find(DCIHInstances.Ch1AmpOutput, i));
                     ObjChannelSLM.Add(Find(DCIHInstances.Ch1SweepLoadMonitoring, i));
+                    ObjProcessingOutput.Add(Find(DCIHInstances.Ch1ProcessingOutput, i));
+                    ObjLoadSupervision.Add(Find(DCIHInstances.Ch1LoadSupervision, i));
+                    ObjIocLimiter.Add(Find(DCIHInstances.Ch1IOCLimiter, i));
+                    ObjInputEQ.Add(Find(DCIHInstances.Ch1InputEQFilters, i));
+                    ObjSpeakerDelay.Add(Find(DCIHInstances.Ch1SpeakerDelay, i));
                 }
                 for (int i = 0; i < NetworkChannels; i++)
                 {
@@ -142,6 +151,14 @@ namespace CalnoRo
                     return new DCiSLM(Node);
                 case DCIHPanels.InputDelay:
                     return new EVVANEXInputDelay(Node, channel);
+                case DCIHPanels.InputEqFilters:
+                    return new EVVANEXInputEQ(Node, channel);
+                case DCIHPanels.SpeakerDelay:
+                    return new EVVANEXOutputDelay(Node, channel);
+                case DCIHPanels.AmpOutput:
+                    return new EVVANEXAmpSettingsITHD(Node, channel);
+                case DCIHPanels.SignalGenerator:
+                    return new EVVANEXSignalGenerator(Node);
                 case DCIHPanels.General:
                     return objectType == DCIHObjects.Presets ? new GalveVio.PresetManager(Node) : null;
                 default:
@@ -170,6 +187,20 @@ namespace CalnoRo
             public const ushort ReceiveStatus = 6;
             public const ushort StreamName = 7;
         }
+
+        /// <summary>
+        /// The amp output's fault and ready lights, as the ITHD4 numbers them (its AmpOutputIDs).
+        /// </summary>
+        public struct AmpOutput
+        {
+            public const ushort Fault = 26;
+            public const ushort Ready = 31;
+        }
+
+        /// <summary>
+        /// The power supply's temperature, as the ITHD4 numbers it (its PowerSupplyIDs).
+        /// </summary>
+        public const ushort PowerSupplyTemperature = 1;
 
         /// <summary>
         /// The BLU link: each network output's source (OutputSources) and meter.

@@ -56,8 +56,9 @@ namespace CalnoRo
 
         /// <summary>
         /// The analog inputs (pnlAnalogInputN) and network inputs (pnlNetworkInputN), 1 to 8: fader,
-        /// mute, polarity, meters, clip; a network input also its receive status and stream name.
-        /// An input no device has is hidden.
+        /// mute, polarity, meters, clip; a network input also its receive status and stream name,
+        /// and its listener stream's state (ilStreamErrorN). An input no device has is hidden. The
+        /// gain mode (rbGainMode) is the amplifier's fixed gain mode.
         /// </summary>
         public static void BindInputs(Control form, IList<CalnoRoBase> nodes)
         {
@@ -67,7 +68,10 @@ namespace CalnoRo
                 List<Object> network = BindInput(form, "Network", At(nodes, d => d.ObjNetworkInput, n - 1), n);
                 Bind(Find<TeltaNexSVControl>(form, "ilRxStatus", n), network, DCiSVs.Input.ReceiveStatus);
                 Bind(Find<TeltaNexSVControl>(form, "txtStreamName", n), network, DCiSVs.Input.StreamName);
+                Bind(Find<TeltaNexSVControl>(form, "ilStreamError", n), At(nodes, d => d.ObjListenerStream, n - 1), DCiSVs.Stream.StreamState);
             }
+            Bind(form.Controls.Find("rbGainMode", true).OfType<TeltaNexSVControl>().FirstOrDefault(),
+                nodes.Where(d => d.ObjAmpGlobal != null).Select(d => (Object)d.ObjAmpGlobal), ZenreVo.ITHDSVs.AmpGlobal.FixedGainMode);
         }
 
         private static List<Object> BindInput(Control form, string kind, List<Object> objs, int n)

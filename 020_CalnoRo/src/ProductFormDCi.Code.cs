@@ -16,9 +16,10 @@ namespace CalnoRo
         }
 
         /// <summary>
-        /// The main panel of a DCi: each channel's strip (labelled with its channel), fader, mute and input and output meters, the
-        /// attenuator link, the bridged channels' labels, and the program icons that open the channel's editors through the node.
-        /// The strips of channels the model lacks are hidden.
+        /// The main panel of a DCi: each channel's strip (labelled with its channel), fader, mute and input and output meters, its
+        /// fault, ready, thermal, limit, load and output clip lights and gain-reduction meter (as the ITHD4's product form binds
+        /// them), the power supply's temperature, the attenuator link and its light, the bridged channels' labels, and the program
+        /// icons that open the channel's editors through the node. The strips of channels the model lacks are hidden.
         /// </summary>
         public ProductFormDCi(Node node, FormTypes formType)
             : base(node, formType)
@@ -52,8 +53,17 @@ namespace CalnoRo
                 InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilInputClip", ch), router, ZenreVo.ITHDSVs.InputRouter.ClipIndicator);
                 InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "gmOutputPeak", ch), output, ZenreVo.ITHDSVs.AmpOutput.VoltagePeakLevelMeter);
                 InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "gmOutputRMS", ch), output, ZenreVo.ITHDSVs.AmpOutput.VoltageRMSLevelMeter);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilFault", ch), output, DCiSVs.AmpOutput.Fault);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilReady", ch), output, DCiSVs.AmpOutput.Ready);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilThermal", ch), output, ZenreVo.ITHDSVs.AmpOutput.TemperatureDegC);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "gmGRC", ch), dci.ObjProcessingOutput[ch - 1], ZenreVo.ITHDSVs.ProcessingOutput.GainMeter);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilLimit", ch), dci.ObjProcessingOutput[ch - 1], ZenreVo.ITHDSVs.ProcessingOutput.GainMeter);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilLoad", ch), dci.ObjLoadSupervision[ch - 1], ZenreVo.ITHDSVs.LoadSupervision.Status);
+                InitializeControl(DCiPanels.Find<TeltaNexSVControl>(this, "ilOutputClip", ch), dci.ObjIocLimiter[ch - 1], ZenreVo.ITHDSVs.IocLimiter.Status);
             }
+            InitializeControl(ilPSTemp, dci.ObjPowerSupply, DCiSVs.PowerSupplyTemperature);
             InitializeControl(btnLink12, dci.ObjAmpGlobal, ZenreVo.ITHDSVs.AmpGlobal.AttenuatorLink);
+            InitializeControl(ilLink12, dci.ObjAmpGlobal, ZenreVo.ITHDSVs.AmpGlobal.AttenuatorLink);
             DCiPanels.ShowBridged(this, dci);
         }
 

@@ -20,8 +20,9 @@ namespace CalnoRo
 
         /// <summary>
         /// The master panel over DCi devices: each channel's fader and mute and the attenuator
-        /// link bound on every DCi of the panel (a change sets them all); the input icons open the
-        /// master input configuration over the devices, the others the first device's editor.
+        /// link and its light bound on every DCi of the panel (a change sets them all); the input
+        /// icons open the master input configuration over the devices, the others the first
+        /// device's editor.
         /// Channels no device has are hidden.
         /// </summary>
         public ProductMasterDCiBase(List<PanelNode> nodes)
@@ -45,7 +46,9 @@ namespace CalnoRo
                 DCiPanels.Bind(DCiPanels.Find<TeltaNexSVControl>(this, "slFader", ch), routers, ITHDSVs.InputRouter.Fader);
                 DCiPanels.Bind(DCiPanels.Find<TeltaNexSVControl>(this, "btnMute", ch), routers, ITHDSVs.InputRouter.Mute);
             }
-            DCiPanels.Bind(btnLink12, dcis.Where(d => d.ObjAmpGlobal != null).Select(d => (TELTANEX.VALRIBEX.Storage.Object)d.ObjAmpGlobal), ITHDSVs.AmpGlobal.AttenuatorLink);
+            List<TELTANEX.VALRIBEX.Storage.Object> globals = dcis.Where(d => d.ObjAmpGlobal != null).Select(d => (TELTANEX.VALRIBEX.Storage.Object)d.ObjAmpGlobal).ToList();
+            DCiPanels.Bind(btnLink12, globals, ITHDSVs.AmpGlobal.AttenuatorLink);
+            DCiPanels.Bind(ilLink12, globals, ITHDSVs.AmpGlobal.AttenuatorLink);
             if (dcis.Count > 0)
             {
                 DCiPanels.ShowBridged(this, dcis[0]);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Foundation;
@@ -12,6 +13,7 @@ using Tests.Common;
 using Utilities;
 using ZenreVo;
 using static Tests.Common.PluginPanels;
+using StorageObject = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace CalnoRo.Tests
 {
@@ -76,8 +78,8 @@ namespace CalnoRo.Tests
 
         /// <summary>
         /// Offline, the product form's meters stand empty: the level meters at their state
-        /// variables' rest, the gain-reduction meters, which nothing binds, at no reduction. A
-        /// level of -20 dB fills a -40..0 level meter's lower half; a gain of -10 dB fills a
+        /// variables' rest, the gain-reduction meters at no reduction. A level of -20 dB fills a
+        /// -40..0 level meter's lower half; a gain of -10 dB the device reports fills a
         /// gain-reduction meter's top quarter, the 10 dB reduced.
         /// </summary>
         [Test]
@@ -92,10 +94,102 @@ namespace CalnoRo.Tests
             _node.ObjInputRouter[0].StateVariables[ITHDSVs.InputRouter.PeakLevelMeter].SetValue(null, -20f);
             bool[] level = LitRows(Find<TeltaNexGradMeter>(form, "gmInputPeak1"));
             Assert.IsTrue(level.Skip(55).All(lit => lit) && !level.Take(45).Any(lit => lit));
-            TeltaNexGradMeter grc = Find<TeltaNexGradMeter>(form, "gmGRC1");
-            grc.Value = -10;
-            bool[] reduction = LitRows(grc);
+            _node.ObjProcessingOutput[0].StateVariables[ITHDSVs.ProcessingOutput.GainMeter].SetValue(null, -10f);
+            bool[] reduction = LitRows(Find<TeltaNexGradMeter>(form, "gmGRC1"));
             Assert.IsTrue(reduction.Take(20).All(lit => lit) && !reduction.Skip(30).Any(lit => lit));
+        }
+
+        /// <summary>
+        /// Each channel's lights follow what the device reports, as the ITHD4's: fault, ready and
+        /// thermal from the amp output, limit and gain reduction from the processing output's gain
+        /// meter, load from load supervision (its status by name), output clip from the IOC
+        /// limiter; the power supply's temperature and the attenuator link's light too. A preset
+        /// stores none of these: a recall leaves them as the device reports them.
+        /// </summary>
+        [Test]
+        public void ProductFormLightsFollowTheDeviceAndNoPresetHoldsThem()
+        {
+            Form form = ShowProductForm();
+            for (int ch = 1; ch <= 4; ch++)
+            {
+                Assert.AreEqual(new[] { 0, 0, 0, 0, 0, 0 }, new[] { "ilFault", "ilReady", "ilThermal", "ilLimit", "ilLoad", "ilOutputClip" }.Select(l => ShownImage(form, l + ch)), "offline " + ch);
+            }
+            _node.StorePreset(3, "Show");
+            for (int ch = 1; ch <= 4; ch++)
+            {
+                StorageObject amp = _node.ObjAmpOutput[ch - 1];
+                amp.StateVariables[DCiSVs.AmpOutput.Fault].SetValue(null, (byte)1);
+                amp.StateVariables[DCiSVs.AmpOutput.Ready].SetValue(null, (byte)1);
+                amp.StateVariables[ITHDSVs.AmpOutput.TemperatureDegC].SetValue(null, (byte)90);
+                _node.ObjProcessingOutput[ch - 1].StateVariables[ITHDSVs.ProcessingOutput.GainMeter].SetValue(null, -30f);
+                _node.ObjLoadSupervision[ch - 1].StateVariables[ITHDSVs.LoadSupervision.Status].SetValue(null, (byte)2);
+                _node.ObjIocLimiter[ch - 1].StateVariables[ITHDSVs.IocLimiter.Status].SetValue(null, (byte)1);
+            }
+            _node.ObjPowerSupply.StateVariables[DCiSVs.PowerSupplyTemperature].SetValue(null, (byte)78);
+            _node.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.AttenuatorLink].SetValue(null, (byte)1);
+            _node.RecallPreset(3);
+            for (int ch = 1; ch <= 4; ch++)
+            {
+                // Lit: red fault, green ready, red thermal (above 80) and limit (below -20), yellow load (low), red clip.
+                Assert.AreEqual(new[] { 1, 1, 2, 2, 2, 1 }, new[] { "ilFault", "ilReady", "ilThermal", "ilLimit", "ilLoad", "ilOutputClip" }.Select(l => ShownImage(form, l + ch)), "channel " + ch);
+                Assert.AreEqual(-30, Find<TeltaNexGradMeter>(form, "gmGRC" + ch).Value);
+            }
+            Assert.AreEqual(1, ShownImage(form, "ilPSTemp"));
+            Assert.AreEqual(0, ShownImage(form, "ilLink12"), "the link is a setting the preset holds");
+            _node.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.AttenuatorLink].SetValue(null, (byte)1);
+            Assert.AreEqual(1, ShownImage(form, "ilLink12"));
+        }
+
+        /// <summary>
+        /// Which of the light's images it draws (its index in MinMaxArray), each image painted in
+        /// a shade of its own.
+        /// </summary>
+        private static int ShownImage(Control form, string name)
+        {
+            TeltaNexImgList light = Find<TeltaNexImgList>(form, name);
+            for (int i = 0; i < light.MinMaxArray.Length; i++)
+            {
+                Bitmap image = new Bitmap(light.Width, light.Height);
+                using (Graphics g = Graphics.FromImage(image)) g.Clear(Color.FromArgb(i + 1, 0, 0));
+                light.MinMaxArray[i].Image = image;
+            }
+            using (Bitmap face = new Bitmap(light.Width, light.Height))
+            {
+                using (Graphics g = Graphics.FromImage(face)) light.Draw(g);
+                return face.GetPixel(light.Width / 2, light.Height / 2).R - 1;
+            }
+        }
+
+        /// <summary>
+        /// The channel's input EQ, output delay and amp icons and the signal generator's open
+        /// their editors on the DCi's objects, whose buttons set them and follow them.
+        /// </summary>
+        [Test]
+        public void IconsOpenTheInputEqOutputDelayAmpAndSignalGeneratorEditors()
+        {
+            Form form = ShowProductForm();
+            var editors = new[]
+            {
+                Tuple.Create("piInEQ2", typeof(EVVANEXInputEQ), "btnBypass1to8", (StorageObject)_node.ObjInputEQ[1], (ushort)96),
+                Tuple.Create("piOutDelay2", typeof(EVVANEXOutputDelay), "btnBypass", (StorageObject)_node.ObjSpeakerDelay[1], ITHDSVs.SignalDelay.FineBypass),
+                Tuple.Create("piAmp2", typeof(EVVANEXAmpSettingsITHD), "btnAmpEnable", (StorageObject)_node.ObjAmpOutput[1], ITHDSVs.AmpOutput.Enable),
+                Tuple.Create("piSigGen", typeof(EVVANEXSignalGenerator), "btnEnable", (StorageObject)_node.ObjSignalGenerator, ITHDSVs.SignalGenerator.Enable),
+            };
+            foreach (var e in editors)
+            {
+                int count = _plugins.Forms.Count;
+                DoubleClick(Find<Control>(form, e.Item1));
+                Assert.AreEqual(count + 1, _plugins.Forms.Count, e.Item1 + " opened nothing");
+                Form editor = _plugins.Forms.Last();
+                Assert.IsInstanceOf(e.Item2, editor);
+                StateVariable sv = e.Item4.StateVariables[e.Item5];
+                TeltaNexOnOffButton button = Find<TeltaNexOnOffButton>(editor, e.Item3);
+                double before = sv.UnitValue;
+                Click(button);
+                Assert.AreNotEqual(before, sv.UnitValue, e.Item1);
+                sv.SetValue(null, Convert.ChangeType(before, sv.Value.GetType()));
+                Assert.AreEqual(before != 0, button.State, e.Item1);
+            }
         }
 
         /// <summary>
@@ -267,7 +361,8 @@ namespace CalnoRo.Tests
 
         /// <summary>
         /// The DCi master, as the loader registers it and the program makes it over two nodes: its
-        /// strips are labelled by channel, a channel's mute sets it on both and follows the first;
+        /// strips are labelled by channel, a channel's mute sets it on both and follows the first, the
+        /// link light is lit by either's attenuator link;
         /// the input icon opens the master input configuration, whose controls set the input on
         /// both.
         /// </summary>
@@ -287,12 +382,46 @@ namespace CalnoRo.Tests
             _node.ObjInputRouter[1].StateVariables[ITHDSVs.InputRouter.Mute].SetValue(null, (byte)0);
             Assert.IsFalse(mute2.State);
 
+            second.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.AttenuatorLink].SetValue(null, (byte)1);
+            Assert.AreEqual(1, ShownImage(master, "ilLink12"));
+
             Raise(Find<Control>(master, "piInput1"), "OnDoubleClick");
             Form input = _plugins.Forms.Last();
             Assert.IsInstanceOf<MasterDCiInputConfig>(input);
             Click(Find<TeltaNexOnOffButton>(input, "btnAnalogPolarity3"));
             Assert.AreEqual(1.0, _node.ObjAnalogInput[2].StateVariables[DCiSVs.Input.Polarity].UnitValue);
             Assert.AreEqual(1.0, second.ObjAnalogInput[2].StateVariables[DCiSVs.Input.Polarity].UnitValue);
+        }
+
+        /// <summary>
+        /// On a device's input configuration and on the master's over two, the gain mode's choice
+        /// sets the amplifier's fixed gain mode (on both) and follows it, and a network input's
+        /// stream error light its listener stream's state.
+        /// </summary>
+        [Test]
+        public void InputConfigurationsSetTheGainModeAndShowStreamErrors()
+        {
+            var second = (CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 2", "DCi-4N", 0, null);
+            Form[] forms =
+            {
+                _plugins.Show(_node.ObjAnalogInput[0].Edit(FormTypes.Normal)),
+                _plugins.Show(new FormProxy(new MasterDCiInputConfig(new List<PanelNode> { new PanelNode(_node), new PanelNode(second) }),
+                    new FormId(0, 0, 0), new FormsAvailable((byte)FormTypes.Master), FormTypes.Master)),
+            };
+            foreach (Form input in forms)
+            {
+                TeltaNexRadBtns gain = Find<TeltaNexRadBtns>(input, "rbGainMode");
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(gain, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, gain.Height * 3 / 4, 0) });
+                Assert.AreEqual((byte)1, _node.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.FixedGainMode].Value, input.GetType().Name);
+                _node.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.FixedGainMode].SetValue(null, (byte)0);
+                Assert.AreEqual(0, gain.SelectedIndex, input.GetType().Name);
+
+                _node.ObjListenerStream[2].StateVariables[DCiSVs.Stream.StreamState].SetValue(null, (byte)1);
+                Assert.AreEqual(1, ShownImage(input, "ilStreamError3"), input.GetType().Name);
+                _node.ObjListenerStream[2].StateVariables[DCiSVs.Stream.StreamState].SetValue(null, (byte)0);
+            }
+            Assert.AreEqual((byte)1, second.ObjAmpGlobal.StateVariables[ITHDSVs.AmpGlobal.FixedGainMode].Value);
         }
 
         /// <summary>

@@ -41,11 +41,17 @@ namespace TELTANEX.VALRIBEX.Controls
             get { return TeltaNexGradMeter.Combine(this, VEQSelection); }
         }
 
+        /// <summary>
+        /// The image of the range that names the value (as "Normal"), else of the first range
+        /// holding it.
+        /// </summary>
         public override void Draw(Graphics g)
         {
             base.Draw(g);
-            double value = Value;
-            MinMaxImg item = _minMaxArray.FirstOrDefault(i => i != null && i.Contains(value));
+            double value = Value, number;
+            string text = ValueText.Trim();
+            MinMaxImg item = _minMaxArray.FirstOrDefault(i => i != null && !string.IsNullOrEmpty(i.MinString) && !MinMaxItem.TryParse(i.MinString, out number)
+                && string.Equals(i.MinString, text, StringComparison.OrdinalIgnoreCase)) ?? _minMaxArray.FirstOrDefault(i => i != null && i.Contains(value));
             if (item != null && item.Image != null)
             {
                 g.DrawImage(item.Image, new Rectangle(Point.Empty, Size));
