@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -96,6 +97,53 @@ namespace CalnoRo.Tests
             grc.Value = -10;
             bool[] reduction = LitRows(grc);
             Assert.IsTrue(reduction.Take(20).All(lit => lit) && !reduction.Skip(30).Any(lit => lit));
+        }
+
+        /// <summary>
+        /// The product form's scales run down beside the faders and meters, their labels from the
+        /// top: the LEVEL scale reads 0 at the fader's top and 100 at its bottom, and the input
+        /// meters' scale, marked Horizontal but tall, stands its five labels one above another.
+        /// </summary>
+        [Test]
+        public void ProductFormScalesRunDownTheirLongSideFromTheTop()
+        {
+            Form form = ShowProductForm();
+            int[] level = LabelWidths(Find<TeltaNexTickMarker>(form, "tmInputLevel"));
+            Assert.AreEqual(6, level.Length);
+            Assert.Less(level.First(), level.Last());
+            Assert.AreEqual(5, LabelWidths(Find<TeltaNexTickMarker>(form, "tmInputMeters")).Length);
+        }
+
+        /// <summary>
+        /// The labels a scale with its ticks on its right draws, from its top: for each run of rows
+        /// drawn left of the ticks, how many columns it draws.
+        /// </summary>
+        private static int[] LabelWidths(TeltaNexTickMarker scale)
+        {
+            int[][] rows;
+            using (Bitmap bmp = new Bitmap(scale.Width, scale.Height))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    scale.Draw(g);
+                }
+                // Drawn: neither clear (a transparent scale's background) nor the scale's back colour.
+                Func<int, int, bool> drawn = (x, y) => bmp.GetPixel(x, y).A > 0 && bmp.GetPixel(x, y).ToArgb() != scale.BackColor.ToArgb();
+                rows = Enumerable.Range(0, scale.Height)
+                    .Select(y => Enumerable.Range(0, scale.Width - 1 - scale.MajorTickLength).Where(x => drawn(x, y)).ToArray()).ToArray();
+            }
+            var widths = new List<int>();
+            var run = new HashSet<int>();
+            foreach (int[] row in rows.Concat(new[] { new int[0] }))
+            {
+                if (row.Length == 0 && run.Count > 0)
+                {
+                    widths.Add(run.Count);
+                    run.Clear();
+                }
+                run.UnionWith(row);
+            }
+            return widths.ToArray();
         }
 
         /// <summary>

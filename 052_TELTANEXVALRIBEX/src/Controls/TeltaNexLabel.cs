@@ -253,7 +253,7 @@ namespace TELTANEX.VALRIBEX.Controls
         public Color MinorTickColor { get; set; }
 
         /// <summary>
-        /// The labels of the major ticks, from the low end.
+        /// The labels of the major ticks, from the top of a vertical scale, the left of a horizontal one.
         /// </summary>
         public string[] TickLabels
         {
@@ -268,15 +268,16 @@ namespace TELTANEX.VALRIBEX.Controls
         public override void Draw(Graphics g)
         {
             base.Draw(g);
-            bool vertical = MarkerOrientation == TickOrientation.Vertical;
+            // A scale runs along its control's long side: a tall one is vertical.
+            bool vertical = MarkerOrientation == TickOrientation.Vertical || Height > Width;
             int count = System.Math.Max(MajorTickCount, _tickLabels.Length);
             if (count < 2)
             {
                 return;
             }
-            // The scale runs from the low margin (bottom or left) to the high margin.
-            float low = vertical ? Height - 1 - LowMargin : LeftMargin + LowMargin;
-            float high = vertical ? HighMargin : Width - 1 - RightMargin - HighMargin;
+            // The scale runs from its first label (top or left) to its last.
+            float first = vertical ? HighMargin : LeftMargin + LowMargin;
+            float last = vertical ? Height - 1 - LowMargin : Width - 1 - RightMargin - HighMargin;
             float across = Alignment == TickAlignment.Right ? (vertical ? Width - 1 : Height - 1) : 0;
             float dir = Alignment == TickAlignment.Right ? -1 : 1;
             using (Pen major = new Pen(MajorTickColor.IsEmpty ? ForeColor : MajorTickColor, TickThickness))
@@ -284,7 +285,7 @@ namespace TELTANEX.VALRIBEX.Controls
             {
                 for (int i = 0; i < count; i++)
                 {
-                    float at = low + (high - low) * i / (count - 1);
+                    float at = first + (last - first) * i / (count - 1);
                     if (DisplayTicks)
                     {
                         Line(g, major, vertical, at, across, across + dir * MajorTickLength);
@@ -292,7 +293,7 @@ namespace TELTANEX.VALRIBEX.Controls
                         {
                             for (int m = 1; m <= MinorTickCount; m++)
                             {
-                                float mat = at + (high - low) / (count - 1) * m / (MinorTickCount + 1);
+                                float mat = at + (last - first) / (count - 1) * m / (MinorTickCount + 1);
                                 Line(g, minor, vertical, mat, across, across + dir * MinorTickLength);
                             }
                         }
