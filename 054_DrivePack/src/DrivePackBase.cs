@@ -108,6 +108,16 @@ namespace DrivePack
         }
 
         /// <summary>
+        /// An item with no object address (a master panel binds its controls by number alone)
+        /// stands for the module's state variable of that number, which the definition keeps on
+        /// the node manager.
+        /// </summary>
+        public override bool IsCompatibleSV(TELTANEX.VALRIBEX.Controls.StateVariableItem svi)
+        {
+            return base.IsCompatibleSV(svi) || FindObjectByAddressLegacy(svi.iAddr) == NodeManager && NodeManager.StateVariables.Contains(svi.svID);
+        }
+
+        /// <summary>
         /// Keys the front-panel keys of the module on (1) or off (0).
         /// </summary>
         public void EnableAllKeys()

@@ -100,6 +100,25 @@ namespace DrivePack.Tests
     
 
         /// <summary>
+        /// The master panel's input icon over two devices opens the master input window, whose
+        /// fader (bound by its state variable's number alone) follows the first device and sets
+        /// both.
+        /// </summary>
+        [Test]
+        public void MasterInputWindowFaderFollowsAndSetsEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            Form master = _plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(34)), nodes.Select(n => new PanelNode(n)).ToList());
+            DoubleClick(master.Controls.Find("piInput", true).Single());
+            var fader = Find<TeltaNexSVControl>(_plugins.Forms.OfType<DPMasterInputForm>().Single(), "slInFader");
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputFader]).ToArray();
+            svs[0].SetValue(null, -10.0);
+            Assert.AreEqual(-10.0, Convert.ToDouble(fader.SVValue));
+            fader.SVValue = -20.0;
+            Assert.AreEqual(new[] { -20.0, -20.0 }, svs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
         /// The flow panel's crossover icon of the first output opens its panel, whose
         /// peak limiter follows and sets the low section's state variable; the crossover's slope
         /// is the low section's first crossover slope.
