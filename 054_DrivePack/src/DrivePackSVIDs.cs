@@ -17,7 +17,7 @@ namespace DrivePack
         public const ushort InputPolaritySVID = JBLSVIDs.InputInvert;
         public const ushort NetworkInputBundle = JBLSVIDs.CNetRxABundle;
         public const ushort NetworkInputActive = JBLSVIDs.CNetRxAStatus;
-        public const ushort NetworkInputSlot = (ushort)(JBLSVIDs.CNetRxABundle + 1);
+        public const ushort NetworkInputSlot = JBLSVIDs.CNetInput;
     }
 
     /// <summary>

@@ -107,15 +107,43 @@ namespace DrivePack.Tests
         [Test]
         public void MasterInputWindowFaderFollowsAndSetsEveryDevice()
         {
-            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
-            Form master = _plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(34)), nodes.Select(n => new PanelNode(n)).ToList());
-            DoubleClick(master.Controls.Find("piInput", true).Single());
-            var fader = Find<TeltaNexSVControl>(_plugins.Forms.OfType<DPMasterInputForm>().Single(), "slInFader");
+            List<Node> nodes;
+            var fader = Find<TeltaNexSVControl>(OpenMasterInput("VT4888DP-AN", out nodes), "slInFader");
             StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputFader]).ToArray();
             svs[0].SetValue(null, -10.0);
             Assert.AreEqual(-10.0, Convert.ToDouble(fader.SVValue));
             fader.SVValue = -20.0;
             Assert.AreEqual(new[] { -20.0, -20.0 }, svs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// On two CobraNet models, the master input window's input mode and slot choices offer
+        /// their state variables' values, and the slot sets the CobraNet input slot (the one the
+        /// input icon copies with the bundle) on both devices.
+        /// </summary>
+        [Test]
+        public void MasterInputWindowCobraNetChoicesOfferTheirValuesAndSetTheSlot()
+        {
+            List<Node> nodes;
+            DPMasterInputForm input = OpenMasterInput("VT4888DP-CN", out nodes);
+            Assert.AreEqual("Analog Override", Find<TeltaNexComboBox>(input, "cbInputMode").ValueArray[3].Label);
+            var slot = Find<TeltaNexComboBox>(input, "cbCNetSlot");
+            Assert.AreEqual(9, slot.ValueArray.Length);
+            slot.SVValue = 3;
+            Assert.AreEqual(new[] { 3.0, 3.0 }, nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.CNetInput].UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// The master panel of two offline devices of the product, shown, and the input window its
+        /// input icon opens.
+        /// </summary>
+        private DPMasterInputForm OpenMasterInput(string product, out List<Node> nodes)
+        {
+            nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, product, 0, null)).ToList();
+            ushort id = nodes[0].ClassID;
+            Form master = _plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(id)), nodes.Select(n => new PanelNode(n)).ToList());
+            DoubleClick(master.Controls.Find("piInput", true).Single());
+            return _plugins.Forms.OfType<DPMasterInputForm>().Single();
         }
 
         /// <summary>
