@@ -108,7 +108,7 @@ namespace DrivePack.Tests
         public void MasterInputWindowFaderFollowsAndSetsEveryDevice()
         {
             List<Node> nodes;
-            var fader = Find<TeltaNexSVControl>(OpenMasterInput("VT4888DP-AN", out nodes), "slInFader");
+            var fader = Find<TeltaNexSVControl>(OpenMasterWindow<DPMasterInputForm>("VT4888DP-AN", "piInput", out nodes), "slInFader");
             StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputFader]).ToArray();
             svs[0].SetValue(null, -10.0);
             Assert.AreEqual(-10.0, Convert.ToDouble(fader.SVValue));
@@ -125,7 +125,7 @@ namespace DrivePack.Tests
         public void MasterInputWindowCobraNetChoicesOfferTheirValuesAndSetTheSlot()
         {
             List<Node> nodes;
-            DPMasterInputForm input = OpenMasterInput("VT4888DP-CN", out nodes);
+            DPMasterInputForm input = OpenMasterWindow<DPMasterInputForm>("VT4888DP-CN", "piInput", out nodes);
             Assert.AreEqual("Analog Override", Find<TeltaNexComboBox>(input, "cbInputMode").ValueArray[3].Label);
             var slot = Find<TeltaNexComboBox>(input, "cbCNetSlot");
             Assert.AreEqual(9, slot.ValueArray.Length);
@@ -134,16 +134,33 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
-        /// The master panel of two offline devices of the product, shown, and the input window its
-        /// input icon opens.
+        /// The master signal generator over two devices: its mode buttons show the mode put into
+        /// the first device, and a mode chosen on them is set on both.
         /// </summary>
-        private DPMasterInputForm OpenMasterInput(string product, out List<Node> nodes)
+        [Test]
+        public void MasterSignalGeneratorModeFollowsAndSetsEveryDevice()
+        {
+            List<Node> nodes;
+            var mode = Find<TeltaNexRadBtns>(OpenMasterWindow<DPMasterSigGenForm>("VT4888DP-AN", "piSigGen", out nodes), "rbNoiseMode");
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.SigGenMode]).ToArray();
+            svs[0].SetValue(null, 1);
+            Assert.AreEqual(1, mode.SelectedIndex);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(mode, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, mode.Height * 5 / 12, 0) });
+            Assert.AreEqual(new[] { 2.0, 2.0 }, svs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// The master panel of two offline devices of the product, shown, and the window of type T
+        /// that its icon opens.
+        /// </summary>
+        private T OpenMasterWindow<T>(string product, string icon, out List<Node> nodes) where T : Form
         {
             nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, product, 0, null)).ToList();
             ushort id = nodes[0].ClassID;
             Form master = _plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(id)), nodes.Select(n => new PanelNode(n)).ToList());
-            DoubleClick(master.Controls.Find("piInput", true).Single());
-            return _plugins.Forms.OfType<DPMasterInputForm>().Single();
+            DoubleClick(master.Controls.Find(icon, true).Single());
+            return _plugins.Forms.OfType<T>().Single();
         }
 
         /// <summary>
