@@ -151,6 +151,21 @@ namespace DrivePack.Tests
         }
 
         /// <summary>
+        /// The master load supervision window of the first output over two devices follows the
+        /// output's load testing state and average monitor on the first device.
+        /// </summary>
+        [Test]
+        public void MasterLoadWindowOfTheFirstOutputFollowsItsMonitors()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = _plugins.Show(new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList()));
+            Form load = _plugins.Show((Form)master.FormFactory(new FormId(0, 0, 93)));
+            nodes[0].NodeManager.StateVariables[4044].SetValue(null, 1.0);
+            nodes[0].NodeManager.StateVariables[4046].SetValue(null, 12.0);
+            Assert.AreEqual(new[] { 1.0, 12.0 }, new[] { "ilSLSTesting", "lblAveMonitor" }.Select(c => Convert.ToDouble(Find<TeltaNexSVControl>(load, c).SVValue)).ToArray());
+        }
+
+        /// <summary>
         /// The master panel of two offline devices of the product, shown, and the window of type T
         /// that its icon opens.
         /// </summary>
