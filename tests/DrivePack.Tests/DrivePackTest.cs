@@ -100,6 +100,85 @@ namespace DrivePack.Tests
     
 
         /// <summary>
+        /// The master panel's input icon over two devices opens the master input window, whose
+        /// fader (bound by its state variable's number alone) follows the first device and sets
+        /// both.
+        /// </summary>
+        [Test]
+        public void MasterInputWindowFaderFollowsAndSetsEveryDevice()
+        {
+            List<Node> nodes;
+            var fader = Find<TeltaNexSVControl>(OpenMasterWindow<DPMasterInputForm>("VT4888DP-AN", "piInput", out nodes), "slInFader");
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.InputFader]).ToArray();
+            svs[0].SetValue(null, -10.0);
+            Assert.AreEqual(-10.0, Convert.ToDouble(fader.SVValue));
+            fader.SVValue = -20.0;
+            Assert.AreEqual(new[] { -20.0, -20.0 }, svs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// On two CobraNet models, the master input window's input mode and slot choices offer
+        /// their state variables' values, and the slot sets the CobraNet input slot (the one the
+        /// input icon copies with the bundle) on both devices.
+        /// </summary>
+        [Test]
+        public void MasterInputWindowCobraNetChoicesOfferTheirValuesAndSetTheSlot()
+        {
+            List<Node> nodes;
+            DPMasterInputForm input = OpenMasterWindow<DPMasterInputForm>("VT4888DP-CN", "piInput", out nodes);
+            Assert.AreEqual("Analog Override", Find<TeltaNexComboBox>(input, "cbInputMode").ValueArray[3].Label);
+            var slot = Find<TeltaNexComboBox>(input, "cbCNetSlot");
+            Assert.AreEqual(9, slot.ValueArray.Length);
+            slot.SVValue = 3;
+            Assert.AreEqual(new[] { 3.0, 3.0 }, nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.CNetInput].UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// The master signal generator over two devices: its mode buttons show the mode put into
+        /// the first device, and a mode chosen on them is set on both.
+        /// </summary>
+        [Test]
+        public void MasterSignalGeneratorModeFollowsAndSetsEveryDevice()
+        {
+            List<Node> nodes;
+            var mode = Find<TeltaNexRadBtns>(OpenMasterWindow<DPMasterSigGenForm>("VT4888DP-AN", "piSigGen", out nodes), "rbNoiseMode");
+            StateVariable[] svs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.SigGenMode]).ToArray();
+            svs[0].SetValue(null, 1);
+            Assert.AreEqual(1, mode.SelectedIndex);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(mode, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, mode.Height * 5 / 12, 0) });
+            Assert.AreEqual(new[] { 2.0, 2.0 }, svs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// The master load supervision window of the first output over two devices follows the
+        /// output's load testing state and average monitor on the first device.
+        /// </summary>
+        [Test]
+        public void MasterLoadWindowOfTheFirstOutputFollowsItsMonitors()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = _plugins.Show(new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList()));
+            Form load = _plugins.Show((Form)master.FormFactory(new FormId(0, 0, 93)));
+            nodes[0].NodeManager.StateVariables[4044].SetValue(null, 1.0);
+            nodes[0].NodeManager.StateVariables[4046].SetValue(null, 12.0);
+            Assert.AreEqual(new[] { 1.0, 12.0 }, new[] { "ilSLSTesting", "lblAveMonitor" }.Select(c => Convert.ToDouble(Find<TeltaNexSVControl>(load, c).SVValue)).ToArray());
+        }
+
+        /// <summary>
+        /// The master panel of two offline devices of the product, shown, and the window of type T
+        /// that its icon opens.
+        /// </summary>
+        private T OpenMasterWindow<T>(string product, string icon, out List<Node> nodes) where T : Form
+        {
+            nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, product, 0, null)).ToList();
+            ushort id = nodes[0].ClassID;
+            Form master = _plugins.ShowMaster(_plugins.Masters.Single(t => t.SupportedNodes.Contains(id)), nodes.Select(n => new PanelNode(n)).ToList());
+            DoubleClick(master.Controls.Find(icon, true).Single());
+            return _plugins.Forms.OfType<T>().Single();
+        }
+
+        /// <summary>
         /// The flow panel's crossover icon of the first output opens its panel, whose
         /// peak limiter follows and sets the low section's state variable; the crossover's slope
         /// is the low section's first crossover slope.
