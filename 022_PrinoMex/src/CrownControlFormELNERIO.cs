@@ -110,6 +110,24 @@ namespace PrinoMex
         }
 
         /// <summary>
+        /// Binds each channel's input meter and clip light (the first of each is channel 1) to the
+        /// peak level and clip of that channel's input, where its source routing window reads
+        /// them, and its output meter to the card's level of that output, where its foldback
+        /// window reads it (the CobraNet Transmit object, from 82 on).
+        /// </summary>
+        protected void BindMeters(TELTANEX.VALRIBEX.Controls.TeltaNexSVControl[] inputs, TELTANEX.VALRIBEX.Controls.TeltaNexSVControl[] clips, TELTANEX.VALRIBEX.Controls.TeltaNexSVControl[] outputs)
+        {
+            TELTANEX.VALRIBEX.Storage.Object transmit = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
+            for (int ch = 1; ch <= inputs.Length; ch++)
+            {
+                TELTANEX.VALRIBEX.Storage.Object input = ((CrownMCBase)node).GetObject(Crown.DSP.INPUT, (byte)Crown.DSPChannel.INPUT_TYPE, (byte)ch);
+                InitializeControl(inputs[ch - 1], input, (ushort)Crown.DSPFunction.InputPeakLevel);
+                InitializeControl(clips[ch - 1], input, (ushort)Crown.DSPFunction.InputClipIndication);
+                InitializeControl(outputs[ch - 1], transmit, (ushort)(82 + ch - 1));
+            }
+        }
+
+        /// <summary>
         /// Opens the node's window of the object at panel, function and channel.
         /// </summary>
         protected void OpenPanel(byte panel, byte function, byte channel)

@@ -7,8 +7,8 @@ namespace PrinoMex
 {
     /// <summary>
     /// The eight-channel card's main panel on its node: laid out, its meters and faders ranged,
-    /// its bridge indicators and each channel's output fader, mute and meter bound, and the ALL
-    /// MUTED banner shown as the card's mute-on states stand.
+    /// its bridge indicators and each channel's output fader, mute and meter and input meter and
+    /// clip light bound, and the ALL MUTED banner shown as the card's mute-on states stand.
     /// </summary>
     internal sealed partial class ZenvoLin
     {
@@ -37,13 +37,7 @@ namespace PrinoMex
         protected override void InitSVIDs()
         {
             BindOutputs(new TeltaNexSVControl[] { slOutput1, slOutput2, slOutput3, slOutput4, slOutput5, slOutput6, slOutput7, slOutput8 }, new TeltaNexSVControl[] { btnMute1, btnMute2, btnMute3, btnMute4, btnMute5, btnMute6, btnMute7, btnMute8 });
-            // Each channel's output meter, where the foldback window reads it (object (9, 9, 0), from 82 on).
-            TeltaNexSVControl[] meters = { gmOutput1, gmOutput2, gmOutput3, gmOutput4, gmOutput5, gmOutput6, gmOutput7, gmOutput8 };
-            TELTANEX.VALRIBEX.Storage.Object transmit = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
-            for (int ch = 0; ch < meters.Length; ch++)
-            {
-                InitializeControl(meters[ch], transmit, (ushort)(82 + ch));
-            }
+            BindMeters(new TeltaNexSVControl[] { gmInput1, gmInput2, gmInput3, gmInput4, gmInput5, gmInput6, gmInput7, gmInput8 }, new TeltaNexSVControl[] { ilInputClip1, ilInputClip2, ilInputClip3, ilInputClip4, ilInputClip5, ilInputClip6, ilInputClip7, ilInputClip8 }, new TeltaNexSVControl[] { gmOutput1, gmOutput2, gmOutput3, gmOutput4, gmOutput5, gmOutput6, gmOutput7, gmOutput8 });
         }
 
         private void piMouseLeave(object sender, EventArgs e)

@@ -73,27 +73,66 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
-        /// The eight-channel card's main panel: offline its 16 meters stand empty, the input
-        /// meters, which nothing binds, at the bottom of their range; each channel's output meter
-        /// shows the level the card reports for that channel's output, where its foldback window
-        /// reads it.
+        /// Opens the card's main panel on the node: offline its input and output meters stand empty; each
+        /// channel's input meter and clip light then show the peak level and clip the card reports
+        /// on that channel's input (where its source routing window reads them), its output meter
+        /// the level of that output (where its foldback window reads it), and a meter fills; a
+        /// preset stores none of them.
+        /// </summary>
+        private Form MainPanelMetersFollowTheCard(CrownMCBase node, int channels)
+        {
+            Form main = ShowMainPanel(node);
+            int[] chs = Enumerable.Range(1, channels).ToArray();
+            Func<string, int, TeltaNexSVControl> control = (name, ch) => Find<TeltaNexSVControl>(main, name + ch);
+            foreach (string name in chs.SelectMany(ch => new[] { "gmInput" + ch, "gmOutput" + ch }))
+            {
+                Assert.AreEqual(0, LitRows(Find<TeltaNexGradMeter>(main, name)).Count(lit => lit), name);
+            }
+            TELTANEX.VALRIBEX.Storage.Object transmit = node.GetObject(CrownMCBase.FoldbackPanel, 9, 0);
+            foreach (int ch in chs)
+            {
+                TELTANEX.VALRIBEX.Storage.Object input = node.GetObject(Crown.DSP.INPUT, (byte)Crown.DSPChannel.INPUT_TYPE, (byte)ch);
+                input.StateVariables[(ushort)Crown.DSPFunction.InputPeakLevel].SetValue(null, -10.0 * ch);
+                input.StateVariables[(ushort)Crown.DSPFunction.InputClipIndication].SetValue(null, ch % 2);
+                transmit.StateVariables[(ushort)(81 + ch)].SetValue(null, -5.0 * ch);
+            }
+            Assert.AreEqual(chs.Select(ch => -10.0 * ch), chs.Select(ch => ((TeltaNexGradMeter)control("gmInput", ch)).Value));
+            Assert.AreEqual(chs.Select(ch => (double)(ch % 2)), chs.Select(ch => ((TeltaNexImgList)control("ilInputClip", ch)).Value));
+            Assert.AreEqual(chs.Select(ch => -5.0 * ch), chs.Select(ch => ((TeltaNexGradMeter)control("gmOutput", ch)).Value));
+            Assert.Greater(LitRows((TeltaNexGradMeter)control("gmInput", 1)).Count(lit => lit), 0);
+
+            node.StorePreset(3, "Show");
+            var stored = node.ParsePresetBlob(3).Select(e => node.NodeManager.Objects[(uint)e.ObjAddress].StateVariables[e.SVID]);
+            var meters = chs.SelectMany(ch => new[] { "gmInput", "ilInputClip", "gmOutput" }.Select(name => control(name, ch).StateVariableItems.Single().SV));
+            CollectionAssert.IsEmpty(meters.Intersect(stored));
+            return main;
+        }
+
+        /// <summary>
+        /// The eight-channel card's main panel: its input meters, clip lights and output meters
+        /// follow the card, and a preset stores none of them.
         /// </summary>
         [Test]
         public void MainPanelMetersStandEmptyAndShowTheChannelsOutputLevels()
         {
-            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null);
-            Form main = ShowMainPanel(node);
-            foreach (string name in Enumerable.Range(1, 8).SelectMany(ch => new[] { "gmInput" + ch, "gmOutput" + ch }))
-            {
-                Assert.AreEqual(0, LitRows(Find<TeltaNexGradMeter>(main, name)).Count(lit => lit), name);
-            }
-            TELTANEX.VALRIBEX.Storage.Object meters = ((CrownMCBase)node).GetObject(CrownMCBase.FoldbackPanel, 9, 0);
-            double[] levels = Enumerable.Range(1, 8).Select(ch => -5.0 * ch).ToArray();
-            for (int ch = 1; ch <= 8; ch++)
-            {
-                meters.StateVariables[(ushort)(81 + ch)].SetValue(null, levels[ch - 1]);
-            }
-            Assert.AreEqual(levels, Enumerable.Range(1, 8).Select(ch => Find<TeltaNexGradMeter>(main, "gmOutput" + ch).Value).ToArray());
+            MainPanelMetersFollowTheCard((CrownMCBase)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 8200USPCN", 0, null), 8);
+        }
+
+        /// <summary>
+        /// The four-channel card's main panel: its input meters, clip lights and output meters
+        /// follow the card as the eight-channel card's do, and the bridge indicator of channels
+        /// 3-4 follows the pair's pending and actual bridge modes.
+        /// </summary>
+        [Test]
+        public void FourChannelMainPanelMetersAndBridgeIndicatorsFollowTheCard()
+        {
+            var node = (CrownMCBase)NodeCollectionManager.Instance.CreateProduct("Amp 1", "CTs 4200USPCN", 0, null);
+            Form main = MainPanelMetersFollowTheCard(node, 4);
+            var bridge = Find<TeltaNexImgList>(main, "ilBridge2");
+            TELTANEX.VALRIBEX.Storage.Object mode = node.GetObject(DeviceType.CONFIG, FunctionType.BRIDGE_MODE, 0);
+            mode.StateVariables[VarIDs.VAR_BRIDGE_MODE_PENDING_A2].SetValue(null, 1);
+            Assert.AreEqual(new[] { VarIDs.VAR_BRIDGE_MODE_PENDING_A2, VarIDs.VAR_BRIDGE_MODE_ACTUAL_A2 }, bridge.StateVariableItems.Select(i => i.SV.ID).ToArray());
+            Assert.AreEqual(1, bridge.Value);
         }
 
         /// <summary>
