@@ -136,6 +136,40 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>
+        /// On both cards, the CobraNet interface, CobraNet input routing, foldback and input 1
+        /// windows, opened from their objects as the program opens an object's editor: every
+        /// choice box bound there lists its state variable's values, a random choice sets the
+        /// state variable, and another value put into it chooses that item.
+        /// </summary>
+        [Test]
+        public void CardWindowsChoiceBoxesOfferTheirStateVariablesValues()
+        {
+            var random = new Random(50);
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            foreach (string product in new[] { "CTs 4200USPCN", "CTs 8200USPCN" })
+            {
+                Node node = (Node)NodeCollectionManager.Instance.CreateProduct(product, product, 0, null);
+                foreach (string name in new[] { "CobraNet Interface", "CobraNet Input Routing", "Foldback", "Input 1" })
+                {
+                    var o = node.VirtualDevices.SelectMany(vd => vd.Objects).Single(x => x.Name == name);
+                    Form window = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, o.Address), FormTypes.Normal));
+                    foreach (TeltaNexComboBox box in all(window).OfType<TeltaNexComboBox>().Where(b => b.StateVariableItems.Any(i => i.isAttached)))
+                    {
+                        string where = product + ":" + name + " " + box.Name;
+                        StateVariable sv = box.StateVariableItems.First(i => i.isAttached).SV;
+                        Assert.Greater(box.ValueArray.Length, 1, where);
+                        int pick = random.Next(box.ValueArray.Length), other = (pick + 1) % box.ValueArray.Length;
+                        box.SelectedIndex = pick;
+                        Assert.AreEqual(double.Parse(box.ValueArray[pick].Value), sv.UnitValue, where);
+                        sv.SetValue(null, int.Parse(box.ValueArray[other].Value));
+                        Assert.AreEqual(other, box.SelectedIndex, where);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// The four-channel card's main panel: a channel's fader follows and sets that channel's
         /// output attenuation; its amp icon of channel 2 opens the amp settings of channel 2,
         /// whose output enable follows and sets the channel's state variable.
