@@ -270,15 +270,16 @@ namespace DPDA
     }
 
     /// <summary>
-    /// The value kinds a parametric EQ band's state variables are bound with.
+    /// The value kinds a parametric EQ band's state variables are bound with: the numbers its
+    /// curve reads them by (PEQ_Params: 1 active, 2 frequency, 3 gain, 4 Q, 5 slope, 6 type).
     /// </summary>
     public enum SVType : ushort
     {
         SVTYPE_BOOL = 1,
         SVTYPE_INT = 2,
-        SVTYPE_UINT = 3,
-        SVTYPE_BYTE = 4,
-        SVTYPE_FLOAT = 5,
+        SVTYPE_UINT = 4,
+        SVTYPE_BYTE = 5,
+        SVTYPE_FLOAT = 3,
         SVTYPE_ENUM = 6
     }
 }

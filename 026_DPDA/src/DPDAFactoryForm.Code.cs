@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using CyriTix;
 using Foundation;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
@@ -101,17 +103,21 @@ namespace DPDA
         /// state variables a band), the crossover's high and low pass, and the processing output's
         /// filter families, mute, polarity and band gain, at the indices the sub's copying handlers
         /// use. The second panel shows the third output where the mid channel stands for the high.
+        /// The graph has a channel for each panel: its eight bands and its crossover as curves.
         /// </summary>
         private void initEQ()
         {
             string[] way = { "LF", "MF", "HF" };
+            CrownUtilsGraphs.SetupTeltaNexFilterGraph(OutputEQGraph, (byte)Math.Min(channels, 3), 8, 1);
             for (int panel = 1; panel <= Math.Min(channels, 3); panel++)
             {
                 byte ch = (byte)(panel == 2 && (node as DPDABase).showMidForHigh ? 3 : panel);
                 Object eq = (node as DPDABase).GetObject(DPDA.EQ_FID, (byte)DPDAObjects.EqFilters8, ch);
+                EQChannel graphChannel = OutputEQGraph.Channels[panel - 1];
                 for (int band = 1; band <= 8; band++)
                 {
                     ushort first = (ushort)((band - 1) * 6);
+                    ControlFormBase.SetupParametricEQCurve(eq, (TeltaNexParametricEQCurve)graphChannel.Curves[band - 1], band - 1, graphChannel.ChannelColor);
                     BindByName(eq, "btnEnable" + band + "Ch" + panel, first);
                     BindByName(eq, "spFilterFreq" + band + "Ch" + panel, (ushort)(first + 1));
                     BindByName(eq, "spFilterQSlope" + band + "Ch" + panel, (ushort)(first + 2));
@@ -125,6 +131,12 @@ namespace DPDA
                 BindByName(xover, "btn" + way[panel - 1] + "LowPassEnable", DPDASVs.IirCrossoverFilters.LowpassEnable);
                 BindByName(xover, "spLowXoverFreqCh" + panel, DPDASVs.IirCrossoverFilters.LowpassFrequency);
                 BindByName(xover, "cbLowXoverFilterTypeCh" + panel, DPDASVs.IirCrossoverFilters.LowpassType);
+                graphChannel.Curves[8].Parameters = new[] { new Bandpass_Params
+                {
+                    _HighpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassEnable, 22), _HighpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, 23),
+                    _HighpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassType, 24), _LowpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassEnable, 25),
+                    _LowpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassFrequency, 26), _LowpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassType, 27)
+                } };
                 Object output = (node as DPDABase).GetObject((byte)DPDAPanels.ProcessingOutput, (byte)DPDAObjects.ProcessingOutput, ch);
                 BindByName(output, "cbHighXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.HighpassFamily);
                 BindByName(output, "cbLowXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.LowpassFamily);

@@ -409,5 +409,60 @@ namespace DPDA.Tests
                 Assert.AreEqual(3.0, Convert.ToDouble(speaker.GetObject(9, 27).StateVariables[(ushort)(graph.SelectedCurveIndex * 6 + 4)].Value), 1e-6);
             }
         }
+
+        /// <summary>
+        /// Each choice of the factory window, the master, the product form and the input EQ
+        /// window offers its state variable's values by name; a click on the master's second
+        /// cross patch choice sets both speakers'.
+        /// </summary>
+        [Test]
+        public void ChoiceControlsOfferTheirStateVariablesValues()
+        {
+            DPDABase a = Speaker("VT4888DP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
+            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            DPDABase speaker = Speaker("VT4889ADP-DA");
+            _plugins.Show(speaker.FormFactory(new FormId(speaker.Address, 0, 0), FormTypes.Default).Form);
+            _plugins.Show(Window(speaker, 1, (byte)DPDAObjects.FactoryMode));
+            _plugins.Show(Window(speaker, 7, 29));
+            IEnumerable<Control> all(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            foreach (TeltaNexDiscreteControl choice in _plugins.Forms.SelectMany(all).OfType<TeltaNexDiscreteControl>().Where(c => c.SV != null))
+            {
+                Assert.IsNotEmpty(choice.ValueArray, choice.FindForm().Name + "." + choice.Name);
+            }
+            var loopthru = Find<TeltaNexRadBtns>(master, "rbLoopthru");
+            CollectionAssert.AreEqual(new[] { "Pass Through", "Crosspatch" }, loopthru.ValueArray.Select(i => i.Label));
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(loopthru, new object[] { new MouseEventArgs(MouseButtons.Left, 1, loopthru.Width / 2, loopthru.Height * 3 / 4, 0) });
+            foreach (DPDABase s in new[] { a, b })
+            {
+                Assert.AreEqual(1, Convert.ToInt32(s.GetObject(4, 8, 0).StateVariables[DPDASVs.InputRouter.CrossPatchEnabledSelection].Value));
+            }
+        }
+
+        /// <summary>
+        /// The factory window's graph of a two-way speaker: a channel for each output, its eight
+        /// bands and its crossover as curves. A band's gain set in its spinner moves its curve; a
+        /// crossover type picked in its box sets its state variable and its curve's slope.
+        /// </summary>
+        [Test]
+        public void FactoryWindowGraphDrawsEachOutputsBandsAndCrossover()
+        {
+            DPDABase node = Speaker("VT4880ADP-DA");
+            Form factory = _plugins.Show(Window(node, 1, (byte)DPDAObjects.FactoryMode));
+            var graph = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(factory, "OutputEQGraph");
+            CollectionAssert.AreEqual(new[] { 9, 9 }, graph.Channels.Select(c => c.CurveCount));
+
+            Find<TeltaNexOnOffButton>(factory, "btnEnable2Ch2").SVValue = 1;
+            Find<TeltaNexSpinner>(factory, "spFilterGain2Ch2").SVValue = 6.0;
+            Assert.AreEqual(0.0, graph.Channels[0].ComputeSumDB(1000), 0.01);
+            Assert.AreEqual(6.0, graph.Channels[1].ComputeSumDB(1000), 0.01);
+
+            Find<TeltaNexOnOffButton>(factory, "btnMFLowPassEnable").SVValue = 1;
+            Find<TeltaNexComboBox>(factory, "cbLowXoverFilterTypeCh2").Controls.OfType<ComboBox>().Single().SelectedIndex = 3;
+            StateVariable lowpass = node.GetObject(10, 30, 2).StateVariables[DPDASVs.IirCrossoverFilters.LowpassType];
+            Assert.AreEqual("24dB/oct", lowpass.ParameterValue);
+            Assert.AreEqual(-24.1, graph.Channels[1].Curves[8].ComputeGainDB(2000), 0.1);
+        }
     }
 }
