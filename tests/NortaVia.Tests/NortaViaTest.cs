@@ -329,6 +329,42 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The definition names the values of the choices the windows offer, as the program opens
+        /// them: the input EQ's band type (an all-pass band draws flat where a parametric one
+        /// draws its bell), the sweep load monitoring's acquire mode and resolution, the amp
+        /// information's front panel display. A choice sets the state variable, and a value put
+        /// there chooses its item.
+        /// </summary>
+        [Test]
+        public void ChoiceBoxesOfferTheValuesTheDefinitionNames()
+        {
+            CrownBaseObj eq = _node.ObjInputEQ[0];
+            eq.StateVariables[0].SetValue(null, (byte)1);
+            eq.StateVariables[4].SetValue(null, 6f);
+            Form eqForm = OpenFromIcon<ZenreVo.EVVANEXInputEQ>("piInEQ1");
+            Form slm = _plugins.Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
+            Form info = _plugins.Show(_node.ObjAmpInfo.Edit(FormTypes.Normal));
+            var boxes = new[]
+            {
+                Tuple.Create(Find<TeltaNexComboBox>(eqForm, "cbFilterType1to8"), eq.StateVariables[5], "Parametric|All Pass 1|All Pass 2"),
+                Tuple.Create(Find<TeltaNexComboBox>(slm, "cbAcquireMode3"), _node.ObjChannelSLM[2].StateVariables[0], "Off|Reference|Response"),
+                Tuple.Create(Find<TeltaNexComboBox>(slm, "cbSweepResolution"), _node.ObjCommonSLM.StateVariables[0], "Low|Medium|High"),
+                Tuple.Create(Find<TeltaNexComboBox>(info, "cbBlackoutMode"), _node.ObjAmpGlobal.StateVariables[18], "Normal|Blackout|Screen Saver|Channel Labels"),
+            };
+            var band1 = (TeltaNexParametricEQCurve)Find<TeltaNexEQGraph>(eqForm, "eqGraph1to8").Channels[0].Curves[0];
+            Assert.AreEqual(6.0, band1.ComputeGainDB(1000), 0.1);
+            foreach (var box in boxes)
+            {
+                CollectionAssert.AreEqual(box.Item3.Split('|'), box.Item1.ValueArray.Select(i => i.Label), box.Item1.Name);
+                box.Item1.SelectedIndex = 1;
+                Assert.AreEqual(1, Convert.ToInt32(box.Item2.Value), box.Item1.Name);
+                box.Item2.SetValue(null, (byte)2);
+                Assert.AreEqual(2, box.Item1.SelectedIndex, box.Item1.Name);
+            }
+            Assert.AreEqual(0.0, band1.ComputeGainDB(1000), 1e-9);
+        }
+
+        /// <summary>
         /// The SLM object opens the sweep load monitoring: a channel's curve button hides and
         /// shows its curve, and closing the window aborts a sweep in progress.
         /// </summary>

@@ -165,12 +165,14 @@ namespace TELTANEX.VALRIBEX.Graphs
 
     /// <summary>
     /// A parametric (bell) filter: centre frequency, gain and Q. Attached, it takes them from its
-    /// state variable items by nub: 1 active, 2 frequency, 3 gain, 4 Q (as PEQ_Params numbers
-    /// them).
+    /// state variable items by nub: 1 active, 2 frequency, 3 gain, 4 Q, 6 type (as PEQ_Params
+    /// numbers them); a type its state variable names an all-pass ("All Pass 1", "All Pass 2")
+    /// passes every frequency at 0 dB.
     /// </summary>
     public class TeltaNexParametricEQCurve : TeltaNexEQCurve
     {
         private readonly TeltaNexRalrarexPeqCurveLogic _logic = new TeltaNexRalrarexPeqCurveLogic();
+        private string _type;
 
         public TeltaNexParametricEQCurve()
         {
@@ -209,6 +211,7 @@ namespace TELTANEX.VALRIBEX.Graphs
                     case 3: GainDB = svi.UnitValue; break;
                     case 4: Q = svi.UnitValue; break;
                     case 5: Slope = svi.UnitValue; break;
+                    case 6: _type = svi.SV.ParameterValue; break;
                 }
             }
             base.StateVariableValueChanged();
@@ -216,7 +219,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 
         public override double ComputeGainDB(double frequency)
         {
-            if (!Active || Q <= 0)
+            if (!Active || Q <= 0 || (_type != null && _type.StartsWith("All Pass")))
             {
                 return 0;
             }
