@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using CyriTix;
 using Foundation;
 using TELTANEX.VALRIBEX.Controls;
@@ -31,22 +33,19 @@ namespace NortaVia
 
         /// <summary>
         /// Each input object holds two inputs, as the product definition numbers them: input 1's
-        /// peak and RMS meters, clip, level (sensitivity for the analog inputs) and mute at 0 to 4,
-        /// input 2's at 6 to 10.
+        /// peak and RMS meters and clip at 0 to 2, input 2's at 6 to 8; their levels and mutes,
+        /// and the rest the master's source configuration shares, as InitInputSVIDs binds them.
         /// </summary>
         private void InitSVIDs()
         {
             TeltaNexSVControl[][] rows =
             {
-                new TeltaNexSVControl[] { gmAnalogPeak1, gmAnalogRMS1, ilAnalogClip1, spAnalogSensitivity1, btnMuteAnalogIN1,
-                                          gmAnalogPeak2, gmAnalogRMS2, ilAnalogClip2, spAnalogSensitivity2, btnMuteAnalogIN2 },
-                new TeltaNexSVControl[] { gmAesPeak1, gmAesRMS1, ilAESClip1, slAesIN1, btnMuteAESIN1,
-                                          gmAesPeak2, gmAesRMS2, ilAESClip2, slAesIN2, btnMuteAESIN2 },
-                new TeltaNexSVControl[] { gmCNetPeak1, gmCNetRMS1, ilCnetClip1, slCnetIN1, btnMuteCNetIN1,
-                                          gmCNetPeak2, gmCNetRMS2, ilCnetClip2, slCnetIN2, btnMuteCNetIN2 },
+                new TeltaNexSVControl[] { gmAnalogPeak1, gmAnalogRMS1, ilAnalogClip1, gmAnalogPeak2, gmAnalogRMS2, ilAnalogClip2 },
+                new TeltaNexSVControl[] { gmAesPeak1, gmAesRMS1, ilAESClip1, gmAesPeak2, gmAesRMS2, ilAESClip2 },
+                new TeltaNexSVControl[] { gmCNetPeak1, gmCNetRMS1, ilCnetClip1, gmCNetPeak2, gmCNetRMS2, ilCnetClip2 },
             };
             TELTANEX.VALRIBEX.Storage.Object[] objects = { cNode.ObjAnalogInputs, cNode.ObjAesInputs, cNode.ObjCobraNetInputs };
-            ushort[] svids = { 0, 1, 2, 3, 4, 6, 7, 8, 9, 10 };
+            ushort[] svids = { 0, 1, 2, 6, 7, 8 };
             for (int o = 0; o < objects.Length; o++)
             {
                 for (int i = 0; i < svids.Length; i++)
@@ -54,13 +53,37 @@ namespace NortaVia
                     InitializeControl(rows[o][i], objects[o], svids[i]);
                 }
             }
-            // Inputs 3 and 4 of the analog inputs: their sensitivity, as the ITHD4's table numbers it.
-            InitializeControl(spAnalogSensitivity3, cNode.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch3AnalogSensitivity);
-            InitializeControl(spAnalogSensitivity4, cNode.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch4AnalogSensitivity);
-            InitializeControl(spAesIN1, cNode.ObjAesInputs, 3);
-            InitializeControl(spAesIN2, cNode.ObjAesInputs, 9);
-            InitializeControl(spCNetIN1, cNode.ObjCobraNetInputs, 3);
-            InitializeControl(spCNetIN2, cNode.ObjCobraNetInputs, 9);
+            InitInputSVIDs(this, cNode, InitializeControl);
+        }
+
+        /// <summary>
+        /// Binds the controls of the form (this window or the master's source configuration,
+        /// which name them alike) that set the node's inputs: each input object's input 1 level
+        /// (the analog inputs' sensitivity; the fader and the spinner beside it for the others)
+        /// and mute at 3 and 4, input 2's at 9 and 10; analog inputs 3 and 4's sensitivity, as
+        /// the ITHD4's table numbers it; and the fixed gain, the amp's fixed gain mode.
+        /// </summary>
+        internal static void InitInputSVIDs(Control form, ZenreVo.ZenreVoBase node, Action<TeltaNexSVControl, TELTANEX.VALRIBEX.Storage.Object, ushort> initialize)
+        {
+            Func<string, TeltaNexSVControl> control = name => (TeltaNexSVControl)form.Controls.Find(name, true).Single();
+            TELTANEX.VALRIBEX.Storage.Object[] objects = { node.ObjAnalogInputs, node.ObjAesInputs, node.ObjCobraNetInputs };
+            string[][] levels = { new[] { "spAnalogSensitivity" }, new[] { "slAesIN", "spAesIN" }, new[] { "slCnetIN", "spCNetIN" } };
+            string[] mutes = { "btnMuteAnalogIN", "btnMuteAESIN", "btnMuteCNetIN" };
+            for (int o = 0; o < objects.Length; o++)
+            {
+                for (int input = 1; input <= 2; input++)
+                {
+                    ushort level = (ushort)(6 * input - 3);
+                    foreach (string name in levels[o])
+                    {
+                        initialize(control(name + input), objects[o], level);
+                    }
+                    initialize(control(mutes[o] + input), objects[o], (ushort)(level + 1));
+                }
+            }
+            initialize(control("spAnalogSensitivity3"), node.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch3AnalogSensitivity);
+            initialize(control("spAnalogSensitivity4"), node.ObjAnalogInputs, (ushort)AnalogInputsIDs.Ch4AnalogSensitivity);
+            initialize(control("rbFixedGain"), node.ObjAmpGlobal, ZenreVo.ITHDSVs.AmpGlobal.FixedGainMode);
         }
 
         /// <summary>

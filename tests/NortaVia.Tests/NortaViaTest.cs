@@ -275,6 +275,29 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The ITHD4 master, as the loader registers it and the program makes it, over the node
+        /// and a second one.
+        /// </summary>
+        private Form ShowMaster(CrownITHD4 second)
+        {
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
+            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
+            return _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+        }
+
+        /// <summary>
+        /// A click on the middle of the item of the radio buttons (laid out down or across), as
+        /// the user makes it.
+        /// </summary>
+        private static void ClickItem(TeltaNexRadBtns buttons, int item)
+        {
+            bool down = buttons.Alignment == RadBtnAlignment.Vertical;
+            int at = (2 * item + 1) * (down ? buttons.Height : buttons.Width) / (2 * buttons.ValueArray.Length);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(buttons, new object[] { new MouseEventArgs(MouseButtons.Left, 1, down ? 5 : at, down ? at : buttons.Height / 2, 0) });
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
         /// a click on a channel's mute sets it on both, and the mute follows the first node; a
         /// fader has no bump buttons.
@@ -283,9 +306,7 @@ namespace NortaVia.Tests
         public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
         {
             var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
-            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
-            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
-            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+            Form master = ShowMaster(second);
             TeltaNexOnOffButton mute3 = Find<TeltaNexOnOffButton>(master, "btnMute3");
 
             Click(mute3);
@@ -312,20 +333,63 @@ namespace NortaVia.Tests
 
         /// <summary>
         /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
-        /// the analog inputs' sensitivity, and whose mute follows its state variable.
+        /// the analog inputs' sensitivity, whose mute follows its state variable, and whose fixed
+        /// gain sets the amp's fixed gain mode (21) and shows the one the device reports.
         /// </summary>
         [Test]
-        public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
+        public void SourceConfigurationBindsMuteFixedGainAndDefaultsPreset()
         {
             Form form = _plugins.Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
             Assert.IsInstanceOf<ITHD4SourceConfiguration>(form);
             _node.ObjAnalogInputs.StateVariables[10].SetValue(null, (byte)1);
             Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMuteAnalogIN2").State);
 
+            TeltaNexRadBtns fixedGain = Find<TeltaNexRadBtns>(form, "rbFixedGain");
+            ClickItem(fixedGain, 2);
+            Assert.AreEqual("32dB", _node.ObjAmpGlobal.StateVariables[21].ParameterValue);
+            _node.ObjAmpGlobal.ReceiveSvData(null, new[] { new SV_DATA_VAL(21, eSvValueTypes.UINT8, (byte)1) });
+            Assert.AreEqual(1, fixedGain.SelectedIndex);
+
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<Control>(form, "btnDefaultSet"), new object[] { EventArgs.Empty });
             Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[3].Value), 1e-6);
             Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[21].Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The master source configuration, from the ITHD4 master's INPUT icon over two devices,
+        /// binds what the device's own binds: the AES and CobraNet inputs' level spinners, analog
+        /// inputs 3 and 4's sensitivity and the fixed gain set both devices and follow the first.
+        /// </summary>
+        [Test]
+        public void MasterSourceConfigurationSetsBothDevicesAndFollowsTheFirst()
+        {
+            var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
+            DoubleClick(Find<Control>(ShowMaster(second), "piInput1"));
+            Form sources = _plugins.Forms.Last();
+            Assert.IsInstanceOf<MasterSourceConfigITHD4>(sources);
+            var spinners = new[]
+            {
+                Tuple.Create("spAesIN1", 1, (ushort)3), Tuple.Create("spAesIN2", 1, (ushort)9), Tuple.Create("spCNetIN1", 2, (ushort)3),
+                Tuple.Create("spCNetIN2", 2, (ushort)9), Tuple.Create("spAnalogSensitivity3", 0, (ushort)15), Tuple.Create("spAnalogSensitivity4", 0, (ushort)21),
+            };
+            foreach (var s in spinners)
+            {
+                StateVariable[] svs = new[] { _node, second }.Select(n => new[] { n.ObjAnalogInputs, n.ObjAesInputs, n.ObjCobraNetInputs }[s.Item2].StateVariables[s.Item3]).ToArray();
+                TeltaNexSpinner spinner = Find<TeltaNexSpinner>(sources, s.Item1);
+                double before = svs[0].UnitValue;
+                spinner.Bump(5);
+                Assert.AreNotEqual(before, svs[0].UnitValue, s.Item1);
+                Assert.AreEqual(svs[0].UnitValue, svs[1].UnitValue, s.Item1);
+                svs[0].SetValue(null, -3f);
+                Assert.AreEqual(-3.0, Convert.ToDouble(spinner.SVValue), 1e-6, s.Item1);
+            }
+
+            TeltaNexRadBtns fixedGain = Find<TeltaNexRadBtns>(sources, "rbFixedGain");
+            ClickItem(fixedGain, 1);
+            Assert.AreEqual(new[] { "26dB", "26dB" }, new[] { _node, second }.Select(n => n.ObjAmpGlobal.StateVariables[21].ParameterValue).ToArray());
+            _node.ObjAmpGlobal.StateVariables[21].SetValue(null, (byte)2);
+            Assert.AreEqual(2, fixedGain.SelectedIndex);
         }
 
         /// <summary>
