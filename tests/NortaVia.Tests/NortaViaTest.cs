@@ -275,6 +275,29 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The ITHD4 master, as the loader registers it and the program makes it, over the node
+        /// and a second one.
+        /// </summary>
+        private Form ShowMaster(CrownITHD4 second)
+        {
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
+            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
+            return _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+        }
+
+        /// <summary>
+        /// A click on the middle of the item of the radio buttons (laid out down or across), as
+        /// the user makes it.
+        /// </summary>
+        private static void ClickItem(TeltaNexRadBtns buttons, int item)
+        {
+            bool down = buttons.Alignment == RadBtnAlignment.Vertical;
+            int at = (2 * item + 1) * (down ? buttons.Height : buttons.Width) / (2 * buttons.ValueArray.Length);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(buttons, new object[] { new MouseEventArgs(MouseButtons.Left, 1, down ? 5 : at, down ? at : buttons.Height / 2, 0) });
+        }
+
+        /// <summary>
         /// The ITHD4 master, as the loader registers it and the program makes it over two nodes:
         /// a click on a channel's mute sets it on both, and the mute follows the first node; a
         /// fader has no bump buttons.
@@ -283,9 +306,7 @@ namespace NortaVia.Tests
         public void MasterOverTwoNodesSetsMuteOnBothAndFollowsIt()
         {
             var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
-            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
-            CollectionAssert.Contains(type.SupportedNodes, (ushort)140);
-            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(_node), new PanelNode(second) });
+            Form master = ShowMaster(second);
             TeltaNexOnOffButton mute3 = Find<TeltaNexOnOffButton>(master, "btnMute3");
 
             Click(mute3);
@@ -312,20 +333,99 @@ namespace NortaVia.Tests
 
         /// <summary>
         /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
-        /// the analog inputs' sensitivity, and whose mute follows its state variable.
+        /// the analog inputs' sensitivity, whose mute follows its state variable, and whose fixed
+        /// gain sets the amp's fixed gain mode (21) and shows the one the device reports.
         /// </summary>
         [Test]
-        public void SourceConfigurationDefaultsPresetSetsTheAnalogSensitivities()
+        public void SourceConfigurationBindsMuteFixedGainAndDefaultsPreset()
         {
             Form form = _plugins.Show(_node.ObjAnalogInputs.Edit(FormTypes.Normal));
             Assert.IsInstanceOf<ITHD4SourceConfiguration>(form);
             _node.ObjAnalogInputs.StateVariables[10].SetValue(null, (byte)1);
             Assert.IsTrue(Find<TeltaNexOnOffButton>(form, "btnMuteAnalogIN2").State);
 
+            TeltaNexRadBtns fixedGain = Find<TeltaNexRadBtns>(form, "rbFixedGain");
+            ClickItem(fixedGain, 2);
+            Assert.AreEqual("32dB", _node.ObjAmpGlobal.StateVariables[21].ParameterValue);
+            _node.ObjAmpGlobal.ReceiveSvData(null, new[] { new SV_DATA_VAL(21, eSvValueTypes.UINT8, (byte)1) });
+            Assert.AreEqual(1, fixedGain.SelectedIndex);
+
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<Control>(form, "btnDefaultSet"), new object[] { EventArgs.Empty });
             Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[3].Value), 1e-6);
             Assert.AreEqual(1.4, Convert.ToDouble(_node.ObjAnalogInputs.StateVariables[21].Value), 1e-6);
+        }
+
+        /// <summary>
+        /// The master source configuration, from the ITHD4 master's INPUT icon over two devices,
+        /// binds what the device's own binds: the AES and CobraNet inputs' level spinners, analog
+        /// inputs 3 and 4's sensitivity and the fixed gain set both devices and follow the first.
+        /// </summary>
+        [Test]
+        public void MasterSourceConfigurationSetsBothDevicesAndFollowsTheFirst()
+        {
+            var second = (CrownITHD4)NodeCollectionManager.Instance.CreateProduct("ITHD4 2", "Crown ITHD4", 0, null);
+            DoubleClick(Find<Control>(ShowMaster(second), "piInput1"));
+            Form sources = _plugins.Forms.Last();
+            Assert.IsInstanceOf<MasterSourceConfigITHD4>(sources);
+            var spinners = new[]
+            {
+                Tuple.Create("spAesIN1", 1, (ushort)3), Tuple.Create("spAesIN2", 1, (ushort)9), Tuple.Create("spCNetIN1", 2, (ushort)3),
+                Tuple.Create("spCNetIN2", 2, (ushort)9), Tuple.Create("spAnalogSensitivity3", 0, (ushort)15), Tuple.Create("spAnalogSensitivity4", 0, (ushort)21),
+            };
+            foreach (var s in spinners)
+            {
+                StateVariable[] svs = new[] { _node, second }.Select(n => new[] { n.ObjAnalogInputs, n.ObjAesInputs, n.ObjCobraNetInputs }[s.Item2].StateVariables[s.Item3]).ToArray();
+                TeltaNexSpinner spinner = Find<TeltaNexSpinner>(sources, s.Item1);
+                double before = svs[0].UnitValue;
+                spinner.Bump(5);
+                Assert.AreNotEqual(before, svs[0].UnitValue, s.Item1);
+                Assert.AreEqual(svs[0].UnitValue, svs[1].UnitValue, s.Item1);
+                svs[0].SetValue(null, -3f);
+                Assert.AreEqual(-3.0, Convert.ToDouble(spinner.SVValue), 1e-6, s.Item1);
+            }
+
+            TeltaNexRadBtns fixedGain = Find<TeltaNexRadBtns>(sources, "rbFixedGain");
+            ClickItem(fixedGain, 1);
+            Assert.AreEqual(new[] { "26dB", "26dB" }, new[] { _node, second }.Select(n => n.ObjAmpGlobal.StateVariables[21].ParameterValue).ToArray());
+            _node.ObjAmpGlobal.StateVariables[21].SetValue(null, (byte)2);
+            Assert.AreEqual(2, fixedGain.SelectedIndex);
+        }
+
+        /// <summary>
+        /// The definition names the values of the choices the windows offer, as the program opens
+        /// them: the input EQ's band type (an all-pass band draws flat where a parametric one
+        /// draws its bell), the sweep load monitoring's acquire mode and resolution, the amp
+        /// information's front panel display. A choice sets the state variable, and a value put
+        /// there chooses its item.
+        /// </summary>
+        [Test]
+        public void ChoiceBoxesOfferTheValuesTheDefinitionNames()
+        {
+            CrownBaseObj eq = _node.ObjInputEQ[0];
+            eq.StateVariables[0].SetValue(null, (byte)1);
+            eq.StateVariables[4].SetValue(null, 6f);
+            Form eqForm = OpenFromIcon<ZenreVo.EVVANEXInputEQ>("piInEQ1");
+            Form slm = _plugins.Show(_node.ObjCommonSLM.Edit(FormTypes.Normal));
+            Form info = _plugins.Show(_node.ObjAmpInfo.Edit(FormTypes.Normal));
+            var boxes = new[]
+            {
+                Tuple.Create(Find<TeltaNexComboBox>(eqForm, "cbFilterType1to8"), eq.StateVariables[5], "Parametric|All Pass 1|All Pass 2"),
+                Tuple.Create(Find<TeltaNexComboBox>(slm, "cbAcquireMode3"), _node.ObjChannelSLM[2].StateVariables[0], "Off|Reference|Response"),
+                Tuple.Create(Find<TeltaNexComboBox>(slm, "cbSweepResolution"), _node.ObjCommonSLM.StateVariables[0], "Low|Medium|High"),
+                Tuple.Create(Find<TeltaNexComboBox>(info, "cbBlackoutMode"), _node.ObjAmpGlobal.StateVariables[18], "Normal|Blackout|Screen Saver|Channel Labels"),
+            };
+            var band1 = (TeltaNexParametricEQCurve)Find<TeltaNexEQGraph>(eqForm, "eqGraph1to8").Channels[0].Curves[0];
+            Assert.AreEqual(6.0, band1.ComputeGainDB(1000), 0.1);
+            foreach (var box in boxes)
+            {
+                CollectionAssert.AreEqual(box.Item3.Split('|'), box.Item1.ValueArray.Select(i => i.Label), box.Item1.Name);
+                box.Item1.SelectedIndex = 1;
+                Assert.AreEqual(1, Convert.ToInt32(box.Item2.Value), box.Item1.Name);
+                box.Item2.SetValue(null, (byte)2);
+                Assert.AreEqual(2, box.Item1.SelectedIndex, box.Item1.Name);
+            }
+            Assert.AreEqual(0.0, band1.ComputeGainDB(1000), 1e-9);
         }
 
         /// <summary>
