@@ -131,12 +131,7 @@ namespace DPDA
                 BindByName(xover, "btn" + way[panel - 1] + "LowPassEnable", DPDASVs.IirCrossoverFilters.LowpassEnable);
                 BindByName(xover, "spLowXoverFreqCh" + panel, DPDASVs.IirCrossoverFilters.LowpassFrequency);
                 BindByName(xover, "cbLowXoverFilterTypeCh" + panel, DPDASVs.IirCrossoverFilters.LowpassType);
-                graphChannel.Curves[8].Parameters = new[] { new Bandpass_Params
-                {
-                    _HighpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassEnable, 22), _HighpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, 23),
-                    _HighpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassType, 24), _LowpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassEnable, 25),
-                    _LowpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassFrequency, 26), _LowpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassType, 27)
-                } };
+                graphChannel.Curves[8].Parameters = new[] { DPDATabs.Crossover(xover) };
                 Object output = (node as DPDABase).GetObject((byte)DPDAPanels.ProcessingOutput, (byte)DPDAObjects.ProcessingOutput, ch);
                 BindByName(output, "cbHighXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.HighpassFamily);
                 BindByName(output, "cbLowXoverFilterFamilyCh" + panel, DPDASVs.ProcessingOutput.LowpassFamily);

@@ -108,8 +108,7 @@ namespace DPDA
         }
 
         /// <summary>
-        /// The sub filter tab: each channel's crossover on the graph (in the slots a band-pass
-        /// curve reads, 22 to 27); the controls show the first.
+        /// The sub filter tab: each channel's crossover on the graph; the controls show the first.
         /// </summary>
         internal static void Sub(Control form, DPDABase node, Action<TeltaNexSVControl, Object, ushort> bind)
         {
@@ -118,23 +117,27 @@ namespace DPDA
             CrownUtilsGraphs.SetupTeltaNexFilterGraph(graph, (byte)node.channels, 0, 1);
             for (int ch = 1; ch <= node.channels; ch++)
             {
-                Object xover = node.GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, (byte)ch);
-                ((TeltaNexCrossoverCurve)graph.Channels[ch - 1].Curves[0]).Parameters = new[]
-                {
-                    new Bandpass_Params
-                    {
-                        _HighpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassEnable, 22),
-                        _HighpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, 23),
-                        _HighpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassType, 24),
-                        _LowpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassEnable, 25),
-                        _LowpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassFrequency, 26),
-                        _LowpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassType, 27)
-                    }
-                };
+                graph.Channels[ch - 1].Curves[0].Parameters = new[] { Crossover(node.GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, (byte)ch)) };
             }
             Bind(form, bind, node.GetObject((byte)DPDAPanels.IirCrossoverFilters, (byte)DPDAObjects.IirCrossoverFilters, DPDA.MID_CH1),
                 "cbHighpassType", DPDASVs.IirCrossoverFilters.HighpassType, "spHighpassFreq", DPDASVs.IirCrossoverFilters.HighpassFrequency,
                 "cbLowpassType", DPDASVs.IirCrossoverFilters.LowpassType, "spLowpassFreq", DPDASVs.IirCrossoverFilters.LowpassFrequency);
+        }
+
+        /// <summary>
+        /// A crossover object's high and low pass as a crossover curve reads them (slots 22 to 27).
+        /// </summary>
+        internal static Bandpass_Params Crossover(Object xover)
+        {
+            return new Bandpass_Params
+            {
+                _HighpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassEnable, 22),
+                _HighpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassFrequency, 23),
+                _HighpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.HighpassType, 24),
+                _LowpassEnabledSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassEnable, 25),
+                _LowpassFrequencySVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassFrequency, 26),
+                _LowpassSlopeTypeSVI = new StateVariableItem(xover, DPDASVs.IirCrossoverFilters.LowpassType, 27)
+            };
         }
 
         /// <summary>
