@@ -158,9 +158,11 @@ namespace SVOrganizerUtility
                 {
                     traversalAction(line);
                 }
+                // A state variable's command lines are lines of the state variable: acting on state
+                // variables visits them too (the node saves the commands it finds so).
                 if (line.Expanded || traverseCollapsedBranches)
                 {
-                    foreach (Line command in line.Children.ToList().Where(c => actingOnObjectsOfType == null || actingOnObjectsOfType.Value.HasFlag(c.RepresentedType)))
+                    foreach (Line command in line.Children.ToList().Where(c => actingOnObjectsOfType == null || actingOnObjectsOfType.Value.HasFlag(c.RepresentedType) || actingOnObjectsOfType.Value.HasFlag(OrganizedLineRepresentingType.SV)))
                     {
                         traversalAction(command);
                     }
