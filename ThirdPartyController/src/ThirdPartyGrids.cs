@@ -26,6 +26,27 @@ namespace ThirdPartyController
         {
             get { return Node == null ? null : Node.SVGridModel; }
         }
+
+        /// <summary>
+        /// A state variable dropped on the grid (as the explorer's state-variable item drags it) gets a
+        /// command, shown under it.
+        /// </summary>
+        public void Drop(IDeviceStateVariable sv)
+        {
+            if (Node == null)
+                return;
+            Node.AddCommand(sv);
+            Organizer.ExpandBranchAndAncestors(Organizer.GetTreeElementForSV(sv));
+        }
+
+        /// <summary>
+        /// Takes the chosen row's command off its state variable.
+        /// </summary>
+        public void RemoveCommand(IThirdPartySVCommand command)
+        {
+            if (Node != null)
+                Organizer.RemoveCommandFromSV(command.SV, command);
+        }
     }
 
     /// <summary>
