@@ -152,6 +152,8 @@ namespace Shell
             // Who waits for a state variable or an object at an address hears of its coming and going.
             Bind<ISVNotificationProvider>().To<SVNotificationProvider>().InSingletonScope();
             Bind<IObjectNotificationProvider>().To<ObjectNotificationProvider>().InSingletonScope();
+            // The venue's state variables by key or by address (a third-party controller's commands find theirs so).
+            Bind<IHiQnetStateVariableCollectionManager>().ToMethod(x => new HiQnetStateVariableCollectionManager(ncm)).InSingletonScope();
 
             // The preferences copy the loaded venue file aside now and then (their auto-save).
             Bind<IAutoSave>().ToMethod(x => prefs).InSingletonScope();
