@@ -434,5 +434,28 @@ namespace TELTANEX.VALRIBEX.Storage
             Name = (string)element.Attribute("Name") ?? string.Empty;
             Address = (ushort)((int?)element.Attribute("Address") ?? 0);
         }
+
+        /// <summary>
+        /// The node's element (as a venue file keeps a device) with the device's own data (ToXml) in it.
+        /// </summary>
+        public override void ToXml(XmlTextWriter w)
+        {
+            var node = new StringWriter();
+            base.ToXml(new XmlTextWriter(node));
+            XElement element = XElement.Parse(node.ToString());
+            element.Add(ToXml());
+            element.WriteTo(w);
+        }
+
+        /// <summary>
+        /// Reads the node's element that ToXml(XmlTextWriter) wrote, then the device's own data in it (FromXml).
+        /// </summary>
+        public override void FromXml(XmlTextReader r)
+        {
+            r.MoveToContent();
+            var element = (XElement)XNode.ReadFrom(r);
+            base.FromXml(new XmlTextReader(new StringReader(element.ToString(SaveOptions.DisableFormatting))));
+            FromXml(element.Element("PassiveDevice"));
+        }
     }
 }
