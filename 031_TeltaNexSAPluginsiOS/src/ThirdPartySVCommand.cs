@@ -96,9 +96,12 @@ namespace TeltaNex.SA.Plugins.iOS
         public XElement ToXml()
         {
             var command_elem = new XElement(ThirdPartySVCommand.XML_NAME);
-            // SVKey and DataType must be non-null here. A null CommandValue is written as the text
+            // SV, SVKey and DataType must be non-null here. A null CommandValue is written as the text
             // "null".
             command_elem.Add(new XElement("SVKey", this.SVKey.ToXml()));
+            // The SV's address too, which FromXml reads below version 15: the venue files this program
+            // writes are of version 11 (VenueFileWriter), and a copy is read outside any file.
+            command_elem.Add(this.SV.Address.ToXml());
             command_elem.Add(new XElement("SerialType", ((byte)this.CommandType).ToString()));
             command_elem.Add(new XElement("Value", (CommandValue != null ? CommandValue.ToString() : "null")));
             command_elem.Add(new XElement("SubscriptionRate", this.SubscriptionRate.ToString()));

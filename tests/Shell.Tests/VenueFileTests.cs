@@ -313,6 +313,50 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// A third-party controller's commands on three state variables of a DCi (their values set) come back on the
+        /// same state variables with their values when the venue is read as a new run reads it, and in a copy of the
+        /// controller (made from its XML, as a pasted device is).
+        /// </summary>
+        [Test]
+        public void AThirdPartyControllersCommandsAreReadBackAndCopiedOntoTheirStateVariables()
+        {
+            var venue = NodeCollectionManager.Instance;
+            var dci = (Node)venue.CreateProduct("Amp", "DCi-4N", 11, null);
+            var controller = (IThirdPartyNode)venue.CreateProduct("Controller", "Third-party Controller", 0, null);
+            List<StateVariable> svs = dci.VirtualDevices.SelectMany(vd => vd.GetAllStateVariables()).Where(sv => sv.Value is float).Take(3).ToList();
+            svs.ForEach(controller.AddCommand);
+            controller.SVGridModel.ExpandCompletely();
+            var values = new object[] { -3.5f, -7f, -10.5f };
+            Commands(controller).Select((command, i) => command.CommandValue = values[i]).ToList();
+            List<StateVariableAddress> addresses = Commands(controller).Select(c => c.SV.Address).ToList();
+
+            Save();
+            _io.ClearAllData();
+            typeof(HiQnetDeviceKey).GetField("_keyUpdateAssistant", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Assert.AreEqual(FileOperationResult.Succeeded, Read());
+
+            var read = venue.RootNodeCollection.AllVenueDevices.OfType<IThirdPartyNode>().Single();
+            List<StateVariable> readSVs = addresses.Select(venue.FindSV).ToList();
+            CollectionAssert.AreEqual(readSVs, Commands(read).Select(c => c.SV));
+            CollectionAssert.AreEqual(values, Commands(read).Select(c => c.CommandValue));
+
+            var xml = new StringWriter();
+            ((Node)read).ToXml(new System.Xml.XmlTextWriter(xml));
+            IThirdPartyNode copy;
+            using (DeserializationGlobalService.SetCoordinator(new DeserializationCoordinator(true) { CreatingCopy = true }))
+                copy = (IThirdPartyNode)((IProductFactory)venue).CreateProduct("Copy", "Third-party Controller", 0xF000, new System.Xml.XmlTextReader(new StringReader(xml.ToString())));
+            CollectionAssert.AreEqual(readSVs, Commands(copy).Select(c => c.SV));
+            CollectionAssert.AreEqual(values, Commands(copy).Select(c => c.CommandValue));
+        }
+
+        private static List<IThirdPartySVCommand> Commands(IThirdPartyNode node)
+        {
+            var commands = new List<IThirdPartySVCommand>();
+            node.SVGridModel.DoTraversalWithAction(line => commands.Add((IThirdPartySVCommand)line.RepresentedObject), OrganizedLineRepresentingType.ThirdPartyCommand, true);
+            return commands;
+        }
+
+        /// <summary>
         /// Two amplifiers of a class whose master panel a plug-in offers give that panel type (a user denied new panels
         /// is offered none); its menu item makes the panel over both for the gallery, and the panel saved in the venue
         /// file is read back into the gallery. Under Mono the gallery item (WPF) is where each stops.
