@@ -15,7 +15,8 @@ namespace Shell
     /// The Shell's panels of the venue's devices: a device's own panel (its node's main form, else the master panel
     /// of its class that the plug-in loader offers, as for a DSi) and the forms of a
     /// window set or asked for by their id, each made by its node's FormFactory and shown by the panel display; a
-    /// modal panel is shown as a dialog. The custom panels are found in the custom panel model. The designer's
+    /// modal panel is shown as a dialog. A third-party controller has a screen instead, which the devices' screen
+    /// manager finds or makes and shows. The custom panels are found in the custom panel model. The designer's
     /// panel making and the room-combine panel have no part that makes them here.
     /// </summary>
     public class ControlPanelFactory : IControlPanelFactory
@@ -35,6 +36,12 @@ namespace Shell
 
         public void LaunchDevicePanel(IVenueDevice model, bool isModalPanel = false)
         {
+            if (model is IThirdPartyNode)
+            {
+                ((IWpfDeviceScreenManager)CompositionRoot.Instance.Resolve(typeof(IWpfDeviceScreenManager), false))
+                    .FindOrCreateAndThenShowScreen(new DeviceAndEnumKey(model.Key, ThirdPartyControllerModes.ThirdPartyController));
+                return;
+            }
             Node node = model as Node;
             FormProxy panel = node == null ? null : node.FormFactory(new FormId(node.Address, 0, 0), TeltaNexApplication.DeviceFormDisplayMode)
                 ?? _panels.MasterPanel(new List<Node> { node });
