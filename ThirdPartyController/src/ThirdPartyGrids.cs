@@ -9,14 +9,14 @@ namespace ThirdPartyController
 {
     /// <summary>
     /// The state-variable grid of a third-party controller: the lines of its node's organizer (state
-    /// variables with their commands). The node is found by its key in the model store.
+    /// variables with their commands). The node is found by its key among the venue's nodes.
     /// </summary>
     public class StateVariableGridViewModel : PropertyChangedBase, IStateVariableGridViewModel
     {
-        public StateVariableGridViewModel(IVenueElementKey modelKey, IModelStore models)
+        public StateVariableGridViewModel(IVenueElementKey modelKey, INodeAggregator nodes)
         {
             ModelKey = modelKey;
-            Node = models.Get(modelKey) as IThirdPartyNode;
+            Node = nodes.GetNodeByKey(modelKey) as IThirdPartyNode;
         }
 
         public IVenueElementKey ModelKey { get; private set; }
@@ -36,9 +36,9 @@ namespace ThirdPartyController
     {
         private readonly IThirdPartySoundwebPresetsGridModel _model;
 
-        public SoundwebPresetsGridViewModel(IVenueElementKey modelKey, IModelStore models)
+        public SoundwebPresetsGridViewModel(IVenueElementKey modelKey, INodeAggregator nodes)
         {
-            var node = models.Get(modelKey) as IThirdPartyNode;
+            var node = nodes.GetNodeByKey(modelKey) as IThirdPartyNode;
             _model = node == null ? null : node.SoundwebPresetsGridModel;
             Rows = new BindableCollection<IThirdPartySoundwebPresetsGridEntry>(_model == null ? Enumerable.Empty<IThirdPartySoundwebPresetsGridEntry>() : _model.GridEntries);
         }
