@@ -63,9 +63,7 @@ namespace ThirdPartyController.Tests
         public void StateVariablesDroppedOnTheGridShowAsCommandsAndOneIsRemoved()
         {
             var node = NewNode();
-            var models = new Utilities.Collections.ModelStore();
-            models.Add(node.Key, node);
-            var grid = new StateVariableGridViewModel(node.Key, models);
+            var grid = new StateVariableGridViewModel(node.Key, Mock.Of<INodeAggregator>(n => n.GetNodeByKey(node.Key) == node));
 
             grid.Drop(SV(0x10, "Gain"));
             grid.Drop(SV(0x11, "Mute"));
