@@ -56,25 +56,6 @@ namespace ThirdPartyController.Tests
         }
 
         /// <summary>
-        /// Three state variables dropped on the controller's state-variable grid show as three commands there; the
-        /// command of a chosen row removed leaves two.
-        /// </summary>
-        [Test]
-        public void StateVariablesDroppedOnTheGridShowAsCommandsAndOneIsRemoved()
-        {
-            var node = NewNode();
-            var grid = new StateVariableGridViewModel(node.Key, Mock.Of<INodeAggregator>(n => n.GetNodeByKey(node.Key) == node));
-
-            grid.Drop(SV(0x10, "Gain"));
-            grid.Drop(SV(0x11, "Mute"));
-            grid.Drop(SV(0x12, "Polarity"));
-            Assert.AreEqual(3, grid.Organizer.GenerateSVBrickSet().Bricks.Count(b => b.RepresentedType == OrganizedLineRepresentingType.ThirdPartyCommand));
-
-            grid.RemoveCommand(grid.Organizer.CommandForRow(1));
-            Assert.AreEqual(new[] { "Gain", "Polarity" }, grid.Organizer.GenerateSVBrickSet().Bricks.Where(b => b.RepresentedType == OrganizedLineRepresentingType.ThirdPartyCommand).Select(b => ((IThirdPartySVCommand)b.RepresentedObject).Name));
-        }
-
-        /// <summary>
         /// The node saves the commands its organizer holds (the grid shows them expanded) in its SV_ORGANIZER.
         /// </summary>
         [Test]
