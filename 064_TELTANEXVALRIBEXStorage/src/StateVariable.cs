@@ -796,11 +796,22 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </summary>
         private double ParseUnitString(string text, eSvUnits unit)
         {
+            double value;
+            return TryParseUnitString(text, unit, out value) ? value : 0;
+        }
+
+        /// <summary>
+        /// Reads the text as ParseUnitString does; false when the text is not read whole.
+        /// </summary>
+        public bool TryParseUnitString(string text, eSvUnits unit, out double value)
+        {
+            value = 0;
             string s = (text ?? string.Empty).Trim();
             int named = UnitStrings == null ? -1 : Array.FindIndex(UnitStrings, n => string.Equals(n, s, StringComparison.OrdinalIgnoreCase));
             if (named >= 0)
             {
-                return named + System.Convert.ToDouble(_min ?? 0, CultureInfo.InvariantCulture);
+                value = named + System.Convert.ToDouble(_min ?? 0, CultureInfo.InvariantCulture);
+                return true;
             }
             string symbol = UnitSymbol(unit);
             // "m" as a symbol is told from the mega and milli prefixes by its case.
@@ -823,16 +834,17 @@ namespace TELTANEX.VALRIBEX.Storage
                     case 'M': factor = 1e6; break;
                     case 'm': factor = 1e-3; break;
                     case 'g': case 'G': factor = 1e9; break;
-                    default: return 0;
+                    default: return false;
                 }
                 s = s.Substring(0, s.Length - 1).TrimEnd();
             }
             double d;
             if (!double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
             {
-                return 0;
+                return false;
             }
-            return UnitConvert(d * factor, unit, UnitType);
+            value = UnitConvert(d * factor, unit, UnitType);
+            return true;
         }
 
         /// <summary>

@@ -6,9 +6,9 @@ using TELTANEX.VALRIBEX.Storage;
 namespace ThirdPartyController
 {
     /// <summary>
-    /// Checks text typed for a state variable's value: it must start with a number and stand for a
-    /// value within the state variable's range; the validated text is what the state variable would
-    /// show if it took the text.
+    /// Checks text typed for a state variable's value: it must start with a number, read whole as
+    /// the state variable reads it and stand for a value within the state variable's range; the
+    /// validated text is what the state variable would show if it took the text.
     /// </summary>
     public class StateVariableStringValidator : IStateVariableStringValidator
     {
@@ -30,11 +30,11 @@ namespace ThirdPartyController
             {
                 return true;
             }
-            if (candidateValue == null || !LeadingNumber.IsMatch(candidateValue))
+            double value;
+            if (candidateValue == null || !LeadingNumber.IsMatch(candidateValue) || !stateVariable.TryParseUnitString(candidateValue, stateVariable.UnitType, out value))
             {
                 return false;
             }
-            double value = stateVariable.UnitStringToUnitValueAttributed(candidateValue, stateVariable.UnitType);
             return value >= System.Convert.ToDouble(stateVariable.Min, CultureInfo.InvariantCulture)
                 && value <= System.Convert.ToDouble(stateVariable.Max, CultureInfo.InvariantCulture);
         }
