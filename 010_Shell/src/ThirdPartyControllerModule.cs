@@ -25,12 +25,14 @@ namespace Shell
             this.Bind<ITpcDevicePresetGrid>().To<DevicePresetGridViewModel>().InTransientScope();
             this.Bind<ITpcVenuePresetsGrid>().To<VenuePresetGridViewModel>().InTransientScope();
             this.Bind<ITpcSoundwebPresetsGrid>().To<SoundwebPresetsGridViewModel>().InTransientScope();
-            // Exporter, grid factory, command text and string analyzer are singletons, so any
-            // state they keep is shared across every third-party grid in the session.
+            // Exporter, grid factory, command text, string analyzer, string factory and converter are
+            // singletons, so any state they keep is shared across every third-party grid in the session.
             this.Bind<IThirdPartyControlExporter>().To<ThirdPartyControlExporter>().InSingletonScope();
             this.Bind<IThirdPartyGridFactory>().To<GridFactory>().InSingletonScope();
             this.Bind<ICommandToText>().To<CommandToText>().InSingletonScope();
             this.Bind<IHiQnetStringAnalyzer>().To<HiQnetStringAnalyzer>().InSingletonScope();
+            this.Bind<IHiQnetStringFactory>().To<HiQnetStringFactory>().InSingletonScope();
+            this.Bind<IThirdPartyControllerConverter>().To<ThirdPartyControllerConverter>().InSingletonScope();
         }
     }
 }

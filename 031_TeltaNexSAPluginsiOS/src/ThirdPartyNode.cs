@@ -317,6 +317,7 @@ namespace TeltaNex.SA.Plugins.iOS
                 {
                     this._currentSeparator = value;
                     Caretaker.Instance.SetIsDirtyManually();
+                    this.NotifyOfPropertyChange(() => this.CurrentSeparator);
                 }
             }
         }
@@ -329,6 +330,7 @@ namespace TeltaNex.SA.Plugins.iOS
                 {
                     this._currentPrefix = value;
                     Caretaker.Instance.SetIsDirtyManually();
+                    this.NotifyOfPropertyChange(() => this.CurrentPrefix);
                 }
             }
         }
@@ -341,6 +343,7 @@ namespace TeltaNex.SA.Plugins.iOS
                 {
                     this._currentBase = value;
                     Caretaker.Instance.SetIsDirtyManually();
+                    this.NotifyOfPropertyChange(() => this.CurrentBase);
                 }
             }
         }

@@ -26,6 +26,17 @@ namespace ThirdPartyController
         {
             get { return Node == null ? null : Node.SVGridModel; }
         }
+
+        private IThirdPartySVCommand _selectedCommand;
+
+        /// <summary>
+        /// The command chosen in the grid; the screen shows its string in the properties pane.
+        /// </summary>
+        public IThirdPartySVCommand SelectedCommand
+        {
+            get { return _selectedCommand; }
+            set { _selectedCommand = value; NotifyOfPropertyChange(() => SelectedCommand); }
+        }
     }
 
     /// <summary>

@@ -1,0 +1,106 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Foundation.Interfaces;
+using NUnit.Framework;
+using TELTANEX.VALRIBEX.Storage;
+using ThirdPartyController;
+
+namespace Shell.Tests
+{
+    /// <summary>
+    /// A third-party controller with commands on a DCi-4N's analog input 1 fader (-9.5) and the mutes of analog inputs
+    /// 1 and 2 (on), as the kernel joins the controller's screen, its properties pane, the string converter and the
+    /// export.
+    /// </summary>
+    [TestFixture]
+    public class ThirdPartyControllerStringTests
+    {
+        private IThirdPartyNode _controller;
+        private Node _dci;
+        private IThirdPartySVCommand _fader, _mute1, _mute2;
+        private Func<Type, string, object> _savedGetInstance;
+
+        private static T Kernel<T>()
+        {
+            return (T)CompositionRoot.Instance.Resolve(typeof(T), false);
+        }
+
+        [SetUp]
+        public void SetUp()
+        {
+            _savedGetInstance = Caliburn.Micro.IoC.GetInstance;
+            Caliburn.Micro.IoC.GetInstance = new CompositionRootContainer().GetInstance; // as the bootstrapper sets it
+            CompositionRoot.Instance.RebindToConstant<IWpfDeviceScreenManager>(false, null); // WPF: the venue's view models of the devices take none
+            if (Kernel<ProductInfoCollection>().FindProductName("DSi") == null)
+                Kernel<Utilities.Products.DllLoader>().LoadProducts(TestContext.CurrentContext.TestDirectory);
+            _controller = (IThirdPartyNode)NodeCollectionManager.Instance.CreateProduct("Controller", "Third-party Controller", 0, null);
+            var dci = (CalnoRo.CalnoRoBase)NodeCollectionManager.Instance.CreateProduct("DCi 1", "DCi-4N", 21, null);
+            _dci = dci;
+            Func<int, ushort, IThirdPartySVCommand> command = (input, id) =>
+            {
+                StateVariable sv = dci.ObjAnalogInput[input].StateVariables[id];
+                sv.UnitValue = id == CalnoRo.DCiSVs.Input.Fader ? -9.5 : 1;
+                _controller.AddCommand(sv);
+                return _controller.SVGridModel.GetCommandsForSV(sv).Single();
+            };
+            _fader = command(0, CalnoRo.DCiSVs.Input.Fader);
+            _mute1 = command(0, CalnoRo.DCiSVs.Input.Mute);
+            _mute2 = command(1, CalnoRo.DCiSVs.Input.Mute);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            if (_dci != null)
+                NodeCollectionManager.Instance.RemoveNode(_dci);
+            if (_controller != null)
+                NodeCollectionManager.Instance.RemoveNode((Node)_controller);
+            _dci = null;
+            _controller = null;
+            Caliburn.Micro.IoC.GetInstance = _savedGetInstance;
+        }
+
+        /// <summary>
+        /// The command selected in the controller's state-variable grid shows in the properties pane as the string it
+        /// sends: serial framing, its code, its state variable's address and its value, each byte in the controller's
+        /// base (hex at first) with its prefix (none), parted by its separator (a space); each of those changed changes
+        /// the string shown.
+        /// </summary>
+        [Test]
+        public void TheSelectedCommandShowsTheStringItSendsShapedByTheController()
+        {
+            Kernel<IModelStore>().Add(((Node)_controller).Key, _controller); // where the screen's grid looks its node up
+            // as SurfaceFactory makes it; its window remote (WPF's window governor) is a stand-in
+            var screen = (ThirdPartyScreenViewModel)CompositionRoot.Instance.Resolve(typeof(IThirdPartyScreen), Tuple.Create<string, object>("deviceKey", ((Node)_controller).Key),
+                Tuple.Create<string, object>("remoteFactory", new Moq.Mock<ICommonRemoteFactory>().Object));
+            var grid = (StateVariableGridViewModel)screen.StateVariables;
+            Func<string> shown = () => screen.Properties.CurrentlySelectedCommand.FullyFormattedString;
+            try
+            {
+                grid.SelectedCommand = _fader;
+                // STX; Set; node 21 (0x15, NACK: escaped), virtual device 0, object 0x010801 (analog input 1), id 0; -9.5
+                // as a float; ETX
+                Assert.AreEqual("02 88 00 1B 95 00 01 08 01 00 00 C1 18 00 00 03", shown());
+                grid.SelectedCommand = _mute1;
+                string mute1 = shown();
+                grid.SelectedCommand = _mute2;
+                string mute2 = shown();
+                Assert.AreNotEqual(mute1, mute2);
+
+                _controller.CurrentSeparator = Separators.Comma;
+                string comma = shown();
+                Assert.AreEqual(mute2.Replace(" ", ","), comma);
+                _controller.CurrentPrefix = Prefixes.Hex;
+                Assert.AreEqual("\\x" + comma.Replace(",", ",\\x"), shown());
+                _controller.CurrentBase = ValueBase.Decimal;
+                Assert.AreEqual(string.Join(",", comma.Split(',').Select(b => "\\x" + Convert.ToByte(b, 16).ToString(CultureInfo.InvariantCulture))), shown());
+            }
+            finally
+            {
+                Kernel<IModelStore>().Remove(((Node)_controller).Key);
+                screen.Properties.CurrentlySelectedCommand = null;
+            }
+        }
+    }
+}
