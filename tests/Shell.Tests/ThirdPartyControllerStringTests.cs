@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Foundation.Interfaces;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Storage;
@@ -101,6 +104,60 @@ namespace Shell.Tests
                 Kernel<IModelStore>().Remove(((Node)_controller).Key);
                 screen.Properties.CurrentlySelectedCommand = null;
             }
+        }
+
+        /// <summary>
+        /// The export writes each command's string with the given settings after its own text; the string analyzer cuts
+        /// an exported string back into the converter's packets.
+        /// </summary>
+        [Test]
+        public void TheExportWritesEachCommandsStringWithTheGivenSettings()
+        {
+            var settings = new ConversionSettings { Separator = ",", Prefix = "$", ValueBase = ValueBase.Decimal, Format = SerialMessageFormat.Serial };
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            AnswerSaveDialog(file);
+            Kernel<IThirdPartyControlExporter>().Export(_controller.SVGridModel, null, settings);
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+
+            var converter = Kernel<IThirdPartyControllerConverter>();
+            var expected = new[] { _fader, _mute1, _mute2 }.Select(c => converter.CreateTPCStringFromSV(new ConversionSettings
+            {
+                SV = c.SV, SerialType = c.CommandType, Value = c.CommandValue, Separator = ",", Prefix = "$", ValueBase = ValueBase.Decimal
+            })).ToList();
+            CollectionAssert.AreEquivalent(expected.Select(s => s.FullyFormattedString), lines.Select(l => l.Split('\t').Last()));
+            string fader = lines.Single(l => l.Contains("\t" + _fader.Name + "\tSet -9.5\t"));
+            Assert.AreEqual(expected[0].FullyFormattedString, fader.Split('\t').Last());
+
+            List<byte> bytes = fader.Split('\t').Last().Split(',').Select(b => byte.Parse(b.TrimStart('$'), CultureInfo.InvariantCulture)).ToList();
+            Func<IEnumerable<ITPCBytePacket>, string[]> cut = packets => packets.Select(p => p.Label + ":" + BitConverter.ToString(p.Bytes.ToArray())).ToArray();
+            CollectionAssert.AreEqual(cut(expected[0].Packets), cut(Kernel<IHiQnetStringAnalyzer>().AnalyzeHiQnetString(bytes, SerialType.SetSV)));
+        }
+
+        /// <summary>
+        /// Puts the file into the save dialog the export opens (its file name box, then its Save button).
+        /// </summary>
+        private static void AnswerSaveDialog(string file)
+        {
+            // Mono's dialog refuses to save while the Desktop folder it starts in doesn't exist.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                var controls = All(dialog).ToList();
+                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }
