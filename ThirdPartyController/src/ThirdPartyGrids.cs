@@ -47,6 +47,17 @@ namespace ThirdPartyController
             if (Node != null)
                 Organizer.RemoveCommandFromSV(command.SV, command);
         }
+
+        private IThirdPartySVCommand _selectedCommand;
+
+        /// <summary>
+        /// The command chosen in the grid; the screen shows its string in the properties pane.
+        /// </summary>
+        public IThirdPartySVCommand SelectedCommand
+        {
+            get { return _selectedCommand; }
+            set { _selectedCommand = value; NotifyOfPropertyChange(() => SelectedCommand); }
+        }
     }
 
     /// <summary>
