@@ -72,8 +72,9 @@ namespace DPDA
         }
 
         /// <summary>
-        /// The basic and extended strips, as the master product form binds them: each control to
-        /// the first speaker's state variable, attached to the same one of every speaker.
+        /// The basic and extended strips and the AES lock and detect lights, as the master product
+        /// form binds them: each control to the first speaker's state variable, attached to the
+        /// same one of every speaker.
         /// </summary>
         private void initStrip()
         {
@@ -91,6 +92,13 @@ namespace DPDA
                     Bind(node.GetObject(21, 19, ch), view, "outputLoad" + ch + "{0}LED", 4);
                 }
             }
+            Action<TeltaNexSVControl, Object, ushort> bind = (ctrl, o, svid) =>
+            {
+                InitializeControl(ctrl, o, svid);
+                AttachNodeSVsToControl(ctrl);
+            };
+            DPDATabs.OutputClips(this, node, bind);
+            DPDATabs.AesLights(this, node, bind);
             // Outputs the first speaker lacks are not shown, as the master product form drops them.
             for (int ch = channels + 1; ch <= 3; ch++)
             {

@@ -28,6 +28,8 @@ namespace DPDA
             channels = node.channels;
             isSub = node.isSub;
             SetupCopyPasteIDs();
+            // The clip lights' items, which initBasic and initExtendedBasic attach to every device.
+            DPDATabs.OutputClips(this, node, InitializeControl);
             initBasic();
             initExtendedBasic();
             initButton();

@@ -34,9 +34,9 @@ namespace DPDA
         /// polarity and meters in both views and the AES lock and detect lights of the main view
         /// and the presets tab (input router), the temperature lights, each output's meters (amp
         /// output), mute, fader and limit LED (processing output), load lights (load supervision)
-        /// and gain-reduction meter (peak limiter), the signal generator and the tabs the two
-        /// forms share. The ready lights are bound online only, and the clip lights to nothing,
-        /// as on the master.
+        /// and gain-reduction meter (peak limiter), clip lights (IOC limiter), the signal
+        /// generator and the tabs the two forms share. The ready lights are bound online only, as
+        /// on the master.
         /// </summary>
         private void initControls(DPDABase dNode)
         {
@@ -55,12 +55,7 @@ namespace DPDA
             InitializeControl(inputRMSExtGM, input, DPDASVs.InputRouter.RMSLevelMeter);
             InitializeControl(inputClipBasicLED, input, DPDASVs.InputRouter.ClipIndicator);
             InitializeControl(inputClipExtLED, input, DPDASVs.InputRouter.ClipIndicator);
-            foreach (TeltaNexSVControl[] lights in new[] { new TeltaNexSVControl[] { pllLockLED, detectXLRLED, detectEconLED }, new TeltaNexSVControl[] { pllLockLEDTab, detectXLRLEDTab, detectEconLEDTab } })
-            {
-                InitializeControl(lights[0], input, DPDASVs.InputRouter.AESLock);
-                InitializeControl(lights[1], input, DPDASVs.InputRouter.AESDetectXLR);
-                InitializeControl(lights[2], input, DPDASVs.InputRouter.AESDetectEthercon);
-            }
+            DPDATabs.AesLights(this, dNode, InitializeControl);
             Object temperature = dNode.GetObject((byte)DPDAPanels.AmpDude, (byte)DPDAObjects.ThermalLevelControl);
             InitializeControl(tempBasicLED, temperature, DPDASVs.ThermalLevelControl.ChannelTemperatureDegC);
             InitializeControl(tempExtLED, temperature, DPDASVs.ThermalLevelControl.ChannelTemperatureDegC);
@@ -89,6 +84,7 @@ namespace DPDA
                     }
                 }
             }
+            DPDATabs.OutputClips(this, dNode, InitializeControl);
 
             Object sigGen = dNode.GetObject((byte)DPDAPanels.SignalGenerator, (byte)DPDAObjects.SignalGenerator);
             InitializeControl(btnSigGenEnable, sigGen, DPDASVs.SignalGenerator.Enable);

@@ -28,6 +28,42 @@ namespace DPDA
         }
 
         /// <summary>
+        /// Each output's clip lights, basic and extended, follow its channel's IOC limiter status,
+        /// as the factory window's amp output clip lights; those of outputs the device lacks are
+        /// not shown.
+        /// </summary>
+        internal static void OutputClips(Control form, DPDABase node, Action<TeltaNexSVControl, Object, ushort> bind)
+        {
+            for (int ch = 1; ch <= 3; ch++)
+            {
+                foreach (string view in new[] { "Basic", "Ext" })
+                {
+                    Control clip = CrownUtils.FindControl("outputClip" + ch + view + "LED", form);
+                    if (ch > node.channels)
+                    {
+                        clip.Visible = false;
+                    }
+                    else
+                    {
+                        bind((TeltaNexSVControl)clip, node.GetObject(DPDA.AMP_LIMIT_FID, DPDA.AMP_LIMIT_GID, (byte)ch), DPDA.SV_AMP_LIMIT);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The AES lock and detect lights of the main view and of the presets tab (input router).
+        /// </summary>
+        internal static void AesLights(Control form, DPDABase node, Action<TeltaNexSVControl, Object, ushort> bind)
+        {
+            foreach (string tab in new[] { "", "Tab" })
+            {
+                Bind(form, bind, node.GetObject((byte)DPDAPanels.InputRouter, (byte)DPDAObjects.InputRouter), "pllLockLED" + tab, DPDASVs.InputRouter.AESLock,
+                    "detectXLRLED" + tab, DPDASVs.InputRouter.AESDetectXLR, "detectEconLED" + tab, DPDASVs.InputRouter.AESDetectEthercon);
+            }
+        }
+
+        /// <summary>
         /// The SLM/amp tab: the device's speaker and amp information, the SLM test and each
         /// channel's pass/fail results.
         /// </summary>

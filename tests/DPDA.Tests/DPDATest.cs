@@ -295,6 +295,36 @@ namespace DPDA.Tests
         }
 
         /// <summary>
+        /// A clip the device reports on a channel's IOC limiter lights that channel's clip lights,
+        /// basic and extended, and no other channel's: on a VT4889's product form and on the
+        /// master over two VT4888s (the first speaker's).
+        /// </summary>
+        [Test]
+        public void OutputClipLightsFollowTheirChannelsIocLimiter()
+        {
+            DPDABase node = Speaker("VT4889ADP-DA"), a = Speaker("VT4888DP-DA"), b = (DPDABase)NodeCollectionManager.Instance.CreateProduct("VT4888DP-DA 2", "VT4888DP-DA", 0, null);
+            Form form = _plugins.Show(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Default).Form);
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.SupportedNodes.SequenceEqual(new ushort[] { 155 }));
+            Form master = _plugins.ShowMaster(type, new List<PanelNode> { new PanelNode(a), new PanelNode(b) });
+            for (byte ch = 1; ch <= 3; ch++)
+            {
+                node.GetObject(14, 10, ch).StateVariables[DPDASVs.IocLimiter.Status].SetValue(null, (byte)1);
+                a.GetObject(14, 10, ch).StateVariables[DPDASVs.IocLimiter.Status].SetValue(null, (byte)1);
+                foreach (Form f in new[] { form, master })
+                {
+                    for (int light = 1; light <= 3; light++)
+                    {
+                        foreach (string view in new[] { "Basic", "Ext" })
+                        {
+                            string name = "outputClip" + light + view + "LED";
+                            Assert.AreEqual(light <= ch ? 1 : 0, Convert.ToInt32(Find<TeltaNexImgList>(f, name).SVValue), f.GetType().Name + " " + name);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// The factory window's title stays a strip at its top, over none of its EQ graph.
         /// </summary>
         [Test]
