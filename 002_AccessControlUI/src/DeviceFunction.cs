@@ -56,6 +56,11 @@ namespace AccessControlUI
             }
 
             IDeviceRole role = DeviceRoleByIndex(TranslateIndex(index));
+            if (role == null)
+            {
+                return;
+            }
+
             role.SetFunction(_whichPerm, value);
 
             NotifyPropertyChanged("Roles");
@@ -76,12 +81,17 @@ namespace AccessControlUI
             get
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(0));
-                return role.IsAllowed(_whichPerm);        
+                return (role != null) && role.IsAllowed(_whichPerm);        
             }
 
             set
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(0));
+                if (role == null)
+                {
+                    return;
+                }
+
                 role.SetFunction(_whichPerm, value);
                 NotifyPropertyChanged("Role1Enabled");
             }
@@ -92,12 +102,17 @@ namespace AccessControlUI
             get
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(1));
-                return role.IsAllowed(_whichPerm);
+                return (role != null) && role.IsAllowed(_whichPerm);
             }
             
             set
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(1));
+                if (role == null)
+                {
+                    return;
+                }
+
                 role.SetFunction(_whichPerm, value);
                 NotifyPropertyChanged("Role2Enabled");
             }
@@ -108,12 +123,17 @@ namespace AccessControlUI
             get
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(2));
-                return role.IsAllowed(_whichPerm);
+                return (role != null) && role.IsAllowed(_whichPerm);
             }
             
             set
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(2));
+                if (role == null)
+                {
+                    return;
+                }
+
                 role.SetFunction(_whichPerm, value);
                 NotifyPropertyChanged("Role3Enabled");
             }
@@ -124,25 +144,30 @@ namespace AccessControlUI
             get
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(3));
-                return role.IsAllowed(_whichPerm);
+                return (role != null) && role.IsAllowed(_whichPerm);
             }
             
             set
             {
                 IDeviceRole role = DeviceRoleByIndex(TranslateIndex(3));
+                if (role == null)
+                {
+                    return;
+                }
+
                 role.SetFunction(_whichPerm, value);
                 NotifyPropertyChanged("Role4Enabled");
             }
         }
 
         /// <summary>
-        /// Maps a column index 0-3 to DESIGNER, INST_ADMIN, TE and ADMIN, in that order. An index
-        /// outside the list's count, or above 3, yields default(RoleIndex).
+        /// Maps a column index 0-3 to DESIGNER, INST_ADMIN, TE and ADMIN, in that order. A
+        /// negative index, or one above 3, yields default(RoleIndex).
         /// </summary>
         private RoleIndex TranslateIndex(int index)
         {
             RoleIndex result = default(RoleIndex);
-            if ((index >= 0) && (index < _deviceRoles.Count))
+            if (index >= 0)
             {
                 switch(index)
                 {
