@@ -88,6 +88,8 @@ namespace AccessControlUI
 				case PasswordMode.SetAdminPassword:
 					_label1.Text = NEW_PASSWORD;
 					_label2.Text = VERIFY_NEW_PASSWORD;
+					_label2.Visible = true;
+					_textBox2.Visible = true;
 					_label3.Visible = false;
 					_textBox3.Visible = false;
 					break;
