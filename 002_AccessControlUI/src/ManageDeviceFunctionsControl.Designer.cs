@@ -313,7 +313,7 @@ namespace AccessControlUI
                 ctrlRoles.Add(rRed);
                 ctrlRoles.Add(rYellow);
 
-                while (!NodeCollectionManager.Instance.ChangeNodeRoleInformation(node2Change, ctrlRoles))
+                for (int iRetry = 0; !NodeCollectionManager.Instance.ChangeNodeRoleInformation(node2Change, ctrlRoles) && iRetry < 4; iRetry++)
                 {
                     System.Threading.Thread.Sleep(100);
                 }
