@@ -95,9 +95,9 @@ namespace AccessControlUI
                 SetTextBoxesEnabledFlag(false);
             }
 
-            // Runs after both branches, so the access-control setting decides the final enabled
-            // state of the text boxes.
-            SetTextBoxesEnabledFlag(TELTANEX.VALRIBEX.Storage.AccessControlManager.CurrentSession.IsAccessControlEnabled);
+            // Runs after both branches, so the text boxes end up enabled only when a device is
+            // listed and access control is enabled.
+            SetTextBoxesEnabledFlag(cbNode.Items.Count > 0 && TELTANEX.VALRIBEX.Storage.AccessControlManager.CurrentSession.IsAccessControlEnabled);
         }
 
         /// <summary>
@@ -749,7 +749,7 @@ namespace AccessControlUI
 			foreach (TELTANEX.VALRIBEX.Storage.Node node in TELTANEX.VALRIBEX.Storage.NodeCollectionManager.Instance.RootNodeCollection)
 			{
 				// There is no break, so if two nodes share an address the last one wins.
-				if (node.Address == nodeAddress)
+				if (node.Address == nodeAddress && node.NodeManager != null)
 				{
 					tbRole1Name.Text = node.NodeManager.UserNameA;
 					tbRole1Pw.Text = Utilities.StringHelper.ByteArrayToString(node.NodeManager.UserPasswordA);
