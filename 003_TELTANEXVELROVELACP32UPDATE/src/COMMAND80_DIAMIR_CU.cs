@@ -86,12 +86,12 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         #region PRIVATE MEMBER
 
         /// <summary>
-        /// The table is static and shared by all instances, so constructing a new instance rebinds
-        /// slots 1 and 5 to that instance. This table is separate from the one in COMMAND80_RCT.
+        /// Each instance owns its table, so slots 1 and 5 stay bound to that instance.
+        /// This table is separate from the one in COMMAND80_RCT.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         /// <summary>
-        /// Nothing sets this flag to true, so every constructor call refills the shared table.
+        /// Nothing sets this flag to true, so every constructor call fills the instance's table.
         /// </summary>
         private static bool _table_initialized = false;
 
