@@ -31,10 +31,9 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
         #region Constants
         /// <summary>
-        /// The table is static and shared by all instances, so each construction overwrites the
-        /// slots with callbacks bound to the newest instance.
+        /// Each instance holds its own table, with callbacks bound to that instance.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         private static Boolean _table_initialized = false;
         #endregion
 
