@@ -32,10 +32,10 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
         #region Constants
         /// <summary>
-        /// Six static slots, shared across all instances, indexed by the frame index; indices 0, 2
+        /// Six slots, one table per instance, indexed by the frame index; indices 0, 2
         /// and 4 stay null.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         private static Boolean _table_initialized = false;
         #endregion
 
@@ -136,7 +136,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Unexpected operation types are rewritten as ERR on the caller's frame
                         // through the ref parameter.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -188,7 +188,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // An indication or read reply on this index is not expected and is marked
                         // as an error.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -240,7 +240,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Any other operation type is rewritten to ERR so the caller treats the
                         // reply as failed.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
