@@ -82,9 +82,9 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         /// <summary>
         /// Command Function Pointers / Callback Functions
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
         /// <summary>
-        /// The table is static, so every instance shares it.
+        /// Each instance holds its own table.
         /// </summary>
         public ServiceFunction[] Command_Table
         {
@@ -94,7 +94,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         private static bool _table_initialized = false;
         /// <summary>
         /// The flag is never set to true here, so each new instance writes its own callbacks into
-        /// the shared table and the last instance created wins.
+        /// its own table.
         /// </summary>
         public void InitCmdTable()
         {
@@ -137,9 +137,12 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                         {
                             FirmwareVersion += Convert.ToChar(pl2.data[i]).ToString();
                         }
-                        // Replies shorter than three characters make Insert throw, because the
+                        // Replies shorter than three characters get no dot, because the
                         // position would be negative.
-                        FirmwareVersion = FirmwareVersion.Insert(FirmwareVersion.Length - 3, ".");
+                        if (FirmwareVersion.Length >= 3)
+                        {
+                            FirmwareVersion = FirmwareVersion.Insert(FirmwareVersion.Length - 3, ".");
+                        }
                         event_FirmwareVersion_Status(FirmwareVersion);
                     }
                     break;
