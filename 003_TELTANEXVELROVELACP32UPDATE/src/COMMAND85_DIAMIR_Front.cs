@@ -55,15 +55,15 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 		/// <summary>
 		/// Command Function Pointers / Callback Functions
 		/// </summary>
-		private static ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX+1];
+		private ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX+1];
 		public ServiceFunction[] Command_Table
 		{
 			get { return _Command_Table; }
 		}
 
 		/// <summary>
-		/// The flag is never set, so each new instance writes its own callback into the shared
-		/// static table and the last instance created wins.
+		/// The flag is never set, so each new instance writes its own callback into its own
+		/// table.
 		/// </summary>
 		private static bool _table_initialized = false;
 		public void InitCmdTable()
@@ -118,8 +118,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
                 default:
                     // Any other operation type is marked as an error reply; the value is written
-                    // back unshifted, unlike the shifted encoding the switch reads.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR_RESPOND;
+                    // back in the same shifted encoding the switch reads.
+                    pl2.ot = (byte)(((byte)LAYER2.OPERATIONTYPES.ERR_RESPOND) << 4);
                     break;
             }
         }
