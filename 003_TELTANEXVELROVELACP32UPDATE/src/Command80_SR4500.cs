@@ -20,10 +20,10 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
       
 
         /// <summary>
-        /// Static, so all instances share one table; slots 0 to MAX_INDEX, with unused slots left
+        /// Each instance has its own table; slots 0 to MAX_INDEX, with unused slots left
         /// null.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
         private static bool _table_initialized = false;
 
         public ServiceFunction[] Command_Table
@@ -34,7 +34,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         public void InitCmdTable()
         {
             // Runs only while the flag is false; the flag is never set here, so every construction
-            // refills the shared table and rebinds its slots to the newest instance's callbacks.
+            // fills this instance's table with its own callbacks.
             if (!_table_initialized)
             {
                 for (int i = 0; i <= (int)COMMAND_SETTINGS.MAX_INDEX; i++)
