@@ -275,7 +275,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     sv.FireVELROVELChangeNotification(this, Foundation.eSvChangeType.IVM_Bypass);
                 }
             }
-            else
+            else if (sv != null)
             {
                 // If all audio fx bypassed is clicked.
                 SelectPreset(sv.UnitValue);
