@@ -43,7 +43,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
         private int m_value_4;
         /// <summary>
         /// Defaults to 1.1 and is overwritten by ReadProperties from the stored "Version". FromXml
-        /// and ToXml handle the fourth state only while this is exactly 1.1.
+        /// reads the fourth state only while this is exactly 1.1; ToXml raises it to 1.1 first.
         /// </summary>
         private double m_internalVersion = 1.1; //default to new version
         private IContainer components;
@@ -402,6 +402,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
             w.WriteAttributeString("Caption_3", this.Caption_3);
             w.WriteAttributeString("Value_3", this.Value_3.ToString());
 
+            // Saving upgrades older controls to 1.1 so the fourth state is stored.
+            this.m_internalVersion = 1.1;
             if (this.m_internalVersion == 1.1)
             {
                 w.WriteAttributeString("Color_4", Safe.FromColor(this.Color_4));
@@ -414,7 +416,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
         }
 
         /// <summary>
-        /// The stored version decides whether the fourth state's attributes are read and written.
+        /// The stored version decides whether the fourth state's attributes are read; saving raises it to 1.1.
         /// "1.1" parses to the same double as the literal, so the equality test holds for it.
         /// </summary>
         public override void ReadProperties(Hashtable h)
