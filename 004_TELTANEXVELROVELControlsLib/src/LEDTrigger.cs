@@ -166,16 +166,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     // Both comparisons include equality, so with a level of 5 a value of exactly 5
                     // lights the LED in either mode. Only a change of the selected value itself
                     // reaches this test.
-                    if ((higherTriggerValue.UnitValue >= m_triggerLevel) && m_triggerAtHigherLevel)
-                    {
-                        IsOn = true;
-                        InvalidateEx();
-                    }
-                    if ((higherTriggerValue.UnitValue <= m_triggerLevel) && !m_triggerAtHigherLevel)
-                    {
-                        IsOn = true;
-                        InvalidateEx();
-                    }
+                    IsOn = m_triggerAtHigherLevel
+                        ? (higherTriggerValue.UnitValue >= m_triggerLevel)
+                        : (higherTriggerValue.UnitValue <= m_triggerLevel);
+                    InvalidateEx();
                 }
 
                 // find out if the changed value is really ours...
