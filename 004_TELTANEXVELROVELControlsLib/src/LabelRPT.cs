@@ -194,7 +194,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     {
                         if (!vd.Devices[0].IsOnline || !vd.Devices[0].IsOn)
                         {
+                            StopBlinkingTimer();
+                            m_colorWarningDraw = false;
                             base.SluggedText = "-.-";
+                            UpdateColors();
                             return;
                         }
                     }
