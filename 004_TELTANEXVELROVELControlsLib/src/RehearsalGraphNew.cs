@@ -1035,7 +1035,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
         public void Stop()
         {
             m_timerRunning = false;
-            m_device.RFMonitorStop();
+            if (m_device != null)
+                m_device.RFMonitorStop();
             m_timeStopped = System.DateTime.Now;
         }
         private void DeleteData()
@@ -1048,12 +1049,13 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
         #region Private Methods
         /// <summary>
-        /// Repaints every 100 ms and picks up threshold changes from the device. It needs m_device
-        /// to be set.
+        /// Repaints every 100 ms and picks up threshold changes from the device. The threshold is
+        /// read only while m_device is set.
         /// </summary>
         private void Timer_Tick(object sender, EventArgs e)
         {
-            m_squelchLevel = m_device.Threshold;
+            if (m_device != null)
+                m_squelchLevel = m_device.Threshold;
 
             InvalidateEx();
         }
