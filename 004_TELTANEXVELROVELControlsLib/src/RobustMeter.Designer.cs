@@ -428,7 +428,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
 				{
 					dc.DrawImage(m_bm_lines, xSlider, m_bm_slider.Height, m_bm_lines.Width, m_bm_lines.Height);
 				}
-				dc.DrawString(m_sliderLabelText, font, new SolidBrush(Color.Black), pLabel);
+				dc.DrawString(m_sliderLabelText, font, Brushes.Black, pLabel);
+				font.Dispose();
 			}
 
 			// Draw any child controls
