@@ -135,8 +135,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
             }
             set
             {
+                List<int> parsedValues;
+                AddStringsToList(value, out parsedValues);
                 m_scaleValues = value;
-                // The list field is replaced by the out parameter of AddStringsToList just below.
+                // The list field is replaced by the list parsed above, once the text is stored.
                 if (m_valuesList == null)
                 {
                     m_valuesList = new List<int>();
@@ -145,7 +147,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                 {
                     m_valuesList.Clear();
                 }
-                AddStringsToList(m_scaleValues, out m_valuesList);
+                m_valuesList = parsedValues;
                 this.InvalidateEx();
             }
         }
@@ -500,10 +502,9 @@ namespace TELTANEX.VELROVEL.ControlsLib
         {
             Color = Utilities.Safe.ToColor(r.GetAttribute("Color"), Color);
             OnRightSide = Utilities.Safe.ToBool(r.GetAttribute("OnRightSide"), OnRightSide);
-            // Minimum is applied before Maximum, so it is clamped against whatever Maximum is in
-            // effect when this runs, not against the loaded one.
-            Minimum = Utilities.Safe.ToDouble(r.GetAttribute("Minimum"), Minimum);
+            // Maximum is applied before Minimum, so Minimum is clamped against the loaded Maximum.
             Maximum = Utilities.Safe.ToDouble(r.GetAttribute("Maximum"), Maximum);
+            Minimum = Utilities.Safe.ToDouble(r.GetAttribute("Minimum"), Minimum);
             // A missing attribute gives null, which clears the list.
             ScaleValues = r.GetAttribute("ScaleValues");
             TicksValues = r.GetAttribute("TicksValues");
