@@ -122,10 +122,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
                 {
                     bool flagMute = false;
                     // Monitoring value changes for Export SR
-                    var SVUnitMute = (this.StateVariableItems[1].SV as HodgeSV);
-                    if (SVUnitMute == null) return;
+                    var SVUnitMute = this.StateVariableItems.Length > 1 ? (this.StateVariableItems[1].SV as HodgeSV) : null;
+                    if (SVUnitMute == null && this.StateVariableItems.Length > 1) return;
 
-                    flagMute = SVUnitMute.UnitValue == 1;
+                    flagMute = SVUnitMute != null && SVUnitMute.UnitValue == 1;
                     if (flagMute)
                         LabelString = "MUTE";
                     else
