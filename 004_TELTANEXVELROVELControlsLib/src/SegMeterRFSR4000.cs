@@ -522,7 +522,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
 		/// <summary>
 		/// When power mode is off, the label is always blank. When the meter is not muted, the
-		/// label is left as it was.
+		/// label is cleared.
 		/// </summary>
 		private void UpdateLabelString()
 		{
@@ -552,6 +552,10 @@ namespace TELTANEX.VELROVEL.ControlsLib
 						LabelString = "";
 					}
                 }
+				else
+				{
+					LabelString = "";
+				}
 			}
 		}
         
@@ -598,6 +602,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
 						rf2 = StateVariableItems[2].SV as HodgeSV;
 					}
 					
+					m_isTwoAntennaMeter = rf2 != null;
+
 					if (rf2 != null)
 					{
 						// The antenna mode selects the antenna: 1 picks RF1 and 0 picks RF2. Any
@@ -641,7 +647,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			srStatus			= null;
 
 			//check order of controls in StateVariableItems collection
-			if (StateVariableItems.Length > 3)
+			if (StateVariableItems.Length > 7)
 			{
 				rf1 = StateVariableItems[0].SV as HodgeSV;
 				squelch = StateVariableItems[1].SV as HodgeSV;
