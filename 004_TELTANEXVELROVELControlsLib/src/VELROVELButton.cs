@@ -663,7 +663,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
             if (m_useBaseEventHandlers)
             {
                 base.OnMouseUp(e);
-                if (StateVariableItems.GetLength(0) == 0)
+                if (StateVariableItems.GetLength(0) == 0 && IsPressed)
                 {
                     // Without state variables nothing reports a new state back, so IsOn is flipped
                     // locally 70 ms after release. With state variables, IsOn follows the value in
