@@ -392,7 +392,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			if (match==enumMatch.MISMATCH)
 			{
 				// Located, but not highlighted, falls back to the plain mismatch image.
-				if (Device.IsLocated || Device.ParentNode.IsLocateOn)
+				if (Device.IsLocated || (Device.ParentNode != null && Device.ParentNode.IsLocateOn))
 				{
 					if (m_drawHighlighted)
 					{
@@ -415,7 +415,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 				{
 					if (Device.IsOnline)
 					{
-						if (Device.IsLocated || Device.ParentNode.IsLocateOn)
+						if (Device.IsLocated || (Device.ParentNode != null && Device.ParentNode.IsLocateOn))
 						{
 							if (m_drawHighlighted)
 							{
