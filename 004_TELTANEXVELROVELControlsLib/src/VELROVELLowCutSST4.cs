@@ -50,7 +50,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     sld_Freq.Attach(new StateVariableItem(HB.ParentObject, HB.ID, 0));
                     lbl_Freq.Attach(new StateVariableItem(HB.ParentObject, HB.ID, 0));
                 }
-                byPass_SvChanged(this, HA, eSvChangeType.UserUnititsChanged);
+                byPass_SvChanged(this, byPass, eSvChangeType.UserUnititsChanged);
             }
         }
 
