@@ -956,7 +956,7 @@ namespace TELTANEX.VELROVEL.DSR700
 
                         if (cont == false)
                         {
-                            break;
+                            continue;
                         }
 
                         // An SR4000 stores the variant in its own form, so the matched variant is
