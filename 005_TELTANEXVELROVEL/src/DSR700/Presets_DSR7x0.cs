@@ -250,7 +250,7 @@ namespace TELTANEX.VELROVEL.DSR700
                         reorder.Add(48);
                     else
                         reorder.Add((byte)groupchars[0]);
-                    reorder.Add((byte)groupchars[1]);
+                    reorder.Add((byte)groupchars[groupchars.Length < 2 ? 0 : 1]);
                     // Preset bytes are the two group-name characters, then the channel name minus
                     // 1. Group "05" with channel "12" gives '0', '5', 11.
                     reorder.Add(BitConverter.GetBytes(Convert.ToByte(ActiveCountry.ActiveGroup.ActiveChannel.Name) - 1)[0]);
