@@ -1861,12 +1861,12 @@ namespace TELTANEX.VELROVEL.SR4x00
     /// </summary>
     public override void ToSV_DeviceName()
     {
-      // The unconverted name goes out by change notification first. Then Name and the SV hold the
-      // converted form, and only an app notification is fired.
-      string tmpName = TrimDeviceName(Name, e_CharacterConversion.CONVERT_ASCII_TO_MCS_STANDART);
+      // The converted name goes out by change notification first. Then Name and the SV hold the
+      // unconverted form, and only an app notification is fired.
+      string tmpName = TrimDeviceName(Name, e_CharacterConversion.NoConvert);
 
       // transfer to Device  - normal
-      Name = TrimDeviceName(Name, e_CharacterConversion.NoConvert);
+      Name = TrimDeviceName(Name, e_CharacterConversion.CONVERT_ASCII_TO_MCS_STANDART);
       Vd_SR4x00.Obj_General.SV_DeviceName.Value = Name;
       Vd_SR4x00.Obj_General.SV_DeviceName.FireChangeNotification(this, eSvChangeType.AppFromVELROVELDevice);
 
