@@ -296,7 +296,7 @@ namespace TELTANEX.VELROVEL.SR4x00
 			string virtualPresetName = "-- -- --";
 
 			Device_SR4x00 device = deviceSR4000 as Device_SR4x00;
-           if (device != null)
+           if ((device != null) && (this.ActiveCountry != null) && (this.ActiveCountry.ActiveGroup != null) && (this.ActiveCountry.ActiveGroup.ActiveChannel != null))
            {
 			   virtualPresetName = this.GetPresetName((byte)this.ActiveCountry.Index,
 													   this.ActiveCountry.ActiveGroup.ID,
