@@ -49,7 +49,8 @@ namespace TELTANEX.VELROVEL.SST4
                 {
                     // Adopts the level already held by the device, so switching off keeps the last
                     // chosen level.
-                    this.ActiveIndex = (int)value[0];
+                    if (value != null)
+                        this.ActiveIndex = (int)value[0];
                     if (!onlyRFPowerSV)
                         PowerState.UnitValue = 2;
                 }
