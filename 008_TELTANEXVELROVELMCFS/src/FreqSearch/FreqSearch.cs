@@ -100,9 +100,9 @@ namespace TELTANEX.VELROVEL.MCFS.FreqSearch
         {
             FsDllSystemStruct dllStruct = sys.getStruct();
             FsDllFixedFilterStruct[] filters = sys.getFilterStructArr();
-            // The return code of this call is not passed to CheckSetter, unlike the other native
+            // The return code of this call is passed to CheckSetter, like the other native
             // setters.
-            fsdll_freqsearch_append_system(freqSearchHandle, ref dllStruct, sys.fixedFilters.Length, filters);
+            CheckSetter(fsdll_freqsearch_append_system(freqSearchHandle, ref dllStruct, sys.fixedFilters.Length, filters));
         }
 
         protected void SetSystems(FreqSearchSystem[] systems)
