@@ -227,12 +227,8 @@ namespace Shell.Options
         /// </summary>
         public void AddConnection()
         {
-            if (ProxyIndex >= 0)
+            if (ProxyIndex >= 0 && _addNetworkConnection.IsEthernetConfigured(_prefsContainer))
             {
-                if (!_addNetworkConnection.IsEthernetConfigured(_prefsContainer))
-                {
-                    return;
-                }
                 _addNetworkConnection.ProxyInfoIndex = ProxyIndex;
             }
 
