@@ -168,9 +168,10 @@ namespace Shell.Options
 
         public void DisplayNetworkConnectivity()
         {
-            // Kept in a field so that cancelling can check ChangedNetworkConfig. Only the most
-            // recently created instance is checked.
-            _networkConnectivityViewModel = _settingsFactory.CreateSettings(SettingsType.NetworkConnectivity);
+            // Created once and kept in a field so that cancelling can check ChangedNetworkConfig
+            // for every change made while this dialog is open.
+            if (_networkConnectivityViewModel == null)
+                _networkConnectivityViewModel = _settingsFactory.CreateSettings(SettingsType.NetworkConnectivity);
             CurrentPage = _networkConnectivityViewModel;
             CurrentPage.IsControlsEnabled = CanDoGuiFunction(GuiFunctionIndexes.PreferencesMeteringIndex);
         }
