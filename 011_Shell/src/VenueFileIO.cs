@@ -577,9 +577,14 @@ namespace Shell
                 ISupportSchedulerIO sio = _schedulerIO;
                 fileReader.ReadScheduler(ref sio);
                 fileReader.ReadVenueView();
-                // This replaces the initial "Window Set 1" list with whatever the file holds.
+                // This replaces the initial "Window Set 1" list with whatever the file holds,
+                // or with a fresh "Window Set 1" list when the file holds none.
                 // LoadWindowSet copes with a null or empty result.
                 _openedWindows = fileReader.ReadOpenedWindows();
+                if (_openedWindows == null || _openedWindows.Count == 0)
+                {
+                    InitOpenedWindows();
+                }
                 IList<IVenueObject> groups = new List<IVenueObject>();
                 fileReader.ReadDeviceGroups(ref groups);
                 using (new SuspendAction(SuspendAction.SuspendActionType.WireCreation))
