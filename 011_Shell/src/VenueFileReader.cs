@@ -932,7 +932,10 @@ namespace Shell
                             {
                                 VenueCollectionKey newCollectionKey = new VenueCollectionKey(Guid.NewGuid());
                                 string newName = NodeCollectionManager.FindUniqueNameForGroup(name, _nodeManager.Root as NodeCollection);
-                                collection = _venueModel.Create(roomType, containerKey);                                
+                                collection = _venueModel.Create(roomType, newCollectionKey);
+                                element.SetAttributeValue("CompositeGuid", newCollectionKey.Value.ToString());
+                                element.SetAttributeValue("Name", newName);
+                                element.Element("VenueCollectionKey").SetAttributeValue("Value", newCollectionKey.Value.ToString());
                             }
                             else
                             {
