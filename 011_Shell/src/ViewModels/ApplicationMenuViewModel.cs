@@ -146,7 +146,7 @@ namespace Shell.ViewModels
                 // A new venue has no controls on it, so with access control enabled the session
                 // switches to the admin user. The menu guards are refreshed for that user's
                 // rights.
-                if (session.IsAccessControlEnabled)
+                if (session != null && session.IsAccessControlEnabled)
                 {
                     session.SetAdminCurrentUser();
                     UpdateACProperties();
