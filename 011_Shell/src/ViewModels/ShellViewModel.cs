@@ -2335,7 +2335,7 @@ namespace Shell.ViewModels
             {
                 if (_waitForBusyNodes != null)
                 {
-                    return true;
+                    return false;
                 }
 
                 INetworkSynchronizationMediator syncMediator = IoC.Get<INetworkSynchronizationMediator>();
@@ -2509,11 +2509,12 @@ namespace Shell.ViewModels
         public void DeviceCountChanged(DeviceState deviceState, int newCount)
         {
             NotifyOfPropertyChange(() => InfoBarText);
-            // Only a change in the synced count can change the sync and run checks. Every count
+            // The sync check depends on the matched count, so it is refreshed on every count
+            // change. Only a change in the synced count can change the run check. Every count
             // change updates the info bar.
+            NotifyOfPropertyChange(() => CanSyncVenue);
             if (deviceState == DeviceState.Synced)
             {
-                NotifyOfPropertyChange(() => CanSyncVenue);
                 NotifyOfPropertyChange(() => CanRunVenue);
             }
         }
