@@ -70,6 +70,7 @@ namespace Shell
         readonly ILogEvents _logEvents;
 
         string _currentVenueFileName;
+        string _venueTempFileName;
         /// <summary>
         /// This is the rule-engine evaluation period in milliseconds.
         /// </summary>
@@ -259,8 +260,8 @@ namespace Shell
             FileOperationResult result = FileOperationResult.None;
             using (new WaitCursor())
             {
-                // The target name is stored before writing, so CancelWritingAndDeleteFile deletes
-                // the file being written.
+                // The target name is stored before writing. CancelWritingAndDeleteFile deletes the
+                // temporary file being written.
                 _currentVenueFileName = fileName;
                 result = WriteVenueFile(fileName);
             }
@@ -279,8 +280,8 @@ namespace Shell
         {
             // Close
             _venueWriter.Close();
-            if (File.Exists(_currentVenueFileName))
-                File.Delete(_currentVenueFileName);
+            if (File.Exists(_venueTempFileName))
+                File.Delete(_venueTempFileName);
 
         }
 
@@ -314,7 +315,7 @@ namespace Shell
                 return FileOperationResult.Aborted;
         
             // Make temp file for saving
-            string tempFileName = Path.GetTempFileName();
+            string tempFileName = _venueTempFileName = Path.GetTempFileName();
 
             
             // When Windows user resources are exhausted, saving aborts. Later checks abort between
@@ -332,7 +333,7 @@ namespace Shell
                 int venueEntryCount = GetVenueEntryCount();
 
                 //Venue File Writer requires numberOfVenueEntries to be set before it's used
-                _venueWriter = _fileFactory.CreateFileWriter(venueFileName, venueEntryCount) as VenueFileWriter;
+                _venueWriter = _fileFactory.CreateFileWriter(tempFileName, venueEntryCount) as VenueFileWriter;
 
                 // This write order fixes the section order in the file. ReadVenueFile reads the
                 // sections in a different order.
@@ -412,8 +413,8 @@ namespace Shell
             finally 
             {
                 // The writer is null when creation failed or returned another type. If it cannot
-                // be closed, the target file is deleted and the save reports Aborted, even after
-                // every section was written.
+                // be closed or the target cannot be replaced, the save reports Aborted, even after
+                // every section was written. The temporary file is always deleted.
                 if (_venueWriter != null)
                 {
                     try
@@ -421,6 +422,8 @@ namespace Shell
                         // Close
                         _venueWriter.Close();
                         _fileFactory.Release(_venueWriter);
+                        if (result == FileOperationResult.Succeeded)
+                            File.Copy(tempFileName, venueFileName, true);
                     }
                     catch (Exception ex)
                     {
@@ -434,11 +437,13 @@ namespace Shell
                         message.Append(ex.ToString());
                         _logEvents.Log(0, LogType.Technical, LogCategory.SystemOperation, LogPriority.Medium,
                             System.DateTime.Now, "Save", message.ToString());
-                        if (File.Exists(venueFileName))
-                            File.Delete(venueFileName);
+                        if (File.Exists(tempFileName))
+                            File.Delete(tempFileName);
                         result = FileOperationResult.Aborted;
                     }
                 }
+                if (File.Exists(tempFileName))
+                    File.Delete(tempFileName);
             }
             return result;
         }
