@@ -221,8 +221,7 @@ namespace CyriTix
             if (nodes != null)
             {
                 return nodes.Where(pn => pn.GetNode() != null)
-                    .Select(pn => CheckForChannel(pn, channel))
-                    .FirstOrDefault();
+                    .Any(pn => CheckForChannel(pn, channel));
             }
             return false;
         }
