@@ -480,10 +480,11 @@ namespace CyriTix
 						return Convert.ToUInt64(s);
 					case eSvValueTypes.FLOAT:
 						return Convert.ToSingle(s, TeltaNexCulture.UserCulture);
-					// STRING and BLOB limits are lengths, so they are parsed as UInt16.
+					// STRING, BLOB and ARRAY limits are lengths, so they are parsed as UInt16.
 					case eSvValueTypes.STRING:
 						return Convert.ToUInt16(s);
 					case eSvValueTypes.BLOB:
+					case eSvValueTypes.ARRAY:
 						return Convert.ToUInt16(s);
 					default:
 						return s;
