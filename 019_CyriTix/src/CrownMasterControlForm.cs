@@ -223,6 +223,7 @@ namespace CyriTix {
             foreach (var node in _NodeList.Select(pn => pn.GetNode()).OfType<MibeDor>()) {
                 node.ChildWindowList.Remove(this);
             }
+            TELTANEX.VALRIBEX.Controls.ControlLinkManager.Instance.NodeRemoved -= NodeRemovedHandler;
             base.OnClosed(e);
         }
 
@@ -608,6 +609,7 @@ namespace CyriTix {
         public void SetBandPassFilterStateVariableItems(Node node, Bandpass_Params[] oldParams, Bandpass_Params[] newParamsArray, int nodeIdx)
         {
             if (node == null) return;
+            if (oldParams == null || oldParams.Length == 0) return;
             newParamsArray[nodeIdx] = new Bandpass_Params();
             SetStateVariableItem_Helper(node, oldParams[0]._HighpassEnabledSVI, ref newParamsArray[nodeIdx]._HighpassEnabledSVI);
             SetStateVariableItem_Helper(node, oldParams[0]._HighpassFrequencySVI, ref newParamsArray[nodeIdx]._HighpassFrequencySVI);
