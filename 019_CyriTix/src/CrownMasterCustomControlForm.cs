@@ -539,6 +539,13 @@ namespace CyriTix
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ControlLinkManager.Instance.NodeAdded -=
+                        new TELTANEX.VALRIBEX.Storage.NodeEventDelegate(NodeAddedHandler);
+                ControlLinkManager.Instance.NodeRemoved -=
+                        new TELTANEX.VALRIBEX.Storage.NodeEventDelegate(NodeRemovedHandler);
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
