@@ -117,7 +117,7 @@ namespace CyriTix
 					}
 					else
 					{
-						if (this.UnitStrings.Count != sv.UnitStrings.Length)
+						if (this.UnitStrings.Count != (sv.UnitStrings == null ? 0 : sv.UnitStrings.Length))
 						{
 							match = false;
 						}
@@ -1455,14 +1455,14 @@ namespace CyriTix
 			}
 			if (blob.Length <= (int)blobLength + 2)
 			{
-				while (index < blob.Length)
+				while (index + 4 <= blob.Length)
 				{
 					PresetEntry presetEntry = default(PresetEntry);
 					presetEntry.Length = BitConverter.ToUInt16(this.SwapBytes(blob, index, 2), 0);
 					index += 2;
 					presetEntry.SVID = BitConverter.ToUInt16(this.SwapBytes(blob, index, 2), 0);
 					index += 2;
-					presetEntry.RawValue = MibeDor.DumpHexValues(blob, index, (int)presetEntry.Length);
+					presetEntry.RawValue = MibeDor.DumpHexValues(blob, index, Math.Max(0, Math.Min((int)presetEntry.Length, blob.Length - index)));
 					// An unknown SVID is skipped by its declared length. A known one is decoded by
 					// its type on a copy of the SV, and the index advances by whatever the decoder
 					// consumed.
@@ -1703,7 +1703,7 @@ namespace CyriTix
 				byte[] temp = null;
 				if (value is double)
 				{
-					temp = BitConverter.GetBytes((double)value);
+					temp = BitConverter.GetBytes((float)(double)value);
 				}
 				else
 				{
