@@ -1215,7 +1215,7 @@ namespace CyriTix
 					for( int i =0; i < fMajorTickCount; i++)
 					{
 						SolidBrush majorlabelBrush = new SolidBrush(this.ForeColor);
-						if(fMajorTickLabels != null)
+						if(fMajorTickLabels != null && fDisplayLabels)
 						{
 						
 							if(fMajorTickLabels.Length > i)
@@ -1231,6 +1231,8 @@ namespace CyriTix
 							}
 						}
 				
+
+						majorlabelBrush.Dispose();
 
 						if(fDisplayTicks)
 						{
@@ -1278,6 +1280,11 @@ namespace CyriTix
 					}
 				}
 			}
+			majTickPen.Dispose();
+			minTickPen.Dispose();
+			TransparentPen.Dispose();
+			TransparentBrush.Dispose();
+			brush.Dispose();
 		}
 #endregion
 
