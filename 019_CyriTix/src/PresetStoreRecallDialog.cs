@@ -335,8 +335,11 @@ namespace CyriTix
                         // Locked slots keep their colour. The picker starts from the slot's stored
                         // colour so that OK without a click keeps it.
                         pnlColorPicker.Enabled = !AlberoUtilsPresets.NodeHasPresetLocked((ushort)(selectedIndex + 1), node, null);
-                        selectedColor = colorArray[selectedIndex];
-                        AlberoUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
+                        if (selectedIndex < colorArray.Length)
+                        {
+                            selectedColor = colorArray[selectedIndex];
+                            AlberoUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
+                        }
                     }
                 }
             }
