@@ -102,18 +102,18 @@ namespace WelneTix
                     if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 2);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 30, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 32, .005);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 32, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 38, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 7);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 31, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 33, .005);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 33, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 39, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 8);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 26, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 28, .01);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 36, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 42, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 27, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 29, .01);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 37, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 43, 0.1);
                     }
                 }
             }
@@ -198,18 +198,18 @@ namespace WelneTix
                     if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 4);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 5);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAesInputs, 26, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAesInputs, 28, .015);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 34, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 40, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAesInputs, 27, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAesInputs, 29, .015);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 35, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 41, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 2);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 30, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 32, .01);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 32, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 38, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 31, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 33, .01);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 33, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 39, 0.1);
                     }
                 }
             }
@@ -289,18 +289,18 @@ namespace WelneTix
                     if (AlberoUtilsMasters.CheckForChannel(ChannelNodeList, 2))
                     {
                         CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 17, 0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 7);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 19, 8);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 26, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 28, .02);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 36, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 42, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 27, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjCobraNetInputs, 29, .02);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 37, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 43, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 18, 2);
 
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 30, -40.0);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 32, .01);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 32, 0.1);
-                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 38, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 31, -40.0);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjAnalogInputs, 33, .01);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 33, 0.1);
+                        CrownUtils.UpdateSVIDValue(objNode.ObjInputRouter[1], 39, 0.1);
                     }
                 }
             }
