@@ -411,6 +411,7 @@ namespace DPDA
 							CrownUtilsGraphs.SetEQFilterCurveToDefault(obj, (ushort)InputEQGraph.SelectedCurveIndex);
 							InitInputEQGraph();
 						}
+						AttachNodeSVsToGraph(InputEQGraph, _NodeList);
 					}
                     // The flat state is checked whether or not the user confirmed the delete.
                     CheckFlatState();
