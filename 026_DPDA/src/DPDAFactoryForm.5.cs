@@ -534,7 +534,7 @@ void InitializeComponentPart12()
 			discreteItem2.Value = "Advanced";
 			TELTANEX.VALRIBEX.Controls.DiscreteItem discreteItem3 = new TELTANEX.VALRIBEX.Controls.DiscreteItem();
 			discreteItem3.Label = "MANUAL";
-			discreteItem3.Value = " Manual";
+			discreteItem3.Value = "Manual";
 			this.rbLimiterMode1.ValueArray = new TELTANEX.VALRIBEX.Controls.DiscreteItem[] {
         discreteItem1,
         discreteItem2,
