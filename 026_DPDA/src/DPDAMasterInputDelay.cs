@@ -81,10 +81,13 @@ namespace DPDA
             this.Icon = new System.Drawing.Icon(typeof(resfinder), "images.DRADETIA3216.ico");
 
             this.hlpProvider = Utilities.TeltaNexApplication.HelpNameSpace;
-            this.hlpChmName = node.GetHelpChmName();
-            // Help page 14 is the input delay page for this node type.
-            this.hlpPageName = node.GetHelpFileName(14);
-            this.SetHelp(hlpProvider, hlpChmName, hlpPageName);
+            if (node != null)
+            {
+                this.hlpChmName = node.GetHelpChmName();
+                // Help page 14 is the input delay page for this node type.
+                this.hlpPageName = node.GetHelpFileName(14);
+                this.SetHelp(hlpProvider, hlpChmName, hlpPageName);
+            }
         }
 
         protected override bool IsDockable
@@ -136,8 +139,8 @@ namespace DPDA
         #region Construction and Destruction
 
         /// <summary>
-        /// Parameterless constructor for designer support only: no node is set, so OnLoad would
-        /// fail reading the help names.
+        /// Parameterless constructor for designer support only: no node is set, so OnLoad skips
+        /// reading the help names.
         /// </summary>
         public DPDAMasterInputDelay()
         {
