@@ -191,6 +191,7 @@ namespace DPDA
             AttachNodeSVsToControl(inputFaderBasicSpinner);
             AttachNodeSVsToControl(muteBasic);
             AttachNodeSVsToControl(invertBasic);
+            AttachNodeSVsToControl(tempBasicLED);
 
             /*Output1*/
             AttachNodeSVsToControl(outputRMS1BasicGM);
