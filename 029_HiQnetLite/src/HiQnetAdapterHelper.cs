@@ -81,14 +81,17 @@ namespace HiQnetLite
                 // skip localhost and if aadapter address is null (shpuld never be but if happens does not work fine if IP is not an IPv4 address, alsways need to be filtered out)
                 if (netAddress != null && !IsSameIP(netAddress.IpAddress.ToString(), "127.0.0.1"))
                 {
-                    // An entry is left out if any other entry with a different address has the
+                    // An entry is left out if an earlier non-localhost entry has the
                     // same hardware address.
                     foreach (NetworkInfoInterfaceData i in adapters)
                     {
+                        if (ReferenceEquals(i, info))
+                            break;
+
                         var check = i.NetInfo as TCPIPNetworkInfo;
                         if (check != null)
                         {
-                            if (!IsSameIP(netAddress.IpAddress.ToString(), check.IpAddress.ToString()))
+                            if (!IsSameIP(check.IpAddress.ToString(), "127.0.0.1"))
                             {
                                 bool match = true;
                                 // Only the first six bytes of each hardware address are compared,
