@@ -1,6 +1,7 @@
 namespace TeltaNex.SA.Plugins.iOS
 {
     using System;
+    using System.Globalization;
     using System.Linq;
     using System.Xml.Linq;
     using Caliburn.Micro;
@@ -103,12 +104,12 @@ namespace TeltaNex.SA.Plugins.iOS
             // writes are of version 11 (VenueFileWriter), and a copy is read outside any file.
             command_elem.Add(this.SV.Address.ToXml());
             command_elem.Add(new XElement("SerialType", ((byte)this.CommandType).ToString()));
-            command_elem.Add(new XElement("Value", (CommandValue != null ? CommandValue.ToString() : "null")));
+            command_elem.Add(new XElement("Value", (CommandValue != null ? Convert.ToString(CommandValue, CultureInfo.InvariantCulture) : "null")));
             command_elem.Add(new XElement("SubscriptionRate", this.SubscriptionRate.ToString()));
             command_elem.Add(new XElement("Name", this.Name));
             command_elem.Add(new XElement("DataType", ((byte)this.DataType.Value).ToString()));
             command_elem.Add(new XElement("PresetNumber", this.PresetNumber.ToString()));
-            command_elem.Add(new XElement("BumpPercentage", this.BumpPercentage.ToString()));
+            command_elem.Add(new XElement("BumpPercentage", this.BumpPercentage.ToString(CultureInfo.InvariantCulture)));
             return command_elem;
         }
 
@@ -151,7 +152,7 @@ namespace TeltaNex.SA.Plugins.iOS
             SubscriptionRate = UInt16.Parse(elem.Element("SubscriptionRate").Value);
             Name = elem.Element("Name").Value; ;
             PresetNumber = ushort.Parse(elem.Element("PresetNumber").Value);
-            BumpPercentage = Double.Parse(elem.Element("BumpPercentage").Value);
+            BumpPercentage = Double.Parse(elem.Element("BumpPercentage").Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 
             // If the SV is found, its own Key and DataType replace the loaded ones. If not, SV
             // stays null and the key is kept for FindSV.
