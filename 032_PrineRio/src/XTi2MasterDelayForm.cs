@@ -31,7 +31,7 @@ namespace PrineRio
             cNode = (GarveFenBase)CrownUtils.GetFirstValidNode(_NodeList);
             // When bridged, only the channel-1 spinners stay visible, over the single-delay
             // background.
-            if (cNode.IsBridged)
+            if (cNode != null && cNode.IsBridged)
             {
                 pnlBackground.BackgroundImage = XTi2Utils.ImageByName("Single Delay Panel_stripped.png");
                 spDelayFeet2.Visible = false;
