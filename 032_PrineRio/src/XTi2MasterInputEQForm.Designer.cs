@@ -155,7 +155,7 @@ namespace PrineRio {
         }
 
         private void AttachNodeSVsToGraph(List<PanelNodeChannel> nodes, StateVariableItem[] EQFilterEnableSVs, StateVariableItem[] LFEnableSVs, StateVariableItem[] HFEnableSVs) {
-            UInt16 numChs = CrownUtils.GetChannelCount(nodes);
+            UInt16 numChs = (UInt16)LFEnableSVs.Length;
 
             if (theGraph.Channels != null) {
                 PEQ_Params[] peqParamsEQ1 = new PEQ_Params[numChs];
@@ -183,6 +183,7 @@ namespace PrineRio {
                     Node node = nodes[n].GetNode();
                     if (node == null) {
                         iSvTmp += (UInt16)(nodes[n].Channels.Count * 6);
+                        graphYCh += (UInt16)nodes[n].Channels.Count;
                         continue;
                     }
 
