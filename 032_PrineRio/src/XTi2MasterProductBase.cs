@@ -87,7 +87,10 @@ namespace PrineRio
             base.InitializeChangeHandlers();
             // This must stay paired with the removal in UninitializeChangeHandlers. Otherwise a
             // form taken out of the queue keeps relaying out on mode changes.
-            cNode.objStereoMono.StateVariables[(ushort)STEREO_MONO.MODE].SvChanged += new SvChangeHandler(BridgeMonoStatusChanged);
+            if (cNode != null && cNode.objStereoMono != null)
+            {
+                cNode.objStereoMono.StateVariables[(ushort)STEREO_MONO.MODE].SvChanged += new SvChangeHandler(BridgeMonoStatusChanged);
+            }
         }
 
         /// <summary>
@@ -96,7 +99,7 @@ namespace PrineRio
         protected override void UninitializeChangeHandlers()
         {
             base.UninitializeChangeHandlers();
-            if (cNode.objStereoMono != null)
+            if (cNode != null && cNode.objStereoMono != null)
             {
                 // A new delegate over the same instance method compares equal, so this removes the
                 // handler added in InitializeChangeHandlers.
@@ -166,7 +169,7 @@ namespace PrineRio
             // The bridged branch hides every channel 2 control and moves channel 1 toward the
             // middle. The else branch must put back exactly the designer values, or toggling modes
             // leaves controls misplaced.
-            if (cNode.IsBridged == true)
+            if (cNode != null && cNode.IsBridged == true)
             {
                 pnlBackground.BackgroundImage = XTi2Utils.ImageByName("Master Panel_Bridged_stripped.png");
 
@@ -280,7 +283,7 @@ namespace PrineRio
                 // Convert.ToByte throw.
                 byte chan = Convert.ToByte((sender as CrownProgIcon).Tag);
                 XTi2MasterLimiterForm f = new XTi2MasterLimiterForm(_NodeList, chan);
-                LaunchForm(f, (int)Utilities.FormId.IID_OUTPUT_LIMITER, 1);
+                LaunchForm(f, (int)Utilities.FormId.IID_OUTPUT_LIMITER, chan);
             }
         }
 
