@@ -507,7 +507,7 @@ namespace PrineRio
         /// <param name="BPGainSVs"></param>
         public void AttachNodeSVsToGraph(List<PanelNodeChannel> nodes, StateVariableItem[] HPEnableSVs, StateVariableItem[] LPEnableSVs, StateVariableItem[] BPGainSVs)
         {
-            var channelCount = CrownUtils.GetChannelCount(nodes);
+            var channelCount = nodes.Sum(n => n.Channels.Count);
       
             if (this.theGraph.Channels != null)
             {
@@ -550,6 +550,10 @@ namespace PrineRio
                             // entry null.
                             bandPassChannelCount++;
                         }
+                    }
+                    else
+                    {
+                        bandPassChannelCount += (ushort)nodes[i].Channels.Count;
                     }
                 }
                 curve.Parameters = AttachBandPassParamsArray(bpParams);
