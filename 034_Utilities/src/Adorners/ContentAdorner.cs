@@ -28,6 +28,7 @@ namespace Utilities.Adorners
         public ContentAdorner(AdornerLayer adornerLayer, UIElement adornedElement) : base(adornedElement)
         {
             _contentPresenter = new ContentPresenter();
+            AddVisualChild(_contentPresenter);
             _adornerLayer = adornerLayer;
             _adornerLayer.Add(this);
         }
