@@ -13,11 +13,12 @@ namespace Utilities.Extensions
 		public static EnumType? TryConvertToEnum<EnumType>(this Enum linkType) where EnumType : struct, IConvertible
 		{
 			EnumType? result = null;
-			// Succeeds only when the value already is EnumType. Any other enum type, or null,
-			// gives null.
-			if (linkType is EnumType)
+			// Succeeds when EnumType has a member of the same name as the value. A null value,
+			// or an EnumType that is not an enum, gives null.
+			EnumType parsed;
+			if (linkType != null && typeof(EnumType).IsEnum && Enum.TryParse(linkType.ToString(), out parsed))
 			{
-				result = (EnumType)(object)linkType;
+				result = parsed;
 			}
 			return result;
 		}
