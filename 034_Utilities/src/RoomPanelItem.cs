@@ -21,7 +21,7 @@ namespace Utilities
             : base(panelName, panelItemIcon, PanelType.Room, isSelected, formId)
         {
             _roomPanelType = roomPanelType;
-            IsSelected = true;
+            IsSelected = isSelected;
         }
 
         public RoomPanelType RoomPanelType
