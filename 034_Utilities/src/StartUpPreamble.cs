@@ -144,6 +144,7 @@ namespace Utilities
     public static void SetupUnhandledExceptionCatcher()
     {
       System.Windows.Forms.Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+      System.Windows.Forms.Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
       AppDomain.CurrentDomain.UnhandledException += new System.UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
     }
 
