@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
+using System.Windows.Interop;
 using Infragistics.Windows.DockManager;
 using Infragistics.Windows.DockManager.Events;
 
@@ -77,8 +79,14 @@ namespace Utilities
         //Simple getter
         public static System.Windows.Window GetUserControlOwnerWindow(System.Windows.Forms.Control usercontrol)
         {
-            return GetUserControlOwnerWindow(usercontrol.Parent);
+            HwndSource source = HwndSource.FromHwnd(GetAncestor(usercontrol.Handle, GA_ROOT));
+            return source != null ? source.RootVisual as System.Windows.Window : null;
         }
+
+        private const uint GA_ROOT = 2;
+
+        [DllImport("user32.dll")]
+        private static extern IntPtr GetAncestor(IntPtr hwnd, uint gaFlags);
 
         //can only get one parent at a time...
         //There will either be a window or a content pane as the parent for WinformHosts
