@@ -360,6 +360,8 @@ namespace WallController.BLU10PagesTabItems
             // For a page with links, the user must agree to drop them. Declining sets
             // isAssignedToActions false, so no dialog opens and null is returned.
             bool isAssignedToActions = true;
+            bool dropInactiveLinks = false;
+            bool dropActiveLinks = false;
             if (page != null)
             {
                 bool existsAssignedToInactiveInWall = _device.CheckIfThisPageHasPageAssignments(page.PageKey);
@@ -371,15 +373,8 @@ namespace WallController.BLU10PagesTabItems
                         "Moving this page will force the deletion of links either to or from this page. Do you wish to continue?", Answer.Yes, Answer.No);
                     if (yesOrNo.GivenResponse == Answer.Yes)
                     {
-                        if (existsAssignedToInactiveInWall)
-                        {
-                            _device.DeletePageAssignmentsFromThisPage(page.PageKey);
-                        }
-
-                        if (existsAssignedToActiveOnBlockingPort)
-                        {
-                            _device.EventService.NotifyOfPageMoved(page.PageKey);
-                        }
+                        dropInactiveLinks = existsAssignedToInactiveInWall;
+                        dropActiveLinks = existsAssignedToActiveOnBlockingPort;
                     }
                     else
                     {
@@ -402,6 +397,16 @@ namespace WallController.BLU10PagesTabItems
                     // Null is returned when the dialog is cancelled or no folder was picked.
                     if (!moveView.IsCancelled && moveView.SelectedFolder != null)
                     {
+                        if (dropInactiveLinks)
+                        {
+                            _device.DeletePageAssignmentsFromThisPage(page.PageKey);
+                        }
+
+                        if (dropActiveLinks)
+                        {
+                            _device.EventService.NotifyOfPageMoved(page.PageKey);
+                        }
+
                         return moveView.SelectedFolder;
                     }
                 }
