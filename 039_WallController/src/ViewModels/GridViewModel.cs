@@ -51,8 +51,6 @@ namespace WallController.ViewModels
             // BuildGrid is virtual, so an override runs here before the derived constructor has
             // assigned its own fields.
             BuildGrid();
-            // Must follow BuildGrid, since it walks the cells BuildGrid creates.
-            SubscribeToLengthChangedEvents();
 
         }
         public void Dispose()
