@@ -57,9 +57,10 @@ namespace WallController.ViewModels
         public virtual void CreateGrids()
         {
             IEnumerable<IWallControllerGridInfo> infos = _wallController.GetZoneInfo(_zoneIndex);
+            List<GridViewModel> grids = new List<GridViewModel>();
             foreach (IWallControllerGridInfo gridInfo in infos)
-                _grids.Add(new GridViewModel(_wallController, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
-            Grids = _grids;
+                grids.Add(new GridViewModel(_wallController, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
+            Grids = grids;
         }
         #endregion
 
