@@ -135,7 +135,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			
 			// An offline device is shown muted and disabled. This IsEnabled assignment runs
 			// CheckMuteStates instead of storing false.
-			if(vd != null && vd.Devices[0] != null && vd.Devices[0].IsOnline == false)
+			if(vd != null && vd.Devices.Count > 0 && vd.Devices[0] != null && vd.Devices[0].IsOnline == false)
 			{
 				IsOn = true;
 				IsEnabled = false;
@@ -198,7 +198,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 			}
 			
 			// The button shows muted if squelch, tone-code squelch or audio mute is set.
-			if(sv2.Flag_SquelchMute == true || sv2.Flag_TCSQMute == true || sv1.Flag_AudioMute == true)
+			if(m_forceMute == true || sv2.Flag_SquelchMute == true || sv2.Flag_TCSQMute == true || sv1.Flag_AudioMute == true)
 			{
 				IsOn = true;
 			}
