@@ -45,7 +45,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
 		/// <summary>
 		/// Gates saving and loading of the fourth state's attributes in FromXml and ToXml.
-		/// ReadProperties replaces it with the stored "Version" entry.
+		/// ReadProperties raises it to the stored "Version" entry when that entry is higher.
 		/// </summary>
 		private double m_internalVersion = 1.1;
 
@@ -525,9 +525,9 @@ namespace TELTANEX.VELROVEL.ControlsLib
 		/// <param name="h">The control could obtain the properties from it</param>
 		public override void ReadProperties(System.Collections.Hashtable h)
 		{
-			// Runs before base.ReadProperties. The version read here decides whether state 4 is
-			// persisted.
-			m_internalVersion = Utilities.Safe.ToDouble(h["Version"]);
+			// Runs before base.ReadProperties. A missing or older stored version never lowers the
+			// current one, so state 4 stays persisted.
+			m_internalVersion = Math.Max(m_internalVersion, Utilities.Safe.ToDouble(h["Version"]));
 			base.ReadProperties(h);
 		}
 
