@@ -859,7 +859,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                             // The selected and hovered markers are skipped in this pass so they
                             // can be drawn on top later, as the selector and the white hover
                             // marker.
-                            if (devM.IsSelected == false && devM != m_deviceMarkerWhereMousIsOver)
+                            if (devM.IsSelected == false && (devM != m_deviceMarkerWhereMousIsOver || print == true))
                             {
                                 DrawDeviceMarker(bitmapGraphics, brush, devM);
                             }
@@ -1172,7 +1172,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     }
                     else
                     {
-                        if (devM.IsSelected == false && devM != m_deviceMarkerWhereMousIsOver)
+                        if (devM.IsSelected == false)
                         {
                             DrawDeviceMarker(bitmapGraphics, brush, devM);
                         }
@@ -2265,7 +2265,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
 
                                 // The fill stops at the current scan position, so a range still
                                 // being scanned does not fill ahead of the data.
-                                if (stopFreqLevel.RFFreq_MHz > scanRange.FreqLevelActual.RFFreq_MHz)
+                                if (scanRange.FreqLevelActual != null && stopFreqLevel.RFFreq_MHz > scanRange.FreqLevelActual.RFFreq_MHz)
                                 {
                                     stopFreqLevel = scanRange.FreqLevelActual;
                                 }
@@ -2780,7 +2780,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     if (deviceMarker != m_selectorDeviceMarker)
                     {
                         // 6666 do not draw im-artefacts of scanners
-                        if (deviceMarker.Device.IsScanDevice == false)
+                        if (deviceMarker.Device == null || deviceMarker.Device.IsScanDevice == false)
                         {
                             DrawOneIntermodulationProduct(g, penIM, deviceMarker, m_distanceFromTop_With_NO_IMProd - yOffset, m_distanceFromTop_With_NO_IMProd + yOffset);
                         }
@@ -3477,14 +3477,16 @@ namespace TELTANEX.VELROVEL.ControlsLib
                     case Keys.LButton | Keys.ShiftKey | Keys.Control:
                         m_strgPressed = true;
                         break;
+                    default:
+                        return base.ProcessCmdKey(ref msg, keyData);
                 }
             }
             catch (Exception ex)
             {
                 VELROVELException.HandleException(ex);
             }
-            // Returning true marks every key-down routed here as handled, including keys no case
-            // uses, so no KeyDown or KeyPress is raised for them. Key-up does not come through
+            // Returning true marks the key-downs used by the cases above as handled, so no KeyDown
+            // or KeyPress is raised for them; other keys go to the base. Key-up does not come through
             // here, which is why FrequencyGraph_KeyUp can still clear m_strgPressed.
             return true;
         }
