@@ -177,7 +177,7 @@ namespace NortaVia
             InitSVIDs();
             SetupProgIconSVIDs();
             SetupProgIconCopyPaste();
-            lblModelName.Text = string.Format("{0} Master Panel", cNode.ProductName);
+            lblModelName.Text = string.Format("{0} Master Panel", cNode != null ? cNode.ProductName : string.Empty);
         }
 
         protected override void InitSVIDs()
