@@ -269,7 +269,7 @@ namespace NortaVia
                     // Either panel is resolved again in pi_ClickHandler through the crossover
                     // block that lists this icon's output. The Tag must therefore be the output
                     // channel number, not the input.
-                    pi_ClickHandler(sender, e, (Control.ModifierKeys & Keys.ShiftKey) == Keys.ShiftKey ? ITHD4Panels.IirCrossoverFilters : ITHD4Panels.FirFilter);
+                    pi_ClickHandler(sender, e, (Control.ModifierKeys & Keys.Shift) == Keys.Shift ? ITHD4Panels.IirCrossoverFilters : ITHD4Panels.FirFilter);
                 }
             }
         }
