@@ -252,6 +252,8 @@ namespace NortaVia
 			// runs.
 			UninitializeTestMenu();
 
+            Utilities.QBandwidthConversion.QBandwidthCovertEvent -= new Utilities.QBandwidthConvertHandler(ConvertingQBandwidth);
+
 			base.OnClosed( e);
         }
 
