@@ -140,7 +140,7 @@ namespace CyriTix
             if (this.node != null)
             {
                 ((MibeDor)this.node).DeletePreset(presetNr);
-                if (this.supportsColors)
+                if (this.supportsColors && this.selectedIndex < this.colorArray.Length)
                 {
                     // After a delete, that preset's colour entry goes back to 0 and the whole
                     // array is written back to the node.
