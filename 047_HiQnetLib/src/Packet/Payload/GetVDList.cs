@@ -27,7 +27,7 @@ namespace HiQnetLib.Packet.Payload {
         public override long PackTo(Stream mem) {
             long start_position = mem.Position;
 
-            EndianBinaryWriter writer = new EndianBinaryWriter(EndianBitConverter.Big, mem);
+            EndianBinaryWriter writer = new EndianBinaryWriter(EndianBitConverter.Big, mem, Encoding.BigEndianUnicode);
 
             // The workgroup is written before the Info check, so the stream already holds it when
             // the exception is thrown.
