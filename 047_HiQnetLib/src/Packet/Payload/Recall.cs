@@ -24,7 +24,7 @@ namespace HiQnetLib.Packet.Payload
         public override long PackTo(Stream mem)
         {
             var begin = mem.Position;
-            MiscUtil.IO.EndianBinaryWriter ebw = new MiscUtil.IO.EndianBinaryWriter(EndianBitConverter.Big, mem);
+            MiscUtil.IO.EndianBinaryWriter ebw = new MiscUtil.IO.EndianBinaryWriter(EndianBitConverter.Big, mem, System.Text.Encoding.BigEndianUnicode);
 
             ebw.Write(this.RecallAction);
             ebw.Write(this.RecallNumber);
