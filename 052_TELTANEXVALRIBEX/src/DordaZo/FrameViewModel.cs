@@ -89,9 +89,13 @@ namespace DordaZo
           // Only a changed handle gets here, so picking the same picture again keeps the current
           // size.
           SetBackgroundImage(true);
+          if (FrameModel.ImageHandle == -1 && Background is ImageBrush)
+          {
+            base.Background = new SolidColorBrush(Colors.Transparent);
+          }
           TeltaNexApplication.PropertyGrid.RefreshGrid();
-          // "Background" is raised first; the brush is an image brush by now, so the override
-          // leaves the handle alone.
+          // "Background" is raised first; unless the picture was cleared, the brush is an image
+          // brush by now, so the override leaves the handle alone.
           NotifyOfPropertyChange("Background");
           NotifyOfPropertyChange("BackgroundImageInfo");
         }
