@@ -487,11 +487,13 @@ namespace TeltaNex.SA.Plugins.iOS
         /// <returns></returns>
         public static string ToString<T>(this IEnumerable<T> collection, string separator)
         {
-            // The separator is appended before every item, including the first.
+            // The separator is appended before every item except the first.
             var builder = new StringBuilder();
+            var first = true;
             foreach (var item in collection)
             {
-                builder.Append(separator);
+                if (!first) builder.Append(separator);
+                first = false;
                 builder.Append(item.ToString());
             }
             return builder.ToString();
