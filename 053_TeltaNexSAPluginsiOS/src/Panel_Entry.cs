@@ -51,7 +51,7 @@ namespace TeltaNex.SA.Plugins.iOS
                 FormId formId = null;
                 // In AddNew mode item 0 is the "Select to add..." placeholder, so it maps to no
                 // panel and the result stays null.
-                if (this.Mode != PanelEntryMode.AddNew || this.Panel.SelectedIndex > 0)
+                if (this.Panel.SelectedIndex >= 0 && (this.Mode != PanelEntryMode.AddNew || this.Panel.SelectedIndex > 0))
                 {
                     int index = this.Panel.SelectedIndex;
                     // In AddNew mode the item index is one past the PanelIds index: item 3 reads
@@ -181,6 +181,7 @@ namespace TeltaNex.SA.Plugins.iOS
             // The selected name is kept before both lists are cleared, so it can be restored
             // afterwards.
             var selectedItem = this.Panel.SelectedItem;
+            var selectedId = this.SelectedCustomPanelId;
             this.PanelIds.Clear();
             this.Panel.Items.Clear();
             var ccpNames = ControlPanels.CustomPanelModel.Instance.GetCustomPanelNames();
@@ -197,13 +198,18 @@ namespace TeltaNex.SA.Plugins.iOS
                     this.Panel.Items.Add(ccpName);
                 }
             }
+            if (this.Mode == PanelEntryMode.AddNew)
+            {
+                this.Panel.Items.Insert(0, "Select to add...");
+            }
             if (selectedItem != null)
             {
                 if (!this.Panel.Items.Contains(selectedItem))
                 {
                     //if the selected item is not available, but was selected, make sure
                     //its retained.
-                    this.Panel.Items.Insert(0, selectedItem);
+                    this.Panel.Items.Insert(this.Mode == PanelEntryMode.AddNew ? 1 : 0, selectedItem);
+                    this.PanelIds.Insert(0, selectedId);
                 }
 
                 if (this.Panel.SelectedItem != selectedItem)
