@@ -424,6 +424,7 @@ namespace TeltaNex.SA.Plugins.iOS
             {
                 // SA's panel objects are cleared here; the panel replies that follow add them back
                 // one by one.
+                OldPanels = new HashSet<PanelObject>(Node.PanelsVD.Objects.Collection.Cast<PanelObject>());
                 Node.PanelsVD.Objects.Collection.Clear();
                 NewPanelsData.Clear();
                 foreach (var objData in Objs)
@@ -524,7 +525,8 @@ namespace TeltaNex.SA.Plugins.iOS
                 if (attribute.ID == SDs.VSI_ConfigGUID_V)
                 {
                     // Remember the configuration GUID
-                    Node.NodeManager.Configuration.GUID = new Guid((byte[])attribute.Val);
+                    var guidBytes = attribute.Val as byte[];
+                    Node.NodeManager.Configuration.GUID = guidBytes != null ? new Guid(guidBytes) : new Guid((string)attribute.Val);
                 }
                 else if (attribute.ID == SDs.VSI_ConfigViewLocks_V)
                 {
