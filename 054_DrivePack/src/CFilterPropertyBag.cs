@@ -308,7 +308,7 @@ namespace DrivePack
             this[i7] = ParametricType;
             RangedAttribute peqQ;
             peqQ = new RangedAttribute(20, 0.1, 3);
-            i7 = this.RegisterProperty("PEQQ", typeof(string), ps7, peqQ);
+            i7 = this.RegisterProperty("PEQQ", typeof(double), ps7, peqQ);
             this[i7] = PEQQ;
             RangedAttribute peqg;
             peqg = new RangedAttribute(30, -30, 0.1);
@@ -332,7 +332,7 @@ namespace DrivePack
             this[i10] = Shelf;
             // Label order follows the ShelfType enum, so shelfType serves directly as the selected
             // index.
-            i10 = this.RegisterProperty("ShelfType", typeof(int), ps10, new EnumAttribute(new string[] { "2-Pole", "3-Pole, High Boost", "3-Pole, Low Boost" }));
+            i10 = this.RegisterProperty("ShelfType", typeof(int), ps10, new EnumAttribute(new string[] { "2-Pole", "3-Pole, Low Boost", "3-Pole, High Boost" }));
             this[i10] = shelfType;
             // ShelfXDBCutoff
             RangedAttribute shelfxdbQ;
@@ -342,7 +342,7 @@ namespace DrivePack
             // Q
             RangedAttribute peqQ;
             peqQ = new RangedAttribute(20, 0.1, 3);
-            i10 = this.RegisterProperty("ShelfQ", typeof(string), ps10, peqQ);
+            i10 = this.RegisterProperty("ShelfQ", typeof(double), ps10, peqQ);
             this[i10] = ShelfQ;
             // Gain
             RangedAttribute peqg;
