@@ -98,8 +98,10 @@ namespace DrivePack {
         {
             if (node.Online)
             {
-                // Non-numeric text makes Convert.ToInt32 throw before anything is sent.
-                int temp = Convert.ToInt32(textBox1.Text);
+                // Non-numeric text is ignored and nothing is sent.
+                int temp;
+                if (!int.TryParse(textBox1.Text, out temp))
+                    return;
                 // An out-of-range value keeps the previous arrayID, but the current values are
                 // still sent.
                 if (temp < 101 && temp > -1)
@@ -150,7 +152,9 @@ namespace DrivePack {
         {
             if (node.Online)
             {
-                int temp = Convert.ToInt32(textBox2.Text);
+                int temp;
+                if (!int.TryParse(textBox2.Text, out temp))
+                    return;
                 // Typed positions are accepted only in 0–23, while the step buttons reach 24.
                 if (temp < 24 && temp > -1)
                     arrayPosition = temp;
