@@ -536,7 +536,7 @@ namespace DrivePack
             this.tbUserLabel1.Name = "tbUserLabel1";
             this.tbUserLabel1.OverrideAlert = true;
             this.tbUserLabel1.Size = new System.Drawing.Size(120, 20);
-            this.tbUserLabel1.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 301, VDAddr = 0 } };
+            this.tbUserLabel1.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 302, VDAddr = 0 } };
             this.tbUserLabel1.TabIndex = 4;
             this.tbUserLabel1.Text = "abcdefghijklmnopqrstuvwxyzABCDEF";
             this.tbUserLabel1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
@@ -554,7 +554,7 @@ namespace DrivePack
             this.tbUserLabel3.Name = "tbUserLabel3";
             this.tbUserLabel3.OverrideAlert = true;
             this.tbUserLabel3.Size = new System.Drawing.Size(120, 20);
-            this.tbUserLabel3.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 301, VDAddr = 0 } };
+            this.tbUserLabel3.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 304, VDAddr = 0 } };
             this.tbUserLabel3.TabIndex = 6;
             this.tbUserLabel3.Text = "abcdefghijklmnopqrstuvwxyzABCDEF";
             this.tbUserLabel3.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
@@ -572,7 +572,7 @@ namespace DrivePack
             this.tbUserLabel2.Name = "tbUserLabel2";
             this.tbUserLabel2.OverrideAlert = true;
             this.tbUserLabel2.Size = new System.Drawing.Size(120, 20);
-            this.tbUserLabel2.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 301, VDAddr = 0 } };
+            this.tbUserLabel2.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] { new TELTANEX.VALRIBEX.Controls.StateVariableItem { NodeAddr = 0, NubID = 0, ObjectAddrStr = "0.0.0", ParamID = 303, VDAddr = 0 } };
             this.tbUserLabel2.TabIndex = 10;
             this.tbUserLabel2.Text = "abcdefghijklmnopqrstuvwxyzABCDEF";
             this.tbUserLabel2.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
