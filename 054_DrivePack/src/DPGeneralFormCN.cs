@@ -285,9 +285,9 @@ namespace DrivePack
 					//**************Start Locations for DRADETIA DP**************//
 				else
 				{
-					// Without the CobraNet box, the DP button moves into the alternate filters
-					// slot, so the two panels overlap at the same location.
-					pnlDPButton.Location = pnlAlternateFilters.Location;
+					// Without the CobraNet box, the DP button sits 5 pixels below the alternate
+					// filters panel.
+					pnlDPButton.Top = pnlAlternateFilters.Bottom + 5;
 					pnlBackground.Height = pnlDPButton.Bottom + 5; 
 				}
 			}
