@@ -211,7 +211,7 @@ namespace DrivePack
             TELTANEX.VALRIBEX.Controls.SVEle hiFaderElement = new TELTANEX.VALRIBEX.Controls.SVEle();
             hiFaderElement.Color = System.Drawing.Color.White;
             hiFaderElement.Max = "6dB";
-            hiFaderElement.Min = "-6dB";
+            hiFaderElement.Min = "-12dB";
             hiFaderElement.Node = ((ushort)(0));
             hiFaderElement.NubIdx = ((ushort)(0));
             hiFaderElement.Object = "0.0.0";
