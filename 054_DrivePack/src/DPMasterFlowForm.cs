@@ -147,16 +147,16 @@ namespace DrivePack
                 }
 
                 //use this node to get icon from.
-                node = _NodeList[ocFlag].GetNode();
+                node = _NodeList[ocFlag].GetNode() ?? vNode;
 
                 DRADETIAUtils.AssignDRADETIAIconToForm(this, node);
 
                 // Substring(10, ...) takes the text after the first ten characters of the active
-                // form's ToString up to the first ", ". It throws ArgumentOutOfRangeException if
-                // no ", " is found, or if it sits before index 10, because the length goes
-                // negative. It throws NullReferenceException when no form of this application is
-                // active.
-                if (System.Windows.Forms.Form.ActiveForm.ToString().Substring(10, System.Windows.Forms.Form.ActiveForm.ToString().IndexOf(", ") - 10)
+                // form's ToString up to the first ", ". When no form of this application is
+                // active, or no ", " is found at or after index 10, the like-type test runs directly.
+                if (System.Windows.Forms.Form.ActiveForm == null ||
+                    System.Windows.Forms.Form.ActiveForm.ToString().IndexOf(", ") < 10 ||
+                    System.Windows.Forms.Form.ActiveForm.ToString().Substring(10, System.Windows.Forms.Form.ActiveForm.ToString().IndexOf(", ") - 10)
                     == "DPMasterVT4880AN" ||
                     System.Windows.Forms.Form.ActiveForm.ToString().Substring(10, System.Windows.Forms.Form.ActiveForm.ToString().IndexOf(", ") - 10)
                     == "DPMasterVT4880CN" ||
