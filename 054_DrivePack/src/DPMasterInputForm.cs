@@ -19,7 +19,7 @@ namespace DrivePack
 
         private Node node;
         /// <summary>
-        /// Index in _NodeList of the node this form uses, or 0 when no node has CobraNet.
+        /// Index in _NodeList of the node this form uses, or of the first valid node when no node has CobraNet.
         /// </summary>
         private int cnFlag;
         private System.ComponentModel.IContainer components;
@@ -52,14 +52,17 @@ namespace DrivePack
                     slInFader.ExtendedSensitivity = FaderHotSpot.UpArrowFirst;
 
                 bool cnFound = false;
-                // Picks the first node in the list that has CobraNet. If none has it, cnFlag stays
-                // 0 and the first entry is used. The cnFlag == 0 test lets a match at index 0 end
+                int firstValid = -1;
+                // Picks the first node in the list that has CobraNet. If none has it, the first
+                // entry with a valid node is used. The cnFlag == 0 test lets a match at index 0 end
                 // the search the same way as a later match.
                 for (int i = 0; i < _NodeList.Count; i++)
                 {
                     node = _NodeList[i].GetNode();
                     if (node != null)
                     {
+                        if (firstValid < 0)
+                            firstValid = i;
                         if ((node as DrivePackBase).IsCobraNet && (cnFlag == 0) && !cnFound)
                         {
                             cnFlag = i;
@@ -70,6 +73,8 @@ namespace DrivePack
                 // The loop leaves node set to the last non-null entry, so it must be reassigned
                 // here. Everything after this point works from this node, including the
                 // unsubscribe in DPInputForm_Closed.
+                if (!cnFound)
+                    cnFlag = firstValid;
                 node = _NodeList[cnFlag].GetNode();
                 DRADETIAUtils.AssignDRADETIAIconToForm(this, node);
                 this.Text = "Input Routing";
