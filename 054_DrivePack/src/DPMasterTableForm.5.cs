@@ -266,12 +266,12 @@ namespace DrivePack
 				for (int filter = 0; filter < 8; filter++) {
 					int filterStartSVID = start + filter*5;
 					for (int i = 0; i < 5; i++) {
-						// Reads come from the shared node, not tmpNode, so the backup reflects
-						// whichever node was last assigned.
-						restoreArray[filter][i] = node.NodeManager.StateVariables[(ushort)(filterStartSVID+i)].UnitValue;
+						// Reads come from tmpNode, the first valid node, so the backup always
+						// reflects the same device.
+						restoreArray[filter][i] = tmpNode.NodeManager.StateVariables[(ushort)(filterStartSVID+i)].UnitValue;
 					}
 					// Entry 5 of each row holds that filter's crossover slope.
-					restoreArray[filter][5] = node.NodeManager.StateVariables[(ushort)(xoverFreq+filter)].UnitValue; // Xover filter curve restore
+					restoreArray[filter][5] = tmpNode.NodeManager.StateVariables[(ushort)(xoverFreq+filter)].UnitValue; // Xover filter curve restore
 				}
 				
 				AllFiltersDefault();
@@ -347,12 +347,15 @@ namespace DrivePack
 					
 					// Values go back in SV order: bypass, Q, gain frequency, gain, type, then the
 					// crossover slope.
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID, restoreArray[filter][0]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 1, restoreArray[filter][1]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 2, restoreArray[filter][2]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 3, restoreArray[filter][3]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 4, restoreArray[filter][4]);
-					CrownUtils.UpdateSVIDValue(node, xoverFreq + filter, restoreArray[filter][5]); // Xover curve restore
+					for (int nodeIndex = 0; nodeIndex < _NodeList.Count; nodeIndex++) {
+						Node restoreNode = _NodeList[nodeIndex].GetNode();
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID, restoreArray[filter][0]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 1, restoreArray[filter][1]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 2, restoreArray[filter][2]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 3, restoreArray[filter][3]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 4, restoreArray[filter][4]);
+						CrownUtils.UpdateSVIDValue(restoreNode, xoverFreq + filter, restoreArray[filter][5]); // Xover curve restore
+					}
 				}
 				
 				// Clearing the bank makes a backup usable once; the next flatten saves a fresh
