@@ -741,7 +741,7 @@ namespace DrivePack
 			this.teltaNexLabel92.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
 			this.teltaNexLabel92.TabIndex = 78;
 			this.teltaNexLabel92.TabStop = false;
-			this.teltaNexLabel92.Text = "Peak OutputLimiter";
+			this.teltaNexLabel92.Text = "RMS Output Power Limiter";
 			this.teltaNexLabel92.ToolTipText = null;
 			// 
 			// teltaNexLabel72
