@@ -697,6 +697,7 @@ namespace DrivePack
             this.cbLFEQ4Type.MouseEnter += new System.EventHandler (this.MouseEnter);
             this.cbLFEQ4Type.Leave += new System.EventHandler (this.MouseLeave);
             this.cbLFEQ4Type.Enter += new System.EventHandler (this.MouseEnter);
+            this.cbLFEQ4Type.SelectedIndexChanged += new System.EventHandler (this.cbLFEQ4Type_SelectedIndexChanged);
             // 
             // cbLFEQ3Type
             // 
