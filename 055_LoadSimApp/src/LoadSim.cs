@@ -546,11 +546,12 @@ namespace LoadSimApp
 
         private void _botDriver_Elapsed(object sender, ElapsedEventArgs e)
         {
+            System.Timers.Timer driver = (System.Timers.Timer)sender;
         	// The timer is stopped for the whole pass, so a slow pass is never overlapped by the
         	// next Elapsed event. It restarts about 50 ms after the pass ends.
-        	lock (_nodeBotDriver)
+        	lock (driver)
             {
-                _nodeBotDriver.Stop();
+                driver.Stop();
             }
 
             try
@@ -568,12 +569,14 @@ namespace LoadSimApp
                 TeltaNexLog.Log(0, logType.eError, logCategory.eException, logPriority.eMedium, DateTime.Now, "nodeBot.DoStateMachine()", ex.ToString());
             }
 
-            // Restarts even after a failed pass, so one bad bot does not stop all bots.
-            lock (_nodeBotDriver)
+            // While networking runs, restarts even after a failed pass, so one bad bot does not
+            // stop all bots.
+            lock (driver)
             {
                 try
                 {
-                    _nodeBotDriver.Start();
+                    if (_networkingStarted)
+                        driver.Start();
                 }
                 catch (Exception ex)
                 {
@@ -1212,6 +1215,10 @@ namespace LoadSimApp
 				_router.CloseAllConnections();
 				// ... Stop...				
 				_networkingStarted = false;
+				lock (_nodeBotDriver)
+				{
+					_nodeBotDriver.Stop();
+				}
 				if (NetworkingStopped != null)
 					NetworkingStopped();
 
