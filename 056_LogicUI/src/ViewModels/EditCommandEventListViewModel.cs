@@ -40,6 +40,8 @@ namespace LogicUI.ViewModels
         public void OKButtonClicked()
         {
             var val = MakeValueClone(_lstBindingList);
+            if (val == null)
+                return;
             _property.PropertyValue = val;
             TryClose();
         }
@@ -49,8 +51,10 @@ namespace LogicUI.ViewModels
             var dct = new Dictionary<int, SerialValue>();
             foreach (var serialValue in valueCollection)
             {
-                // Keys come from each row's Input, so two rows with the same Input make Add throw
+                // Keys come from each row's Input, so two rows with the same Input give no clone
                 // and the property keeps its old value.
+                if (dct.ContainsKey((int) serialValue.Input))
+                    return null;
                 dct.Add((int) serialValue.Input, new SerialValue(serialValue));
             }
             return dct;
