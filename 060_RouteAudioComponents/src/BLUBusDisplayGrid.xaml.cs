@@ -161,9 +161,9 @@ namespace RouteAudioComponents
 				doc.LoadXml(xmlString);
 				var removeNodes = doc.SelectNodes("/xamDataPresenter/fieldLayouts/fieldLayout/fields/field");
 
-				// SelectNodes returns a snapshot list, so removing its nodes while looping over it
+				// The selected nodes are copied into a list first, so removing them while looping over it
 				// skips no entries.
-				foreach (XmlNode node in removeNodes)
+				foreach (XmlNode node in removeNodes.Cast<XmlNode>().ToList())
 				{
 					node.ParentNode.RemoveChild(node);
 				}
