@@ -126,9 +126,10 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
 
             catch (Exception ex)
             {
-                // Unlike the other readers, this one logs and does not throw. val and c are left
-                // as they were when the failure happened, so callers get no overrun exception.
+                // This reader logs the failure and then, like the other readers, rethrows it as
+                // ArrayOverrunException with the original exception as its inner exception.
                 TeltaNexLog.Log(0, logType.Auto, logCategory.Internal, logPriority.High, DateTime.Now, "FromByteArray(string)", ex.Message);
+                throw new ArrayOverrunException(String.Format("Array Overrun in FromByteArray: array.length = {0}  c = {1}", array == null ? 0 : array.Length, c), ex);
             }
         }
     }
