@@ -31,10 +31,7 @@ namespace TELTANEX.VALRIBEX.Storage.AVB
             TPSTxKey other = obj as TPSTxKey;
             if (other != null)
             {
-                if (this.StreamID.Equals(other.StreamID))
-                {
-                    return 1;
-                }
+                return string.CompareOrdinal(this.StreamID, other.StreamID);
             }
             return 0;
         }
