@@ -50,8 +50,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </returns>
         public override bool GetDataPresent(string format)
         {
-            // The string comparison is exact and case-sensitive. A true result for the full type
-            // name does not mean GetData will return anything for that name.
+            // The string comparison is exact and case-sensitive.
             if (format == "Node" || format == "TELTANEX.VALRIBEX.Storage.Node")
                 return true;
             else
@@ -95,9 +94,9 @@ namespace TELTANEX.VALRIBEX.Storage
         /// </returns>
         public override object GetData(string format)
         {
-            // Only "Node" returns data, and it is the live internal list, so changes made by the
-            // receiver change this object. The full type name returns null.
-            if (format == "Node")
+            // "Node" and the full type name return data, and it is the live internal list, so
+            // changes made by the receiver change this object.
+            if (format == "Node" || format == "TELTANEX.VALRIBEX.Storage.Node")
                 return _nodes;
             else
                 return null;
