@@ -36,20 +36,23 @@ namespace TELTANEX.VALRIBEX.Storage
             VirtualDevice temp = VirtualDeviceFactory(0);
             if (temp != null)
                 VirtualDevices.Add(temp);
-            // Only this constructor assigns a venue ID; each new panel gets its own GUID.
+            // Each new panel gets its own venue GUID.
             VenueInfoId = Guid.NewGuid();
         }
 
         public RockerPanel(ushort address, bool online, IQMessaging msg, XmlTextReader r)
             :
             base(address, online, msg, r)
-        { }
+        {
+            VenueInfoId = Guid.NewGuid();
+        }
 
         public RockerPanel(ushort address, bool online, IQMessaging msg, XmlTextReader r, ProductInfo pi)
             :
             base(address, online, msg, r)
         {
             ProductInfo = pi;
+            VenueInfoId = Guid.NewGuid();
         }
 
         public override void Dispose()
