@@ -33,13 +33,16 @@ namespace TELTANEX.VALRIBEX.Storage
         public RockerPanelII(ushort address, bool online, IQMessaging msg, XmlTextReader r)
             :
             base(address, online, msg, r)
-        { }
+        {
+            VenueInfoId = Guid.NewGuid();
+        }
 
         public RockerPanelII(ushort address, bool online, IQMessaging msg, XmlTextReader r, ProductInfo pi)
             :
             base(address, online, msg, r)
         {
             ProductInfo = pi;
+            VenueInfoId = Guid.NewGuid();
         }
 
         public override void Dispose()
