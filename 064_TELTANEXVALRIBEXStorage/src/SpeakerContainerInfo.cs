@@ -44,9 +44,8 @@ namespace TELTANEX.VALRIBEX.Storage
 
         public override int GetHashCode()
         {
-            // Packs NodeID into the upper 16 bits and ContainerID into the lower 16, e.g. node 3,
-            // container 5 gives 196613.
-            return NodeID << 16 | ContainerID;
+            // Uses NodeID alone, matching Equals, which compares entries by NodeID only.
+            return NodeID;
         }
 
         public override string ToString()
