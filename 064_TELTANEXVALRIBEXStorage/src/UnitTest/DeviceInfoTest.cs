@@ -44,11 +44,11 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
 				File.WriteAllText(fileName, pInfoStr);
 				DeviceInfo devInfo = DeviceInfoHelpers.ReadDeviceInfo(fileName);
 				XElement outInfo = devInfo.ToXml();
-				// Removing every word character leaves only the markup and whitespace, so the
-				// structure can be compared without the text.
-				string inputInfoNoText = Regex.Replace(pInfoStr, @"\w+", String.Empty);
-				string outputInfoNoText = Regex.Replace(outInfo.Value, @"\w+", String.Empty);
-				Assert.AreEqual(0, inputInfoNoText.CompareTo(inputInfoNoText));
+				// Removing every word and whitespace character leaves only the markup, so the
+				// structure can be compared without the text or the indentation.
+				string inputInfoNoText = Regex.Replace(pInfoStr, @"[\w\s]+", String.Empty);
+				string outputInfoNoText = Regex.Replace(outInfo.ToString(), @"[\w\s]+", String.Empty);
+				Assert.AreEqual(0, inputInfoNoText.CompareTo(outputInfoNoText));
 		  }
 
 		  [Test]
