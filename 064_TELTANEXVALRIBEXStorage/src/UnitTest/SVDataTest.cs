@@ -34,6 +34,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
         /// Every field is set away from its default value, so a field the copy constructor fails to
         /// copy shows up as a mismatch.
         /// </summary>
+        [Test]
         public void CopyConstructorTest()
         {
             ISVData source = new SVLoadedData();
@@ -118,6 +119,7 @@ namespace TELTANEX.VALRIBEX.Storage.UnitTest
             Assert.AreEqual(typeof(string), _data.DefaultValue.GetType());
         }
 
+        [Test]
         public void DBDataTest()
         {
             _data = new SVDataBaseData();
