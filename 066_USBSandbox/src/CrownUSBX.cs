@@ -322,10 +322,6 @@ namespace USBSandbox
 			else {
 				packet.Header.Flags.SessionNumber = false;
 			}
-			if (packet.Header.Flags.Guaranteed && packetSize >= 1400L) {
-				// Guaranteed messages shouldn't be too long
-				packet.Header.Flags.Guaranteed = false;
-			}
 			localNode.ForwardPacket(packet);
 		}
 
