@@ -131,7 +131,7 @@ namespace USBSandbox
 				Console.Write ("{0}", ret);
 			}
 			Console.Write ("Joining send thread...");
-			if (!sendThread.Join (2000)) {
+			if (Thread.CurrentThread != sendThread && !sendThread.Join (2000)) {
 				Console.Write ("!");
 				sendThread.Abort ();
 			}
@@ -197,13 +197,13 @@ namespace USBSandbox
 						DebugConsole.WriteLine ("Failed to parse control pipe message.");
 						dump (buf);
 					} else {
-						// An idle report jumps to the loop condition without sleeping, so idle
-						// reports never end the wait.
-						if (cpm.CtrlType == ControlPipeMessageType.IQUSB_IDLE)
-							continue;
-
+						// An idle report falls through to the sleep below, so idle
+						// reports never end the wait early.
+						if (cpm.CtrlType != ControlPipeMessageType.IQUSB_IDLE)
+							break;
 					}
-					break;
+					if (cpm == null)
+						break;
 				} else if (ret < 0) {
 					DebugConsole.WriteLine ("Error reading control message.  Got {0}, expected {1}", ret, maxPacketSize);
 				}
