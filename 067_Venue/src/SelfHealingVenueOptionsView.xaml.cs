@@ -10,6 +10,7 @@ namespace Venue
         /// </summary>
         public SelfHealingVenueOptionsView()
         {
+            InitializeComponent();
         }
     }
 }
