@@ -51,9 +51,12 @@ namespace Explorer
 
                 // The link and its linking device are saved right after creation, so redo can
                 // rebuild them after an undo has removed them.
-                SaveLink(linkCreated);
-                // Throws if the created link is null, even though null is checked below.
-                SaveLinkingVD(((IExplorerLinkModel)linkCreated.Model).OwningDevice);
+                if (linkCreated != null)
+                {
+                    SaveLink(linkCreated);
+                    // Saved only when a link was created; a null link is reported below.
+                    SaveLinkingVD(((IExplorerLinkModel)linkCreated.Model).OwningDevice);
+                }
             }
             else
             {// Subsequent times that a link creation is executed.
