@@ -193,7 +193,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // An unexpected operation type marks the caller's frame as ERROR through the
                     // ref parameter.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 
@@ -235,7 +235,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                     break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 
