@@ -129,7 +129,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Any other operation type on this index is marked as an error on the
                         // frame passed by reference, so the caller sees it rejected.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -178,7 +178,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 case LAYER2.OPERATIONTYPES.TIMEOUT:
                 default:
                     {
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
