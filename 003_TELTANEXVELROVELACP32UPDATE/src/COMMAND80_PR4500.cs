@@ -167,10 +167,9 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                     break;
                 default:
-                    // Any other operation type is marked as an error reply; only the upper four
-                    // bits of ot are tested on the way in, but the plain value is written back
-                    // unshifted.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR_RESPOND;
+                    // Any other operation type is marked as an error reply, written back in the
+                    // upper four bits of ot, where it is tested on the way in.
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR_RESPOND << 4);
                     break;
             }
         }
@@ -207,7 +206,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     break;
 
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR_RESPOND;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR_RESPOND << 4);
                     break;
             }
         }
@@ -241,7 +240,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                     break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR_RESPOND;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR_RESPOND << 4);
                     break;
             }
         }
