@@ -201,7 +201,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     // Any other operation type writes ERROR back into the caller's frame through
                     // the ref parameter. The full byte becomes the type value itself, not that
                     // value shifted into the high nibble.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 
@@ -247,7 +247,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                     break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 
