@@ -115,7 +115,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
                 default: //invalid answer
                     // An unexpected operation type is rewritten to ERROR in the caller's frame.
                     // The ref parameter lets the caller see the change.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
@@ -141,7 +141,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
                     }
                     break;
                 default: //invalid answer
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
@@ -167,7 +167,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
                     }
                     break;
                 default: //invalid answer
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
