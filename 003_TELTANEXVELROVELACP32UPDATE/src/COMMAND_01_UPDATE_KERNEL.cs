@@ -250,7 +250,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                 default:
                     // Nicht möglicher Opcode aus der Eingangsrichtung D-->M 
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
@@ -303,7 +303,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                 default:
                     // Nicht möglicher Opcode aus der Eingangsrichtung D-->M 
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
@@ -364,7 +364,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                 default:
                     // Nicht möglicher Opcode aus der Eingangsrichtung D-->M 
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
         }
