@@ -130,7 +130,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Unknown operation types are rewritten to an error response on the caller's
                     // frame; no event is raised.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
@@ -167,7 +167,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 	                    }
                 break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
