@@ -135,7 +135,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Any other operation type is marked as an error response by rewriting ot
                     // through the ref parameter; no event is raised.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
@@ -174,7 +174,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 	                    }
                 break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
