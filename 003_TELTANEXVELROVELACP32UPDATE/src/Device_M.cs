@@ -252,7 +252,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Unsupported operation types are turned into an error reply by rewriting ot
                     // in place. The caller sees the change because pl2 is passed by ref.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR_G;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR_G << 4);
                     break;
             }
         }
@@ -300,7 +300,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 case LAYER2.OPERATIONTYPES.FORCE_SETGET_G:
                 case LAYER2.OPERATIONTYPES.EVENT_G:
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR_G;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR_G << 4);
                     break;
             }
         }
