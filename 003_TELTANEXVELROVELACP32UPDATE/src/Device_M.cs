@@ -179,8 +179,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
             cmd_80_SPR4500 = new COMMAND80_SPR4500(this);
             cmd_80_RCT = new COMMAND80_RCT(this);
 
-            // Command2 is static, so every Device_M instance overwrites these two slots with
-            // handlers bound to itself. The last instance created wins for all instances.
+            // Each Device_M instance fills its own two slots with handlers bound to itself.
             Command2[0] = new ServiceFunction(FAMT_Pin);
             Command2[1] = new ServiceFunction(FAMT_DisplayBuffer);
 
@@ -485,7 +484,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 event_FWUpdate_Error(pl2);
         }
 
-        private static ServiceFunction[] Command2 = new ServiceFunction[2];
+        private ServiceFunction[] Command2 = new ServiceFunction[2];
 
         private string _active_ProcDecoder_string = "";
 
