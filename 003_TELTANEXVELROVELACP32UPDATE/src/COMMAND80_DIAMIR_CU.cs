@@ -166,9 +166,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             Version += System.Convert.ToChar(pl2.data[i]).ToString();
                         }
                         // A dot goes in before the last two characters, so bytes 1 to 4 reading
-                        // "0123" give "01.23". Fewer than two text characters make the index
-                        // negative, and Insert throws.
-                        Version = Version.Insert(Version.Length - 2, ".");
+                        // "0123" give "01.23". Fewer than two text characters get no dot.
+                        if (Version.Length >= 2) Version = Version.Insert(Version.Length - 2, ".");
                         _FirmwareVersionText_Status(Version);
                     }
                     break;
