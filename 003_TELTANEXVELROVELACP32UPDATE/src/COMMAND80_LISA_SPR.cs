@@ -96,9 +96,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // A dot is placed before the last three characters, so "1023" becomes
-                            // "1.023"; a reply shorter than three bytes makes the index negative
-                            // and Insert throws.
-                            FirmwareVersion = FirmwareVersion.Insert((FirmwareVersion.Length - 3), ".");
+                            // "1.023"; a reply shorter than three bytes gets no dot.
+                            if (FirmwareVersion.Length >= 3) FirmwareVersion = FirmwareVersion.Insert((FirmwareVersion.Length - 3), ".");
                             event_FirmwareVersion_Status(FirmwareVersion);
                         }
 
