@@ -86,13 +86,12 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         #region PRIVATE MEMBER
 
         /// <summary>
-        /// The table is static, so every instance shares it, and each new instance rebinds its
-        /// slots to that instance's callbacks. Slots run 0 to MAX_INDEX, so the array length must
-        /// stay MAX_INDEX + 1.
+        /// Each instance holds its own table, bound to that instance's callbacks. Slots run 0 to
+        /// MAX_INDEX, so the array length must stay MAX_INDEX + 1.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         /// <summary>
-        /// Nothing sets this flag to true, so every constructor call refills the shared table.
+        /// Nothing sets this flag to true, so every constructor call fills the instance's table.
         /// </summary>
         private static bool _table_initialized = false;
 
@@ -169,9 +168,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             Version += System.Convert.ToChar(pl2.data[i]).ToString();
                         }
                         // A dot goes in before the last three characters, so "1234" becomes
-                        // "1.234". A payload shorter than three bytes gives a negative index, and
-                        // Insert throws.
-                        Version = Version.Insert(Version.Length - 3, ".");
+                        // "1.234". A payload shorter than three bytes gets no dot.
+                        if (Version.Length >= 3) Version = Version.Insert(Version.Length - 3, ".");
                         _FirmwareVersion_Status(Version);
                     }
                     break;
