@@ -43,10 +43,9 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
         }
 
         /// <summary>
-        /// The table is static, so every instance shares it. Its callbacks are bound to whichever
-        /// instance first ran InitCmdTable, and events on later instances never receive answers.
+        /// Each instance holds its own table, bound to that instance's callbacks.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
         public ServiceFunction[] Command_Table {
             get { return _Command_Table; }
         }
@@ -54,8 +53,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
         private static bool _table_initialized = false;
         public void InitCmdTable() {
 
-            // The flag is never set in the shown code, so each new instance clears and refills the
-            // shared table. The last instance constructed wins the bindings.
+            // The flag is never set in the shown code, so each new instance clears and refills its
+            // own table.
             if (!_table_initialized) {
 
                 // Every slot is nulled first, so unused indices never keep a stale callback.
@@ -89,9 +88,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE {
                             FirmwareVersion += System.Convert.ToChar(pl2.data[i]);
                         }
                         // Appends a dot before the last three characters, so a payload of "1234"
-                        // becomes "1.234". With fewer than three characters the index goes
-                        // negative and Insert throws.
-                        FirmwareVersion=FirmwareVersion.Insert(FirmwareVersion.Length - 3, ".");
+                        // becomes "1.234". Fewer than three characters get no dot.
+                        if (FirmwareVersion.Length >= 3) FirmwareVersion=FirmwareVersion.Insert(FirmwareVersion.Length - 3, ".");
                         event_FirmwareVersion_Status(FirmwareVersion);
                     }
                     break;
