@@ -102,8 +102,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // Puts a dot before the last two characters, e.g. "105" gives "1.05";
-                            // a reply of fewer than two bytes throws.
-                            fw = fw.Insert(fw.Length-2,".");
+                            // a reply of fewer than two bytes gets no dot.
+                            if (fw.Length >= 2) fw = fw.Insert(fw.Length-2,".");
 		                    event_FirmwareVersion_Status(fw);
 	                    }
                 break;
