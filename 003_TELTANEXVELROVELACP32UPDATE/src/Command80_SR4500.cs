@@ -106,9 +106,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // Puts a dot before the last two characters, so "123" becomes "1.23";
-                            // fewer than two characters makes Insert throw
-                            // ArgumentOutOfRangeException.
-                            fw = fw.Insert(fw.Length-2, ".");
+                            // fewer than two characters get no dot.
+                            if (fw.Length >= 2) fw = fw.Insert(fw.Length-2, ".");
 		                    event_FirmwareVersionText_Status(fw);
 	                    }
                 break;
