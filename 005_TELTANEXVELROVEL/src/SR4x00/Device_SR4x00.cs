@@ -1097,10 +1097,10 @@ namespace TELTANEX.VELROVEL.SR4x00
               }
             }
 
-            // Only the first version returned for each variant is ever compared. A mismatch leaves
-            // the version loop here, and a match leaves it at the break below.
+            // A mismatch goes on to the next version of the variant, and a match leaves the
+            // version loop at the break below.
             if (tmpbool == false)
-              break;
+              continue;
 
             if (DeviceType == enumDeviceType.SR40x0) // convert Variantinfo for SR400 back to human readable
               preset.BandVariant = VELROVELUtils.ConvertToSR4000BandVariant(Variant);
