@@ -227,7 +227,7 @@ namespace HiQnetLib.Packet
         public long PackToIsInfo(Stream mem)
         {
             long start = mem.Position;
-            EndianBinaryWriter writer = new EndianBinaryWriter(EndianBitConverter.Big, mem);
+            EndianBinaryWriter writer = new EndianBinaryWriter(EndianBitConverter.Big, mem, System.Text.Encoding.BigEndianUnicode);
             writer.Write(ID);
             writer.Write((byte)DataType);
             switch (DataType)
