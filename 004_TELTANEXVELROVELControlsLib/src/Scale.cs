@@ -165,6 +165,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
             }
             set
             {
+                List<int> parsedTicks;
+                AddStringsToList(value, out parsedTicks);
                 m_ticksValues = value;
                 if (m_ticksList == null)
                 {
@@ -174,7 +176,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                 {
                     m_ticksList.Clear();
                 }
-                AddStringsToList(m_ticksValues, out m_ticksList);
+                m_ticksList = parsedTicks;
                 this.InvalidateEx();
             }
         }
