@@ -133,7 +133,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
             VELROVELVirtualDevice vd = obj.Parent as VELROVELVirtualDevice;
             // An offline device shows mute as on. The IsEnabled assignment goes through the
             // override above, which also disables the button for an offline device.
-            if (vd != null && vd.Devices[0] != null && !vd.Devices[0].IsOnline)
+            if (vd != null && vd.Devices.Count > 0 && vd.Devices[0] != null && !vd.Devices[0].IsOnline)
             {
                 this.IsOn = true;
                 this.IsEnabled = false;
@@ -158,7 +158,7 @@ namespace TELTANEX.VELROVEL.ControlsLib
                 return;
 
             VD_SR4x00 sr = svAF.ParentObject.Parent as VD_SR4x00;
-            VELROVELDevice dev = sr.Devices[0];
+            VELROVELDevice dev = sr.Devices.Count > 0 ? sr.Devices[0] : null;
             if (dev == null)
             {
                 return;
@@ -178,8 +178,8 @@ namespace TELTANEX.VELROVEL.ControlsLib
                 return;
 
 
-            // Any one of the three mute flags shows the button as on.
-            if (svRF.Flag_SquelchMute || svRF.Flag_TCSQMute || svAF.Flag_AudioMute)
+            // ForceMute or any one of the three mute flags shows the button as on.
+            if (m_forceMute || svRF.Flag_SquelchMute || svRF.Flag_TCSQMute || svAF.Flag_AudioMute)
             {
                 this.IsOn = true;
             }
