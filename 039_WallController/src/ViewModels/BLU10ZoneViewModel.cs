@@ -44,16 +44,17 @@ namespace WallController.ViewModels
             // Set here because the base constructor calls CreateGrids before this class's
             // constructor body assigns _blu10Device.
             _blu10Device = _wallController as IBLU10Device;
+            List<GridViewModel> grids = new List<GridViewModel>();
             foreach (IBLU10GridInfo gridInfo in infos)
             {
                 // The page-number grid gets its own grid view model. All other grids use the
                 // generic one.
                 if (gridInfo.GridName.Equals(BLU10Grids.PageZoneNumber))
-                    _grids.Add(new BLU10PageGridViewModel(_blu10Device, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
+                    grids.Add(new BLU10PageGridViewModel(_blu10Device, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
                 else
-                    _grids.Add(new GridViewModel(_wallController, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
+                    grids.Add(new GridViewModel(_wallController, _stateMachine, _windowGovernor, _zoneIndex, gridInfo, _selectionService));
             }
-            Grids = _grids;
+            Grids = grids;
         }
 
         public override string ZoneName
