@@ -590,9 +590,11 @@ namespace Shell
                 var scheduler = _schedulerIO;
                 venueReader.ReadScheduler(ref scheduler);
                 venueReader.ReadVenueView();
-                // This replaces the window-set list with the file's. Only the first set is
-                // reopened.
+                // This replaces the window-set list with the file's, or with a fresh "Window Set 1"
+                // list when the file holds none. Only the first set is reopened.
                 _openedWindows = venueReader.ReadOpenedWindows();
+                if (_openedWindows == null || _openedWindows.Count == 0)
+                    InitOpenedWindows();
                
                 IList<IVenueObject> deviceGroups = new List<IVenueObject>();
                 venueReader.ReadDeviceGroups(ref deviceGroups);
