@@ -63,6 +63,7 @@ namespace Shell
         private readonly ILogEvents _logEvents;
 
         private string _currentVenueFileName;
+        private string _venueTempFileName;
         private IVenueViewModel _venueSurface;
         private System.Windows.Forms.Timer _rulesEngineTimer;
         private List<FormStateCollection> _openedWindows;
@@ -277,8 +278,7 @@ namespace Shell
             bool result = false;
             using (new WaitCursor())
             {
-                // Stored before writing so CancelWritingAndDeleteFile targets this file even while
-                // the write is in progress.
+                // The target name is stored before writing.
                 _currentVenueFileName = fileName;
                 result = WriteVenueFile(fileName);
             }
@@ -291,11 +291,11 @@ namespace Shell
         public void CancelWritingAndDeleteFile()
         {
             // Only valid after a write has created _venueWriter. It closes the writer before
-            // deleting, and deletes the file named by the last Write call.
+            // deleting, and deletes the temporary file the last Write call was writing.
             _venueWriter.Close();
-            if (File.Exists(_currentVenueFileName))
+            if (File.Exists(_venueTempFileName))
             {
-                File.Delete(_currentVenueFileName);
+                File.Delete(_venueTempFileName);
             }
         }
 
@@ -337,7 +337,7 @@ namespace Shell
                 return false;
             }
 
-            string tempFileName = Path.GetTempFileName();
+            string tempFileName = _venueTempFileName = Path.GetTempFileName();
 
             bool result = false;
 
@@ -347,7 +347,7 @@ namespace Shell
                 // The count is taken before the window set is refreshed, so it uses the number of
                 // window sets held before saving.
                 int count = GetVenueEntryCount();
-                _venueWriter = _fileFactory.CreateFileWriter(venueFileName, count) as VenueFileWriter;
+                _venueWriter = _fileFactory.CreateFileWriter(tempFileName, count) as VenueFileWriter;
                 _venueWriter.WriteVenueHeader();
                 _venueWriter.WriteVenueRecalls();
                 _venueWriter.WriteAccessControl();
@@ -416,6 +416,10 @@ namespace Shell
                     {
                         _venueWriter.Close();
                         _fileFactory.Release(_venueWriter);
+                        if (result)
+                        {
+                            File.Copy(tempFileName, venueFileName, true);
+                        }
                     }
                 }
                 catch (Exception e)
@@ -430,14 +434,15 @@ namespace Shell
                     sb.Append(Environment.NewLine);
                     sb.Append(e.ToString());
                     _logEvents.Log(0, LogType.Operational, LogCategory.System, LogPriority.High, DateTime.Now, "Save", sb.ToString());
-                    // Reached only when closing or releasing the writer throws. The written file
-                    // cannot be relied on then, so it is deleted and the save reports false even
-                    // if every section was written.
-                    if (File.Exists(venueFileName))
-                    {
-                        File.Delete(venueFileName);
-                    }
+                    // Reached only when closing or releasing the writer, or replacing the target,
+                    // throws. The save then reports false even if every section was written.
                     result = false;
+                }
+
+                // The temporary file is always deleted; the target is replaced only by a whole save.
+                if (File.Exists(tempFileName))
+                {
+                    File.Delete(tempFileName);
                 }
             }
             
