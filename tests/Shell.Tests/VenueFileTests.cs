@@ -259,6 +259,28 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// A save that stops part way (the venue recalls can't be read) reports Aborted and leaves the file saved
+        /// before as it was. WriteVenueFile is called as Write calls it, past Write's wait cursor (WPF).
+        /// </summary>
+        [Test]
+        public void ASaveThatStopsPartWayLeavesThePreviousFileAsItWas()
+        {
+            File.WriteAllText(_path, "the venue saved before");
+            var recalls = new Mock<TELTANEX.VALRIBEX.Storage.Interfaces.IVenuePresetRecall>();
+            recalls.Setup(r => r.GetVenuePresetCollection()).Throws(new InvalidOperationException("stops here"));
+            var files = new Mock<IFileFactory>();
+            files.Setup(f => f.CreateFileWriter(It.IsAny<string>(), It.IsAny<int>()))
+                .Returns((string name, int entries) => Make<VenueFileWriter>(name, entries, recalls.Object));
+            var io = Make<VenueFileIO>(files.Object, Make<CleanupDependencies>(_masterPanels), _masterPanels);
+            io.Items = new BindableCollection<IScreen>();
+
+            object result = typeof(VenueFileIO).GetMethod("WriteVenueFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(io, new object[] { _path });
+
+            Assert.AreEqual(FileOperationResult.Aborted, result);
+            Assert.AreEqual("the venue saved before", File.ReadAllText(_path));
+        }
+
+        /// <summary>
         /// A rack holding a device, and an operator denied Save and given one custom panel, come back as they were
         /// saved: the rack into the node collection manager with the device in it, the denied function and the panel.
         /// It is read as a new run of the program reads it, with the device keys' table empty.
