@@ -210,7 +210,7 @@ namespace DrivePack
             this.teltaNexLabel91.StateVariableItems = __mcTemp__7;
             this.teltaNexLabel91.TabIndex = 78;
             this.teltaNexLabel91.TabStop = false;
-            this.teltaNexLabel91.Text = "Peak OutputLimiter";
+            this.teltaNexLabel91.Text = "RMS Output Power Limiter";
             this.teltaNexLabel91.ToolTipText = null;
             this.teltaNexLabel76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.teltaNexLabel76.ForeColor = System.Drawing.SystemColors.ControlText;
