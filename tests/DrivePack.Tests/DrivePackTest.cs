@@ -576,5 +576,44 @@ namespace DrivePack.Tests
             mouseDown.Invoke(spinner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, spinner.Width - 2, 2, 0) });
             Assert.Greater(freq.UnitValue, 1000.0);
         }
+
+        /// <summary>
+        /// The master table (form 67) over two devices: All Filters Default flattens the low
+        /// band on both, and Restore puts each device's value back.
+        /// </summary>
+        [Test]
+        public void MasterTableFlattensAndRestoresEveryDevice()
+        {
+            var nodes = new[] { "Speaker 1", "Speaker 2" }.Select(n => (Node)NodeCollectionManager.Instance.CreateProduct(n, "VT4888DP-AN", 0, null)).ToList();
+            var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
+            _plugins.Show(master);
+            var table = _plugins.Show((DPMasterTableForm)master.FormFactory(new FormId(0, 0, 67)));
+            StateVariable[] qs = nodes.Select(n => n.NodeManager.StateVariables[5301]).ToArray();
+            foreach (StateVariable sv in qs)
+            {
+                sv.SetValue(null, 500.0);
+            }
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(table.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 1000.0, 1000.0 }, qs.Select(sv => sv.UnitValue).ToArray());
+            click.Invoke(table.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
+            Assert.AreEqual(new[] { 500.0, 500.0 }, qs.Select(sv => sv.UnitValue).ToArray());
+        }
+
+        /// <summary>
+        /// The master flow and input windows of a one-output group whose first device has left
+        /// the venue open over the device that is still there.
+        /// </summary>
+        [Test]
+        public void MasterFlowAndInputOpenWhenTheFirstDeviceIsGone()
+        {
+            Node node = (Node)NodeCollectionManager.Instance.CreateProduct("Speaker 1", "VT4882DP-AN", 0, null);
+            var nodes = new List<PanelNode> { new PanelNode(0x7FFF, node.ClassID, node.ClassName), new PanelNode(node) };
+            var flow = _plugins.Show(new DPMasterFlowForm(nodes));
+            Assert.AreEqual(node.ClassName, Find<Control>(flow, "lblModelName").Text);
+            var input = _plugins.Show(new DPMasterInputForm(nodes));
+            Find<TeltaNexSVControl>(input, "slInFader").SVValue = -20.0;
+            Assert.AreEqual(-20.0, node.NodeManager.StateVariables[JBLSVIDs.InputFader].UnitValue);
+        }
     }
 }
