@@ -128,6 +128,7 @@ namespace DPDA
         protected override void OnClosed(EventArgs e)
         {
             disposeHelpEvents();
+            Utilities.QBandwidthConversion.QBandwidthCovertEvent -= ConvertingInputEQQBandwidth;
             base.OnClosed(e);
         }
     }
