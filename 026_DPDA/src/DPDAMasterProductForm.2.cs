@@ -69,6 +69,7 @@ namespace DPDA
 
         protected override void Dispose(bool disposing)
         {
+            Utilities.QBandwidthConversion.QBandwidthCovertEvent -= new Utilities.QBandwidthConvertHandler(ConvertingSiggenQBandwidth);
             if (disposing && components != null)
             {
                 components.Dispose();
