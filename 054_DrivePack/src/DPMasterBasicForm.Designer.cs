@@ -163,7 +163,7 @@ namespace DrivePack
             this.slLoFader.DrawControlHalo = false;
             sVEle1.Color = System.Drawing.Color.White;
             sVEle1.Max = "6dB";
-            sVEle1.Min = "-6dB";
+            sVEle1.Min = "-12dB";
             sVEle1.Node = ((ushort)(0));
             sVEle1.NubIdx = ((ushort)(0));
             sVEle1.Object = "0.0.0";
@@ -725,7 +725,7 @@ namespace DrivePack
             this.slMidFader.DrawControlHalo = false;
             sVEle2.Color = System.Drawing.Color.White;
             sVEle2.Max = "6dB";
-            sVEle2.Min = "-6dB";
+            sVEle2.Min = "-12dB";
             sVEle2.Node = ((ushort)(0));
             sVEle2.NubIdx = ((ushort)(0));
             sVEle2.Object = "0.0.0";
