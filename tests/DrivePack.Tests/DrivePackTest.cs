@@ -588,16 +588,16 @@ namespace DrivePack.Tests
             var master = new DPMasterVT4888AN(nodes.Select(n => new PanelNode(n)).ToList());
             _plugins.Show(master);
             var table = _plugins.Show((DPMasterTableForm)master.FormFactory(new FormId(0, 0, 67)));
-            StateVariable[] qs = nodes.Select(n => n.NodeManager.StateVariables[5301]).ToArray();
-            foreach (StateVariable sv in qs)
+            StateVariable[] freqs = nodes.Select(n => n.NodeManager.StateVariables[JBLSVIDs.LFEQFilter1Frequency]).ToArray();
+            foreach (StateVariable sv in freqs)
             {
                 sv.SetValue(null, 500.0);
             }
             MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             click.Invoke(table.Controls.Find("btnAllFiltersDefault", true).Single(), new object[] { EventArgs.Empty });
-            Assert.AreEqual(new[] { 1000.0, 1000.0 }, qs.Select(sv => sv.UnitValue).ToArray());
+            Assert.AreEqual(new[] { 1000.0, 1000.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
             click.Invoke(table.Controls.Find("btnRestore", true).Single(), new object[] { EventArgs.Empty });
-            Assert.AreEqual(new[] { 500.0, 500.0 }, qs.Select(sv => sv.UnitValue).ToArray());
+            Assert.AreEqual(new[] { 500.0, 500.0 }, freqs.Select(sv => sv.UnitValue).ToArray());
         }
 
         /// <summary>

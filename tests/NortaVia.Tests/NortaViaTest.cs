@@ -332,6 +332,20 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The ITHD4 master is made over a group whose device has left the venue.
+        /// </summary>
+        [Test]
+        public void MasterIsMadeWhenItsDeviceIsGone()
+        {
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "ITHD4 Master");
+            var nodes = new List<PanelNode> { new PanelNode(0x7FFF, _node.ClassID, _node.ClassName) };
+            using (var master = (Form)Activator.CreateInstance(Assembly.LoadFrom(type.DllName).GetType(type.AssemblyClassName), nodes))
+            {
+                Assert.AreEqual(" Master Panel", Find<Control>(master, "lblModelName").Text);
+            }
+        }
+
+        /// <summary>
         /// The analog inputs' object opens the source configuration, whose "1.4V" preset sets
         /// the analog inputs' sensitivity, whose mute follows its state variable, and whose fixed
         /// gain sets the amp's fixed gain mode (21) and shows the one the device reports.
