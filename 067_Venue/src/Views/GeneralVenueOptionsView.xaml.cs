@@ -10,6 +10,7 @@ namespace Venue.Views
 		/// </summary>
 		public GeneralVenueOptionsView()
 		{
+			InitializeComponent();
 		}
 	}
 }
