@@ -108,6 +108,36 @@ namespace AccessControlUI.Tests
             }
         }
 
+        /// <summary>
+        /// A device keeping only the designer and admin roles shows the admin's rights in the fourth column.
+        /// </summary>
+        [Test]
+        public void AFunctionOfADeviceWithTwoRolesReadsTheAdminColumn()
+        {
+            DeviceRole admin = new DeviceRole(RoleIndex.ADMIN, "Admin", null);
+            admin.SetFunction(eNmPermissions.NmHandlingControl, true);
+            System.Collections.Generic.List<IDeviceRole> roles = new System.Collections.Generic.List<IDeviceRole> { new DeviceRole(RoleIndex.DESIGNER, "Designer", null), admin };
+
+            Assert.IsTrue(new DeviceFunction(eNmPermissions.NmHandlingControl, roles).IsRoleEnabled(3));
+        }
+
+        /// <summary>
+        /// Choosing a device that has no node manager on the passwords page leaves its boxes empty.
+        /// </summary>
+        [Test]
+        public void ADeviceWithoutANodeManagerChosenForPasswords()
+        {
+            Node amp = new HiQnetServerDevice(2, false, null) { Name = "Amp" };
+            amp.VirtualDevices.Add(new VirtualDevice(0x200, 1, amp));
+            NodeCollectionManager.Instance.AddNode(amp);
+            using (ManageDevicePasswordsForm page = new ManageDevicePasswordsForm(new Mock<ISimpleApplication>().Object))
+            {
+                ComboBox devices = Find<ComboBox>(page, "cbNode");
+                devices.SelectedIndex = devices.Items.IndexOf("2 Amp");
+                Assert.AreEqual(string.Empty, Find<TextBox>(page, "tbRole1Name").Text);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodesCollection nodes)
         {
             foreach (UltraTreeNode node in nodes)

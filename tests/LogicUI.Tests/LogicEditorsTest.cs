@@ -81,6 +81,21 @@ namespace LogicUI.Tests
             Assert.AreSame(before, property.PropertyValue);
         }
 
+        /// <summary>
+        /// OK on two rows given the same input keeps the list as it was.
+        /// </summary>
+        [Test]
+        public void OkOnTwoRowsOfOneInputKeepsTheListAsItWas()
+        {
+            var property = CommandList(new SerialValue { Input = 1, Value = "PWR ON" }, new SerialValue { Input = 2, Value = "PWR OFF" });
+            var before = property.PropertyValue;
+
+            var editor = OpenEditor(property);
+            Rows(editor).Last().Input = 1;
+            editor.GetType().GetMethod("OKButtonClicked").Invoke(editor, null);
+            Assert.AreSame(before, property.PropertyValue);
+        }
+
         [Test]
         public void ASubConfigurationSurfaceFindsTheConfigurationItIsNestedIn()
         {

@@ -145,6 +145,16 @@ namespace VenueExp.Tests
             Assert.AreEqual(1, _linksRoot.Count);
         }
 
+        /// <summary>
+        /// A pasted link the explorer cannot make is reported as not added.
+        /// </summary>
+        [Test]
+        public void ALinkTheExplorerCannotMakeIsNotAdded()
+        {
+            var message = new ExplorerNewLinkMessage(LinkTypes.Soft) { svsForLink = new List<object>() };
+            Assert.IsFalse(new UndoAddLink(_explorer.Object, new Mock<ITreeItemStore>().Object, message).Execute());
+        }
+
         [Test]
         public void ALinksTypeAndNameChangeAreUndoneAndTold()
         {
