@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
@@ -130,7 +131,7 @@ namespace PrineRio
         /// <param name="nodes"></param>
         private void InitSVIDs(List<PanelNodeChannel> nodes)
         {
-            ushort channelCount = CrownUtils.GetChannelCount(nodes);
+            ushort channelCount = (ushort)nodes.Sum(n => n.Channels.Count);
             // One slot per counted channel. Example: amplifier A with Output1 and Output 2 and
             // amplifier B with Output2 gives [A delay 0, A delay 1, B delay 1].
             StateVariableItem[] svItems = new StateVariableItem[channelCount];

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using CyriTix;
@@ -112,7 +113,7 @@ namespace PrineRio
 
         private void InitSVIDs(System.Collections.Generic.List<PanelNodeChannel> nodes)
         {
-            ushort numChannels = CyriTix.CrownUtils.GetChannelCount(nodes);
+            ushort numChannels = (ushort)nodes.Sum(n => n.Channels.Count);
             StateVariableItem[] Threshold = new StateVariableItem[numChannels];
             StateVariableItem[] Attack = new StateVariableItem[numChannels];
             StateVariableItem[] Release = new StateVariableItem[numChannels];
@@ -237,9 +238,9 @@ namespace PrineRio
         {
             SetupGraphCommon();
 
-            // This is sized with the same GetChannelCount as InitSVIDs, so each graph slot lines
+            // This is sized with the same channel count as InitSVIDs, so each graph slot lines
             // up with the matching slider and label slot.
-            StateVariableItem[] dynGraphThreshold = new StateVariableItem[CyriTix.CrownUtils.GetChannelCount(nodes)];
+            StateVariableItem[] dynGraphThreshold = new StateVariableItem[nodes.Sum(n => n.Channels.Count)];
 
             int channel = 0;
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using GarveFen;
 using CyriTix;
@@ -83,7 +84,7 @@ namespace PrineRio
         /// </summary>
         private void InitSVIDs(List<PanelNodeChannel> nodes)
         {
-            ushort numifiers = CrownUtils.GetChannelCount(nodes);   //first get # of channels in panel
+            ushort numifiers = (ushort)nodes.Sum(n => n.Channels.Count);   //first get # of channels in panel
             StateVariableItem[] subSynth = new StateVariableItem[numifiers];
             StateVariableItem[] subSynthFader = new StateVariableItem[numifiers];
             StateVariableItem[] subSynthXOver = new StateVariableItem[numifiers];

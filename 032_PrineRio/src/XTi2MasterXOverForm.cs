@@ -395,7 +395,7 @@ namespace PrineRio
             // The arrays are sized by channelCount and indexed by a running j over every channel
             // of every node. The total of nodes[i].Channels.Count must therefore not exceed
             // channelCount.
-            var channelCount = CrownUtils.GetChannelCount(nodes);
+            var channelCount = nodes.Sum(n => n.Channels.Count);
 
             //LP, HP Enable
             var hpEnableSvs = new StateVariableItem[channelCount];
