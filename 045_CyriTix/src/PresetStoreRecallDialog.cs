@@ -358,8 +358,10 @@ namespace CyriTix {
                     if (supportsColors && colorArray != null) {
                         // A locked preset's colour cannot be changed, only shown.
                         pnlColorPicker.Enabled = !AlberoUtilsPresets.NodeHasPresetLocked((ushort)(selectedIndex + 1), node, null);
-                        selectedColor = colorArray[selectedIndex];
-                        AlberoUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
+                        if (selectedIndex < colorArray.Length) {
+                            selectedColor = colorArray[selectedIndex];
+                            AlberoUtilsPresets.SetupColorPicker(selectedColor, presetLabels);
+                        }
                     }
                 }
                 else {
