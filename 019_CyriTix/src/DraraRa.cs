@@ -291,6 +291,7 @@ namespace CyriTix
             {
                 childForm.FormClosed -= childForm_FormClosed;
             }
+            ControlLinkManager.Instance.NodeRemoved -= NodeRemovedHandler;
 
             base.OnClosed(e);
         }
