@@ -272,6 +272,22 @@ namespace PrineRio.Tests
         }
 
         /// <summary>
+        /// A channel master whose first amplifier has left the venue: the crossover and the delay
+        /// still open, bound to the remaining amplifier.
+        /// </summary>
+        [Test]
+        public void ChannelMasterWindowsOpenWithARemovedAmplifier()
+        {
+            NodeCollectionManager.Instance.RemoveNode(_amp1);
+            Form master = OpenMaster("XTi 2 Channel Master", new Channel("Output1", 1, eChannelType.Output));
+            var curve = Find<TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph>(OpenFrom<Form>(master, "piXOver"), "theGraph").Channels[0].Curves[0];
+            CollectionAssert.AreEqual(new[] { _amp2.objXOver[0] },
+                ((TELTANEX.VALRIBEX.Graphs.Bandpass_Params[])curve.Parameters).Select(p => p._HighpassFrequencySVI.OBJ).ToArray());
+            var ms = Find<TeltaNexSpinner>(OpenFrom<Form>(master, "piOutDelay"), "spDelayMs1");
+            Assert.AreSame(_amp2.objDelay[0].StateVariables[(ushort)DELAY.DELAY], ms.StateVariableItems.Single(i => i != null).SV);
+        }
+
+        /// <summary>
         /// The input icon opens the master input window; a click on the source selector's second
         /// cell ("Sum") sets both amplifiers' source to it.
         /// </summary>

@@ -170,6 +170,29 @@ namespace WelneTix.Tests
         }
 
         /// <summary>
+        /// The channel master's source routing over output 2 of both amplifiers: analog over
+        /// network routes channel 2 (analog input 2, then network input 2) and leaves channel 1.
+        /// </summary>
+        [Test]
+        public void ChannelMasterSourceRoutingRoutesChannel2()
+        {
+            IMasterControlPanelType type = _plugins.Masters.Single(t => t.Name == "CTs Series + PIP-USP4/CN Channel Master");
+            var output2 = new[] { new Channel("Output2", 2, eChannelType.Output) };
+            var nodes = new List<PanelNodeChannel> { new PanelNodeChannel(_amp1, output2), new PanelNodeChannel(_amp2, output2) };
+            MasterSourceRouting routing = OpenFrom<MasterSourceRouting>(_plugins.ShowMaster(type, nodes), "piSource1");
+
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(routing, "btnANoverCN"),
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            foreach (WelneTixBase amp in new[] { _amp1, _amp2 })
+            {
+                Assert.AreEqual((byte)2, Value(amp.ObjInputRouter[1], USP4AVBSVs.InputRouter.HighPriorityInput));
+                Assert.AreEqual((byte)8, Value(amp.ObjInputRouter[1], USP4AVBSVs.InputRouter.MediumPriorityInput));
+                Assert.AreEqual(-40f, Convert.ToSingle(Value(amp.ObjAnalogInputs, USP4AVBSVs.AnalogInputs.Input2DetectorThreshold)), 1e-4);
+                Assert.AreEqual(-60f, Convert.ToSingle(Value(amp.ObjAnalogInputs, USP4AVBSVs.AnalogInputs.Input1DetectorThreshold)), 1e-4);
+            }
+        }
+
+        /// <summary>
         /// The crossover icon opens the master crossover; its quick-set on the bandpass tab
         /// writes every amplifier's filters: output 1 an IIR high pass at 120 Hz into a FIR low
         /// pass at 500 Hz, output 2 a FIR high pass at 500 Hz into an IIR low pass at 1200 Hz, the
