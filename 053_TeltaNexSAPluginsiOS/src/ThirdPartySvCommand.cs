@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Caliburn.Micro;
 using Foundation;
@@ -100,12 +101,12 @@ namespace TeltaNex.SA.Plugins.iOS
             XElement elem = new XElement(XML_NAME);
             elem.Add(SV.Address.ToXml());
             elem.Add(new XElement("SerialType", ((byte)CommandType).ToString()));
-            elem.Add(new XElement("Value", CommandValue != null ? CommandValue.ToString() : "null"));
+            elem.Add(new XElement("Value", CommandValue != null ? Convert.ToString(CommandValue, CultureInfo.InvariantCulture) : "null"));
             elem.Add(new XElement("SubscriptionRate", SubscriptionRate.ToString()));
             elem.Add(new XElement("Name", Name));
             elem.Add(new XElement("DataType", ((byte)DataType.Value).ToString()));
             elem.Add(new XElement("PresetNumber", PresetNumber.ToString()));
-            elem.Add(new XElement("BumpPercentage", _bumpPercentage.ToString()));
+            elem.Add(new XElement("BumpPercentage", _bumpPercentage.ToString(CultureInfo.InvariantCulture)));
 
             return elem;
         }
@@ -125,7 +126,7 @@ namespace TeltaNex.SA.Plugins.iOS
             SubscriptionRate = ushort.Parse(elem.Element("SubscriptionRate").Value);
             Name = elem.Element("Name").Value;
             PresetNumber = ushort.Parse(elem.Element("PresetNumber").Value);
-            BumpPercentage = double.Parse(elem.Element("BumpPercentage").Value);
+            BumpPercentage = double.Parse(elem.Element("BumpPercentage").Value.Replace(',', '.'), CultureInfo.InvariantCulture);
             // If found, the SV setter replaces SVAddress and DataType with the live SV's values.
             SV = IoC.Get<INodeAggregator>().FindSV(SVAddress);
         }
