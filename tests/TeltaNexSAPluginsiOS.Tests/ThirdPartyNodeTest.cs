@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Caliburn.Micro;
 using Foundation;
@@ -89,6 +91,37 @@ namespace TeltaNexSAPluginsiOS.Tests
             Assert.AreEqual(-6.5f, command.CommandValue);
             Assert.AreEqual(EncodingProtocols.Crestron, loaded.CurrentEncodingProtocol);
             Assert.AreEqual(saved.SerialNumber, loaded.SerialNumber);
+        }
+
+        /// <summary>
+        /// A command saved on a machine with a German culture reads back with its value and bump
+        /// percentage on one with an English culture.
+        /// </summary>
+        [Test]
+        public void CommandSavedInOneCultureReadsBackInAnother()
+        {
+            var gain = new StateVariable(0x10) { Name = "Gain", DataType = eSvValueTypes.Float, Min = -80f, Max = 10f, Value = -6.5f };
+            var venue = new Mock<IHiQnetStateVariableCollectionManager>();
+            venue.Setup(v => v.FindStateVariableByKey(gain.Key)).Returns(gain);
+            IoC.GetInstance = (type, key) => type == typeof(IVenueElementKeyFactory) ? new VenueElementKeyFactory() : (object)venue.Object;
+            var saved = new ThirdPartySVCommand { SV = gain, Name = "Gain", CommandValue = -6.5f, BumpPercentage = 2.5 };
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                XElement xml = saved.ToXml();
+
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                VenueFileHeader.loadingVersion = 15.0f;
+                var loaded = new ThirdPartySVCommand(xml);
+
+                Assert.AreEqual(-6.5f, loaded.CommandValue);
+                Assert.AreEqual(2.5, loaded.BumpPercentage);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }
