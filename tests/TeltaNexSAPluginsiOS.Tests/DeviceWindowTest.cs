@@ -89,6 +89,25 @@ namespace TeltaNexSAPluginsiOS.Tests
             }
         }
 
+        /// <summary>
+        /// A page row whose panel no longer exists in SA stays, showing no panel, when another
+        /// panel is removed.
+        /// </summary>
+        [Test]
+        public void RowOfAMissingPanelOutlivesTheRemovalOfAnotherPanel()
+        {
+            var hall = new CustomControlPanel { PanelType = CustomPanelTypes.iPad, ClientSize = new Size(1024, 768) };
+            CustomPanelModel.Instance.AddPanel("Hall", hall, false);
+            var row = new PanelEntry(1, PanelEntryMode.Existing, new FormId(0, 0, 9999), "Gone", ccp => false);
+            bool removed = false;
+            row.RemoveClick += (s, e) => removed = true;
+
+            CustomPanelModel.Instance.RemovePanel(hall.FormId);
+
+            Assert.IsFalse(removed);
+            Assert.IsNull(row.SelectedCustomPanelId);
+        }
+
         private const ushort ConfigGuidAttribute = ConfigurationObject.AttributeID_GUID;
     }
 }
