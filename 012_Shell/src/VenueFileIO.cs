@@ -668,7 +668,7 @@ namespace Shell
         /// Pass restoreDefaults false to keep surface defaults, as a load does. Each part is
         /// emptied before the venue node, presets and recalls are set up again.
         /// </summary>
-        public void ClearAllData(bool restoreDefaults = true)//bug 30533
+        public void ClearAllData(bool restoreDefaults = true)
         {
             using (new SuspendAction(SuspendAction.SuspendActionType.NetworkResponse))
             {

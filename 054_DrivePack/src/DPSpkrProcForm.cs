@@ -123,7 +123,6 @@ namespace DrivePack
 		private byte saveBothChannels = 2;
 		private byte saveHighpass = 2;
 
-		// case 20797
 		private byte NumChan = 0;
 		private bool fUseHighForMids = false;
 		private int fFilterNumber = 1;
@@ -204,10 +203,8 @@ namespace DrivePack
             this.obj = node.VirtualDevices[0];
 			this.lblTitle.Text = "Speaker Processing";
 			this.Text += " Speaker Processing";
-			//case 20797
 			this.fUseHighForMids = ((DrivePack.DrivePackBase)node).UseHighForMids;
 			this.NumChan = ((DrivePack.DrivePackBase)node).NumOutputChannels;
-			//case 20797
             helpContents = ((MibeDor)node).GetHelpFileName(72);
 			base.SetHelp(dc["HelpNameSpace"].ToString(), this.helpFileName, this.helpContents);
 			// Restore starts disabled until All Filters Default has filled the restore bank.
@@ -332,10 +329,8 @@ namespace DrivePack
 			{
 				foreach (TeltaNexEQCurve curve in this.teltaNexFiltersGraph.Channels[channel-1].Curves)
 				{
-					//case 20797
 					if(fUseHighForMids & channel == 2)
 						channel = 3;
-					//case 20797
 					if(curve is TeltaNexParametricEQCurve)
 					{	
                         // Each parametric filter uses five consecutive SVIDs from its channel's
@@ -404,7 +399,6 @@ namespace DrivePack
 
 		private void InitAlternateFilterSVIDs()
 		{
-			// case 20797
 			if (this.fUseHighForMids)
 			{	
 				this.lp2FreqId = 5926;
@@ -419,7 +413,6 @@ namespace DrivePack
 				this.hp2FreqId = 5911;
 				this.hp2TypeId = 5914;
 			}
-			// case 20797
 			bool flag = this.node.NodeManager.StateVariables[0x190].UnitValue == 1; 
 			bool flag2 = this.node.NodeManager.StateVariables[0x191].UnitValue == 0;
 			bool flag3 = this.node.NodeManager.StateVariables[0x192].UnitValue == 0;
@@ -429,7 +422,6 @@ namespace DrivePack
 			// reassigns unless a value reads 2.
 			if (((this.saveEnable == ((byte)node.NodeManager.StateVariables[0x190].UnitValue))) && ((this.saveBothChannels == ((byte)node.NodeManager.StateVariables[0x191].UnitValue))) && ((this.saveHighpass == ((byte)node.NodeManager.StateVariables[0x192].UnitValue))))
 			{
-				// case 20797
 			}
 			else
 			{
