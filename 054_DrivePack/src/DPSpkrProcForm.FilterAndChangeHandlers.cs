@@ -190,19 +190,19 @@ namespace DrivePack
         private void CheckRestoreState()
         {
             double[][] restoreArray = GetRestoreArray(adjustedChannel);
-            int num = 0;
+            int savedCount = 0;
             double[][] array = restoreArray;
-            foreach (double[] array2 in array)
+            foreach (double[] entry in array)
             {
                 // A bank entry counts as saved only when elements 1 and 2 are both nonzero.
                 // Cleared entries are all zero, so Restore stays disabled until all 8 filters are
                 // saved.
-                if (array2[1] != 0.0 && array2[2] != 0.0)
+                if (entry[1] != 0.0 && entry[2] != 0.0)
                 {
-                    num++;
+                    savedCount++;
                 }
             }
-            if (num == 8)
+            if (savedCount == 8)
             {
                 fRestoreEnable = true;
                 btnRestore.Enabled = true;
@@ -230,17 +230,17 @@ namespace DrivePack
         private void CheckFlatState()
         {
             int startSVID = GetStartSVID(adjustedChannel);
-            bool flag = false;
+            bool anyFilterChanged = false;
             for (int i = 0; i < 8; i++)
             {
                 ushort svid = (ushort)(startSVID + i * 5);
                 if (!FilterIsDefault(svid, 0, i))
                 {
-                    flag = true;
+                    anyFilterChanged = true;
                     break;
                 }
             }
-            if (flag)
+            if (anyFilterChanged)
             {
                 btnAllFiltersDefault.Enabled = true;
                 btnAllFiltersDefault.TextColor = Color.White;
@@ -255,39 +255,39 @@ namespace DrivePack
         public bool FilterIsDefault(ushort SVID, ushort defaultType, int band)
         {
             // The channel picks which block of slope SVs is read: 8 per channel starting at 5930,
-            // 5938 or 5946, so band must be 0 to 7. Any other start SVID leaves num at 0.
+            // 5938 or 5946, so band must be 0 to 7. Any other start SVID leaves slopeStartSVID at 0.
             int startSVID = GetStartSVID((byte)adjustedChannel);
-            int num = 0;
+            int slopeStartSVID = 0;
             switch (startSVID)
             {
                 case 5300:
-                    num = 5930;
+                    slopeStartSVID = 5930;
                     break;
                 case 5400:
-                    num = 5938;
+                    slopeStartSVID = 5938;
                     break;
                 case 5500:
-                    num = 5946;
+                    slopeStartSVID = 5946;
                     break;
             }
-            bool flag = node.NodeManager.StateVariables[SVID].UnitValue == 1.0;
-            double unitValue = node.NodeManager.StateVariables[(ushort)(SVID + 1)].UnitValue;
-            double num2 = node.NodeManager.StateVariables[(ushort)(SVID + 2)].UnitValue;
+            bool enabled = node.NodeManager.StateVariables[SVID].UnitValue == 1.0;
+            double frequency = node.NodeManager.StateVariables[(ushort)(SVID + 1)].UnitValue;
+            double q = node.NodeManager.StateVariables[(ushort)(SVID + 2)].UnitValue;
             // The third SV is scaled by 1000 and rounded so the float compare works, e.g. 3.875
             // becomes 3875.
-            num2 = Math.Round(num2 * 1000.0);
-            double unitValue2 = node.NodeManager.StateVariables[(ushort)(SVID + 3)].UnitValue;
-            ushort num3 = (ushort)node.NodeManager.StateVariables[(ushort)(SVID + 4)].UnitValue;
+            q = Math.Round(q * 1000.0);
+            double gain = node.NodeManager.StateVariables[(ushort)(SVID + 3)].UnitValue;
+            ushort filterType = (ushort)node.NodeManager.StateVariables[(ushort)(SVID + 4)].UnitValue;
             _ = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
-            double unitValue3 = node.NodeManager.StateVariables[(ushort)(num + band)].UnitValue;
+            double slope = node.NodeManager.StateVariables[(ushort)(slopeStartSVID + band)].UnitValue;
             // A filter counts as flat only when the first SV is not 1, the second is 1000, the
             // third rounds to 3875 or 1383, the fourth is 0 and the band's slope SV is 12. The
             // type SV is checked only when defaultType is not 0.
-            if (!flag && unitValue == 1000.0 && ((num2 == 3875.0 || num2 == 1383.0) && unitValue2 == 0.0) && unitValue3 == 12.0)
+            if (!enabled && frequency == 1000.0 && ((q == 3875.0 || q == 1383.0) && gain == 0.0) && slope == 12.0)
             {
                 if (defaultType != 0)
                 {
-                    return num3 == defaultType;
+                    return filterType == defaultType;
                 }
                 return true;
             }

@@ -413,9 +413,9 @@ namespace DrivePack
 				this.hp2FreqId = 5911;
 				this.hp2TypeId = 5914;
 			}
-			bool flag = this.node.NodeManager.StateVariables[0x190].UnitValue == 1; 
-			bool flag2 = this.node.NodeManager.StateVariables[0x191].UnitValue == 0;
-			bool flag3 = this.node.NodeManager.StateVariables[0x192].UnitValue == 0;
+			bool altFilterEnabled = this.node.NodeManager.StateVariables[0x190].UnitValue == 1; 
+			bool altFilterOnBothChannels = this.node.NodeManager.StateVariables[0x191].UnitValue == 0;
+			bool altFilterIsHighpass = this.node.NodeManager.StateVariables[0x192].UnitValue == 0;
 
 			// The bandpass SVIDs are reassigned only when SVs 0x190, 0x191 or 0x192 differ from
 			// the values saved on the last call. The saved fields start at 2, so the first call
@@ -427,13 +427,13 @@ namespace DrivePack
 			{
 				// Which SVIDs feed the HP and LP slots of channels 1 and 2 depends on these three
 				// SVs. The channel 3 entries are constants and never change here.
-				if (flag)
+				if (altFilterEnabled)
 				{
-					if (flag3)
+					if (altFilterIsHighpass)
 						{
 						this.InitAltFilterFreq(this.spBandpassFreqLP, 5906, this.lp2FreqId);
 						this.InitAltFilterType(this.cbBandpassLP, 5909, this.lp2TypeId);
-						if (flag2)
+						if (altFilterOnBothChannels)
 						{
 							// Here both SVIDs come from the 0x193–0x19A block, so channels 1 and 2
 							// read the same alternate HP frequency and type.
@@ -451,7 +451,7 @@ namespace DrivePack
 					{
 						this.InitAltFilterFreq(this.spBandpassFreqHP, 5901, this.hp2FreqId);
 						this.InitAltFilterType(this.cbBandpassHP, 5904, this.hp2TypeId);
-						if (flag2)
+						if (altFilterOnBothChannels)
 						{
 
 							this.InitAltFilterFreq(this.spBandpassFreqLP, 0x196, 0x19a);
