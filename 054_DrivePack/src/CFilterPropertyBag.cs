@@ -1308,8 +1308,8 @@ namespace DrivePack
                     // Below 600 Hz the ratio is applied to 600 instead of LFFreq. LFFreq 400 with
                     // cutoff 800 gives 600 / 0.5 = 1200; at or above 600 the result equals the
                     // cutoff, e.g. 1000 and 2000 give 2000.
-                    double num1 = LFFreq / HFFilters.CutoffFreq;
-                    num = LFFreq < 600.0 ? 600.0 / num1 : LFFreq / num1;
+                    double cutoffRatio = LFFreq / HFFilters.CutoffFreq;
+                    num = LFFreq < 600.0 ? 600.0 / cutoffRatio : LFFreq / cutoffRatio;
                 }
                 else
                 {
@@ -1543,7 +1543,7 @@ namespace DrivePack
                         }
                         // HFQToGainMargin takes no setting from the bag, so num starts the same
                         // for every call; the cut cases below replace it with -10.
-                        double num1 = HFQ;
+                        double currentHFQ = HFQ;
                         num = HFQToGainMargin;
                         if (LFGain < 0)
                         {
@@ -1582,7 +1582,7 @@ namespace DrivePack
                         }
                         // Final cap is LFGain + num + HFQ * 5, e.g. LFGain 3, num -10 and HFQ 2
                         // give 3, with LFInhibitGain as its floor.
-                        return Math.Min(Gain, Math.Max(LFInhibitGain, LFGain + num + num1 * 5));
+                        return Math.Min(Gain, Math.Max(LFInhibitGain, LFGain + num + currentHFQ * 5));
                     }
 
                 // Other indexes return the gain unchanged, though the starting frequency above is
@@ -1856,7 +1856,7 @@ namespace DrivePack
                         }
 
                         // HFQ only counts while HF is on.
-                        double num3 = HF ? HFQ : 0.0;
+                        double activeHFQ = HF ? HFQ : 0.0;
 
                         #region Final check of values.
 
@@ -1894,20 +1894,20 @@ namespace DrivePack
                                     // 200 and num at 0.
                                     num = 0;
 
-                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                                 }
                                 else if (LFType == 1 && LFQMargin > 0)
                                 {
                                     mergedAmt = -10;
 
-                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                                 }
                                 // Other LF types take the lower of LFInhibitAmount and 200, and
                                 // use the LF cut as num.
                                 pfreq[0] = Math.Min(LFInhibitAmount, 200);
                                 num = Math.Min(LFGain, 0);
 
-                                return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                             }
 
                             // Otherwise, limit the HFF to 10db down
@@ -1920,7 +1920,7 @@ namespace DrivePack
                         // For a flat or boosting LF, num is LFGain and the cap is twice that plus
                         // HFQ * 5, bounded by pfreq[0], floored at LFInhibitGain, then offset by
                         // mergedAmt.
-                        return LimitCheckGain(1, Math.Max(LFInhibitGain, Math.Min(pfreq[0], num + num + num3 * 5)) + mergedAmt);
+                        return LimitCheckGain(1, Math.Max(LFInhibitGain, Math.Min(pfreq[0], num + num + activeHFQ * 5)) + mergedAmt);
                     }// End of case 1
 
                 default:
