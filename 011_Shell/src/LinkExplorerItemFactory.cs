@@ -148,9 +148,9 @@ namespace Shell
             {
                 model.LinkControl.AssignSVs(svsForLink);
 
-                foreach (object obj2 in svsForLink)
+                foreach (object linkedSV in svsForLink)
                 {
-                    IVenueExplorerItem child = CreateParameterLinkSVChild(obj2, item);
+                    IVenueExplorerItem child = CreateParameterLinkSVChild(linkedSV, item);
                     item.Children.Add(child);
                 }
                 item.UpdateContextMenuItems();
