@@ -700,12 +700,9 @@ namespace DrivePack
         {
             get
             {
-                double num2 = Math.Min(LFType, (byte)1);
-                double LFGain1 = LFFreq;
-                double d = LFGain;
                 // 1.0 / (1000.0 / LFFreq) equals LFFreq / 1000, so 400 Hz gives a floor of 0.4; at
                 // LFFreq 0 the double division yields infinity and then 0 rather than throwing.
-                return Math.Max(LFFreq < 140.0 ? QToFreq(-LFamount, 400.0, -LFGain, 0) : QToFreq(-LFamount, LFGain1, -Math.Abs(d), (byte)num2), 1.0 / (1000.0 / LFFreq));
+                return Math.Max(LFFreq < 140.0 ? QToFreq(-LFamount, 400.0, -LFGain, 0) : QToFreq(-LFamount, LFFreq, -Math.Abs(LFGain), Math.Min(LFType, (byte)1)), 1.0 / (1000.0 / LFFreq));
             }
         }
 

@@ -902,13 +902,11 @@ namespace DrivePack
 
             if (bank == 0)
             {
-                double[][] array0 = { arrayC1F1, arrayC1F2, arrayC1F3, arrayC1F4, arrayC1F5, arrayC1F6, arrayC1F7, arrayC1F8 };
-                retArray = array0;
+                retArray = new double[][] { arrayC1F1, arrayC1F2, arrayC1F3, arrayC1F4, arrayC1F5, arrayC1F6, arrayC1F7, arrayC1F8 };
             }
             else
             {
-                double[][] array1 = { arrayC2F1, arrayC2F2, arrayC2F3, arrayC2F4, arrayC2F5, arrayC2F6, arrayC2F7, arrayC2F8 };
-                retArray = array1;
+                retArray = new double[][] { arrayC2F1, arrayC2F2, arrayC2F3, arrayC2F4, arrayC2F5, arrayC2F6, arrayC2F7, arrayC2F8 };
             }
 
             return retArray;

@@ -191,8 +191,7 @@ namespace DrivePack
         {
             double[][] restoreArray = GetRestoreArray(adjustedChannel);
             int savedCount = 0;
-            double[][] array = restoreArray;
-            foreach (double[] entry in array)
+            foreach (double[] entry in restoreArray)
             {
                 // A bank entry counts as saved only when elements 1 and 2 are both nonzero.
                 // Cleared entries are all zero, so Restore stays disabled until all 8 filters are
