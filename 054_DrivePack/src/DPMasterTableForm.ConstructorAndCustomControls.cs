@@ -21,7 +21,7 @@ namespace DrivePack
         /// One starting SVID per channel, 100 apart, with the low band first. This matches the
         /// channel order used by the graph.
         /// </summary>
-        private ushort[] FilterStartSVIDS = new ushort[] { 5300, 5400, 5500 };
+        private ushort[] FilterStartSVIDS = new ushort[] { Ch1EQStartSVID, Ch2EQStartSVID, Ch3EQStartSVID };
 
         private double[] arrayC1F1 = new double[6];
         private double[] arrayC1F2 = new double[6];

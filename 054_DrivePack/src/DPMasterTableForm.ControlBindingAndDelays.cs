@@ -265,15 +265,15 @@ namespace DrivePack
         /// </summary>
         private void InitFiltersGraph(byte channel)
         {
-            ushort[] bpHPEnableSVIDS = { 5900, 5910, 5920 };
+            ushort[] bpHPEnableSVIDS = { bpHPEnableSVIDC1, bpHPEnableSVIDC2, bpHPEnableSVIDC3 };
             // For channels 1 and 2, the HP/LP frequency and type SVIDs come from fields that
             // InitAlternateFilterSVIDs fills. That method must run first, or these arrays pick up
             // whatever the fields held before. Channel 3 always uses fixed SVIDs.
-            ushort[] bpHPFreqSVIDS = { bpHPFreqSVIDC1, bpHPFreqSVIDC2, 5921 };
-            ushort[] bpHPTypeSVIDS = { bpHPTypeSVIDC1, bpHPTypeSVIDC2, 5924 };
-            ushort[] bpLPEnableSVIDS = { 5905, 5915, 5925 };
-            ushort[] bpLPFreqSVIDS = { bpLPFreqSVIDC1, bpLPFreqSVIDC2, 5926 };
-            ushort[] bpLPTypeSVIDS = { bpLPTypeSVIDC1, bpLPTypeSVIDC2, 5929 };
+            ushort[] bpHPFreqSVIDS = { bpHPFreqSVIDC1, bpHPFreqSVIDC2, bpHPFreqSVIDC3 };
+            ushort[] bpHPTypeSVIDS = { bpHPTypeSVIDC1, bpHPTypeSVIDC2, bpHPTypeSVIDC3 };
+            ushort[] bpLPEnableSVIDS = { bpLPEnableSVIDC1, bpLPEnableSVIDC2, bpLPEnableSVIDC3 };
+            ushort[] bpLPFreqSVIDS = { bpLPFreqSVIDC1, bpLPFreqSVIDC2, bpLPFreqSVIDC3 };
+            ushort[] bpLPTypeSVIDS = { bpLPTypeSVIDC1, bpLPTypeSVIDC2, bpLPTypeSVIDC3 };
             ushort[] bpGainSVIDS = { 4085, 4185, 4285 };
 
             // Make sure that there is at least one node available from the _NodeList
@@ -385,10 +385,10 @@ namespace DrivePack
             // calcualte the correct SVIDs to use for the second high and low pass filters
             if (fUseHighForMids == true)
             {
-                lp2FreqId = 5926;
-                lp2TypeId = 5929;
-                hp2FreqId = 5921;
-                hp2TypeId = 5924;
+                lp2FreqId = bpLPFreqSVIDC3;
+                lp2TypeId = bpLPTypeSVIDC3;
+                hp2FreqId = bpHPFreqSVIDC3;
+                hp2TypeId = bpHPTypeSVIDC3;
             }
             else
             {

@@ -74,13 +74,13 @@ namespace DrivePack
 			int channelStartSV = GetStartSVID((byte)adjustedChannel); //get the Lowpass Xover filter0 ... highpass x4 Xoverfilter7 stateVariable.
 			int xoverFreq = 0;
 			switch (channelStartSV) {
-				case 5300: // LF
+				case Ch1EQStartSVID: // LF
 					xoverFreq = 5930;
 					break;
-				case 5400: // MF
+				case Ch2EQStartSVID: // MF
 					xoverFreq = 5938;
 					break;
-				case 5500: // HF
+				case Ch3EQStartSVID: // HF
 					xoverFreq = 5946;
 					break;
 			}
@@ -253,13 +253,13 @@ namespace DrivePack
 				int start = GetStartSVID(adjustedChannel);
 				int xoverFreq = 0;
 				switch (start) {
-					case 5300: // LF
+					case Ch1EQStartSVID: // LF
 						xoverFreq = 5930;
 						break;
-					case 5400: // MF
+					case Ch2EQStartSVID: // MF
 						xoverFreq = 5938;
 						break;
-					case 5500: // HF
+					case Ch3EQStartSVID: // HF
 						xoverFreq = 5946;
 						break;
 				}
@@ -331,13 +331,13 @@ namespace DrivePack
 				int start = GetStartSVID(adjustedChannel);
 				int xoverFreq = 0;
 				switch (start) {
-					case 5300: // LF
+					case Ch1EQStartSVID: // LF
 						xoverFreq = 5930;
 						break;
-					case 5400: // MF
+					case Ch2EQStartSVID: // MF
 						xoverFreq = 5938;
 						break;
-					case 5500: // HF
+					case Ch3EQStartSVID: // HF
 						xoverFreq = 5946;
 						break;
 				}

@@ -259,13 +259,13 @@ namespace DrivePack
             int slopeStartSVID = 0;
             switch (startSVID)
             {
-                case 5300:
+                case Ch1EQStartSVID:
                     slopeStartSVID = 5930;
                     break;
-                case 5400:
+                case Ch2EQStartSVID:
                     slopeStartSVID = 5938;
                     break;
-                case 5500:
+                case Ch3EQStartSVID:
                     slopeStartSVID = 5946;
                     break;
             }

@@ -401,10 +401,10 @@ namespace DrivePack
 		{
 			if (this.fUseHighForMids)
 			{	
-				this.lp2FreqId = 5926;
-				this.lp2TypeId = 5929;
-				this.hp2FreqId = 5921;
-				this.hp2TypeId = 5924;
+				this.lp2FreqId = bpLPFreqSVIDC3;
+				this.lp2TypeId = bpLPTypeSVIDC3;
+				this.hp2FreqId = bpHPFreqSVIDC3;
+				this.hp2TypeId = bpHPTypeSVIDC3;
 			}
 			else
 			{
@@ -557,13 +557,13 @@ namespace DrivePack
 			// 5946–5953. Any other start SVID leaves svc at 0.
 			switch (sv)
 			{
-				case 5300:
+				case Ch1EQStartSVID:
 					svc = 5930;
 					break;
-				case 5400:
+				case Ch2EQStartSVID:
 					svc = 5938;
 					break;
-				case 5500:
+				case Ch3EQStartSVID:
 					svc = 5946;
 					break;
 			}
@@ -607,13 +607,13 @@ namespace DrivePack
 				int svr;
 				switch (sv)
 				{
-					case 5300:
+					case Ch1EQStartSVID:
 						svc = 5930;
 						break;
-					case 5400:
+					case Ch2EQStartSVID:
 						svc = 5938;
 						break;
-					case 5500:
+					case Ch3EQStartSVID:
 						svc = 5946;
 						break;
 				}
