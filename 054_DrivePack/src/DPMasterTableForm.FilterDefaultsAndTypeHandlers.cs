@@ -72,16 +72,16 @@ namespace DrivePack
 			// Uses adjustedChannel, not the band argument, so the result follows the band the SV
 			// writes go to.
 			int channelStartSV = GetStartSVID((byte)adjustedChannel); //get the Lowpass Xover filter0 ... highpass x4 Xoverfilter7 stateVariable.
-			int xoverFreq = 0;
+			int slopeStartSVID = 0;
 			switch (channelStartSV) {
 				case Ch1EQStartSVID: // LF
-					xoverFreq = 5930;
+					slopeStartSVID = 5930;
 					break;
 				case Ch2EQStartSVID: // MF
-					xoverFreq = 5938;
+					slopeStartSVID = 5938;
 					break;
 				case Ch3EQStartSVID: // HF
-					xoverFreq = 5946;
+					slopeStartSVID = 5946;
 					break;
 			}
 			// Each filter occupies five consecutive state variables: bypass, Q (+1), gain
@@ -97,7 +97,7 @@ namespace DrivePack
 			// The crossover slope SVs sit in their own block, one per filter, so the filter index
 			// is added to the band's base. For a start SVID other than the three listed, the base
 			// stays 0 and the index alone is read.
-			double eSlope = node.NodeManager.StateVariables[(ushort)(xoverFreq + band)].UnitValue; //CalibrationValues formatted as dB
+			double eSlope = node.NodeManager.StateVariables[(ushort)(slopeStartSVID + band)].UnitValue; //CalibrationValues formatted as dB
 			
 			// Use 3.875 or 1.383 for default GF
 			if (!bBypass && dQ == 1000)
@@ -251,16 +251,16 @@ namespace DrivePack
 				double[][] restoreArray = GetRestoreArray(adjustedChannel);
 				
 				int start = GetStartSVID(adjustedChannel);
-				int xoverFreq = 0;
+				int slopeStartSVID = 0;
 				switch (start) {
 					case Ch1EQStartSVID: // LF
-						xoverFreq = 5930;
+						slopeStartSVID = 5930;
 						break;
 					case Ch2EQStartSVID: // MF
-						xoverFreq = 5938;
+						slopeStartSVID = 5938;
 						break;
 					case Ch3EQStartSVID: // HF
-						xoverFreq = 5946;
+						slopeStartSVID = 5946;
 						break;
 				}
 				for (int filter = 0; filter < 8; filter++) {
@@ -271,7 +271,7 @@ namespace DrivePack
 						restoreArray[filter][i] = tmpNode.NodeManager.StateVariables[(ushort)(filterStartSVID+i)].UnitValue;
 					}
 					// Entry 5 of each row holds that filter's crossover slope.
-					restoreArray[filter][5] = tmpNode.NodeManager.StateVariables[(ushort)(xoverFreq+filter)].UnitValue; // Xover filter curve restore
+					restoreArray[filter][5] = tmpNode.NodeManager.StateVariables[(ushort)(slopeStartSVID+filter)].UnitValue; // Xover filter curve restore
 				}
 				
 				AllFiltersDefault();
@@ -329,16 +329,16 @@ namespace DrivePack
 				double[][] restoreArray = GetRestoreArray(adjustedChannel);
 				
 				int start = GetStartSVID(adjustedChannel);
-				int xoverFreq = 0;
+				int slopeStartSVID = 0;
 				switch (start) {
 					case Ch1EQStartSVID: // LF
-						xoverFreq = 5930;
+						slopeStartSVID = 5930;
 						break;
 					case Ch2EQStartSVID: // MF
-						xoverFreq = 5938;
+						slopeStartSVID = 5938;
 						break;
 					case Ch3EQStartSVID: // HF
-						xoverFreq = 5946;
+						slopeStartSVID = 5946;
 						break;
 				}
 				
@@ -354,7 +354,7 @@ namespace DrivePack
 						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 2, restoreArray[filter][2]);
 						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 3, restoreArray[filter][3]);
 						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 4, restoreArray[filter][4]);
-						CrownUtils.UpdateSVIDValue(restoreNode, xoverFreq + filter, restoreArray[filter][5]); // Xover curve restore
+						CrownUtils.UpdateSVIDValue(restoreNode, slopeStartSVID + filter, restoreArray[filter][5]); // Xover curve restore
 					}
 				}
 				
