@@ -845,8 +845,8 @@ namespace DrivePack
 
                 // On CobraNet, general and input copy/paste also include SVIDs in the 14xxx range
                 // and 2000-2002.
-                piGeneral.CopyPasteSVList = new ushort[] { 302, 303, 304, 253, 254, 255, (ushort)14336, (ushort)14338, (ushort)14339, (ushort)14345, 5999, 401, 402};                
-                piInput.CopyPasteSVList = new ushort[] { 2100, 2101, 2102, 2000, (ushort)14361, (ushort)14608, 2001, 2002 };
+                piGeneral.CopyPasteSVList = new ushort[] { 302, 303, 304, 253, 254, 255, 14336, 14338, 14339, 14345, 5999, 401, 402};                
+                piInput.CopyPasteSVList = new ushort[] { 2100, 2101, 2102, 2000, 14361, 14608, 2001, 2002 };
             }
             else
             {

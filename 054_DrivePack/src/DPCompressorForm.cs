@@ -94,7 +94,7 @@ namespace DrivePack
             {
                 // The button's Tag ("1" Slow, "2" Med, "3" Fast) picks the preset. Attack and
                 // release SVIDs are passed so that one click sets both.
-                CyriTix.CrownUtils.CompressorWizardClick(sender as System.Windows.Forms.Button, this.node, (ushort)this.spAttackTime.SVID, (ushort)this.spReleaseTime.SVID);
+                CyriTix.CrownUtils.CompressorWizardClick(sender as System.Windows.Forms.Button, this.node, this.spAttackTime.SVID, this.spReleaseTime.SVID);
             }
         }
 
@@ -118,7 +118,7 @@ namespace DrivePack
         {
             // Presets write attack and release together. They stay enabled only if both values are
             // readable and writable.
-            if ((!this.node.NodeManager.StateVariables[(ushort)this.spAttackTime.SVID].IsWriteable || !this.node.NodeManager.StateVariables[(ushort)this.spReleaseTime.SVID].IsWriteable) || (!this.node.NodeManager.StateVariables[(ushort)this.spAttackTime.SVID].IsReadable || !this.node.NodeManager.StateVariables[(ushort)this.spReleaseTime.SVID].IsReadable))
+            if ((!this.node.NodeManager.StateVariables[this.spAttackTime.SVID].IsWriteable || !this.node.NodeManager.StateVariables[this.spReleaseTime.SVID].IsWriteable) || (!this.node.NodeManager.StateVariables[this.spAttackTime.SVID].IsReadable || !this.node.NodeManager.StateVariables[this.spReleaseTime.SVID].IsReadable))
             {
                 this.btnCompFast.Enabled = false;
                 this.btnCompMid.Enabled = false;

@@ -400,7 +400,7 @@ namespace DrivePack
                     UInt16 startSVID = DRADETIAUtils.GetStartSVID(fFilterBank);
 
                     //Set the filters to default and update the numbers
-                    (node as DrivePackBase).SetOneFilterToDefault((UInt16)startSVID);
+                    (node as DrivePackBase).SetOneFilterToDefault(startSVID);
                     (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 5));
                     (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 10));
                     (node as DrivePackBase).SetOneFilterToDefault((UInt16)(startSVID + 15));
@@ -449,7 +449,7 @@ namespace DrivePack
         /// </summary>
         private void teltaNexSelectorButton1_Click(object sender, EventArgs e)
         {
-            setDeleteDisable((UInt16)((sender as TeltaNexSelectorButton).SVID));
+            setDeleteDisable((sender as TeltaNexSelectorButton).SVID);
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace DrivePack
                 UInt16 startSVID, currentSVID;
                 Boolean bRestore = false;
 
-                startSVID = (UInt16)DRADETIAUtils.GetStartSVID(fFilterBank);
+                startSVID = DRADETIAUtils.GetStartSVID(fFilterBank);
                 for (int i = 0; i < 8; i++)
                 {
                     // Steps through the filters with a stride of five, the same layout used for

@@ -43,7 +43,7 @@ namespace DrivePack
             // and then no help is set.
             if (node != null)
             {
-                dradetiaHelpFileName = ((CyriTix.MibeDor)(node as MibeDor)).HelpChmName;
+                dradetiaHelpFileName = (node as MibeDor).HelpChmName;
                 helpContents = ((CyriTix.MibeDor)(node as DrivePackBase)).GetHelpFileName(71);
                 helpProvider = Utilities.TeltaNexApplication.HelpNameSpace;
                 this.SetHelp(helpProvider, dradetiaHelpFileName, helpContents);

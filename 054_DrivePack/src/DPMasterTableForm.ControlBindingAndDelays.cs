@@ -371,7 +371,7 @@ namespace DrivePack
             // make the selected channel visible
             teltaNexFiltersGraph.SetSelectedChannel(activeChannel, null);
             // make the first curve visible
-            teltaNexFiltersGraph.SetSelectedCurve(0, (int)activeChannel, null);
+            teltaNexFiltersGraph.SetSelectedCurve(0, activeChannel, null);
         }
         /// <summary>
         /// Picks the SVIDs used for the crossover highpass and lowpass of channels 1 and 2 from the

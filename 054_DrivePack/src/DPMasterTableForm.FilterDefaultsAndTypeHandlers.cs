@@ -124,7 +124,7 @@ namespace DrivePack
 		// set the filter's values back to the default state
 		public void SetOneFilterToDefault(UInt16 SVID)
 		{
-			SetOneFilterSVToDefault((UInt16)(SVID), 0);		//Bypass
+			SetOneFilterSVToDefault(SVID, 0);		//Bypass
 			//Normally Q is not writable, doing it out of order causes problems.
 			StateVariable type = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
 			StateVariable slope = ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(type);

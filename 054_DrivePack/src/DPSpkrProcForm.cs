@@ -325,7 +325,7 @@ namespace DrivePack
 
 			// Channels beyond the graph's ChannelCount get no curve bindings, but the selection is
 			// still set below.
-			if (((int)channel) <= this.teltaNexFiltersGraph.ChannelCount)
+			if (channel <= this.teltaNexFiltersGraph.ChannelCount)
 			{
 				foreach (TeltaNexEQCurve curve in this.teltaNexFiltersGraph.Channels[channel-1].Curves)
 				{
