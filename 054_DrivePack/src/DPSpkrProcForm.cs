@@ -315,13 +315,13 @@ namespace DrivePack
 		{
 			Color color = CrownColors.GetCurveColor((byte)(channel - 1));
 			ushort num = 0;
-			ushort[] numArray = new ushort[] { bpHPEnableSVIDC1, bpHPEnableSVIDC2, bpHPEnableSVIDC3 };			
-			ushort[] numArray2 = new ushort[] { bpHPFreqSVIDC1, bpHPFreqSVIDC2, bpHPFreqSVIDC3 };	
-			ushort[] numArray3 = new ushort[] { bpHPTypeSVIDC1, bpHPTypeSVIDC2, bpHPTypeSVIDC3 };
-			ushort[] numArray4 = new ushort[] { bpLPEnableSVIDC1, bpLPEnableSVIDC2, bpLPEnableSVIDC3 };
-			ushort[] numArray5 = new ushort[] { bpLPFreqSVIDC1, bpLPFreqSVIDC2, bpLPFreqSVIDC3};
-			ushort[] numArray6 = new ushort[] { bpLPTypeSVIDC1, bpLPTypeSVIDC2, bpLPTypeSVIDC3};
-			ushort[] numArray7 = new ushort[] { 4085, 4185, 4285 };
+			ushort[] bpHPEnableSVIDS = new ushort[] { bpHPEnableSVIDC1, bpHPEnableSVIDC2, bpHPEnableSVIDC3 };			
+			ushort[] bpHPFreqSVIDS = new ushort[] { bpHPFreqSVIDC1, bpHPFreqSVIDC2, bpHPFreqSVIDC3 };	
+			ushort[] bpHPTypeSVIDS = new ushort[] { bpHPTypeSVIDC1, bpHPTypeSVIDC2, bpHPTypeSVIDC3 };
+			ushort[] bpLPEnableSVIDS = new ushort[] { bpLPEnableSVIDC1, bpLPEnableSVIDC2, bpLPEnableSVIDC3 };
+			ushort[] bpLPFreqSVIDS = new ushort[] { bpLPFreqSVIDC1, bpLPFreqSVIDC2, bpLPFreqSVIDC3};
+			ushort[] bpLPTypeSVIDS = new ushort[] { bpLPTypeSVIDC1, bpLPTypeSVIDC2, bpLPTypeSVIDC3};
+			ushort[] bpGainSVIDS = new ushort[] { 4085, 4185, 4285 };
 
 			// Channels beyond the graph's ChannelCount get no curve bindings, but the selection is
 			// still set below.
@@ -366,16 +366,16 @@ namespace DrivePack
                         
                         // The arrays are indexed by channel − 1, after any remap, so channel 3
                         // always uses the constant SVIDs.
-                        ushort bpHPEnableSVID = numArray[channel - 1];
-                        ushort bpHPFreqSVID = numArray2[channel - 1];
-                        ushort bpHPTypeSVID = numArray3[channel - 1];
+                        ushort bpHPEnableSVID = bpHPEnableSVIDS[channel - 1];
+                        ushort bpHPFreqSVID = bpHPFreqSVIDS[channel - 1];
+                        ushort bpHPTypeSVID = bpHPTypeSVIDS[channel - 1];
 
-                        ushort bpLPEnableSVID = numArray4[channel - 1];
-                        ushort bpLPFreqSVID = numArray5[channel - 1];
-                        ushort bpLPTypeSVID = numArray6[channel - 1];
+                        ushort bpLPEnableSVID = bpLPEnableSVIDS[channel - 1];
+                        ushort bpLPFreqSVID = bpLPFreqSVIDS[channel - 1];
+                        ushort bpLPTypeSVID = bpLPTypeSVIDS[channel - 1];
 
                         // Each channel's bandpass gain is at 4085, 4185 or 4285.
-                        ushort bpBandpassGainSVID = numArray7[channel - 1];
+                        ushort bpBandpassGainSVID = bpGainSVIDS[channel - 1];
 						params2._HighpassEnabledSVI = new StateVariableItem(this.obj, bpHPEnableSVID, 0x16);
 						params2._HighpassFrequencySVI = new StateVariableItem(this.obj, bpHPFreqSVID, 0x17);
 						params2._HighpassSlopeTypeSVI = new StateVariableItem(this.obj, bpHPTypeSVID, 0x18);
