@@ -406,8 +406,8 @@ namespace WallController.ViewModels
         }
 
         /// <summary>
-        /// Clears every assigned cell in every grid of the current zone, whether or not the cell is
-        /// selected.
+        /// Clears every assigned cell in every grid of the current zone that is selected (a cell's
+        /// RemoveAssignment acts only on a selected, writable cell).
         /// </summary>
         public void RemoveAssignment()
         {
