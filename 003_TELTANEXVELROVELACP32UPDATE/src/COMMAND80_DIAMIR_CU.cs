@@ -86,12 +86,12 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         #region PRIVATE MEMBER
 
         /// <summary>
-        /// The table is static and shared by all instances, so constructing a new instance rebinds
-        /// slots 1 and 5 to that instance. This table is separate from the one in COMMAND80_RCT.
+        /// Each instance owns its table, so slots 1 and 5 stay bound to that instance.
+        /// This table is separate from the one in COMMAND80_RCT.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         /// <summary>
-        /// Nothing sets this flag to true, so every constructor call refills the shared table.
+        /// Nothing sets this flag to true, so every constructor call fills the instance's table.
         /// </summary>
         private static bool _table_initialized = false;
 
@@ -166,9 +166,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             Version += System.Convert.ToChar(pl2.data[i]).ToString();
                         }
                         // A dot goes in before the last two characters, so bytes 1 to 4 reading
-                        // "0123" give "01.23". Fewer than two text characters make the index
-                        // negative, and Insert throws.
-                        Version = Version.Insert(Version.Length - 2, ".");
+                        // "0123" give "01.23". Fewer than two text characters get no dot.
+                        if (Version.Length >= 2) Version = Version.Insert(Version.Length - 2, ".");
                         _FirmwareVersionText_Status(Version);
                     }
                     break;
@@ -196,7 +195,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // An unexpected operation type marks the caller's frame as ERROR through the
                     // ref parameter.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 
@@ -238,7 +237,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     }
                     break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR << 4);
                     break;
             }
 

@@ -31,10 +31,9 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
         #region Constants
         /// <summary>
-        /// The table is static and shared by all instances, so each construction overwrites the
-        /// slots with callbacks bound to the newest instance.
+        /// Each instance holds its own table, with callbacks bound to that instance.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         private static Boolean _table_initialized = false;
         #endregion
 
@@ -130,7 +129,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Any other operation type on this index is marked as an error on the
                         // frame passed by reference, so the caller sees it rejected.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -179,7 +178,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 case LAYER2.OPERATIONTYPES.TIMEOUT:
                 default:
                     {
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }

@@ -32,10 +32,10 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 
         #region Constants
         /// <summary>
-        /// Six static slots, shared across all instances, indexed by the frame index; indices 0, 2
+        /// Six slots, one table per instance, indexed by the frame index; indices 0, 2
         /// and 4 stay null.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[6];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[6];
         private static Boolean _table_initialized = false;
         #endregion
 
@@ -96,9 +96,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // A dot is placed before the last three characters, so "1023" becomes
-                            // "1.023"; a reply shorter than three bytes makes the index negative
-                            // and Insert throws.
-                            FirmwareVersion = FirmwareVersion.Insert((FirmwareVersion.Length - 3), ".");
+                            // "1.023"; a reply shorter than three bytes gets no dot.
+                            if (FirmwareVersion.Length >= 3) FirmwareVersion = FirmwareVersion.Insert((FirmwareVersion.Length - 3), ".");
                             event_FirmwareVersion_Status(FirmwareVersion);
                         }
 
@@ -136,7 +135,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Unexpected operation types are rewritten as ERR on the caller's frame
                         // through the ref parameter.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -188,7 +187,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // An indication or read reply on this index is not expected and is marked
                         // as an error.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }
@@ -240,7 +239,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                     {
                         // Any other operation type is rewritten to ERR so the caller treats the
                         // reply as failed.
-                        pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERR;
+                        pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERR << 4);
                         break;
                     }
             }

@@ -102,8 +102,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // Puts a dot before the last two characters, e.g. "105" gives "1.05";
-                            // a reply of fewer than two bytes throws.
-                            fw = fw.Insert(fw.Length-2,".");
+                            // a reply of fewer than two bytes gets no dot.
+                            if (fw.Length >= 2) fw = fw.Insert(fw.Length-2,".");
 		                    event_FirmwareVersion_Status(fw);
 	                    }
                 break;
@@ -130,7 +130,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Unknown operation types are rewritten to an error response on the caller's
                     // frame; no event is raised.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
@@ -167,7 +167,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 	                    }
                 break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }

@@ -20,10 +20,10 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
       
 
         /// <summary>
-        /// Static, so all instances share one table; slots 0 to MAX_INDEX, with unused slots left
+        /// Each instance has its own table; slots 0 to MAX_INDEX, with unused slots left
         /// null.
         /// </summary>
-        private static ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
+        private ServiceFunction[] _Command_Table = new ServiceFunction[(int)COMMAND_SETTINGS.MAX_INDEX + 1];
         private static bool _table_initialized = false;
 
         public ServiceFunction[] Command_Table
@@ -34,7 +34,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
         public void InitCmdTable()
         {
             // Runs only while the flag is false; the flag is never set here, so every construction
-            // refills the shared table and rebinds its slots to the newest instance's callbacks.
+            // fills this instance's table with its own callbacks.
             if (!_table_initialized)
             {
                 for (int i = 0; i <= (int)COMMAND_SETTINGS.MAX_INDEX; i++)
@@ -106,9 +106,8 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                             }
 
                             // Puts a dot before the last two characters, so "123" becomes "1.23";
-                            // fewer than two characters makes Insert throw
-                            // ArgumentOutOfRangeException.
-                            fw = fw.Insert(fw.Length-2, ".");
+                            // fewer than two characters get no dot.
+                            if (fw.Length >= 2) fw = fw.Insert(fw.Length-2, ".");
 		                    event_FirmwareVersionText_Status(fw);
 	                    }
                 break;
@@ -135,7 +134,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Any other operation type is marked as an error response by rewriting ot
                     // through the ref parameter; no event is raised.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }
@@ -174,7 +173,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
 	                    }
                 break;
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.LAYER2_OT_RESPONSE_ERROR << 4);
                 break;
 
             }

@@ -179,8 +179,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
             cmd_80_SPR4500 = new COMMAND80_SPR4500(this);
             cmd_80_RCT = new COMMAND80_RCT(this);
 
-            // Command2 is static, so every Device_M instance overwrites these two slots with
-            // handlers bound to itself. The last instance created wins for all instances.
+            // Each Device_M instance fills its own two slots with handlers bound to itself.
             Command2[0] = new ServiceFunction(FAMT_Pin);
             Command2[1] = new ServiceFunction(FAMT_DisplayBuffer);
 
@@ -252,7 +251,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 default:
                     // Unsupported operation types are turned into an error reply by rewriting ot
                     // in place. The caller sees the change because pl2 is passed by ref.
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR_G;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR_G << 4);
                     break;
             }
         }
@@ -300,7 +299,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 case LAYER2.OPERATIONTYPES.FORCE_SETGET_G:
                 case LAYER2.OPERATIONTYPES.EVENT_G:
                 default:
-                    pl2.ot = (byte)LAYER2.OPERATIONTYPES.ERROR_G;
+                    pl2.ot = (byte)((int)LAYER2.OPERATIONTYPES.ERROR_G << 4);
                     break;
             }
         }
@@ -485,7 +484,7 @@ namespace TELTANEX.VELROVEL.ACP32_UPDATE
                 event_FWUpdate_Error(pl2);
         }
 
-        private static ServiceFunction[] Command2 = new ServiceFunction[2];
+        private ServiceFunction[] Command2 = new ServiceFunction[2];
 
         private string _active_ProcDecoder_string = "";
 

@@ -395,7 +395,7 @@ namespace PrineRio
             // The arrays are sized by channelCount and indexed by a running j over every channel
             // of every node. The total of nodes[i].Channels.Count must therefore not exceed
             // channelCount.
-            var channelCount = CrownUtils.GetChannelCount(nodes);
+            var channelCount = nodes.Sum(n => n.Channels.Count);
 
             //LP, HP Enable
             var hpEnableSvs = new StateVariableItem[channelCount];
@@ -507,7 +507,7 @@ namespace PrineRio
         /// <param name="BPGainSVs"></param>
         public void AttachNodeSVsToGraph(List<PanelNodeChannel> nodes, StateVariableItem[] HPEnableSVs, StateVariableItem[] LPEnableSVs, StateVariableItem[] BPGainSVs)
         {
-            var channelCount = CrownUtils.GetChannelCount(nodes);
+            var channelCount = nodes.Sum(n => n.Channels.Count);
       
             if (this.theGraph.Channels != null)
             {
@@ -550,6 +550,10 @@ namespace PrineRio
                             // entry null.
                             bandPassChannelCount++;
                         }
+                    }
+                    else
+                    {
+                        bandPassChannelCount += (ushort)nodes[i].Channels.Count;
                     }
                 }
                 curve.Parameters = AttachBandPassParamsArray(bpParams);

@@ -308,7 +308,7 @@ namespace DrivePack
             this[i7] = ParametricType;
             RangedAttribute peqQ;
             peqQ = new RangedAttribute(20, 0.1, 3);
-            i7 = this.RegisterProperty("PEQQ", typeof(string), ps7, peqQ);
+            i7 = this.RegisterProperty("PEQQ", typeof(double), ps7, peqQ);
             this[i7] = PEQQ;
             RangedAttribute peqg;
             peqg = new RangedAttribute(30, -30, 0.1);
@@ -332,7 +332,7 @@ namespace DrivePack
             this[i10] = Shelf;
             // Label order follows the ShelfType enum, so shelfType serves directly as the selected
             // index.
-            i10 = this.RegisterProperty("ShelfType", typeof(int), ps10, new EnumAttribute(new string[] { "2-Pole", "3-Pole, High Boost", "3-Pole, Low Boost" }));
+            i10 = this.RegisterProperty("ShelfType", typeof(int), ps10, new EnumAttribute(new string[] { "2-Pole", "3-Pole, Low Boost", "3-Pole, High Boost" }));
             this[i10] = shelfType;
             // ShelfXDBCutoff
             RangedAttribute shelfxdbQ;
@@ -342,7 +342,7 @@ namespace DrivePack
             // Q
             RangedAttribute peqQ;
             peqQ = new RangedAttribute(20, 0.1, 3);
-            i10 = this.RegisterProperty("ShelfQ", typeof(string), ps10, peqQ);
+            i10 = this.RegisterProperty("ShelfQ", typeof(double), ps10, peqQ);
             this[i10] = ShelfQ;
             // Gain
             RangedAttribute peqg;
@@ -700,12 +700,9 @@ namespace DrivePack
         {
             get
             {
-                double num2 = Math.Min(LFType, (byte)1);
-                double LFGain1 = LFFreq;
-                double d = LFGain;
                 // 1.0 / (1000.0 / LFFreq) equals LFFreq / 1000, so 400 Hz gives a floor of 0.4; at
                 // LFFreq 0 the double division yields infinity and then 0 rather than throwing.
-                return Math.Max(LFFreq < 140.0 ? QToFreq(-LFamount, 400.0, -LFGain, 0) : QToFreq(-LFamount, LFGain1, -Math.Abs(d), (byte)num2), 1.0 / (1000.0 / LFFreq));
+                return Math.Max(LFFreq < 140.0 ? QToFreq(-LFamount, 400.0, -LFGain, 0) : QToFreq(-LFamount, LFFreq, -Math.Abs(LFGain), Math.Min(LFType, (byte)1)), 1.0 / (1000.0 / LFFreq));
             }
         }
 
@@ -1308,8 +1305,8 @@ namespace DrivePack
                     // Below 600 Hz the ratio is applied to 600 instead of LFFreq. LFFreq 400 with
                     // cutoff 800 gives 600 / 0.5 = 1200; at or above 600 the result equals the
                     // cutoff, e.g. 1000 and 2000 give 2000.
-                    double num1 = LFFreq / HFFilters.CutoffFreq;
-                    num = LFFreq < 600.0 ? 600.0 / num1 : LFFreq / num1;
+                    double cutoffRatio = LFFreq / HFFilters.CutoffFreq;
+                    num = LFFreq < 600.0 ? 600.0 / cutoffRatio : LFFreq / cutoffRatio;
                 }
                 else
                 {
@@ -1543,7 +1540,7 @@ namespace DrivePack
                         }
                         // HFQToGainMargin takes no setting from the bag, so num starts the same
                         // for every call; the cut cases below replace it with -10.
-                        double num1 = HFQ;
+                        double currentHFQ = HFQ;
                         num = HFQToGainMargin;
                         if (LFGain < 0)
                         {
@@ -1582,7 +1579,7 @@ namespace DrivePack
                         }
                         // Final cap is LFGain + num + HFQ * 5, e.g. LFGain 3, num -10 and HFQ 2
                         // give 3, with LFInhibitGain as its floor.
-                        return Math.Min(Gain, Math.Max(LFInhibitGain, LFGain + num + num1 * 5));
+                        return Math.Min(Gain, Math.Max(LFInhibitGain, LFGain + num + currentHFQ * 5));
                     }
 
                 // Other indexes return the gain unchanged, though the starting frequency above is
@@ -1856,7 +1853,7 @@ namespace DrivePack
                         }
 
                         // HFQ only counts while HF is on.
-                        double num3 = HF ? HFQ : 0.0;
+                        double activeHFQ = HF ? HFQ : 0.0;
 
                         #region Final check of values.
 
@@ -1894,20 +1891,20 @@ namespace DrivePack
                                     // 200 and num at 0.
                                     num = 0;
 
-                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                                 }
                                 else if (LFType == 1 && LFQMargin > 0)
                                 {
                                     mergedAmt = -10;
 
-                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                    return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                                 }
                                 // Other LF types take the lower of LFInhibitAmount and 200, and
                                 // use the LF cut as num.
                                 pfreq[0] = Math.Min(LFInhibitAmount, 200);
                                 num = Math.Min(LFGain, 0);
 
-                                return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + num3 * 5), num + num3 * 5 + mergedAmt + 1));
+                                return LimitCheckGain(1, Math.Min(Math.Max(LFInhibitGain + pfreq[0] - pfreq[1], -pfreq[1] * 3 + num + num + activeHFQ * 5), num + activeHFQ * 5 + mergedAmt + 1));
                             }
 
                             // Otherwise, limit the HFF to 10db down
@@ -1920,7 +1917,7 @@ namespace DrivePack
                         // For a flat or boosting LF, num is LFGain and the cap is twice that plus
                         // HFQ * 5, bounded by pfreq[0], floored at LFInhibitGain, then offset by
                         // mergedAmt.
-                        return LimitCheckGain(1, Math.Max(LFInhibitGain, Math.Min(pfreq[0], num + num + num3 * 5)) + mergedAmt);
+                        return LimitCheckGain(1, Math.Max(LFInhibitGain, Math.Min(pfreq[0], num + num + activeHFQ * 5)) + mergedAmt);
                     }// End of case 1
 
                 default:

@@ -845,8 +845,8 @@ namespace DrivePack
 
                 // On CobraNet, general and input copy/paste also include SVIDs in the 14xxx range
                 // and 2000-2002.
-                piGeneral.CopyPasteSVList = new ushort[] { 302, 303, 304, 253, 254, 255, (ushort)14336, (ushort)14338, (ushort)14339, (ushort)14345, 5999, 401, 402};                
-                piInput.CopyPasteSVList = new ushort[] { 2100, 2101, 2102, 2000, (ushort)14361, (ushort)14608, 2001, 2002 };
+                piGeneral.CopyPasteSVList = new ushort[] { 302, 303, 304, 253, 254, 255, 14336, 14338, 14339, 14345, 5999, 401, 402};                
+                piInput.CopyPasteSVList = new ushort[] { 2100, 2101, 2102, 2000, 14361, 14608, 2001, 2002 };
             }
             else
             {
@@ -902,13 +902,11 @@ namespace DrivePack
 
             if (bank == 0)
             {
-                double[][] array0 = { arrayC1F1, arrayC1F2, arrayC1F3, arrayC1F4, arrayC1F5, arrayC1F6, arrayC1F7, arrayC1F8 };
-                retArray = array0;
+                retArray = new double[][] { arrayC1F1, arrayC1F2, arrayC1F3, arrayC1F4, arrayC1F5, arrayC1F6, arrayC1F7, arrayC1F8 };
             }
             else
             {
-                double[][] array1 = { arrayC2F1, arrayC2F2, arrayC2F3, arrayC2F4, arrayC2F5, arrayC2F6, arrayC2F7, arrayC2F8 };
-                retArray = array1;
+                retArray = new double[][] { arrayC2F1, arrayC2F2, arrayC2F3, arrayC2F4, arrayC2F5, arrayC2F6, arrayC2F7, arrayC2F8 };
             }
 
             return retArray;

@@ -123,7 +123,6 @@ namespace DrivePack
 		private byte saveBothChannels = 2;
 		private byte saveHighpass = 2;
 
-		// case 20797
 		private byte NumChan = 0;
 		private bool fUseHighForMids = false;
 		private int fFilterNumber = 1;
@@ -204,10 +203,8 @@ namespace DrivePack
             this.obj = node.VirtualDevices[0];
 			this.lblTitle.Text = "Speaker Processing";
 			this.Text += " Speaker Processing";
-			//case 20797
 			this.fUseHighForMids = ((DrivePack.DrivePackBase)node).UseHighForMids;
 			this.NumChan = ((DrivePack.DrivePackBase)node).NumOutputChannels;
-			//case 20797
             helpContents = ((MibeDor)node).GetHelpFileName(72);
 			base.SetHelp(dc["HelpNameSpace"].ToString(), this.helpFileName, this.helpContents);
 			// Restore starts disabled until All Filters Default has filled the restore bank.
@@ -318,24 +315,22 @@ namespace DrivePack
 		{
 			Color color = CrownColors.GetCurveColor((byte)(channel - 1));
 			ushort num = 0;
-			ushort[] numArray = new ushort[] { bpHPEnableSVIDC1, bpHPEnableSVIDC2, bpHPEnableSVIDC3 };			
-			ushort[] numArray2 = new ushort[] { bpHPFreqSVIDC1, bpHPFreqSVIDC2, bpHPFreqSVIDC3 };	
-			ushort[] numArray3 = new ushort[] { bpHPTypeSVIDC1, bpHPTypeSVIDC2, bpHPTypeSVIDC3 };
-			ushort[] numArray4 = new ushort[] { bpLPEnableSVIDC1, bpLPEnableSVIDC2, bpLPEnableSVIDC3 };
-			ushort[] numArray5 = new ushort[] { bpLPFreqSVIDC1, bpLPFreqSVIDC2, bpLPFreqSVIDC3};
-			ushort[] numArray6 = new ushort[] { bpLPTypeSVIDC1, bpLPTypeSVIDC2, bpLPTypeSVIDC3};
-			ushort[] numArray7 = new ushort[] { 4085, 4185, 4285 };
+			ushort[] bpHPEnableSVIDS = new ushort[] { bpHPEnableSVIDC1, bpHPEnableSVIDC2, bpHPEnableSVIDC3 };			
+			ushort[] bpHPFreqSVIDS = new ushort[] { bpHPFreqSVIDC1, bpHPFreqSVIDC2, bpHPFreqSVIDC3 };	
+			ushort[] bpHPTypeSVIDS = new ushort[] { bpHPTypeSVIDC1, bpHPTypeSVIDC2, bpHPTypeSVIDC3 };
+			ushort[] bpLPEnableSVIDS = new ushort[] { bpLPEnableSVIDC1, bpLPEnableSVIDC2, bpLPEnableSVIDC3 };
+			ushort[] bpLPFreqSVIDS = new ushort[] { bpLPFreqSVIDC1, bpLPFreqSVIDC2, bpLPFreqSVIDC3};
+			ushort[] bpLPTypeSVIDS = new ushort[] { bpLPTypeSVIDC1, bpLPTypeSVIDC2, bpLPTypeSVIDC3};
+			ushort[] bpGainSVIDS = new ushort[] { 4085, 4185, 4285 };
 
 			// Channels beyond the graph's ChannelCount get no curve bindings, but the selection is
 			// still set below.
-			if (((int)channel) <= this.teltaNexFiltersGraph.ChannelCount)
+			if (channel <= this.teltaNexFiltersGraph.ChannelCount)
 			{
 				foreach (TeltaNexEQCurve curve in this.teltaNexFiltersGraph.Channels[channel-1].Curves)
 				{
-					//case 20797
 					if(fUseHighForMids & channel == 2)
 						channel = 3;
-					//case 20797
 					if(curve is TeltaNexParametricEQCurve)
 					{	
                         // Each parametric filter uses five consecutive SVIDs from its channel's
@@ -371,16 +366,16 @@ namespace DrivePack
                         
                         // The arrays are indexed by channel − 1, after any remap, so channel 3
                         // always uses the constant SVIDs.
-                        ushort bpHPEnableSVID = numArray[channel - 1];
-                        ushort bpHPFreqSVID = numArray2[channel - 1];
-                        ushort bpHPTypeSVID = numArray3[channel - 1];
+                        ushort bpHPEnableSVID = bpHPEnableSVIDS[channel - 1];
+                        ushort bpHPFreqSVID = bpHPFreqSVIDS[channel - 1];
+                        ushort bpHPTypeSVID = bpHPTypeSVIDS[channel - 1];
 
-                        ushort bpLPEnableSVID = numArray4[channel - 1];
-                        ushort bpLPFreqSVID = numArray5[channel - 1];
-                        ushort bpLPTypeSVID = numArray6[channel - 1];
+                        ushort bpLPEnableSVID = bpLPEnableSVIDS[channel - 1];
+                        ushort bpLPFreqSVID = bpLPFreqSVIDS[channel - 1];
+                        ushort bpLPTypeSVID = bpLPTypeSVIDS[channel - 1];
 
                         // Each channel's bandpass gain is at 4085, 4185 or 4285.
-                        ushort bpBandpassGainSVID = numArray7[channel - 1];
+                        ushort bpBandpassGainSVID = bpGainSVIDS[channel - 1];
 						params2._HighpassEnabledSVI = new StateVariableItem(this.obj, bpHPEnableSVID, 0x16);
 						params2._HighpassFrequencySVI = new StateVariableItem(this.obj, bpHPFreqSVID, 0x17);
 						params2._HighpassSlopeTypeSVI = new StateVariableItem(this.obj, bpHPTypeSVID, 0x18);
@@ -404,13 +399,12 @@ namespace DrivePack
 
 		private void InitAlternateFilterSVIDs()
 		{
-			// case 20797
 			if (this.fUseHighForMids)
 			{	
-				this.lp2FreqId = 5926;
-				this.lp2TypeId = 5929;
-				this.hp2FreqId = 5921;
-				this.hp2TypeId = 5924;
+				this.lp2FreqId = bpLPFreqSVIDC3;
+				this.lp2TypeId = bpLPTypeSVIDC3;
+				this.hp2FreqId = bpHPFreqSVIDC3;
+				this.hp2TypeId = bpHPTypeSVIDC3;
 			}
 			else
 			{
@@ -419,29 +413,27 @@ namespace DrivePack
 				this.hp2FreqId = 5911;
 				this.hp2TypeId = 5914;
 			}
-			// case 20797
-			bool flag = this.node.NodeManager.StateVariables[0x190].UnitValue == 1; 
-			bool flag2 = this.node.NodeManager.StateVariables[0x191].UnitValue == 0;
-			bool flag3 = this.node.NodeManager.StateVariables[0x192].UnitValue == 0;
+			bool altFilterEnabled = this.node.NodeManager.StateVariables[0x190].UnitValue == 1; 
+			bool altFilterOnBothChannels = this.node.NodeManager.StateVariables[0x191].UnitValue == 0;
+			bool altFilterIsHighpass = this.node.NodeManager.StateVariables[0x192].UnitValue == 0;
 
 			// The bandpass SVIDs are reassigned only when SVs 0x190, 0x191 or 0x192 differ from
 			// the values saved on the last call. The saved fields start at 2, so the first call
 			// reassigns unless a value reads 2.
 			if (((this.saveEnable == ((byte)node.NodeManager.StateVariables[0x190].UnitValue))) && ((this.saveBothChannels == ((byte)node.NodeManager.StateVariables[0x191].UnitValue))) && ((this.saveHighpass == ((byte)node.NodeManager.StateVariables[0x192].UnitValue))))
 			{
-				// case 20797
 			}
 			else
 			{
 				// Which SVIDs feed the HP and LP slots of channels 1 and 2 depends on these three
 				// SVs. The channel 3 entries are constants and never change here.
-				if (flag)
+				if (altFilterEnabled)
 				{
-					if (flag3)
+					if (altFilterIsHighpass)
 						{
 						this.InitAltFilterFreq(this.spBandpassFreqLP, 5906, this.lp2FreqId);
 						this.InitAltFilterType(this.cbBandpassLP, 5909, this.lp2TypeId);
-						if (flag2)
+						if (altFilterOnBothChannels)
 						{
 							// Here both SVIDs come from the 0x193–0x19A block, so channels 1 and 2
 							// read the same alternate HP frequency and type.
@@ -459,7 +451,7 @@ namespace DrivePack
 					{
 						this.InitAltFilterFreq(this.spBandpassFreqHP, 5901, this.hp2FreqId);
 						this.InitAltFilterType(this.cbBandpassHP, 5904, this.hp2TypeId);
-						if (flag2)
+						if (altFilterOnBothChannels)
 						{
 
 							this.InitAltFilterFreq(this.spBandpassFreqLP, 0x196, 0x19a);
@@ -565,13 +557,13 @@ namespace DrivePack
 			// 5946–5953. Any other start SVID leaves svc at 0.
 			switch (sv)
 			{
-				case 5300:
+				case Ch1EQStartSVID:
 					svc = 5930;
 					break;
-				case 5400:
+				case Ch2EQStartSVID:
 					svc = 5938;
 					break;
-				case 5500:
+				case Ch3EQStartSVID:
 					svc = 5946;
 					break;
 			}
@@ -615,13 +607,13 @@ namespace DrivePack
 				int svr;
 				switch (sv)
 				{
-					case 5300:
+					case Ch1EQStartSVID:
 						svc = 5930;
 						break;
-					case 5400:
+					case Ch2EQStartSVID:
 						svc = 5938;
 						break;
-					case 5500:
+					case Ch3EQStartSVID:
 						svc = 5946;
 						break;
 				}

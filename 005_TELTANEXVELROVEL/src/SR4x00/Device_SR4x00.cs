@@ -1097,10 +1097,10 @@ namespace TELTANEX.VELROVEL.SR4x00
               }
             }
 
-            // Only the first version returned for each variant is ever compared. A mismatch leaves
-            // the version loop here, and a match leaves it at the break below.
+            // A mismatch goes on to the next version of the variant, and a match leaves the
+            // version loop at the break below.
             if (tmpbool == false)
-              break;
+              continue;
 
             if (DeviceType == enumDeviceType.SR40x0) // convert Variantinfo for SR400 back to human readable
               preset.BandVariant = VELROVELUtils.ConvertToSR4000BandVariant(Variant);
@@ -1861,12 +1861,12 @@ namespace TELTANEX.VELROVEL.SR4x00
     /// </summary>
     public override void ToSV_DeviceName()
     {
-      // The unconverted name goes out by change notification first. Then Name and the SV hold the
-      // converted form, and only an app notification is fired.
-      string tmpName = TrimDeviceName(Name, e_CharacterConversion.CONVERT_ASCII_TO_MCS_STANDART);
+      // The converted name goes out by change notification first. Then Name and the SV hold the
+      // unconverted form, and only an app notification is fired.
+      string tmpName = TrimDeviceName(Name, e_CharacterConversion.NoConvert);
 
       // transfer to Device  - normal
-      Name = TrimDeviceName(Name, e_CharacterConversion.NoConvert);
+      Name = TrimDeviceName(Name, e_CharacterConversion.CONVERT_ASCII_TO_MCS_STANDART);
       Vd_SR4x00.Obj_General.SV_DeviceName.Value = Name;
       Vd_SR4x00.Obj_General.SV_DeviceName.FireChangeNotification(this, eSvChangeType.AppFromVELROVELDevice);
 

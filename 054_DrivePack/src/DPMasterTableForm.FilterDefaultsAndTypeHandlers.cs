@@ -72,16 +72,16 @@ namespace DrivePack
 			// Uses adjustedChannel, not the band argument, so the result follows the band the SV
 			// writes go to.
 			int channelStartSV = GetStartSVID((byte)adjustedChannel); //get the Lowpass Xover filter0 ... highpass x4 Xoverfilter7 stateVariable.
-			int xoverFreq = 0;
+			int slopeStartSVID = 0;
 			switch (channelStartSV) {
-				case 5300: // LF
-					xoverFreq = 5930;
+				case Ch1EQStartSVID: // LF
+					slopeStartSVID = 5930;
 					break;
-				case 5400: // MF
-					xoverFreq = 5938;
+				case Ch2EQStartSVID: // MF
+					slopeStartSVID = 5938;
 					break;
-				case 5500: // HF
-					xoverFreq = 5946;
+				case Ch3EQStartSVID: // HF
+					slopeStartSVID = 5946;
 					break;
 			}
 			// Each filter occupies five consecutive state variables: bypass, Q (+1), gain
@@ -97,7 +97,7 @@ namespace DrivePack
 			// The crossover slope SVs sit in their own block, one per filter, so the filter index
 			// is added to the band's base. For a start SVID other than the three listed, the base
 			// stays 0 and the index alone is read.
-			double eSlope = node.NodeManager.StateVariables[(ushort)(xoverFreq + band)].UnitValue; //CalibrationValues formatted as dB
+			double eSlope = node.NodeManager.StateVariables[(ushort)(slopeStartSVID + band)].UnitValue; //CalibrationValues formatted as dB
 			
 			// Use 3.875 or 1.383 for default GF
 			if (!bBypass && dQ == 1000)
@@ -124,7 +124,7 @@ namespace DrivePack
 		// set the filter's values back to the default state
 		public void SetOneFilterToDefault(UInt16 SVID)
 		{
-			SetOneFilterSVToDefault((UInt16)(SVID), 0);		//Bypass
+			SetOneFilterSVToDefault(SVID, 0);		//Bypass
 			//Normally Q is not writable, doing it out of order causes problems.
 			StateVariable type = node.NodeManager.StateVariables[(ushort)(SVID + 4)];
 			StateVariable slope = ((DrivePackBase)node).GetSlopeSVForFilterTypeSV(type);
@@ -251,27 +251,27 @@ namespace DrivePack
 				double[][] restoreArray = GetRestoreArray(adjustedChannel);
 				
 				int start = GetStartSVID(adjustedChannel);
-				int xoverFreq = 0;
+				int slopeStartSVID = 0;
 				switch (start) {
-					case 5300: // LF
-						xoverFreq = 5930;
+					case Ch1EQStartSVID: // LF
+						slopeStartSVID = 5930;
 						break;
-					case 5400: // MF
-						xoverFreq = 5938;
+					case Ch2EQStartSVID: // MF
+						slopeStartSVID = 5938;
 						break;
-					case 5500: // HF
-						xoverFreq = 5946;
+					case Ch3EQStartSVID: // HF
+						slopeStartSVID = 5946;
 						break;
 				}
 				for (int filter = 0; filter < 8; filter++) {
 					int filterStartSVID = start + filter*5;
 					for (int i = 0; i < 5; i++) {
-						// Reads come from the shared node, not tmpNode, so the backup reflects
-						// whichever node was last assigned.
-						restoreArray[filter][i] = node.NodeManager.StateVariables[(ushort)(filterStartSVID+i)].UnitValue;
+						// Reads come from tmpNode, the first valid node, so the backup always
+						// reflects the same device.
+						restoreArray[filter][i] = tmpNode.NodeManager.StateVariables[(ushort)(filterStartSVID+i)].UnitValue;
 					}
 					// Entry 5 of each row holds that filter's crossover slope.
-					restoreArray[filter][5] = node.NodeManager.StateVariables[(ushort)(xoverFreq+filter)].UnitValue; // Xover filter curve restore
+					restoreArray[filter][5] = tmpNode.NodeManager.StateVariables[(ushort)(slopeStartSVID+filter)].UnitValue; // Xover filter curve restore
 				}
 				
 				AllFiltersDefault();
@@ -329,16 +329,16 @@ namespace DrivePack
 				double[][] restoreArray = GetRestoreArray(adjustedChannel);
 				
 				int start = GetStartSVID(adjustedChannel);
-				int xoverFreq = 0;
+				int slopeStartSVID = 0;
 				switch (start) {
-					case 5300: // LF
-						xoverFreq = 5930;
+					case Ch1EQStartSVID: // LF
+						slopeStartSVID = 5930;
 						break;
-					case 5400: // MF
-						xoverFreq = 5938;
+					case Ch2EQStartSVID: // MF
+						slopeStartSVID = 5938;
 						break;
-					case 5500: // HF
-						xoverFreq = 5946;
+					case Ch3EQStartSVID: // HF
+						slopeStartSVID = 5946;
 						break;
 				}
 				
@@ -347,12 +347,15 @@ namespace DrivePack
 					
 					// Values go back in SV order: bypass, Q, gain frequency, gain, type, then the
 					// crossover slope.
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID, restoreArray[filter][0]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 1, restoreArray[filter][1]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 2, restoreArray[filter][2]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 3, restoreArray[filter][3]);
-					CrownUtils.UpdateSVIDValue(node, filterStartSVID + 4, restoreArray[filter][4]);
-					CrownUtils.UpdateSVIDValue(node, xoverFreq + filter, restoreArray[filter][5]); // Xover curve restore
+					for (int nodeIndex = 0; nodeIndex < _NodeList.Count; nodeIndex++) {
+						Node restoreNode = _NodeList[nodeIndex].GetNode();
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID, restoreArray[filter][0]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 1, restoreArray[filter][1]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 2, restoreArray[filter][2]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 3, restoreArray[filter][3]);
+						CrownUtils.UpdateSVIDValue(restoreNode, filterStartSVID + 4, restoreArray[filter][4]);
+						CrownUtils.UpdateSVIDValue(restoreNode, slopeStartSVID + filter, restoreArray[filter][5]); // Xover curve restore
+					}
 				}
 				
 				// Clearing the bank makes a backup usable once; the next flatten saves a fresh
