@@ -36,7 +36,7 @@ namespace Shell.Tests
         public void TheKernelResolvesEveryBindingWhoseClassLoadsUnderMono()
         {
             var kernel = (StandardKernel)CompositionRoot.Instance.Resolve(typeof(IKernel), false);
-            var services = ((IDictionary)typeof(StandardKernel).GetField("_bindings", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kernel)).Keys.Cast<Type>().ToList();
+            var services = kernel.GetModules().OfType<Ninject.Modules.NinjectModule>().SelectMany(m => m.Bindings).Select(b => b.Service).Distinct().ToList();
             var wpf = new List<string>();
             var failed = new List<string>();
             var unfilled = new List<string>(); // a value the factories hand in, or a binding no module writes yet
@@ -72,7 +72,9 @@ namespace Shell.Tests
                 {
                     Assert.That(CompositionRoot.Instance.Resolve(service, false), Is.Not.Null, service.Name);
                 }
-                catch (Exception ex) when (NeedsWpf(ex))
+                // Ninject keeps the plan of a class whose constructors failed to load, so a second request
+                // for a service that failed on WPF above finds no constructor.
+                catch (Exception ex) when (NeedsWpf(ex) || wpf.Contains(service.FullName))
                 {
                 }
             }

@@ -6,6 +6,9 @@ using Foundation;
 using Foundation.Interfaces;
 using Caliburn.Micro;
 using Moq;
+using Ninject;
+using Ninject.Planning;
+using Ninject.Planning.Strategies;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Storage;
 using Utilities;
@@ -15,7 +18,8 @@ namespace Shell.Tests
 {
     /// <summary>
     /// The venue shows each device added to it by its view model, which takes the route-audio helper; the helper takes
-    /// WPF's drag events, so under Mono the device view models get none.
+    /// WPF's drag events, so under Mono the device view models get none. It also sets the kernel up for Mono, once for all
+    /// the Shell's tests.
     /// </summary>
     [SetUpFixture]
     public class WithoutRouteAudioHelper
@@ -23,6 +27,14 @@ namespace Shell.Tests
         [OneTimeSetUp]
         public void RebindRouteAudioHelper()
         {
+            // The tests bind what needs WPF to none; Ninject injects a null only where its settings allow it.
+            var kernel = (IKernel)CompositionRoot.Instance.Resolve(typeof(IKernel), false);
+            kernel.Settings.AllowNullInjection = true;
+            // Ninject reads every method of a class it plans, looking for [Inject]; under Mono a method that names a WPF
+            // type can't be read. No class of the program takes anything through a method, so the tests leave that out.
+            var planner = kernel.Components.Get<IPlanner>();
+            foreach (var strategy in planner.Strategies.OfType<MethodReflectionStrategy>().ToList())
+                planner.Strategies.Remove(strategy);
             typeof(CompositionRoot).GetMethod("RebindToConstant").MakeGenericMethod(Type.GetType("Foundation.Interfaces.IRouteAudioDeviceHelper, Foundation"))
                 .Invoke(CompositionRoot.Instance, new object[] { false, null });
         }
