@@ -437,8 +437,6 @@ namespace Shell
                         message.Append(ex.ToString());
                         _logEvents.Log(0, LogType.Technical, LogCategory.SystemOperation, LogPriority.Medium,
                             System.DateTime.Now, "Save", message.ToString());
-                        if (File.Exists(tempFileName))
-                            File.Delete(tempFileName);
                         result = FileOperationResult.Aborted;
                     }
                 }
