@@ -53,6 +53,23 @@ namespace TeltaNexControlLibrary.Tests
         }
 
         /// <summary>
+        /// A closed form no longer searches: a device added afterwards does not reach its lists.
+        /// </summary>
+        [Test]
+        public void ClosedFormStopsFollowingTheDevices()
+        {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
+            ncm.AddNode(new TestDeviceNode(1001, "Amp 1"));
+            AdvancedParameterSearchForm form = new AdvancedParameterSearchForm(ncm);
+            form.Show();
+            ListView deviceView = Find<ListView>(form, "_deviceAddressView");
+            form.Close();
+
+            ncm.AddNode(new TestDeviceNode(1002, "Amp 2"));
+            Assert.AreEqual(1, deviceView.Items.Count);
+        }
+
+        /// <summary>
         /// The engine follows the devices the manager adds and removes, and is not running once a
         /// search is done.
         /// </summary>

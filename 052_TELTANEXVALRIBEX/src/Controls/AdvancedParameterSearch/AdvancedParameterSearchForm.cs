@@ -46,6 +46,10 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                _searchEngine.Dispose();
+            }
             base.Dispose(disposing);
         }
 
