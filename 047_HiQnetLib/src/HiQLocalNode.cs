@@ -567,6 +567,7 @@ namespace HiQnetLib
                                 {
                                     DebugConsole.WriteLine("HiQLocalNode: ERROR => Network info is not TCPIPNetworkInfo.");
                                     DebugConsole.WriteLine("  Instead it is of type {0}", info.NetworkInfo.NetworkID);
+                                    continue;
                                 }
 
                                 Console.WriteLine("Adding new device {0}@{1}", msg.Header.SrcAddr.Node, (info.NetworkInfo as TCPIPNetworkInfo).IPAddr);

@@ -155,5 +155,28 @@ namespace HiQnetLib.Tests
             }
             Assert.IsNotNull(controller.GetDevice((ushort)3499), "the last device added");
         }
+
+        /// <summary>
+        /// A node announcing itself on a network other than TCP/IP is not added, and the message
+        /// after it in the same data is still handled.
+        /// </summary>
+        [Test]
+        public void AnAnnouncementOnAnotherNetworkIsSkippedAndTheNextMessageHandled()
+        {
+            TCPIPNetworkInfo info = new TCPIPNetworkInfo { IPAddr = IPAddress.Loopback, NetMask = IPAddress.Parse("255.0.0.0") };
+            MemoryStream data = new MemoryStream();
+            foreach (DiscoInfo announcement in new[] { new DiscoInfo(4000, new byte[16], new HiQNetworkInfo { NetworkID = 2 }), new DiscoInfo(4001, new byte[16], info) })
+            {
+                HiQPacket disco = new HiQPacket(null, null, announcement);
+                disco.Header.SrcAddr.Node = announcement.Node;
+                disco.Header.DestAddr.Node = HiQPacket.DESTADDR_BROADCAST;
+                disco.PackTo(data);
+            }
+
+            controller.ParseHiQData(data, null);
+
+            Assert.IsNull(controller.GetDevice((ushort)4000), "the node on the other network");
+            Assert.IsNotNull(controller.GetDevice((ushort)4001), "the node after it");
+        }
     }
 }
