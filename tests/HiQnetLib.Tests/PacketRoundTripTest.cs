@@ -117,6 +117,12 @@ namespace HiQnetLib.Tests
             error.Header.Flags.SessionNumber = true;
             error.Header.SessionNumber = 0x4321;
             yield return new TestCaseData(error).SetName("ErrorHeader");
+
+            // An error whose text is empty still carries its code.
+            HiQPacket errorWithoutText = Packet(new Hello());
+            errorWithoutText.Header.Flags.Error = true;
+            errorWithoutText.Header.ErrorCode = 5;
+            yield return new TestCaseData(errorWithoutText).SetName("ErrorHeaderWithoutText");
         }
 
         [TestCaseSource(nameof(Packets))]
