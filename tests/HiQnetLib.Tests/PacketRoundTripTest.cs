@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using HiQnetLib;
 using HiQnetLib.Packet;
@@ -139,6 +140,34 @@ namespace HiQnetLib.Tests
             parsed.PackTo(second);
 
             CollectionAssert.AreEqual(first.ToArray(), second.ToArray());
+        }
+
+        /// <summary>
+        /// With payloads cached, a parsed packet keeps its payload's bytes, gives the payload
+        /// when asked and packs to the same bytes.
+        /// </summary>
+        [Test]
+        public void WithCachedPayloadsAParsedPacketGivesItsPayloadAndPacksToTheSameBytes()
+        {
+            MemoryStream first = new MemoryStream();
+            Packet(new MultiSVSet(new List<SV> { NewSV(0x010203, 2, HiQValue.eSvValueTypes.UInt16, 600L) })).PackTo(first);
+            first.Position = 0;
+
+            HiQPacket.CACHE_PAYLOADS = true;
+            HiQPacket parsed;
+            try
+            {
+                parsed = new HiQPacket(null, null, first);
+            }
+            finally
+            {
+                HiQPacket.CACHE_PAYLOADS = false;
+            }
+            MemoryStream second = new MemoryStream();
+            parsed.PackTo(second);
+
+            CollectionAssert.AreEqual(first.ToArray(), second.ToArray());
+            Assert.AreEqual(600, ((MultiSVSet)parsed.Payload).SVs.Single().ValueInt);
         }
     }
 }

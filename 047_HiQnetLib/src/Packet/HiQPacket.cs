@@ -15,7 +15,8 @@ namespace HiQnetLib.Packet
     public class HiQPacket : HiQObject
     {
         /// <summary>
-        /// Process-wide switch; when set, parsing also copies the payload bytes into PayloadBuf.
+        /// Process-wide switch; when set, parsing keeps the payload bytes in PayloadBuf, and Payload
+        /// parses them on first access.
         /// </summary>
         public static bool CACHE_PAYLOADS = false;
 
@@ -228,7 +229,7 @@ namespace HiQnetLib.Packet
                         mem.Read(PayloadBuf, 0, payloadLength);
                     }
                     // Error packets never get a payload object.
-                    if (!Header.Flags.Error)
+                    else if (!Header.Flags.Error)
                         Payload = GetNewPayload(Header.MsgID, mem);
                 }
                 else
