@@ -573,6 +573,7 @@ namespace Shell
             XmlTextWriter writer = FileHelper.CreateXMLWriter(memoryStream);
 
             LegacyXmlHelpers.ToXml(RackTemplateManager.Instance, writer);
+            writer.Flush();
             FileHelper.CreateVenueFileEntry(EntryType.RackTemplateRecord, memoryStream, true,
                 _venueFile, _tableOfContents);
         }

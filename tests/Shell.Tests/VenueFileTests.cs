@@ -316,6 +316,33 @@ namespace Shell.Tests
         }
 
         /// <summary>
+        /// The venue's rack templates are saved in their section of the venue file and read back from it.
+        /// </summary>
+        [Test]
+        public void TheRackTemplatesAreSavedInTheirSection()
+        {
+            RackTemplateManager.Instance.Templates.Add(new System.Xml.Linq.XElement("Rack", new System.Xml.Linq.XAttribute("Name", "Rack A")));
+            var writer = (VenueFileWriter)Kernel<IFileFactory>().CreateFileWriter(_path, _io.GetVenueEntryCount());
+            writer.WriteRackTemplates();
+            writer.Close();
+            RackTemplateManager.Instance.RevertToDefault();
+
+            using (var file = new FileStream(_path, FileMode.Open, FileAccess.Read))
+            {
+                VenueFileHeader header = FileHelper.ReadVenueFileHeader(file);
+                var entries = new List<VenueFileEntry>();
+                for (int i = 0; i < header.NumberOfEntries; i++)
+                {
+                    var bits = new byte[VenueFileEntry.Size];
+                    file.Read(bits, 0, bits.Length);
+                    entries.Add(VenueFileEntry.FromByteArray(bits));
+                }
+                RackTemplateManager.Instance.FromXml(System.Xml.Linq.XElement.Load(FileHelper.GetStreamFromEntry(EntryType.RackTemplateRecord, file, entries)));
+            }
+            Assert.AreEqual(new[] { "Rack A" }, RackTemplateManager.Instance.Templates.Select(t => (string)t.Attribute("Name")));
+        }
+
+        /// <summary>
         /// A network switch keeps the address a user gave it (which the switch monitor polls) when its venue is saved and
         /// read back as a new run reads it.
         /// </summary>
