@@ -1071,10 +1071,10 @@ namespace CyriTix
                             {
                                 CopySVsAndFireNotification(nd, objAddr, srcObj);
                             }
-                            break;
+                            continue;
                         }
                         CopySVsAndFireNotification(nd, srcObj.Address, srcObj);
-                        break;
+                        continue;
                     }
                 }
             }

@@ -172,6 +172,51 @@ namespace CyriTix.Tests
             Assert.AreEqual(-9f, _amp2.Gain.Value);
         }
 
+        private class BlockMaster : DraraRa
+        {
+            public readonly CrownProgIcon piBlocks = new CrownProgIcon();
+
+            public BlockMaster(List<PanelNodeChannel> nodes)
+                : base(nodes)
+            {
+                Controls.Add(piBlocks);
+            }
+        }
+
+        /// <summary>
+        /// A master panel's program icon over two blocks, copied from the first device's channel 1
+        /// and pasted, sets both blocks on each chosen channel of every device.
+        /// </summary>
+        [Test]
+        public void PastedBlocksReachEachChosenChannel()
+        {
+            TestBlockCrownNode amp3 = TestVenue.AddBlockNode("Amp 3"), amp4 = TestVenue.AddBlockNode("Amp 4");
+            Channel[] outputs = { new Channel("Output1", 1, eChannelType.Output), new Channel("Output2", 2, eChannelType.Output) };
+            var nodes = new List<PanelNodeChannel> { new PanelNodeChannel(amp3, outputs), new PanelNodeChannel(amp4, outputs) };
+            using (BlockMaster panel = new BlockMaster(nodes))
+            {
+                panel.piBlocks.AddMonitorSV(amp3.GetObject(1, 1, 1), 1);
+                panel.piBlocks.AddMonitorSV(amp3.GetObject(1, 2, 1), 1);
+                panel.Show();
+                Application.DoEvents();
+                amp3.Delay(1).SetValue(null, 5f);
+                amp3.Level(1).SetValue(null, -7f);
+
+                panel.piBlocks.ContextMenu.MenuItems[0].PerformClick();
+                panel.piBlocks.ContextMenu.MenuItems[1].PerformClick();
+
+                foreach (TestBlockCrownNode amp in new[] { amp3, amp4 })
+                {
+                    foreach (byte channel in new byte[] { 1, 2 })
+                    {
+                        Assert.AreEqual(5f, amp.Delay(channel).Value, amp.Name + " delay " + channel);
+                        Assert.AreEqual(-7f, amp.Level(channel).Value, amp.Name + " level " + channel);
+                    }
+                }
+                panel.Close();
+            }
+        }
+
         private class CountingLabel : TeltaNexLabel
         {
             public int Changes;

@@ -46,12 +46,18 @@ namespace CyriTix.Tests
 
         public override VirtualDevice VirtualDeviceFactory(byte index)
         {
-            classId = 900;
-            xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(Definition));
+            classId = DeviceClassID;
+            xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(DefinitionXml));
             VirtualDevice vd = base.VirtualDeviceFactory(index);
             PresetObj = vd;
             return vd;
         }
+
+        /// <summary>
+        /// The device class and the product definition the node is built from.
+        /// </summary>
+        protected virtual ushort DeviceClassID { get { return 900; } }
+        protected virtual string DefinitionXml { get { return Definition; } }
 
         public StateVariable Gain
         {
@@ -120,6 +126,43 @@ namespace CyriTix.Tests
     }
 
     /// <summary>
+    /// A Test Amp of a device class whose master panels copy and paste program blocks: two output
+    /// channels, each with a delay and a level block (objects 0x0101nn and 0x0102nn for channel nn).
+    /// </summary>
+    [ProductDefinitionNode(901, "Test Block Amp", "Crown", "Test Block Amp", "", "", "", "")]
+    public class TestBlockCrownNode : TestCrownNode
+    {
+        public TestBlockCrownNode(ushort address, bool online, IQMessaging msg)
+            : base(address, online, msg)
+        {
+        }
+
+        protected override ushort DeviceClassID { get { return 135; } }
+
+        protected override string DefinitionXml
+        {
+            get
+            {
+                string blocks = string.Concat(new[] { 1, 2 }.Select(ch => string.Format(
+                    "<Channel Name='Output{0}' Number='{0}' Type='Output' />" +
+                    "<Object Address='0x01010{0}' ClassID='1' Name='Delay {0}'><StateVariable ID='1' Name='Delay' ClassID='12' DataType='FLOAT' Min='0' Max='100' Default='0' /></Object>" +
+                    "<Object Address='0x01020{0}' ClassID='2' Name='Level {0}'><StateVariable ID='1' Name='Level' ClassID='12' DataType='FLOAT' Min='-100' Max='10' Default='0' /></Object>", ch)));
+                return base.DefinitionXml.Replace("</Device>", blocks + "</Device>");
+            }
+        }
+
+        public StateVariable Delay(byte channel)
+        {
+            return GetObject(1, 1, channel).StateVariables[1];
+        }
+
+        public StateVariable Level(byte channel)
+        {
+            return GetObject(1, 2, channel).StateVariables[1];
+        }
+    }
+
+    /// <summary>
     /// Makes offline Test Amp nodes in the venue, as the program does from a product.
     /// </summary>
     public static class TestVenue
@@ -128,12 +171,18 @@ namespace CyriTix.Tests
         {
             ProductInfoCollection products = new ProductInfoCollection();
             products.Add(new ProductInfo("Test Amp", 900, "Test Amp") { AssemblyClassName = typeof(TestCrownNode).FullName });
+            products.Add(new ProductInfo("Test Block Amp", 901, "Test Block Amp") { AssemblyClassName = typeof(TestBlockCrownNode).FullName });
             NodeCollectionManager.CreateInstance(new NodeAggregatorArgs { products = products, networkPrefs = new Preferences() });
         }
 
         public static TestCrownNode AddNode(string name)
         {
             return (TestCrownNode)NodeCollectionManager.Instance.CreateProduct(name, "Test Amp", 0, null);
+        }
+
+        public static TestBlockCrownNode AddBlockNode(string name)
+        {
+            return (TestBlockCrownNode)NodeCollectionManager.Instance.CreateProduct(name, "Test Block Amp", 0, null);
         }
 
         /// <summary>
