@@ -114,6 +114,7 @@ namespace CyriTix
                         case "DPDA.MasterBlankDPDA":
                             s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_Yellow_45x20.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
+                            s.Position = 0;
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
@@ -121,6 +122,7 @@ namespace CyriTix
                         case "ZenreVo.AlberoProductMasterMAI":
                             s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE-yellow.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
+                            s.Position = 0;
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
@@ -182,6 +184,7 @@ namespace CyriTix
                         case "DPDA.MasterBlankDPDA":
                             s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.btn_OFF_GRAY_45x20.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
+                            s.Position = 0;
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
@@ -189,6 +192,7 @@ namespace CyriTix
                         case "ZenreVo.AlberoProductMasterMAI":
                             s = CrownUtils.GetCyriTix().GetManifestResourceStream("CyriTix.images.Buttons.STORE.png");
                             btn.OnStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
+                            s.Position = 0;
                             btn.OffStateIndicationItem.BackingImageInfo = new ImageInfoItem(-1, null, Image.FromStream(s), false, ResType.File);
                             btn.InvalidateEx();
                             break;
