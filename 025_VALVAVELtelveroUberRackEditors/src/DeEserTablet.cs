@@ -734,8 +734,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 
         private void TypeChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
-            // Only Initialize notifications are acted on; every other change kind returns here.
-            if (type != eSvChangeType.Initialize)
+            // Only a value change and the constructor's Initialize call are acted on; every other
+            // change kind returns here.
+            if (type != eSvChangeType.ValueChanged && type != eSvChangeType.Initialize)
                 return;
 
             // Only type value 1 enables width. If the width state variable is missing or not both

@@ -199,5 +199,18 @@ namespace UberRack.Tests
             threshold.SV.SetValue(this, -49.6f);
             Assert.AreEqual("-49.6" + StateVariable.UnitSymbol(threshold.SV.UnitType), threshold.Controls.OfType<TextBox>().Single().Text);
         }
+
+        /// <summary>
+        /// The De-Esser's type changed to the band type lets the user set its width.
+        /// </summary>
+        [Test]
+        public void DeEsserTypeChangedEnablesTheWidth()
+        {
+            Open("De-Esser", FormTypes.TypeTablet);
+            Assert.IsFalse(Control<TeltaNexSliderH>("WidthSlider").Enabled, "type 0 has no width");
+            Object("De-Esser").StateVariables[3].SetValue(this, 1);
+            Assert.IsTrue(Control<TeltaNexSliderH>("WidthSlider").Enabled);
+            Assert.IsTrue(Control<TeltaNexTextBox>("WidthTextBox").Enabled);
+        }
     }
 }
