@@ -1993,9 +1993,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
         { OnRevert(); }
         private void ScaleChanged(object Sender, StateVariable sv, Foundation.eSvChangeType type )
         {
-            // Only Batch notifications re-range the display. Every other change type of the scale
-            // variable returns here without touching the graph or the meters.
-            if(type != Foundation.eSvChangeType.Batch) // This is the initial call
+            // Only a value change and the constructor's Batch call re-range the display. Every other
+            // change type of the scale variable returns here without touching the graph or the meters.
+            if(type != Foundation.eSvChangeType.Batch && type != Foundation.eSvChangeType.ValueChanged) // Batch is the initial call
                   return;
             
             // A unit value of 0 selects the -15 to 0 range. Any other value falls through to -30

@@ -11,6 +11,7 @@ using TELTANEX.VALRIBEX.Storage;
 using Tests.Common;
 using Utilities;
 using VALVAVEL.telvero.UberRack;
+using VALVAVEL.telvero.UberRack.Editors;
 
 namespace UberRack.Tests
 {
@@ -211,6 +212,18 @@ namespace UberRack.Tests
             Object("De-Esser").StateVariables[3].SetValue(this, 1);
             Assert.IsTrue(Control<TeltaNexSliderH>("WidthSlider").Enabled);
             Assert.IsTrue(Control<TeltaNexTextBox>("WidthTextBox").Enabled);
+        }
+
+        /// <summary>
+        /// The RTA's scale changed to 0 moves the graph's and the meters' floor to -15 dB.
+        /// </summary>
+        [TestCase(FormTypes.TypeNormal)]
+        public void RtaScaleChangedMovesTheFloor(FormTypes layout)
+        {
+            Open("RTA", layout);
+            Object("RTA").StateVariables[3].SetValue(this, 0);
+            Assert.AreEqual(-15, Control<TeltaNexEQGraph>("Graph").MinGain);
+            Assert.AreEqual(31, _editor.Controls.OfType<telveroGradMeter>().Count(m => m.Min == -15));
         }
     }
 }
