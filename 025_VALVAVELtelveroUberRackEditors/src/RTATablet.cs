@@ -2262,9 +2262,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 
 		private void ScaleChanged( object Sender, StateVariable sv, Foundation.eSvChangeType type )
 		{
-			// Only INITIALIZE notifications re-range the display. Any other change type returns
-			// here and leaves the current range untouched.
-			if( type != eSvChangeType.INITIALIZE )
+			// Only a value change and the constructor's INITIALIZE call re-range the display. Any
+			// other change type returns here and leaves the current range untouched.
+			if( type != eSvChangeType.INITIALIZE && type != eSvChangeType.VALUE )
 				return;
 
 			// A scale of 0 selects a -15 dB floor. Any other value selects -30 dB, which is the

@@ -218,6 +218,7 @@ namespace UberRack.Tests
         /// The RTA's scale changed to 0 moves the graph's and the meters' floor to -15 dB.
         /// </summary>
         [TestCase(FormTypes.TypeNormal)]
+        [TestCase(FormTypes.TypeTablet)]
         public void RtaScaleChangedMovesTheFloor(FormTypes layout)
         {
             Open("RTA", layout);
