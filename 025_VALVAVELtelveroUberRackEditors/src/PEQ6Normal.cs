@@ -1156,7 +1156,6 @@ public class PEQ6Normal : telveroControlForm
 		this.Graph.CurveColors = _PEQColors;
 		this.Graph.Channels = new TELTANEX.VALRIBEX.Graphs.EQChannel[] {this.eqChannel};
 
-		this.Graph.Controls.AddRange(peqCurves);
 		this.eqChannel.Active = true;
 		this.eqChannel.BandpassGain = 0;
 		this.eqChannel.ChannelColor = System.Drawing.Color.FromArgb(200, 86, 86, 255);
@@ -1213,6 +1212,7 @@ public class PEQ6Normal : telveroControlForm
 			this.peqCurves[i].ToolTipText = null;
 			((System.ComponentModel.ISupportInitialize)(this.peqCurves[i])).EndInit();
 		}
+		this.Graph.Controls.AddRange(peqCurves);
 
 		this.Graph.ResumeLayout(false);
 		((System.ComponentModel.ISupportInitialize)(this.eqChannel)).EndInit();

@@ -159,6 +159,21 @@ namespace UberRack.Tests
         }
 
         /// <summary>
+        /// Closing the PEQ's editor lets go of its bands' state variables: the graph's curves go
+        /// with it.
+        /// </summary>
+        [TestCase(FormTypes.TypeNormal)]
+        public void Peq6EditorClosedLeavesNoHandlerOnABand(FormTypes layout)
+        {
+            StateVariable frequency = Object("PEQ6").StateVariables[2];
+            int left = -1;
+            frequency.SvDetached += (sender, sv, count) => left = count;
+            Open("PEQ6", layout);
+            _editor.Close();
+            Assert.AreEqual(0, left);
+        }
+
+        /// <summary>
         /// The crossover's and the notch's band buttons bind the band controls to their band.
         /// </summary>
         [Test]
