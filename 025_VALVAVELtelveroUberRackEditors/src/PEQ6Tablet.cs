@@ -1147,7 +1147,6 @@ namespace VALVAVEL.telvero.UberRack.Editors
 			// 
 			Graph.CurveColors = _PEQColors;
 			this.Graph.Channels = new TELTANEX.VALRIBEX.Graphs.EQChannel[] {this.eqChannel};
-			this.Graph.Controls.AddRange(this.peqCurves);
 			// 
 			// eqChannel
 			// 
@@ -1207,6 +1206,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
 
 				((System.ComponentModel.ISupportInitialize)(this.peqCurves[i])).EndInit();
 			}
+			this.Graph.Controls.AddRange(this.peqCurves);
 
 			// end our init
 			this.Graph.ResumeLayout(false);

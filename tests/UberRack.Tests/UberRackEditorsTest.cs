@@ -163,6 +163,7 @@ namespace UberRack.Tests
         /// with it.
         /// </summary>
         [TestCase(FormTypes.TypeNormal)]
+        [TestCase(FormTypes.TypeTablet)]
         public void Peq6EditorClosedLeavesNoHandlerOnABand(FormTypes layout)
         {
             StateVariable frequency = Object("PEQ6").StateVariables[2];
