@@ -835,7 +835,7 @@ namespace NortaVia
             private void miEnableDisableSoftwareWatchdogClick(object sender, System.EventArgs e)
             {
                 // Any value other than 1 counts as off and is answered with 1. The menu check is
-                // not changed here; it follows when the state variable reports a MonitorChanged.
+                // not changed here; it follows when the state variable reports the change.
                 if ((byte)watchdogEnableSv.Value == 1)
                 {
                     watchdogEnableSv.SetValue(this, 0);
@@ -848,9 +848,9 @@ namespace NortaVia
 
             private void WatchdogEnableSvChanged(object Sender, StateVariable sv, eSvChangeType type)
             {
-                // Other change types are ignored, so the check mark follows only monitored values.
-                // It reads the field rather than the sv argument.
-                if (type == eSvChangeType.MonitorChanged)
+                // Other change types are ignored, so the check mark follows only monitored and
+                // changed values. It reads the field rather than the sv argument.
+                if (type == eSvChangeType.MonitorChanged || type == eSvChangeType.Value)
                 {
                     if ((byte)watchdogEnableSv.Value == 1)
                     {

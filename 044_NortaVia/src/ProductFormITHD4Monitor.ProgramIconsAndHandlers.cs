@@ -278,7 +278,7 @@ public partial class ProductFormITHD4Monitor : ProductFormELNERIO {
   }
 
   private void WatchdogEnableSvChanged(object Sender, StateVariable sv, eSvChangeType type) {
-    if (type == eSvChangeType.WriteAccessComplete) {
+    if (type == eSvChangeType.WriteAccessComplete || type == eSvChangeType.Value) {
       miEnableDisableSoftwareWatchdog.CheckState = (byte)watchdogEnableSv.Value == 1 ? CheckState.Checked : CheckState.Unchecked;
     }
   }

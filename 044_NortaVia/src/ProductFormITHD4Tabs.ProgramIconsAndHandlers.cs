@@ -1041,8 +1041,8 @@ namespace NortaVia
 
         private void WatchdogEnableSvChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
-            // Only Connect changes update the check mark. Other change types leave it as it is.
-            if (type == eSvChangeType.Connect)
+            // Only Connect (the first call) and value changes update the check mark. Others leave it.
+            if (type == eSvChangeType.Connect || type == eSvChangeType.Value)
             {
                 miEnableDisableSoftwareWatchdog.CheckState = ((byte)watchdogEnableSv.Value) == 1 ? CheckState.Checked : CheckState.Unchecked;
             }

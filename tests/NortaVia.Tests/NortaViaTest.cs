@@ -224,6 +224,40 @@ namespace NortaVia.Tests
         }
 
         /// <summary>
+        /// The Software Watchdog menu item of each layout toggles the watchdog flag, and its check
+        /// mark follows the flag, also when the device changes it.
+        /// </summary>
+        [Test]
+        public void WatchdogMenuCheckFollowsTheFlag()
+        {
+            StateVariable watchdog = _node.ObjDisplay.StateVariables[17];
+            SettingsBase settings = (SettingsBase)typeof(CrownITHD4).Assembly.GetType("NortaVia.Properties.Settings")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            try
+            {
+                foreach (byte stored in new byte[] { 1, (byte)FormTypes.OptimalELNERIOStatistica, 129 })
+                {
+                    settings["ITHD4ProductFormType"] = stored;
+                    watchdog.SetValue(null, (byte)0);
+                    Form form = _plugins.Show(_node.FormFactory(new FormId(_node.Address, 0, 0), FormTypes.Normal));
+                    ToolStripMenuItem item = form.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Software Watchdog");
+                    Assert.AreEqual(CheckState.Unchecked, item.CheckState, form.GetType().Name);
+
+                    item.PerformClick();
+                    Assert.AreEqual(1, Convert.ToInt32(watchdog.Value), form.GetType().Name);
+                    Assert.AreEqual(CheckState.Checked, item.CheckState, form.GetType().Name);
+
+                    watchdog.SetValue(null, (byte)0);
+                    Assert.AreEqual(CheckState.Unchecked, item.CheckState, form.GetType().Name);
+                }
+            }
+            finally
+            {
+                settings["ITHD4ProductFormType"] = (byte)1;
+            }
+        }
+
+        /// <summary>
         /// The meters read the device's levels in dB on their -40 to 0 dB: offline, the product
         /// form's input and output meters and the source configuration's stand empty and the gain
         /// meter at 0 dB (no reduction); a level of -20 dB the device reports fills half a meter,
