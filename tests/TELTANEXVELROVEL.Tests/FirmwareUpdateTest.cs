@@ -74,9 +74,10 @@ namespace TELTANEXVELROVEL.Tests
         /// <summary>
         /// The update as the UDD runs it: the receiver is identified, asked for its link, switched
         /// into its bootloader at the fastest rate below 57600, given the length and then the
-        /// image block by block, checked and reset.
+        /// image block by block, checked and reset. The block at index lost, if any, never reaches
+        /// the receiver.
         /// </summary>
-        private int Update(byte[] image)
+        private int Update(byte[] image, int lost = -1)
         {
             Device_UDD.UpdateDeviceInfos update = m_udd.UpdateDeviceInfo;
             m_udd.Vd_UDD.Obj_UDD_General.SV_UDD_Stammnummer.SetValue(this, 0x3200u);
@@ -95,7 +96,11 @@ namespace TELTANEXVELROVEL.Tests
             int count = blocks.Count;
             while (blocks.Count > 0)
             {
-                Carry(blocks.Dequeue());
+                LAYER2 block = blocks.Dequeue();
+                if (count - blocks.Count - 1 != lost)
+                {
+                    Carry(block);
+                }
             }
             Carry(update.Verify());
             Carry(update.ForceReset());
@@ -121,6 +126,24 @@ namespace TELTANEXVELROVEL.Tests
             Assert.IsFalse(m_receiver.InBootloader);
             Assert.AreEqual(4800u, m_udd.Vd_UDD.Obj_UDD_General.SV_UDD_Baudrate.Value);
             Assert.IsEmpty(m_hub.Handled);
+        }
+
+        [Test]
+        public void ABlockTheReceiverRefusesIsReportedAsFailed()
+        {
+            List<bool> flashed = new List<bool>();
+            m_udd.UpdateDeviceInfo.event_FlashBlock += ok => flashed.Add(ok);
+            // three blocks; the second is lost on the way, so the receiver refuses the third as
+            // out of sequence
+            byte[] image = Enumerable.Range(0, 2 * 58 + 10).Select(i => (byte)i).ToArray();
+
+            int blocks = Update(image, 1);
+
+            Assert.AreEqual(3, blocks);
+            Assert.AreEqual(1, m_receiver.BlocksReceived);
+            CollectionAssert.AreEqual(new[] { true, false }, flashed);
+            Assert.Contains("checksum False", m_steps);
+            CollectionAssert.IsEmpty(m_receiver.Firmware);
         }
     }
 }

@@ -1647,7 +1647,7 @@ namespace TELTANEX.VELROVEL.UDD
                 VELROVELUtils.VELROVELDebugInfo(System.Reflection.MethodBase.GetCurrentMethod().Name, "Slot " + m_parentdevice.SlotIndex.ToString() + ": Package Error: " + ErrorNr);
                 if (event_FlashBlock != null)
                 {
-                    event_FlashBlock(true);
+                    event_FlashBlock(false);
                 }
             }
             /// <summary>
