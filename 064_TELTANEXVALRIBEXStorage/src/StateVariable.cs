@@ -1184,7 +1184,10 @@ namespace TELTANEX.VALRIBEX.Storage
             var bytes = new List<byte>();
             byte[] buffer = new byte[4096];
             int n;
-            while ((n = r.ReadBase64(buffer, 0, buffer.Length)) > 0)
+            // Read from inside the element, the content stops on its end tag; read from the
+            // element itself, it went past the end tag.
+            r.Read();
+            while ((n = r.ReadContentAsBase64(buffer, 0, buffer.Length)) > 0)
             {
                 bytes.AddRange(buffer.Take(n));
             }

@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Xml;
 using NUnit.Framework;
 using TELTANEX.VELROVEL.SR4x00;
 using TELTANEX.VELROVEL.Storage;
@@ -52,6 +55,30 @@ namespace TELTANEXVELROVEL.Tests
                 // a planned receiver has its family's squelch table (the RF monitor draws its level)
                 Assert.IsNotNull(device.RFSquelchTable);
                 Assert.AreEqual(0, device.Threshold);
+                Assert.IsEmpty(hub.Handled);
+            }
+        }
+
+        [Test, Timeout(20000)]
+        public void AnSR4500PresetBlockFromTheVenueFileIsReadUpToItsEnd()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                string xml = "<Device><VELROVEL_RFDATA Band=\"A\" Version=\"3.12\" Header=\"64\"><Data>"
+                    + Convert.ToBase64String(Image()) + "</Data></VELROVEL_RFDATA></Device>";
+                Device_SR4500 device = new Device_SR4500(new VD_SR4500(2, hub.Node));
+                XmlTextReader r = new XmlTextReader(new StringReader(xml));
+                r.MoveToContent();
+
+                device.LoadPresetInfosFromXML(r);
+
+                // the reader stops on the block's end tag (it read on past it for a Data element, never
+                // leaving the end of the file)
+                Assert.AreEqual(XmlNodeType.EndElement, r.NodeType);
+                Assert.AreEqual("VELROVEL_RFDATA", r.Name);
+                Assert.AreEqual("A", device.RFPreset.BandVariant);
+                Assert.AreEqual("3.12", device.RFPreset.MasterVersion);
+                Assert.AreEqual(4, device.RFPreset.Countries.Sum(c => c.Groups.Count));
                 Assert.IsEmpty(hub.Handled);
             }
         }
