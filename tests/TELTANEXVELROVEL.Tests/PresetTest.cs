@@ -83,6 +83,26 @@ namespace TELTANEXVELROVEL.Tests
             }
         }
 
+        [Test, Timeout(20000)]
+        public void AnSR4000PresetBlockFromTheVenueFileKeepsItsMasterVersion()
+        {
+            using (OfflineHub hub = new OfflineHub())
+            {
+                // a 16-byte header and the 30 blocks of the frequency set, none of them used
+                byte[] payload = new byte[16 + 30 * 64];
+                string xml = "<Device><VELROVEL_RFDATA Band=\"A01\" Version=\"2.03\" Header=\"16\"><Data>"
+                    + Convert.ToBase64String(payload) + "</Data></VELROVEL_RFDATA></Device>";
+                Device_SR4000 device = new Device_SR4000(new VD_SR4000(2, hub.Node));
+                XmlTextReader r = new XmlTextReader(new StringReader(xml));
+                r.MoveToContent();
+
+                device.LoadPresetInfosFromXML(r);
+
+                Assert.AreEqual("A.01", device.RFPreset.BandVariant);
+                Assert.AreEqual("2.03", device.RFPreset.MasterVersion);
+            }
+        }
+
         [Test]
         public void AnSR4500WithoutItsSquelchTableYetHasNoThreshold()
         {

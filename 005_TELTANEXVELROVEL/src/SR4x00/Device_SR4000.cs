@@ -69,6 +69,7 @@ namespace TELTANEX.VELROVEL.SR4x00
                             // converted form, not from the raw attribute.
                             this.RFPreset.BandVariant = VELROVELUtils.ConvertToSR4000BandVariant(strBand);
                             this.RFPreset.Band.Name = this.RFPreset.BandVariant.Split('.')[0];
+                            this.RFPreset.MasterVersion = strVersion;
                             this.FindCorrectPresetDatabaseEntry(this.RFPreset);
                         }
                     }
