@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using HiQnetLib;
 using HiQnetLib.Packet;
@@ -117,6 +118,12 @@ namespace HiQnetLib.Tests
             error.Header.Flags.SessionNumber = true;
             error.Header.SessionNumber = 0x4321;
             yield return new TestCaseData(error).SetName("ErrorHeader");
+
+            // An error whose text is empty still carries its code.
+            HiQPacket errorWithoutText = Packet(new Hello());
+            errorWithoutText.Header.Flags.Error = true;
+            errorWithoutText.Header.ErrorCode = 5;
+            yield return new TestCaseData(errorWithoutText).SetName("ErrorHeaderWithoutText");
         }
 
         [TestCaseSource(nameof(Packets))]
@@ -133,6 +140,34 @@ namespace HiQnetLib.Tests
             parsed.PackTo(second);
 
             CollectionAssert.AreEqual(first.ToArray(), second.ToArray());
+        }
+
+        /// <summary>
+        /// With payloads cached, a parsed packet keeps its payload's bytes, gives the payload
+        /// when asked and packs to the same bytes.
+        /// </summary>
+        [Test]
+        public void WithCachedPayloadsAParsedPacketGivesItsPayloadAndPacksToTheSameBytes()
+        {
+            MemoryStream first = new MemoryStream();
+            Packet(new MultiSVSet(new List<SV> { NewSV(0x010203, 2, HiQValue.eSvValueTypes.UInt16, 600L) })).PackTo(first);
+            first.Position = 0;
+
+            HiQPacket.CACHE_PAYLOADS = true;
+            HiQPacket parsed;
+            try
+            {
+                parsed = new HiQPacket(null, null, first);
+            }
+            finally
+            {
+                HiQPacket.CACHE_PAYLOADS = false;
+            }
+            MemoryStream second = new MemoryStream();
+            parsed.PackTo(second);
+
+            CollectionAssert.AreEqual(first.ToArray(), second.ToArray());
+            Assert.AreEqual(600, ((MultiSVSet)parsed.Payload).SVs.Single().ValueInt);
         }
     }
 }

@@ -11,6 +11,7 @@ using TELTANEX.VALRIBEX.Storage;
 using Tests.Common;
 using Utilities;
 using VALVAVEL.telvero.UberRack;
+using VALVAVEL.telvero.UberRack.Editors;
 
 namespace UberRack.Tests
 {
@@ -158,6 +159,22 @@ namespace UberRack.Tests
         }
 
         /// <summary>
+        /// Closing the PEQ's editor lets go of its bands' state variables: the graph's curves go
+        /// with it.
+        /// </summary>
+        [TestCase(FormTypes.TypeNormal)]
+        [TestCase(FormTypes.TypeTablet)]
+        public void Peq6EditorClosedLeavesNoHandlerOnABand(FormTypes layout)
+        {
+            StateVariable frequency = Object("PEQ6").StateVariables[2];
+            int left = -1;
+            frequency.SvDetached += (sender, sv, count) => left = count;
+            Open("PEQ6", layout);
+            _editor.Close();
+            Assert.AreEqual(0, left);
+        }
+
+        /// <summary>
         /// The crossover's and the notch's band buttons bind the band controls to their band.
         /// </summary>
         [Test]
@@ -198,6 +215,32 @@ namespace UberRack.Tests
             var threshold = Control<TeltaNexTextBox>("teltaNexTextBox1");
             threshold.SV.SetValue(this, -49.6f);
             Assert.AreEqual("-49.6" + StateVariable.UnitSymbol(threshold.SV.UnitType), threshold.Controls.OfType<TextBox>().Single().Text);
+        }
+
+        /// <summary>
+        /// The De-Esser's type changed to the band type lets the user set its width.
+        /// </summary>
+        [Test]
+        public void DeEsserTypeChangedEnablesTheWidth()
+        {
+            Open("De-Esser", FormTypes.TypeTablet);
+            Assert.IsFalse(Control<TeltaNexSliderH>("WidthSlider").Enabled, "type 0 has no width");
+            Object("De-Esser").StateVariables[3].SetValue(this, 1);
+            Assert.IsTrue(Control<TeltaNexSliderH>("WidthSlider").Enabled);
+            Assert.IsTrue(Control<TeltaNexTextBox>("WidthTextBox").Enabled);
+        }
+
+        /// <summary>
+        /// The RTA's scale changed to 0 moves the graph's and the meters' floor to -15 dB.
+        /// </summary>
+        [TestCase(FormTypes.TypeNormal)]
+        [TestCase(FormTypes.TypeTablet)]
+        public void RtaScaleChangedMovesTheFloor(FormTypes layout)
+        {
+            Open("RTA", layout);
+            Object("RTA").StateVariables[3].SetValue(this, 0);
+            Assert.AreEqual(-15, Control<TeltaNexEQGraph>("Graph").MinGain);
+            Assert.AreEqual(31, _editor.Controls.OfType<telveroGradMeter>().Count(m => m.Min == -15));
         }
     }
 }
