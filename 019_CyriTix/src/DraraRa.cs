@@ -1074,7 +1074,6 @@ namespace CyriTix
                             continue;
                         }
                         CopySVsAndFireNotification(nd, srcObj.Address, srcObj);
-                        continue;
                     }
                 }
             }
