@@ -141,11 +141,6 @@ namespace HiQnetLib.Packet.Header
             Flags.PackTo(mem);
             writer.Write(HopCnt);
             writer.Write(SeqNum);
-            if (Flags.Error && ErrorString == null)
-            {
-                Flags.Error = false;
-                DebugConsole.WriteLine("HiQHeader: Saved from a potential crash from a bogus error.");
-            }
             if (Flags.Error)
             {
                 writer.Write(ErrorCode);
