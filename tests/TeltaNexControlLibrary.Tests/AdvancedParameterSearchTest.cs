@@ -53,6 +53,27 @@ namespace TeltaNexControlLibrary.Tests
         }
 
         /// <summary>
+        /// Text that matches no parameter empties the parameter list of the search before.
+        /// </summary>
+        [Test]
+        public void FormClearsParametersWhenNothingMatches()
+        {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
+            ncm.AddNode(new TestDeviceNode(1001, "Amp 1"));
+
+            using (AdvancedParameterSearchForm form = new AdvancedParameterSearchForm(ncm))
+            {
+                form.Show();
+                TextBox box = Find<TextBox>(form, "_searchDataText");
+                box.Text = "Mute";
+                box.Text = "zzz";
+                Application.DoEvents();
+
+                Assert.AreEqual(0, Find<ListView>(form, "_stateVariableView").Items.Count);
+            }
+        }
+
+        /// <summary>
         /// A closed form no longer searches: a device added afterwards does not reach its lists.
         /// </summary>
         [Test]

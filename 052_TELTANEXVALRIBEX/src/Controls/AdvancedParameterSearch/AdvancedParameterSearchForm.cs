@@ -258,9 +258,9 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
         {
             Node n;
             ListViewItem itm;
+            _deviceAddressView.Items.Clear();
             if (_searchEngine.DeviceList.Count > 0)
             {
-                _deviceAddressView.Items.Clear();
                 _deviceAddressView.BeginUpdate();
                 foreach (ushort add in _searchEngine.DeviceList)
                 {
@@ -280,10 +280,10 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
             Node devNode;
             Object obj;
             ListViewItem item;
+            _objectListView.Items.Clear();
+            _svObjectDictionary.Clear();
             if (_searchEngine.ObjectList.Count > 0)
             {
-                _objectListView.Items.Clear();
-                _svObjectDictionary.Clear();
                 foreach (IQNetAddress objAddress in _searchEngine.ObjectList)
                 {
                     devNode = nMgr.GetNodeByAddress(objAddress.node);
@@ -305,9 +305,9 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
                 }
             }
             ListViewItem svItem;
+            _stateVariableView.Items.Clear();
             if (_searchEngine.StateVariableList.Count > 0)
             {
-                _stateVariableView.Items.Clear();
                 foreach (StateVariable var in _searchEngine.StateVariableList)
                 {
                     if (var != null)
