@@ -4,6 +4,8 @@ using Foundation.Interfaces;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch;
 using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace TeltaNexControlLibrary.Tests
 {
@@ -70,6 +72,29 @@ namespace TeltaNexControlLibrary.Tests
                 Application.DoEvents();
 
                 Assert.AreEqual(0, Find<ListView>(form, "_stateVariableView").Items.Count);
+            }
+        }
+
+        /// <summary>
+        /// An object's parameter with an ID above 255 is listed beside the object's other
+        /// parameters.
+        /// </summary>
+        [Test]
+        public void FormListsParameterIdsAbove255()
+        {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
+            TestDeviceNode node = new TestDeviceNode(1001, "Amp 1");
+            Object input = node.FindObjectByAddress(new IQNetAddress(1001, 0, TestDeviceNode.InputObject));
+            input.StateVariables.Add(new StateVariable(0x200, input) { ID = 257, Name = "Delay" });
+            ncm.AddNode(node);
+
+            using (AdvancedParameterSearchForm form = new AdvancedParameterSearchForm(ncm))
+            {
+                form.Show();
+                Application.DoEvents();
+
+                ListView svView = Find<ListView>(form, "_stateVariableView");
+                CollectionAssert.AreEquivalent(new[] { "Gain", "Mute", "Delay", "Level" }, svView.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
             }
         }
 

@@ -870,11 +870,11 @@ namespace TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch
 
         private void AddStateVariableToResults(StateVariable sv)
         {
-            // The key packs the owning object's Obj part above the parameter ID, so a parameter
-            // reached twice in one search is stored once. For example, Obj 3 and ID 7 give (3 <<
-            // 8) | 7 = 775. The parent is cast to Object, so every parameter passed here must have
-            // an Object parent.
-            ulong address = (((Object)sv.Parent).IQAddress.Obj << 8) | sv.ID;
+            // The key packs the owning object's Obj part above the 16-bit parameter ID, so a
+            // parameter reached twice in one search is stored once. For example, Obj 3 and ID 7
+            // give (3 << 16) | 7 = 196615. The parent is cast to Object, so every parameter passed
+            // here must have an Object parent.
+            ulong address = ((ulong)((Object)sv.Parent).IQAddress.Obj << 16) | sv.ID;
             if (!_stateVariableDictionary.ContainsKey(address))
             {
                 _stateVariableDictionary.Add(address, sv);
