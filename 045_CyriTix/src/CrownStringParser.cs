@@ -291,14 +291,14 @@ namespace CyriTix
                     if (Int32.TryParse(index, out iindex))
                     {
                         al.Add(iindex);
-
-                        // targets[n] must be non-null. Its runtime type name, such as "Int32",
-                        // chooses the pattern, and an unknown type gives an empty group.
-                        System.Type type = targets[iindex].GetType();
-
-                        specification = Regex.Replace(specification, @"\{" + iindex + @"\}", @"(" + ReturnPattern(type.Name) + ")");
                     }
                 }
+
+                // All placeholders are replaced in one pass, so a quantifier such as {3} inside an
+                // inserted pattern is not taken for a placeholder. targets[n] must be non-null. Its
+                // runtime type name, such as "Int32", chooses the pattern, and an unknown type gives
+                // an empty group.
+                specification = Regex.Replace(specification, @"\{(\d+)\}", m => @"(" + ReturnPattern(targets[Int32.Parse(m.Groups[1].Value)].GetType().Name) + ")");
 
                 specification = Regex.Replace(specification, @"\s+", @"\s+");
 

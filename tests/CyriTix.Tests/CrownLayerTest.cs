@@ -307,5 +307,16 @@ namespace CyriTix.Tests
             Assert.IsTrue(new CrownStringParser().TryParse("amp 10 True", "{2} {0} {1}", targets));
             CollectionAssert.AreEqual(new object[] { 10, true, "amp" }, targets);
         }
+
+        /// <summary>
+        /// A decimal before the fourth placeholder leaves the other values in their own targets.
+        /// </summary>
+        [Test]
+        public void TryParseReadsADecimalBeforePlaceholderThree()
+        {
+            object[] targets = { 0m, 0, 0, 0 };
+            Assert.IsTrue(new CrownStringParser().TryParse("1.5 2 3 4", "{0} {1} {2} {3}", targets));
+            CollectionAssert.AreEqual(new object[] { 1.5m, 2, 3, 4 }, targets);
+        }
     }
 }
