@@ -61,7 +61,7 @@ namespace CyriTix
             AddDataTypeEntry("Int64", TypeCode.Int64, typeof(System.Int64), @"-?(?:0|[1-9]\d*)");
             AddDataTypeEntry("UInt64", TypeCode.UInt64, typeof(System.UInt64), @"0|[1-9]\d*");
 
-            AddDataTypeEntry("Decimal", TypeCode.Decimal, typeof(System.Decimal), @"[-+]?(?:0?|\d?|\d+|[1-9]\d*|[1-9]\d{0,2}(?:\,\d{3})*)(?:\.\d*|\.\d+|\.\d*[1-9])?");
+            AddDataTypeEntry("Decimal", TypeCode.Decimal, typeof(System.Decimal), @"[-+]?(?:\d*(?:\,\d{3})*|\d?|\d+|[1-9]\d*|[1-9]\d{0,2}(?:\,\d{3})*)(?:\.\d*|\.\d+|\.\d*[1-9])?");
             AddDataTypeEntry("Single", TypeCode.Single, typeof(System.Single), @"[-+]?(?:\d*\.?\d*)(?:[eE][+-]?\d+)?");
             AddDataTypeEntry("Double", TypeCode.Double, typeof(System.Double), @"[-+]?(?:\d*\.?\d*)(?:[eE][+-]?\d+)?");
 

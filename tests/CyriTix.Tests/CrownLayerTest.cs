@@ -309,6 +309,16 @@ namespace CyriTix.Tests
         }
 
         /// <summary>
+        /// A decimal at the end of the template is read whole.
+        /// </summary>
+        [Test]
+        public void ParseReadsADecimalAtTheEnd()
+        {
+            object[] values = new CrownStringParser().Parse("Gain 123", "Gain {Decimal}");
+            CollectionAssert.AreEqual(new object[] { 123m }, values);
+        }
+
+        /// <summary>
         /// A decimal before the fourth placeholder leaves the other values in their own targets.
         /// </summary>
         [Test]
