@@ -90,9 +90,8 @@ namespace CyriTix
             // A type name not in the table converts as a string.
             Type type = DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).DataType : typeof(string);
             object rv;
-            // These cases match only the exact spelling shown. Any other casing falls through to
-            // Convert.ChangeType.
-            switch (typeName)
+            // A known type name chooses its case in any casing, as the table's lookup ignores case.
+            switch (DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).Name : typeName)
             {
                 case "Double":
                     double dValue;

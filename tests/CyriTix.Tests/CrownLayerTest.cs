@@ -319,6 +319,18 @@ namespace CyriTix.Tests
         }
 
         /// <summary>
+        /// A Guid target is filled from its text.
+        /// </summary>
+        [Test]
+        public void TryParseFillsAGuidTarget()
+        {
+            Guid id = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+            object[] targets = { Guid.Empty };
+            Assert.IsTrue(new CrownStringParser().TryParse("id " + id, "id {0}", targets));
+            Assert.AreEqual(id, targets[0]);
+        }
+
+        /// <summary>
         /// A decimal before the fourth placeholder leaves the other values in their own targets.
         /// </summary>
         [Test]
