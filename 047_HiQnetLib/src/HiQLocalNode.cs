@@ -533,8 +533,12 @@ namespace HiQnetLib
                 {
                     HiQPacket msg = new HiQPacket(this, null, mem);
 
-                    // Ignore it if it's one that we sent
-                    if (msg.Header.SrcAddr.Node == HiQAddress)
+                    // Ignore it if it's one that we sent; a node claiming our address sends from it
+                    // too, and the serial in its claim tells it from ours
+                    RequestAddress requestAddress = msg.Header.MsgID == HiQPayloadType.REQUESTADDRESS ? msg.Payload as RequestAddress : null;
+                    AddressUsed addressUsed = msg.Header.MsgID == HiQPayloadType.ADDRESSUSED ? msg.Payload as AddressUsed : null;
+                    byte[] claimSerial = requestAddress != null ? requestAddress.Serial : addressUsed != null ? addressUsed.Serial : null;
+                    if (msg.Header.SrcAddr.Node == HiQAddress && (claimSerial == null || serialNumber.Equals(claimSerial)))
                     {
                         continue;
                     }
@@ -608,6 +612,13 @@ namespace HiQnetLib
 
                     if (dev == null)
                     {
+                        if (claimSerial != null)
+                        {
+                            // a node negotiating its address is not known yet
+                            ProcessRequestPacket(msg, null);
+                            continue;
+                        }
+
                         // We don't have a target device to process the packet, so just toss it
                         Console.WriteLine("HiQLocalNode: WARNING => Processing packet without a device target: {0}", msg);
                         continue;

@@ -178,5 +178,49 @@ namespace HiQnetLib.Tests
             Assert.IsNull(controller.GetDevice((ushort)4000), "the node on the other network");
             Assert.IsNotNull(controller.GetDevice((ushort)4001), "the node after it");
         }
+
+        /// <summary>
+        /// Another node (another serial) claims the controller's address: the controller answers
+        /// that the address is used, and its own answer, heard back, changes nothing; told in turn
+        /// by another node that its address is used, it takes a new one.
+        /// </summary>
+        [Test]
+        public void AnAddressClaimedByTwoNodesIsAnsweredAndGivenUp()
+        {
+            byte[] otherSerial = new byte[16];
+            otherSerial[15] = 1;
+            ManualResetEvent answered = new ManualResetEvent(false);
+            HiQLocalNode.ProxyMessageReceivedEventHandler watch = (receiver, msg, socket) =>
+            {
+                if (msg.Header.MsgID == HiQPayloadType.ADDRESSUSED && msg.Header.SrcAddr.Node == 1001)
+                    answered.Set();
+            };
+            amplifier.ProxyMessageReceived += watch;
+            try
+            {
+                foreach (HiQPayload claim in new HiQPayload[] { new RequestAddress(1001, otherSerial), new AddressUsed(otherSerial) })
+                {
+                    HiQPacket packet = new HiQPacket(null, null, claim);
+                    packet.Header.SrcAddr.Node = 1001;
+                    packet.Header.DestAddr.Node = HiQPacket.DESTADDR_BROADCAST;
+                    MemoryStream data = new MemoryStream();
+                    packet.PackTo(data);
+                    controller.ParseHiQData(data, null);
+
+                    if (claim is RequestAddress)
+                    {
+                        Assert.IsTrue(answered.WaitOne(5000), "address used answered");
+                        Thread.Sleep(200);
+                        Assert.AreEqual(1001, controller.HiQAddress, "kept after its own answer");
+                    }
+                }
+                Assert.AreNotEqual(1001, controller.HiQAddress, "a new address");
+            }
+            finally
+            {
+                amplifier.ProxyMessageReceived -= watch;
+                controller.HiQAddress = 1001;
+            }
+        }
     }
 }
