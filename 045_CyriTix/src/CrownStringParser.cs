@@ -70,7 +70,7 @@ namespace CyriTix
             // Colons, dashes or no separator are all accepted here. ReturnValue turns colons into
             // dashes before PhysicalAddress.Parse.
             AddDataTypeEntry("MAC", TypeCode.Object, typeof(System.Net.NetworkInformation.PhysicalAddress), @"(?:[a-fA-F\d]{2}[:-]?){5}[a-fA-F\d]{2}");
-            AddDataTypeEntry("IPv4", TypeCode.Object, typeof(System.Net.IPAddress), @"(?:(?:[01]?\d?\d|2[0-4]\d|25[0-5])\.){3}(?:[01]?\d?\d|2[0-4]\d|25[0-5])");
+            AddDataTypeEntry("IPv4", TypeCode.Object, typeof(System.Net.IPAddress), @"(?:(?:[01]?\d?\d|2[0-4]\d|25[0-5])\.){3}(?:25[0-5]|2[0-4]\d|[01]?\d?\d)");
             AddDataTypeEntry("GUID", TypeCode.Object, typeof(System.Guid), @"[\{\(]?[a-fA-F\d]{8}-?(?:[a-fA-F\d]{4}-?){3}[a-fA-F\d]{12}[\}\)]?");
 
             AddDataTypeEntry("Base64", TypeCode.Object, typeof(System.Byte[]), @"(?:[A-Za-z\d+/]{4})*(?:[A-Za-z\d+/]{2}==|[A-Za-z\d+/]{3}=)?");

@@ -340,5 +340,15 @@ namespace CyriTix.Tests
             Assert.IsTrue(new CrownStringParser().TryParse("1.5 2 3 4", "{0} {1} {2} {3}", targets));
             CollectionAssert.AreEqual(new object[] { 1.5m, 2, 3, 4 }, targets);
         }
+
+        /// <summary>
+        /// An address at the end of the template keeps all three digits of its last part.
+        /// </summary>
+        [Test]
+        public void ParseReadsAnAddressAtTheEnd()
+        {
+            object[] values = new CrownStringParser().Parse("IP 10.0.0.254", "IP {IPv4}");
+            CollectionAssert.AreEqual(new object[] { System.Net.IPAddress.Parse("10.0.0.254") }, values);
+        }
     }
 }
