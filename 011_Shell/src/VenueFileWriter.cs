@@ -666,11 +666,12 @@ namespace Shell
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
-                // Any exception from writing the header and index is discarded so the file is
-                // still closed. In that case the header and index may be incomplete.
+                // An exception from writing the header and index goes to the caller, as the file
+                // is incomplete; the file is still closed.
                 _venueFile.Close();
             }
         }
