@@ -31,7 +31,8 @@ namespace TeltaNexControlLibrary.Tests
 
         /// <summary>
         /// The form, on a venue of three offline devices, lists only the state variables whose
-        /// name holds the typed text, and lists the devices.
+        /// name holds the typed text, and lists the devices; text that then matches nothing empties
+        /// the list.
         /// </summary>
         [Test]
         public void FormFindsStateVariableByName()
@@ -51,27 +52,10 @@ namespace TeltaNexControlLibrary.Tests
                 CollectionAssert.AreEqual(new[] { "Level" }, svView.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                 Assert.AreEqual("[3]", svView.Items[0].SubItems[1].Text);
                 Assert.AreEqual(3, Find<ListView>(form, "_deviceAddressView").Items.Count);
-            }
-        }
 
-        /// <summary>
-        /// Text that matches no parameter empties the parameter list of the search before.
-        /// </summary>
-        [Test]
-        public void FormClearsParametersWhenNothingMatches()
-        {
-            NodeCollectionManager ncm = NodeCollectionManager.Instance;
-            ncm.AddNode(new TestDeviceNode(1001, "Amp 1"));
-
-            using (AdvancedParameterSearchForm form = new AdvancedParameterSearchForm(ncm))
-            {
-                form.Show();
-                TextBox box = Find<TextBox>(form, "_searchDataText");
-                box.Text = "Mute";
-                box.Text = "zzz";
+                Find<TextBox>(form, "_searchDataText").Text = "zzz";
                 Application.DoEvents();
-
-                Assert.AreEqual(0, Find<ListView>(form, "_stateVariableView").Items.Count);
+                Assert.AreEqual(0, svView.Items.Count, "text that matches nothing empties the list");
             }
         }
 
