@@ -61,7 +61,7 @@ namespace CyriTix
             AddDataTypeEntry("Int64", TypeCode.Int64, typeof(System.Int64), @"-?(?:0|[1-9]\d*)");
             AddDataTypeEntry("UInt64", TypeCode.UInt64, typeof(System.UInt64), @"0|[1-9]\d*");
 
-            AddDataTypeEntry("Decimal", TypeCode.Decimal, typeof(System.Decimal), @"[-+]?(?:0?|\d?|\d+|[1-9]\d*|[1-9]\d{0,2}(?:\,\d{3})*)(?:\.\d*|\.\d+|\.\d*[1-9])?");
+            AddDataTypeEntry("Decimal", TypeCode.Decimal, typeof(System.Decimal), @"[-+]?(?:\d*(?:\,\d{3})*|\d?|\d+|[1-9]\d*|[1-9]\d{0,2}(?:\,\d{3})*)(?:\.\d*|\.\d+|\.\d*[1-9])?");
             AddDataTypeEntry("Single", TypeCode.Single, typeof(System.Single), @"[-+]?(?:\d*\.?\d*)(?:[eE][+-]?\d+)?");
             AddDataTypeEntry("Double", TypeCode.Double, typeof(System.Double), @"[-+]?(?:\d*\.?\d*)(?:[eE][+-]?\d+)?");
 
@@ -70,7 +70,7 @@ namespace CyriTix
             // Colons, dashes or no separator are all accepted here. ReturnValue turns colons into
             // dashes before PhysicalAddress.Parse.
             AddDataTypeEntry("MAC", TypeCode.Object, typeof(System.Net.NetworkInformation.PhysicalAddress), @"(?:[a-fA-F\d]{2}[:-]?){5}[a-fA-F\d]{2}");
-            AddDataTypeEntry("IPv4", TypeCode.Object, typeof(System.Net.IPAddress), @"(?:(?:[01]?\d?\d|2[0-4]\d|25[0-5])\.){3}(?:[01]?\d?\d|2[0-4]\d|25[0-5])");
+            AddDataTypeEntry("IPv4", TypeCode.Object, typeof(System.Net.IPAddress), @"(?:(?:[01]?\d?\d|2[0-4]\d|25[0-5])\.){3}(?:25[0-5]|2[0-4]\d|[01]?\d?\d)");
             AddDataTypeEntry("GUID", TypeCode.Object, typeof(System.Guid), @"[\{\(]?[a-fA-F\d]{8}-?(?:[a-fA-F\d]{4}-?){3}[a-fA-F\d]{12}[\}\)]?");
 
             AddDataTypeEntry("Base64", TypeCode.Object, typeof(System.Byte[]), @"(?:[A-Za-z\d+/]{4})*(?:[A-Za-z\d+/]{2}==|[A-Za-z\d+/]{3}=)?");
@@ -90,9 +90,8 @@ namespace CyriTix
             // A type name not in the table converts as a string.
             Type type = DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).DataType : typeof(string);
             object rv;
-            // These cases match only the exact spelling shown. Any other casing falls through to
-            // Convert.ChangeType.
-            switch (typeName)
+            // A known type name chooses its case in any casing, as the table's lookup ignores case.
+            switch (DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).Name : typeName)
             {
                 case "Double":
                     double dValue;
@@ -291,14 +290,14 @@ namespace CyriTix
                     if (Int32.TryParse(index, out iindex))
                     {
                         al.Add(iindex);
-
-                        // targets[n] must be non-null. Its runtime type name, such as "Int32",
-                        // chooses the pattern, and an unknown type gives an empty group.
-                        System.Type type = targets[iindex].GetType();
-
-                        specification = Regex.Replace(specification, @"\{" + iindex + @"\}", @"(" + ReturnPattern(type.Name) + ")");
                     }
                 }
+
+                // All placeholders are replaced in one pass, so a quantifier such as {3} inside an
+                // inserted pattern is not taken for a placeholder. targets[n] must be non-null. Its
+                // runtime type name, such as "Int32", chooses the pattern, and an unknown type gives
+                // an empty group.
+                specification = Regex.Replace(specification, @"\{(\d+)\}", m => @"(" + ReturnPattern(targets[Int32.Parse(m.Groups[1].Value)].GetType().Name) + ")");
 
                 specification = Regex.Replace(specification, @"\s+", @"\s+");
 

@@ -307,5 +307,48 @@ namespace CyriTix.Tests
             Assert.IsTrue(new CrownStringParser().TryParse("amp 10 True", "{2} {0} {1}", targets));
             CollectionAssert.AreEqual(new object[] { 10, true, "amp" }, targets);
         }
+
+        /// <summary>
+        /// A decimal at the end of the template is read whole.
+        /// </summary>
+        [Test]
+        public void ParseReadsADecimalAtTheEnd()
+        {
+            object[] values = new CrownStringParser().Parse("Gain 123", "Gain {Decimal}");
+            CollectionAssert.AreEqual(new object[] { 123m }, values);
+        }
+
+        /// <summary>
+        /// A Guid target is filled from its text.
+        /// </summary>
+        [Test]
+        public void TryParseFillsAGuidTarget()
+        {
+            Guid id = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+            object[] targets = { Guid.Empty };
+            Assert.IsTrue(new CrownStringParser().TryParse("id " + id, "id {0}", targets));
+            Assert.AreEqual(id, targets[0]);
+        }
+
+        /// <summary>
+        /// A decimal before the fourth placeholder leaves the other values in their own targets.
+        /// </summary>
+        [Test]
+        public void TryParseReadsADecimalBeforePlaceholderThree()
+        {
+            object[] targets = { 0m, 0, 0, 0 };
+            Assert.IsTrue(new CrownStringParser().TryParse("1.5 2 3 4", "{0} {1} {2} {3}", targets));
+            CollectionAssert.AreEqual(new object[] { 1.5m, 2, 3, 4 }, targets);
+        }
+
+        /// <summary>
+        /// An address at the end of the template keeps all three digits of its last part.
+        /// </summary>
+        [Test]
+        public void ParseReadsAnAddressAtTheEnd()
+        {
+            object[] values = new CrownStringParser().Parse("IP 10.0.0.254", "IP {IPv4}");
+            CollectionAssert.AreEqual(new object[] { System.Net.IPAddress.Parse("10.0.0.254") }, values);
+        }
     }
 }

@@ -4,6 +4,8 @@ using Foundation.Interfaces;
 using NUnit.Framework;
 using TELTANEX.VALRIBEX.Controls.AdvancedParameterSearch;
 using TELTANEX.VALRIBEX.Storage;
+using Utilities;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace TeltaNexControlLibrary.Tests
 {
@@ -29,7 +31,8 @@ namespace TeltaNexControlLibrary.Tests
 
         /// <summary>
         /// The form, on a venue of three offline devices, lists only the state variables whose
-        /// name holds the typed text, and lists the devices.
+        /// name holds the typed text, and lists the devices; text that then matches nothing empties
+        /// the list.
         /// </summary>
         [Test]
         public void FormFindsStateVariableByName()
@@ -49,6 +52,33 @@ namespace TeltaNexControlLibrary.Tests
                 CollectionAssert.AreEqual(new[] { "Level" }, svView.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                 Assert.AreEqual("[3]", svView.Items[0].SubItems[1].Text);
                 Assert.AreEqual(3, Find<ListView>(form, "_deviceAddressView").Items.Count);
+
+                Find<TextBox>(form, "_searchDataText").Text = "zzz";
+                Application.DoEvents();
+                Assert.AreEqual(0, svView.Items.Count, "text that matches nothing empties the list");
+            }
+        }
+
+        /// <summary>
+        /// An object's parameter with an ID above 255 is listed beside the object's other
+        /// parameters.
+        /// </summary>
+        [Test]
+        public void FormListsParameterIdsAbove255()
+        {
+            NodeCollectionManager ncm = NodeCollectionManager.Instance;
+            TestDeviceNode node = new TestDeviceNode(1001, "Amp 1");
+            Object input = node.FindObjectByAddress(new IQNetAddress(1001, 0, TestDeviceNode.InputObject));
+            input.StateVariables.Add(new StateVariable(0x200, input) { ID = 257, Name = "Delay" });
+            ncm.AddNode(node);
+
+            using (AdvancedParameterSearchForm form = new AdvancedParameterSearchForm(ncm))
+            {
+                form.Show();
+                Application.DoEvents();
+
+                ListView svView = Find<ListView>(form, "_stateVariableView");
+                CollectionAssert.AreEquivalent(new[] { "Gain", "Mute", "Delay", "Level" }, svView.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
             }
         }
 
