@@ -88,10 +88,11 @@ namespace CyriTix
         private object ReturnValue(string typeName, string sValue)
         {
             // A type name not in the table converts as a string.
-            Type type = DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).DataType : typeof(string);
+            DataTypeEntry entry = (DataTypeEntry)DataTypeTable[typeName.ToLower()];
+            Type type = entry != null ? entry.DataType : typeof(string);
             object rv;
             // A known type name chooses its case in any casing, as the table's lookup ignores case.
-            switch (DataTypeTable.ContainsKey(typeName.ToLower()) ? ((DataTypeEntry)(DataTypeTable[typeName.ToLower()])).Name : typeName)
+            switch (entry != null ? entry.Name : typeName)
             {
                 case "Double":
                     double dValue;
